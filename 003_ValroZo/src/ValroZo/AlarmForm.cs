@@ -1,0 +1,271 @@
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace ValroZo
+{
+    public partial class AlarmForm : CVstConfigCamForm
+    {
+        private int m_nPatternNo = 0;
+        private bool m_bClosing = false;
+        Form m_pSubForm = null;
+
+        /// <summary>
+        /// Empty, yet it is called from FormClosing and from both Dispose overrides, so it may run
+        /// more than once.
+        /// </summary>
+        private void Cleanup()
+        {
+        }
+
+        private unsafe void EnterCamera()
+        {
+            Module1.aoc(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
+            Module1.aof(m_pLiveViewer);
+            FillGUI();
+        }
+
+        private unsafe void LeaveCamera([MarshalAs(UnmanagedType.U1)] bool bKeepData)
+        {
+            Module1.aoh(m_pLiveViewer);
+            if (bKeepData)
+                RefreshFromGUI();
+            DisplayWindowPaintAllBlack();
+        }
+
+        private unsafe void SetCameraTypes()
+        {
+            for (int ii = 0; ii < 32; ++ii)
+                alarmDlg1.SetCameraType(ii, (int)Module1.apk(m_pSystemConnection, ii));
+        }
+
+        /// <summary>
+        /// Applies the permission manager's camera mapping to m_nCamNo, locks cameras with no
+        /// access, and trims the visible count to the last camera that bbq accepts. If none is
+        /// accepted, the count becomes 1.
+        /// </summary>
+        private unsafe void LockUnavailableCameras()
+        {
+            int ii;
+            alarmDlg1.CameraCount = m_nCamCount;
+
+            SetCameraTypes();
+
+            int nlCamNo = Module1.bcf(m_pUserPermissionManager, m_nCamNo);
+            m_nCamNo = nlCamNo;
+            alarmDlg1.SelectCamera(nlCamNo);
+            int nLastUnlockedCamera = 0;
+            for (ii = 0; ii < m_nCamCount; ++ii)
+            {
+                bool bCamLocked = !Module1.bbv(m_pUserPermissionManager, ii);
+                alarmDlg1.LockCamera(ii, bCamLocked);
+                if (Module1.bbq(m_pUserPermissionManager, ii))
+                    nLastUnlockedCamera = ii;
+            }
+            alarmDlg1.CameraCount = nLastUnlockedCamera + 1;
+        }
+
+        private unsafe void LoadOemSkin()
+        {
+            string sFormTitle = null;
+            string sCaptionFile = new string((sbyte*)m_pInstalledPath) + "\\" + "Captions";
+            sFormTitle = null;
+
+            Module1.agv(ref sFormTitle, "LABELS", "LB_WINDOW_TITLE", "Alarm Configuration", sCaptionFile, "Alarm.ini");
+            this.Text = sFormTitle;
+
+            alarmDlg1.LoadOemSkin(new string((sbyte*)m_pInstalledPath));
+        }
+
+        /// <summary>
+        /// This method and MaxOccurrenceSecondsToIndex are inverses over 14 steps (0 to 13).
+        /// Seconds that fall between steps round up, so 20 s becomes index 4 (30 s). Indexes above
+        /// 13 clamp to 4 h.
+        /// </summary>
+        private int MaxOccurrenceIndexToSeconds(int nIndex)
+        {
+            if (nIndex <= 0) return 0;
+            if (nIndex <= 1) return 5;
+            if (nIndex <= 2) return 10;
+            if (nIndex <= 3) return 15;
+            if (nIndex <= 4) return 30;
+            if (nIndex <= 5) return 1 * 60;
+            if (nIndex <= 6) return 5 * 60;
+            if (nIndex <= 7) return 10 * 60;
+            if (nIndex <= 8) return 15 * 60;
+            if (nIndex <= 9) return 30 * 60;
+            if (nIndex <= 10) return 1 * 3600;
+            if (nIndex <= 11) return 2 * 3600;
+            if (nIndex <= 12) return 3 * 3600;
+            return 4 * 3600;
+        }
+
+        private int MaxOccurrenceSecondsToIndex(int nSeconds)
+        {
+            if (nSeconds <= 0) return 0;
+            if (nSeconds <= 5) return 1;
+            if (nSeconds <= 10) return 2;
+            if (nSeconds <= 15) return 3;
+            if (nSeconds <= 30) return 4;
+            if (nSeconds <= 1 * 60) return 5;
+            if (nSeconds <= 5 * 60) return 6;
+            if (nSeconds <= 10 * 60) return 7;
+            if (nSeconds <= 15 * 60) return 8;
+            if (nSeconds <= 30 * 60) return 9;
+            if (nSeconds <= 1 * 3600) return 10;
+            if (nSeconds <= 2 * 3600) return 11;
+            if (nSeconds <= 3 * 3600) return 12;
+            return 13;
+        }
+
+        public AlarmForm()
+        {
+            try
+            {
+                InitializeComponent();
+
+                ControlBox = !m_bEmbeddedMode;
+                alarmDlg1.EmbeddedMode = m_bEmbeddedMode;
+
+                m_bClosing = false;
+                m_pSubForm = null;
+                m_nPatternNo = 0;
+            }
+            catch
+            {
+                base.Dispose(true);
+                throw;
+            }
+        }
+
+        // CONFIG CALLBACKS
+
+        private void AlarmForm_Load(object sender, System.EventArgs e)
+        {
+            alarmDlg1.Visible = false;
+
+            LoadOemSkin();
+        }
+
+        /// <summary>
+        /// The first close request is cancelled and posted again through BeginInvoke. The teardown
+        /// then runs on the second pass, after any pending messages already queued on the UI
+        /// thread.
+        /// </summary>
+        private void AlarmForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            ShowWaitCursor();
+
+            if (!m_bClosing)
+            {
+                m_bClosing = true;
+                e.Cancel = true;
+                BeginInvoke((System.Windows.Forms.MethodInvoker)Close);
+            }
+            else
+            {
+                // Updating is stopped before leaving the camera, so no pan/tilt/zoom update is
+                // posted during teardown. Unsaved GUI edits are discarded.
+                StopUpdating();
+                LeaveCamera(false);
+                DisplayWindowRemoveAll();
+                Cleanup();
+            }
+        }
+
+        protected override unsafe EErr OnFormOpened(EErr nConnectionResult)
+        {
+            m_nPatternNo = 0;
+
+            // initialize pattern groupbox
+            LockUnavailableCameras();
+
+            // enter camera
+            DisplayWindowAdd((HWND__*)alarmDlg1.GetHeaderVideoWnd().ToPointer(), false, true);
+            // The display window is registered before EnterCamera, so the first frames have a
+            // window to draw into.
+            EnterCamera();
+
+            // start auto-updating
+            StartUpdating();
+
+            alarmDlg1.Visible = true;
+
+            return nConnectionResult;
+        }
+
+        protected override void OnConfigAccessLost()
+        {
+            alarmDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
+            if (m_pSubForm != null)
+                m_pSubForm.Close();
+            ButtonCancelInternal();
+        }
+        protected override void OnConnectionLost()
+        {
+            alarmDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
+            if (m_pSubForm != null)
+                m_pSubForm.Close();
+            ButtonCancelInternal();
+        }
+
+        private void alarmDlg1_ButtonAccept(object sender, System.EventArgs e)
+        {
+            ShowWaitCursor();
+
+            // RefreshFromGUI runs inside LeaveCamera(true), so GUI edits are collected before
+            // saving. The form closes even if the save fails.
+            LeaveCamera(true);
+            int nStatus = (int)SaveConfigToServer();
+            if (nStatus != 0) 
+                alarmDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
+
+            Close();
+        }
+        private void alarmDlg1_ButtonCancel(object sender, System.EventArgs e)
+        {
+            ButtonCancelInternal();
+        }
+        private void ButtonCancelInternal()
+        {
+            ShowWaitCursor();
+
+            LeaveCamera(false);
+            Close();
+        }
+
+        private void alarmDlg1_ButtonCamera(object sender, GarneNix.SimpleEventArgs e)
+        {
+            ShowWaitCursor();
+
+            LeaveCamera(true);
+
+            int nCamNo = (int)e.nParam1;
+
+            // Camera numbers are limited to 0..31, matching the 32 entries set in SetCameraTypes.
+            if (nCamNo >= 32)
+            {
+                nCamNo = 32 - 1;
+                alarmDlg1.SelectCamera(32 - 1);
+            }
+
+            m_nCamNo = nCamNo;
+            m_nPatternNo = 0;
+            EnterCamera();
+
+            HideWaitCursor();
+        }
+        private void alarmDlg1_PatternChanged(object sender, GarneNix.SimpleEventArgs e)
+        {
+            int nPatternNo = alarmDlg1.GetPattern();
+            // The current pattern's GUI values are stored before switching, and only when the
+            // pattern really changed, so reselecting the same pattern keeps any edits.
+            if (m_nPatternNo != nPatternNo)
+            {
+                RefreshFromGUI();
+
+                m_nPatternNo = nPatternNo;
+                FillGUI();
+            }
+        }
+    }
+}

@@ -1,0 +1,553 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using DialogInterface;
+using ValvoLia;
+using GarneNix;
+
+namespace ValroZo
+{
+	public partial class ProfileForm : CVstConfigCamForm
+	{
+
+
+		//***************************************************************************************************************
+
+
+		private ProfileDlg profileDlg1;
+
+
+		//***************************************************************************************************************
+
+
+		private System.ComponentModel.Container components;
+
+
+		//***************************************************************************************************************
+
+
+		private bool m_bClosing;
+
+		private Form m_pSubForm;
+
+		private int m_nPatternNo;
+		
+		private bool m_bAllowHiResAnalytic;
+		
+		private string m_sLabelNoHome;
+
+		private string m_sLabelNoTour;
+
+		private string m_sLabelNoMask;
+
+		private string m_sLabelNoAlarm;
+
+		private string m_sLabelNoDetection;
+
+		private string m_sLabelNoTransition;
+
+		private string m_sLabelNoMotion;
+
+		private string m_sLabelNoVideoAdjust;
+
+		private string m_sLabelSelectProfile;
+
+		private string m_sLabelCurrentProfile;
+
+		private string m_sLabelCurrentProfileSpecialDay;
+
+		private string m_sMsgResetProfiles1;
+
+		private string m_sMsgResetProfiles2;
+
+
+		//***************************************************************************************************************
+
+
+		public ProfileForm()
+		{
+
+			// Set before InitializeComponent so it holds even if initialisation throws.
+			this.m_bAllowHiResAnalytic = true;
+
+			bool flag = false;
+			
+			try
+			{
+
+				this.InitializeComponent();
+
+				this.ControlBox = !this.m_bEmbeddedMode;
+
+				this.profileDlg1.EmbeddedMode = this.m_bEmbeddedMode;
+				
+				this.m_bClosing = false;
+
+				this.m_pSubForm = null;
+
+				this.m_nPatternNo = 0;
+
+				flag = true;
+
+			}
+			finally
+
+			{
+
+				// If anything above threw, flag is still false and the base form is disposed
+				// before the exception leaves the constructor.
+				if (flag == false)
+
+				{
+
+					base.Dispose(true);
+
+				} // END if
+
+			} // END try
+			
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose(bool disposing)
+		{
+
+			if (disposing)
+
+			{
+
+				try
+
+				{
+
+					Cleanup();
+
+					if( this.components != null )
+
+					{
+
+						this.components.Dispose();
+
+					} // END if
+
+				}
+				finally
+
+				{
+
+					base.Dispose(true);
+
+				} // END try
+
+			} // END if
+
+			else
+
+			{
+
+				try
+
+				{
+
+					Cleanup();
+
+				}
+				finally
+
+				{
+
+					base.Dispose(false);
+
+				} // END try
+
+			} // END else
+
+		}
+
+		private void InitializeComponent()
+		{
+
+			this.profileDlg1 = new DialogInterface.ProfileDlg();
+			this.SuspendLayout();
+			this.m_pTimer.Enabled = true;
+			this.m_pTimer.Interval = 800;
+			// 
+			// profileDlg1
+			// 
+			this.profileDlg1.CameraCount = 16;
+			this.profileDlg1.ExternalPtzTime = -1;
+			this.profileDlg1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.profileDlg1.Location = new System.Drawing.Point(0, 0);
+			this.profileDlg1.ManualPtzTime = -1;
+			this.profileDlg1.Name = "profileDlg1";
+			this.profileDlg1.TourPresetTime = -1;
+			this.profileDlg1.ReturnHomeTime = -1;
+			this.profileDlg1.Size = new System.Drawing.Size(881, 596);
+			this.profileDlg1.TabIndex = 0;
+			this.profileDlg1.TrackingLimit = -1;
+			this.profileDlg1.TrackingModeFixed = 1;
+			this.profileDlg1.TrackingModePtz = 1;
+			this.profileDlg1.UnzoomTime = -1;
+			this.profileDlg1.ButtonCancel += new System.EventHandler(this.profileDlg1_ButtonCancel);
+			this.profileDlg1.HomePresetChanged += new GarneNix.SimpleEventHandler(this.profileDlg1_HomePresetChanged);
+			this.profileDlg1.ButtonCamera += new GarneNix.SimpleEventHandler(this.profileDlg1_ButtonCamera);
+			this.profileDlg1.ButtonResetPattern += new System.EventHandler(this.profileDlg1_ButtonResetPattern);
+			this.profileDlg1.ButtonAccept += new System.EventHandler(this.profileDlg1_ButtonAccept);
+			this.profileDlg1.PatternChanged += new GarneNix.SimpleEventHandler(this.profileDlg1_PatternChanged);
+			this.profileDlg1.ButtonPattern += new System.EventHandler(this.profileDlg1_ButtonPattern);
+			// 
+			// ProfileForm
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+			this.BackColor = ValvoLia.SkinColor.Bkg;
+			this.ClientSize = new System.Drawing.Size(881, 600);
+			this.Controls.Add(this.profileDlg1);
+			this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "ProfileForm";
+			this.ShowInTaskbar = false;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "ProfileForm";
+			this.Load += new System.EventHandler(this.ProfileForm_Load);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ProfileForm_FormClosing);
+			this.ResumeLayout(false);
+
+		}
+
+		
+		//***************************************************************************************************************
+
+
+		protected override unsafe EErr OnFormOpened(EErr nConnectionResult)
+		{
+
+			// If the server refresh fails, the error is returned before any camera is locked or
+			// connected.
+			EErr eErr = base.RefreshServerDetails();
+
+			if (eErr != EErr.N_NOERROR)
+
+				return eErr;
+
+			// Each opening starts on the first pattern.
+			this.m_nPatternNo = 0;
+
+			this.LockUnavailableCameras();
+
+			HWND__* pVideoWnd = (HWND__*) this.profileDlg1.GetVideoWnd().ToPointer();
+
+			DisplayWindowAdd(pVideoWnd, false, true);
+
+			HWND__* pHeaderVideoWnd = (HWND__*) this.profileDlg1.GetHeaderVideoWnd().ToPointer();
+
+			DisplayWindowAdd(pHeaderVideoWnd, false, true);
+			
+			EnterCamera();
+
+			StartUpdating();
+
+			this.profileDlg1.Visible = true;
+
+			return nConnectionResult;
+
+		}
+		
+		protected override void OnConfigAccessLost()
+		{
+
+			profileDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, 2);
+			
+			// Sub forms are closed before the cancel path stops the live viewer and closes this
+			// form.
+			profileDlg1.CloseSubForms();
+
+			if(m_pSubForm != null)
+
+				m_pSubForm.Close();
+
+			ButtonCancelInternal();
+
+		}
+
+		protected override void OnConnectionLost()
+		{
+
+			profileDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2);
+
+			profileDlg1.CloseSubForms();
+
+			if (m_pSubForm != null)
+
+				m_pSubForm.Close();
+
+			ButtonCancelInternal();
+			
+		}
+
+		private void ButtonCancelInternal()
+		{
+
+			ShowWaitCursor();
+
+			LeaveCamera(false);
+
+			Close();
+
+		}
+
+		private void Cleanup()
+		{
+				
+		}
+		
+		private unsafe void EnterCamera()
+		{
+		
+			Module1.LiveViewerConnect(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
+			Module1.LiveViewerStart(m_pLiveViewer);
+
+			FillGUI();
+
+		}
+
+		private unsafe void LeaveCamera(bool bKeepData)
+		{
+
+			Module1.LiveViewerStop(this.m_pLiveViewer);
+
+			if (bKeepData)
+
+			{
+
+				RefreshFromGUI();
+
+			} // END if
+
+			this.DisplayWindowPaintAllBlack();
+
+		}
+
+		private unsafe void SetCameraTypes()
+		{
+		
+			int nCamNo = 0;
+
+			do
+			{
+
+				this.profileDlg1.SetCameraType(nCamNo, (int) Module1.GetCameraType(this.m_pSystemConnection, nCamNo));
+
+				nCamNo++;
+
+			} while (nCamNo < 32);
+
+		}
+		
+		private unsafe void LockUnavailableCameras()
+		{
+
+			this.profileDlg1.CameraCount = this.m_nCamCount;
+
+			SetCameraTypes();
+
+			m_nCamNo = Module1.GetValidProfileCamera(m_pUserPermissionManager, m_nCamNo);
+
+			this.profileDlg1.SelectCamera(m_nCamNo);
+
+			int nMaxCamNo = 0;
+
+			int nCamNo = 0;
+			if (0 < m_nCamCount)
+			{
+				do
+				{
+
+					this.profileDlg1.LockCamera(nCamNo, !Module1.HasProfilePermission(m_pUserPermissionManager, nCamNo));
+
+					nMaxCamNo = Module1.IsCameraAvailable(m_pUserPermissionManager, nCamNo) ? nCamNo : nMaxCamNo;
+
+					nCamNo++;
+
+				} while (nCamNo < m_nCamCount);
+			}
+			
+			this.profileDlg1.CameraCount = nMaxCamNo + 1;
+
+		}
+		
+		private unsafe void CallHomePreset(int nPresetNo)
+		{
+
+			// Preset numbers from the dialog start at 1, and the value sent to PtzGotoPreset is
+			// one lower. 0 or less moves nothing.
+			if (nPresetNo > 0)
+
+				Module1.PtzGotoPreset(this.m_pLiveViewer, nPresetNo - 1);
+
+		}
+
+
+		//***************************************************************************************************************
+
+
+		private void ProfileForm_Load(object sender, EventArgs e)
+		{
+
+			profileDlg1.Visible = false;
+
+			LoadOemSkin();
+
+		}
+		
+		private void ProfileForm_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			
+			ShowWaitCursor();
+
+			if (m_bClosing == false)
+
+			{
+
+				m_bClosing = true;
+				e.Cancel = true;
+
+				BeginInvoke(new MethodInvoker(Close));
+
+			} // END if
+			else
+
+			{
+					
+				StopUpdating();
+
+				LeaveCamera(false);
+
+				DisplayWindowRemoveAll();
+
+				Cleanup();
+
+			} // END else
+
+		}
+
+		private void profileDlg1_ButtonAccept(object sender, EventArgs e)
+		{
+
+			ShowWaitCursor();
+
+			LeaveCamera(true);
+
+			if((EErr) SaveConfigToServer() != EErr.N_NOERROR)
+
+				profileDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+
+			Close();
+
+		}
+
+		private void profileDlg1_ButtonCancel(object sender, EventArgs e)
+		{
+
+			ButtonCancelInternal();
+
+		}
+
+		private void profileDlg1_ButtonCamera(object sender, SimpleEventArgs e)
+		{
+
+			this.ShowWaitCursor();
+
+			LeaveCamera(true);
+
+			int nCamNo = (int) e.nParam1;
+
+			if (nCamNo >= 32)
+
+			{
+
+				nCamNo = 31;
+
+				this.profileDlg1.SelectCamera(31);
+
+			} // END if
+
+			this.m_nCamNo = nCamNo;
+
+			// A new camera always starts on its first pattern.
+			this.m_nPatternNo = 0;
+
+			EnterCamera();
+
+			HideWaitCursor();
+
+		}
+
+		private void profileDlg1_HomePresetChanged(object sender, SimpleEventArgs e)
+		{
+
+			this.CallHomePreset((int) e.nParam1);
+
+		}
+
+		private void profileDlg1_PatternChanged(object sender, SimpleEventArgs e)
+		{
+
+			int nNewPatternNo = (int) e.nParam1;
+
+			// Negative pattern numbers are ignored. Reselecting the current pattern does not
+			// reload it.
+			if (nNewPatternNo >= 0)
+
+			{
+
+				if (this.m_nPatternNo != nNewPatternNo)
+
+				{
+
+					// The GUI is saved into the old pattern before m_nPatternNo changes, and
+					// FillGUI then loads the new one.
+					RefreshFromGUI();
+
+					this.m_nPatternNo = nNewPatternNo;
+
+					FillGUI();
+
+				} // END if
+
+			} // END if
+
+		}
+
+		private unsafe void profileDlg1_ButtonResetPattern(object sender, EventArgs e)
+		{
+
+			bool t = true;
+
+			// Profiles are reset only when the user confirms. They are reset in m_pConfigTemp for
+			// the current camera, and the view returns to pattern 0.
+			if (profileDlg1.ShowMessageBox(m_sMsgResetProfiles1, m_sMsgResetProfiles2, 1) == t)
+
+			{
+
+				Module1.ResetProfiles(m_pConfigTemp, m_nCamNo);
+
+				m_nPatternNo = 0;
+
+				FillGUI();
+
+			} // END if
+
+		}
+
+
+		//***************************************************************************************************************
+
+
+	}
+
+}

@@ -1,0 +1,289 @@
+using DialogInterface;
+using Platform;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using ValvoLia;
+using DorrezoConvenienceFunctions;
+using DorrezoDefines;
+using GarneNix;
+using Uimsbf;
+using ValroZo.DraneVio;
+
+namespace ValroZo
+{
+	public partial class ScheduleForm : CDorrezoConfigCamForm
+	{
+		/// <summary>
+		/// Both dispose paths run Cleanup, and the base Dispose runs even if Cleanup throws.
+		/// </summary>
+		protected unsafe override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+                    this.DisposeManaged();
+                }
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				try
+				{
+                    this.DisposeUnmanaged();
+                }
+				finally
+				{
+					base.Dispose(false);
+				}
+			}
+		}
+
+		private void DisposeManaged()
+		{
+			this.Cleanup();
+			System.ComponentModel.IContainer container = this.components;
+			if (container != null)
+			{
+				container.Dispose();
+			}
+		}
+
+		private void DisposeUnmanaged()
+		{
+			this.Cleanup();
+		}
+
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.scheduleDlg1 = new ScheduleDlg();
+			base.SuspendLayout();
+			this.m_pTimer.Enabled = true;
+			this.m_pTimer.Interval = 800;
+			this.scheduleDlg1.BackColor = SkinColor.Bkg;
+			this.scheduleDlg1.CameraCount = 16;
+			this.scheduleDlg1.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            Point point = default(Point);
+            point.X = 0;
+            point.Y = 0;
+            this.scheduleDlg1.Location = point;
+			this.scheduleDlg1.Name = "scheduleDlg1";
+            Size size = default(Size);
+            size.Width = 938;
+            size.Height = 585;
+            this.scheduleDlg1.Size = size;
+			this.scheduleDlg1.TabIndex = 0;
+			this.scheduleDlg1.ButtonAccept += new EventHandler(this.scheduleDlg1_ButtonAccept);
+			this.scheduleDlg1.ButtonCancel += new EventHandler(this.scheduleDlg1_ButtonCancel);
+			this.scheduleDlg1.ButtonCamera += new SimpleEventHandler(this.scheduleDlg1_ButtonCamera);
+			this.scheduleDlg1.ButtonDuplicate += new EventHandler(this.scheduleDlg1_ButtonDuplicate);
+			SizeF sizeF = new SizeF(96f, 96f);
+			this.AutoScaleDimensions = sizeF;
+			this.AutoScaleMode = AutoScaleMode.Dpi;
+			this.BackColor = SkinColor.Bkg;
+            size = new Size(939, 549);
+            this.ClientSize = size;
+			this.Controls.Add(this.scheduleDlg1);
+			this.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "ScheduleForm";
+			this.ShowInTaskbar = false;
+			this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "ScheduleForm";
+			this.Load += new EventHandler(this.ScheduleForm_Load);
+			this.FormClosing += new FormClosingEventHandler(this.ScheduleForm_FormClosing);
+			base.ResumeLayout(false);
+		}
+
+        protected unsafe override EErr OnFormOpened(EErr nConnectionResult)
+        {
+            this.LockUnavailableCameras();
+            IntPtr headerVideoWnd = this.scheduleDlg1.GetHeaderVideoWnd();
+            HWND__* value = (HWND__*)headerVideoWnd.ToPointer();
+            // The header video window is registered before EnterCamera starts the live viewer, so
+            // the first frames have a window to draw into.
+            this.DisplayWindowAdd(value, false, true);
+            this.EnterCamera();
+            this.StartUpdating();
+            this.scheduleDlg1.Width = base.Width;
+            // The dialog stays hidden from Load until this point, when the camera data and locks
+            // are in place.
+            this.scheduleDlg1.Visible = true;
+            return nConnectionResult;
+        }
+
+		protected override void OnConfigAccessLost()
+		{
+			this.scheduleDlg1.ShowMessageBox(this.m_sMsgAccessLost1, this.m_sMsgAccessLost2, 2L);
+			this.ButtonCancelInternal();
+		}
+
+		protected override void OnConnectionLost()
+		{
+			this.scheduleDlg1.ShowMessageBox(this.m_sMsgConnectionLost1, this.m_sMsgConnectionLost2, 2L);
+			this.ButtonCancelInternal();
+		}
+
+		private void ButtonCancelInternal()
+		{
+			base.ShowWaitCursor();
+			this.LeaveCamera(false);
+			this.Close();
+		}
+
+		private unsafe void EnterCamera()
+		{
+			NativeMethods.LiveViewerConnect(this.m_pLiveViewer, this.m_eNetworkType, this.m_pAddress, this.m_nPort, this.m_nCamNo, this.m_pUsername, this.m_pPassword, this.m_eRtspTunneling);
+            NativeMethods.LiveViewerStart(this.m_pLiveViewer);
+			this.FillGUI();
+		}
+
+		private unsafe void LeaveCamera([MarshalAs(UnmanagedType.U1)] bool bKeepData)
+		{
+            NativeMethods.LiveViewerStop(this.m_pLiveViewer);
+			if (bKeepData)
+			{
+				this.RefreshFromGUI();
+			}
+			this.DisplayWindowPaintAllBlack();
+		}
+
+		private unsafe void SetCameraTypes()
+		{
+			int num = 0;
+			do
+			{
+				this.scheduleDlg1.SetCameraType(num, (int)(byte)NativeMethods.SystemConnectionGetCameraType(this.m_pSystemConnection, num));
+				num++;
+			}
+			while (num < 32);
+		}
+
+		private unsafe void LockUnavailableCameras()
+		{
+			// The full count is set first so that SetCameraTypes and LockCamera can reach every
+			// camera before the list is trimmed.
+			this.scheduleDlg1.CameraCount = this.m_nCamCount;
+			this.SetCameraTypes();
+			// The selection moves to the first camera the user is allowed to use, starting from
+			// the current number, before any locking is applied.
+			int num = NativeMethods.UserPermissionGetFirstAllowedCamera(this.m_pUserPermissionManager, this.m_nCamNo);
+			this.m_nCamNo = num;
+			this.scheduleDlg1.SelectCamera(num);
+			int num2 = 0;
+			int num3 = 0;
+			if (0 < this.m_nCamCount)
+			{
+				do
+				{
+					// A camera is locked when the user may not configure it. Viewing rights only
+					// affect the count above.
+					this.scheduleDlg1.LockCamera(num3, !NativeMethods.UserPermissionCanConfigureCamera(this.m_pUserPermissionManager, num3));
+					if (NativeMethods.UserPermissionCanViewCamera(this.m_pUserPermissionManager, num3))
+                    {
+						num2 = num3;
+					}
+					num3++;
+				}
+				while (num3 < this.m_nCamCount);
+			}
+			// The visible camera count is cut down to just past the highest camera the user may
+			// view. For example, if cameras 0 and 5 are viewable out of 8, the count becomes 6. If
+			// none are viewable, it becomes 1.
+			this.scheduleDlg1.CameraCount = num2 + 1;
+		}
+
+		private unsafe void LoadOemSkin()
+		{
+			string text;
+			string oemDescription = null;
+			text = new string(this.m_pInstalledPath) + "\\Captions";
+			oemDescription = null;
+			NativeMethods.GetOemString(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Schedule Configuration", text, "Schedule.ini");
+			this.Text = oemDescription;
+			this.scheduleDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
+		}
+
+		private void ScheduleForm_Load(object sender, EventArgs e)
+		{
+			this.scheduleDlg1.Visible = false;
+			this.LoadOemSkin();
+		}
+
+		private void ScheduleForm_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			base.ShowWaitCursor();
+			// The first close is deferred through BeginInvoke, and the second performs the
+			// teardown. m_bClosing separates the two passes.
+			if (!this.m_bClosing)
+			{
+				this.m_bClosing = true;
+				e.Cancel = true;
+				MethodInvoker method = new MethodInvoker(this.Close);
+				this.BeginInvoke(method);
+			}
+			else
+			{
+				this.StopUpdating();
+				this.LeaveCamera(false);
+				this.DisplayWindowRemoveAll();
+				this.Cleanup();
+			}
+		}
+
+		private void scheduleDlg1_ButtonAccept(object sender, EventArgs e)
+		{
+			base.ShowWaitCursor();
+			this.LeaveCamera(true);
+			// There is no validation step here. The GUI data is pulled, then saved, and the form
+			// closes whether or not the save succeeds.
+			if (this.SaveConfigToServer() != EErr.ERR_NONE)
+			{
+				this.scheduleDlg1.ShowMessageBox(this.m_sMsgSavingFailed1, this.m_sMsgSavingFailed2, 2L);
+			}
+			this.Close();
+		}
+
+		private void scheduleDlg1_ButtonCancel(object sender, EventArgs e)
+		{
+			this.ButtonCancelInternal();
+		}
+
+		private void scheduleDlg1_ButtonCamera(object sender, SimpleEventArgs e)
+		{
+			base.ShowWaitCursor();
+			this.LeaveCamera(true);
+			int num = (int)e.nParam1;
+			// Camera numbers above 31 are pinned to 31, and the dialog selection is moved to
+			// match.
+			if (num >= 32)
+			{
+				num = 31;
+				this.scheduleDlg1.SelectCamera(31);
+			}
+			this.m_nCamNo = num;
+			this.EnterCamera();
+			this.HideWaitCursor();
+		}
+
+        private ScheduleDlg scheduleDlg1;
+
+        private System.ComponentModel.IContainer components;
+
+        private bool m_bClosing;
+
+        private int[,] m_oSchedule;
+
+        private unsafe CLinkedList* m_pSpecialDayList;
+
+	}
+}

@@ -1,0 +1,443 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Runtime.InteropServices;
+using ValvoLia;
+using VstPublicFunctions;
+using ValroZo;
+
+/////////////////////////////////////////////////////////////////////////////
+// SYSTEM FORM
+////////////////////////////////////////////////////////////////////////////
+namespace ValroZo
+{
+	public partial class SystemForm : CVstConfigForm
+	{
+        private DialogInterface.SystemDlg systemDlg1;
+        private System.ComponentModel.Container components = null; 
+
+        private bool              m_bClosing;
+        private System.Windows.Forms.Form  m_pSubForm;
+		private ActivationForm	m_pActivationForm;
+
+        unsafe private stLicenseInfo *        m_pLicenseInfo;
+        unsafe private stRegInfo *            m_pRegInfo;
+        unsafe private stCfgFileEmailSettings*m_pEmailSettingsTemp;
+        unsafe private stCfgFileFtpSettings * m_pFtpSettingsTemp;
+        unsafe private CLinkedList *          m_pUserAccountList;
+        unsafe private stCfgFileUserAccount * m_pUserAccountTemp;
+        unsafe private sbyte *                m_pCamPackVersion;
+        private bool				m_bSaveNetworkSettings;
+        unsafe private stNetworkSettings *    m_pNetworkSettings;
+        private bool				m_bSelectedWizard;
+
+		private string	m_sMsgRemoveRefused1;
+		private string	m_sMsgRemoveRefused2;
+		private string	m_sMsgRemoveLicenseConfirm1;
+		private string	m_sMsgRemoveLicenseConfirm2;
+		private string	m_sMsgRemoveLicenseFailed1;
+		private string	m_sMsgRemoveLicenseFailed2;
+		private string	m_sMsgOldActivation1;
+		private string	m_sMsgOldActivation2;
+		private string	m_sMsgImportPassword;
+		private string	m_sMsgImportFailed;
+		private string	m_sMsgImportFailed2;
+		private string	m_sMsgImportFailed3;
+		private string	m_sMsgImportSucceed;
+		private string	m_sMsgImportSucceed2;
+		private string	m_sMsgExportFailed;
+		private string	m_sMsgExportFailed2;
+ 		private string	m_sMsgExportSucceed;
+		private string	m_sMsgExportSucceed2;
+        
+        unsafe private CConfigServerSystem * m_pConfigTempOriginal;
+
+		////////////////////////////////////////////////////////////////////////
+		public override EErr ShowDialog (IWin32Window owner)
+		{
+			// Whatever the base dialog returns, a wizard request replaces it below, so callers can
+			// tell "open the wizard" apart from an ordinary accept or cancel.
+			EErr Result;
+
+			Result = base.ShowDialog (owner);
+
+			// The flag is set only by the wizard button; the accept and cancel paths clear it, so
+			// a stale value from an earlier opening never leaks into this result.
+			if (m_bSelectedWizard == true)
+			{
+				return EErr.ERR_VEC_WIZARD_SELECTED;
+			}
+			else
+			{
+				return Result;
+			}
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		public override EErr ShowDialog ()
+		{
+			EErr Result;
+
+			// Same rule as the owner overload: the wizard flag takes priority over the base
+			// result.
+			Result = base.ShowDialog ();
+
+			if (m_bSelectedWizard == true)
+			{
+				return EErr.ERR_VEC_WIZARD_SELECTED;
+			}
+			else
+			{
+				return Result;
+			}
+		}
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        ////////////////////////////////////////////////////////////////////////
+        unsafe protected override void Dispose( bool disposing )
+        {
+            // Cleanup runs on both the disposing and the finalizer path, and base.Dispose always
+            // runs in finally even if Cleanup or the components dispose throws.
+            if( disposing )
+            {
+                try
+                {
+                    Cleanup();
+
+                    if (components != null) 
+                    {
+                        components.Dispose();
+                    }
+                }
+                finally
+                {
+                    base.Dispose( disposing );
+                }
+
+                return;
+            }
+
+            try
+            {
+
+                Cleanup();
+            }
+            finally
+            {
+                base.Dispose( disposing );
+            }
+        }
+
+        #region Windows Form Designer generated code
+        ////////////////////////////////////////////////////////////////////////
+        private void InitializeComponent()
+        {
+            this.systemDlg1 = new DialogInterface.SystemDlg();
+            this.SuspendLayout();
+            // 
+            // systemDlg1
+            // 
+            this.systemDlg1.BackColor = SkinColor.Bkg;
+            this.systemDlg1.BandwidthUnlimited = false;
+            this.systemDlg1.BandwidthValue = 600;
+            this.systemDlg1.ControlPort = ((ushort)(9393));
+            this.systemDlg1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.systemDlg1.IgnoreHikvision = false;
+            this.systemDlg1.Location = new System.Drawing.Point(0, 0);
+            this.systemDlg1.Name = "systemDlg1";
+            this.systemDlg1.Size = new System.Drawing.Size(821, 570);
+            this.systemDlg1.StreamPort = ((ushort)(9394));
+            this.systemDlg1.TabIndex = 0;
+            this.systemDlg1.VideoCodec = 0;
+            this.systemDlg1.ButtonCancel += new System.EventHandler(this.systemDlg1_ButtonCancel);
+            this.systemDlg1.ButtonAddUser += new ValvoLia.GarneNix.SimpleEventHandler(this.systemDlg1_ButtonAddUser);
+            this.systemDlg1.ButtonModifyUser += new ValvoLia.GarneNix.SimpleEventHandler(this.systemDlg1_ButtonModifyUser);
+            this.systemDlg1.ButtonLicenseSettings += new System.EventHandler(this.systemDlg1_ButtonLicenseSettings);
+            this.systemDlg1.ButtonEmailSettings += new System.EventHandler(this.systemDlg1_ButtonEmailSettings);
+            this.systemDlg1.ButtonWizard += new System.EventHandler(this.systemDlg1_ButtonWizard);
+            this.systemDlg1.ButtonAccept += new System.EventHandler(this.systemDlg1_ButtonAccept);
+            this.systemDlg1.ButtonFtpSettings += new System.EventHandler(this.systemDlg1_ButtonFtpSettings);
+            this.systemDlg1.ButtonDeleteUser += new ValvoLia.GarneNix.SimpleEventHandler(this.systemDlg1_ButtonDeleteUser);
+            this.systemDlg1.ButtonImport += new ValvoLia.GarneNix.StringEventHandler(this.systemDlg1_ButtonImport);
+            this.systemDlg1.ButtonExport += new ValvoLia.GarneNix.StringEventHandler(this.systemDlg1_ButtonExport);
+            // 
+            // SystemForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.BackColor = SkinColor.Bkg;
+            this.ClientSize = new System.Drawing.Size(823, 572);
+            this.Controls.Add(this.systemDlg1);
+            this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "SystemForm";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "SystemForm";
+            this.Load += new System.EventHandler(this.SystemForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SystemForm_FormClosing);
+            this.ResumeLayout(false);
+
+        }
+		#endregion
+        
+        ////////////////////////////////////////////////////////////////////////
+        unsafe protected override EErr OnFormOpened (EErr nConnectionResult)
+        {
+			// Runs each time the form is opened. If either refresh fails, its error is returned at
+			// once and nothing below runs: no snapshot, no GUI fill, no updating.
+			EErr Result;
+
+			// We reload this info (in case the license has changed).
+            Result = RefreshLicenseInfo();
+			if (Result != EErr.ERR_VEC_OK)
+			{
+				return Result;
+			}
+			
+			// We refresh the server details (in case the language has changed).
+			Result = RefreshServerDetails ();
+			if (Result != EErr.ERR_VEC_OK)
+			{
+				return Result;
+			}
+
+            // Reset here so that reopening the form after a wizard choice starts from "no wizard
+            // selected".
+            m_bSelectedWizard = false;
+			
+			/////////////////////////
+            Module1.CopySystemConfig(m_pConfigTemp, m_pConfigTempOriginal, false);
+			Module1.SyncLicenseInfo(m_pSystemConnection, m_pLicenseInfo);
+            Module1.SyncNetworkSettings(m_pSystemConnection, m_pNetworkSettings);
+            Module1.LoadEmailSettings(m_pConfigTemp, m_pEmailSettingsTemp);
+            Module1.LoadFtpSettings(m_pConfigTemp, m_pFtpSettingsTemp);
+
+            // The GUI is filled only after license, network, e-mail and FTP data are loaded above,
+            // so every control shows current values.
+            FillGUI();
+			
+            StartUpdating();
+
+            // Kept hidden since Load and shown only now, so the user never sees the controls
+            // before they are filled and sized to the form.
+            DialogInterface.SystemDlg systemDlg = this.systemDlg1;
+            systemDlg.Width = this.Width;
+            systemDlg.Visible = true;
+			return nConnectionResult;
+		}
+
+
+		////////////////////////////////////////////////////////////////////////
+		protected override void OnConfigAccessLost ()
+		{
+			// Order matters: warn the user, then notify or close child windows, then close this
+			// form. Child forms would otherwise stay open against a configuration this dialog no
+			// longer holds.
+			systemDlg1.ShowMessageBox (m_sMsgAccessLost1, m_sMsgAccessLost2, 2L);
+			ActivationForm pActivationForm = m_pActivationForm;
+			if (pActivationForm != null)
+			{
+				pActivationForm.OnConfigAccessLost();
+			}
+			Form pSubForm = m_pSubForm;
+            if (pSubForm != null)
+			{
+				pSubForm.Close();
+			}
+
+			// CloseSubForms covers windows opened by the dialog control itself, which m_pSubForm
+			// does not track.
+			systemDlg1.CloseSubForms();
+			// Goes through the cancel path, so nothing is saved and the wizard flag is cleared.
+			ButtonCancelInternal();
+		}
+        
+		////////////////////////////////////////////////////////////////////////
+		protected override void OnConnectionLost ()
+		{
+			// Same teardown order as on access loss, with the connection-lost message.
+			systemDlg1.ShowMessageBox (m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2L);
+			ActivationForm pActivationForm = m_pActivationForm;
+            if (pActivationForm != null)
+			{
+				pActivationForm.OnConnectionLost();
+			}
+			Form pSubForm = m_pSubForm;
+			if (pSubForm != null)
+			{
+				pSubForm.Close();
+			}
+
+			systemDlg1.CloseSubForms();
+			ButtonCancelInternal();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void ButtonCancelInternal ()
+		{
+			ShowWaitCursor();
+			
+			// Cleared so ShowDialog returns the plain base result, never the wizard code.
+			m_bSelectedWizard = false;
+
+			Close ();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe private void LoadOemSkin ()
+		{
+            string sFileName;
+            string sMessage = null;
+            ///////////////////////////////////////////////////////
+
+            // These strings are in English.
+            sFileName = new string(m_pInstalledPath) + "\\Captions";
+
+
+            // We load the system dialog box messages.
+            Module1.ReadIniString(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
+                               "System Configuration",
+                               sFileName, "System.ini");
+            this.Text = sMessage;
+			
+            Module1.ReadIniString(ref m_sMsgRemoveRefused1, "MESSAGES", "MSG_DELETE_REFUSED_1", 
+							   "Delete Refused", sFileName, "System.ini");
+            Module1.ReadIniString(ref m_sMsgRemoveRefused2, "MESSAGES", "MSG_DELETE_REFUSED_2", 
+							   "You cannot delete the administrator and autologon accounts.", 
+							   sFileName, "System.ini");
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseConfirm1, "MESSAGES", "MSG_REMOVE_LICENSE_CONFIRM1", 
+							   "Remove License", sFileName, "System.ini");
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseConfirm2, "MESSAGES", "MSG_REMOVE_LICENSE_CONFIRM2", 
+							   "Are you sure you want to completely remove the license from this system?", 
+							   sFileName, "System.ini");
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseFailed1, "MESSAGES", "MSG_REMOVE_LICENSE_FAILED1", 
+							   "License Removal Failed", sFileName, "System.ini");
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseFailed2, "MESSAGES", "MSG_REMOVE_LICENSE_FAILED2", 
+							   "The system failed to remove the license.", sFileName, "System.ini");
+            Module1.ReadIniString(ref m_sMsgOldActivation1, "MESSAGES", "MSG_OLD_ACTIVATION1", 
+							   "Old Activation Code In Use", sFileName, "System.ini");
+            Module1.ReadIniString(ref m_sMsgOldActivation2, "MESSAGES", "MSG_OLD_ACTIVATION2", 
+							   "You will need a new license certificate code to use the new activation system. Do you want to continue?", 
+							   sFileName, "System.ini");
+			Module1.ReadIniString(ref m_sMsgImportPassword, "MESSAGES", "MSG_IMPORT_PASSWORD", 
+							   "Enter administrator password of file to import.", 
+							   sFileName, "System.ini");
+			Module1.ReadIniString(ref m_sMsgImportFailed, "MESSAGES", "MSG_IMPORT_FAILED1", 
+							   "Import Failed", sFileName, "System.ini");
+			Module1.ReadIniString(ref m_sMsgImportFailed2, "MESSAGES", "MSG_IMPORT_FAILED2", 
+							   "The configuration file is not valid.", sFileName, "System.ini");
+			Module1.ReadIniString(ref m_sMsgImportFailed3, "MESSAGES", "MSG_IMPORT_FAILED3", 
+							   "The importation failed.", sFileName, "System.ini");
+			Module1.ReadIniString(ref m_sMsgImportSucceed, "MESSAGES", "MSG_IMPORT_SUCCEED1", 
+							   "Import Succeed", sFileName, "System.ini");
+			Module1.ReadIniString(ref m_sMsgImportSucceed2, "MESSAGES", "MSG_IMPORT_SUCCEED2", 
+							   "The importation of the configuration file succeeded.", 
+							   sFileName, "System.ini");
+			Module1.ReadIniString(ref m_sMsgExportFailed, "MESSAGES", "MSG_EXPORT_FAILED1", 
+							   "Export Failed", sFileName, "System.ini");
+			Module1.ReadIniString(ref m_sMsgExportFailed2, "MESSAGES", "MSG_EXPORT_FAILED2", 
+							   "The configuration file could not be saved.", sFileName, "System.ini");
+			Module1.ReadIniString(ref m_sMsgExportSucceed, "MESSAGES", "MSG_EXPORT_SUCCEED1", 
+							   "Export Succeed", sFileName, "System.ini");
+			Module1.ReadIniString(ref m_sMsgExportSucceed2, "MESSAGES", "MSG_EXPORT_SUCCEED2", 
+							   "The configuration file has been saved.", sFileName, "System.ini");
+
+
+
+            // Hands the dialog control the same install path so it loads its own captions and the
+            // country and city CSV files from the same Captions folder.
+            systemDlg1.LoadOemSkin(new string(m_pInstalledPath));
+            systemDlg1.SetGeolocationFiles(sFileName + "\\Countries.csv",
+                                           sFileName + "\\Cities.csv");
+
+			return;
+		}
+
+		////////////////////////////////////////////////////////////////////////
+        unsafe private EErr RefreshLicenseInfo()
+        {
+            EErr Result;
+
+            // We get the license infos.
+            Result = Module1.RequestLicenseInfo(m_pSystemConnection, m_pLicenseInfo, m_pRegInfo);
+			
+			return Result;
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void SystemForm_Load(object sender, System.EventArgs e)
+		{
+            // Hidden until OnFormOpened has filled it, so unfilled controls never flash on screen.
+            systemDlg1.Visible = false;
+			LoadOemSkin();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void SystemForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		{
+            ShowWaitCursor();
+
+			// The first close request is cancelled and posted again with BeginInvoke, so the real
+			// close runs after the current message has been fully handled. On the second pass
+			// m_bClosing is true and teardown proceeds.
+			if( !m_bClosing )
+			{
+				m_bClosing = true;
+				e.Cancel = true;
+				this.BeginInvoke(new MethodInvoker(Close));
+				return;
+			}
+
+			// Updating stops before Cleanup, so no update arrives while the buffers it would touch
+			// are being released.
+			StopUpdating ();
+
+			Cleanup();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+        unsafe private void systemDlg1_ButtonAccept(object sender, System.EventArgs e)
+		{
+            ShowWaitCursor();
+
+			// Edits are read from the GUI before saving; a save failure is reported but the form
+			// still closes, and the edits are not kept.
+			RefreshFromGUI ();
+
+			m_bSelectedWizard = false;
+
+			// We save the preferences.
+			if (SaveConfigToServer (m_bSaveNetworkSettings, m_pNetworkSettings) != EErr.ERR_VEC_OK)
+			{
+				systemDlg1.ShowMessageBox (m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2L);
+			}
+
+			Close ();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void systemDlg1_ButtonCancel(object sender, System.EventArgs e)
+		{
+			ButtonCancelInternal ();
+		}
+
+
+		////////////////////////////////////////////////////////////////////////
+		private void systemDlg1_ButtonWizard(object sender, System.EventArgs e)
+		{
+            ShowWaitCursor();
+
+			// Closing with this flag set makes ShowDialog return ERR_VEC_WIZARD_SELECTED instead
+			// of the base result.
+			m_bSelectedWizard = true;
+			Close ();
+		}
+
+    }
+}
