@@ -61,7 +61,7 @@ namespace DialogInterface
         string                    m_sOemSecond      = "sec";
         string                    m_sOemMinute      = "min";
         string                    m_sOemHour        = "hr";
-        string                    m_sOemOncePer     = "une fois /";
+        string                    m_sOemOncePer     = "once /";
         string                    m_sOemNone        = "None";
         string                    m_sOemPerson      = "Person";
         string                    m_sOemVehicule    = "Vehicule";
@@ -307,7 +307,7 @@ namespace DialogInterface
 
             for ( int i = 0; i < k; i++) grid1.ListAdd( nLine, j, m_oZoneTypeList[i].m_sName);
 
-            nZoneType = VstTools.GlobalTools.Clamp< int>( nZoneType, 0, k);
+            nZoneType = VstTools.GlobalTools.Clamp< int>( nZoneType, 0, k - 1);
             grid1.SetSelectedIndex( nLine, j, nZoneType);
 
 
@@ -316,7 +316,7 @@ namespace DialogInterface
 
             for ( int i = 0; i < k; i++) grid1.ListAdd( nLine, j, m_oZoneTypeList[ nZoneType].m_oPatternList[i].m_sName);
 
-            nZonePatternNo = VstTools.GlobalTools.Clamp< int>( nZonePatternNo, 0, k);
+            nZonePatternNo = VstTools.GlobalTools.Clamp< int>( nZonePatternNo, 0, k - 1);
             grid1.SetSelectedIndex( nLine, j, nZonePatternNo);
 
 
@@ -331,7 +331,7 @@ namespace DialogInterface
                 for ( int i = 0; i < k; i++) 
                     grid1.ListAdd( nLine, j, m_oZoneTypeList[ nZoneType].m_oPatternList[ nZonePatternNo].m_oZoneList[i].m_sName);
             
-                nZoneNo = VstTools.GlobalTools.Clamp< int>( nZoneNo, 0, k);
+                nZoneNo = VstTools.GlobalTools.Clamp< int>( nZoneNo, 0, k - 1);
                 grid1.SetSelectedIndex( nLine, j, nZoneNo);
             }
 
@@ -500,7 +500,7 @@ namespace DialogInterface
                 m_sOemSecond     = m_oIniFile.Read("LABELS", "LB_SECOND",     "sec");
                 m_sOemMinute     = m_oIniFile.Read("LABELS", "LB_MINUTE",     "min");
                 m_sOemHour       = m_oIniFile.Read("LABELS", "LB_HOUR",       "hr");
-                m_sOemOncePer    = m_oIniFile.Read("LABELS", "LB_ONCE_PER",   "une fois /");
+                m_sOemOncePer    = m_oIniFile.Read("LABELS", "LB_ONCE_PER",   "once /");
                 m_sOemNone       = m_oIniFile.Read("LABELS", "LB_NONE",       "None");
                 m_sOemPerson     = m_oIniFile.Read("LABELS", "LB_PERSON",     "Person");
                 m_sOemVehicule   = m_oIniFile.Read("LABELS", "LB_VEHICLE",    "Vehicle");

@@ -496,7 +496,7 @@ namespace DialogInterface
 			{
 				bool bEnabled = (i < nTotalInputs);
 				bool bEnableUnits = (i < nTotalOutputs);
-				bool bShow = (i < 63);
+				bool bShow = (i < MAX_PIN);
 				gridInput.ShowLine(i, bEnabled, bShow);
 				gridOutput.ShowLine(i, bEnableUnits, bShow);
 			}

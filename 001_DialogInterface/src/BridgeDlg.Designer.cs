@@ -20,18 +20,18 @@ namespace DialogInterface
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.panelNoPtz = new System.Windows.Forms.Panel();
             this.lbPtzRefused = new System.Windows.Forms.Label();
-            this.BtnTestMode = new GalraRo.DorrezoButtonV04();
-            this.BtnAccept = new GalraRo.DorrezoButtonV04();
-            this.BtnCancel = new GalraRo.DorrezoButtonV04();
-            this.lbStateInvalidPoints = new GalraRo.DorrezoLabelV02(this.components);
-            this.lb3PointsMinimum = new GalraRo.DorrezoLabelV02(this.components);
-            this.CheckEnableBridge = new GalraRo.DorrezoCheckBoxV01();
+            this.BtnTestMode = new GalraRo.VstButtonV04();
+            this.BtnAccept = new GalraRo.VstButtonV04();
+            this.BtnCancel = new GalraRo.VstButtonV04();
+            this.lbStateInvalidPoints = new GalraRo.VstLabelV02(this.components);
+            this.lb3PointsMinimum = new GalraRo.VstLabelV02(this.components);
+            this.CheckEnableBridge = new GalraRo.VstCheckBoxV01();
             this.List1 = new GalraRo.ConfigurableList();
-            this.BtnPtz = new GalraRo.DorrezoButtonV04();
-            this.BtnBullseye = new GalraRo.DorrezoButtonV04();
+            this.BtnPtz = new GalraRo.VstButtonV04();
+            this.BtnBullseye = new GalraRo.VstButtonV04();
             this.ptzControl1 = new GalraRo.PtzControl();
-            this.lbPtzCameras = new GalraRo.DorrezoLabelV02(this.components);
-            this.lbFixedCameras = new GalraRo.DorrezoLabelV02(this.components);
+            this.lbPtzCameras = new GalraRo.VstLabelV02(this.components);
+            this.lbFixedCameras = new GalraRo.VstLabelV02(this.components);
             this.cameraSelectorPtz = new GalraRo.CameraSelector();
             this.cameraSelectorFixed = new GalraRo.CameraSelector();
             this.panelTop = new System.Windows.Forms.Panel();
@@ -91,7 +91,7 @@ namespace DialogInterface
             this.BtnTestMode.Text = "Test Mode";
             this.BtnTestMode.TextFont = new System.Drawing.Font("Segoe UI Semibold", 9.75F);
             this.BtnTestMode.Unpushable = true;
-            this.BtnTestMode.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnTestMode_ButtonClick);
+            this.BtnTestMode.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnTestMode_ButtonClick);
             // 
             // BtnAccept
             // 
@@ -110,7 +110,7 @@ namespace DialogInterface
             this.BtnAccept.Tag = "BTN_ACCEPT";
             this.BtnAccept.Text = "Accept";
             this.BtnAccept.TextFont = new System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnAccept.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnAccept_ButtonClick);
+            this.BtnAccept.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnAccept_ButtonClick);
             // 
             // BtnCancel
             // 
@@ -129,7 +129,7 @@ namespace DialogInterface
             this.BtnCancel.Tag = "BTN_CANCEL";
             this.BtnCancel.Text = "Cancel";
             this.BtnCancel.TextFont = new System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnCancel.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnCancel_ButtonClick);
+            this.BtnCancel.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnCancel_ButtonClick);
             // 
             // lbStateInvalidPoints
             // 
@@ -188,7 +188,7 @@ namespace DialogInterface
             this.CheckEnableBridge.TabIndex = 0;
             this.CheckEnableBridge.Tag = "BTN_CHECK_ENABLE";
             this.CheckEnableBridge.Text = "Enable this camera association";
-            this.CheckEnableBridge.CheckedChanged += new GalraRo.DorrezoCheckBoxV01.CheckedChangedHandler(this.CheckEnableBridge_CheckedChanged);
+            this.CheckEnableBridge.CheckedChanged += new GalraRo.VstCheckBoxV01.CheckedChangedHandler(this.CheckEnableBridge_CheckedChanged);
             // 
             // List1
             // 
@@ -258,7 +258,7 @@ namespace DialogInterface
             this.BtnPtz.TabIndex = 8;
             this.BtnPtz.Text = "Log";
             this.BtnPtz.TextFont = new System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnPtz.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnPtz_ButtonClick);
+            this.BtnPtz.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnPtz_ButtonClick);
             // 
             // BtnBullseye
             // 
@@ -279,7 +279,7 @@ namespace DialogInterface
             this.BtnBullseye.TabIndex = 7;
             this.BtnBullseye.Text = "Log";
             this.BtnBullseye.TextFont = new System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnBullseye.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnBullseye_ButtonClick);
+            this.BtnBullseye.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnBullseye_ButtonClick);
             // 
             // ptzControl1
             // 
@@ -422,19 +422,19 @@ namespace DialogInterface
         private BridgeWnd bridgeWnd1;
         private GalraRo.CameraSelector cameraSelectorFixed;
         private GalraRo.CameraSelector cameraSelectorPtz;
-        private GalraRo.DorrezoLabelV02 lbFixedCameras;
-        private GalraRo.DorrezoLabelV02 lbPtzCameras;
-        private GalraRo.DorrezoButtonV04 BtnPtz;
-        private GalraRo.DorrezoButtonV04 BtnBullseye;
+        private GalraRo.VstLabelV02 lbFixedCameras;
+        private GalraRo.VstLabelV02 lbPtzCameras;
+        private GalraRo.VstButtonV04 BtnPtz;
+        private GalraRo.VstButtonV04 BtnBullseye;
         private GalraRo.PtzControl ptzControl1;
         private GalraRo.ConfigurableList List1;
         private System.Windows.Forms.ImageList imageList1;
-        private GalraRo.DorrezoCheckBoxV01 CheckEnableBridge;
-        private GalraRo.DorrezoLabelV02 lb3PointsMinimum;
-        private GalraRo.DorrezoLabelV02 lbStateInvalidPoints;
-        private GalraRo.DorrezoButtonV04 BtnAccept;
-        private GalraRo.DorrezoButtonV04 BtnCancel;
-        private GalraRo.DorrezoButtonV04 BtnTestMode;
+        private GalraRo.VstCheckBoxV01 CheckEnableBridge;
+        private GalraRo.VstLabelV02 lb3PointsMinimum;
+        private GalraRo.VstLabelV02 lbStateInvalidPoints;
+        private GalraRo.VstButtonV04 BtnAccept;
+        private GalraRo.VstButtonV04 BtnCancel;
+        private GalraRo.VstButtonV04 BtnTestMode;
         private System.Windows.Forms.Panel panelNoPtz;
         private System.Windows.Forms.Label lbPtzRefused;
         private System.Windows.Forms.Panel panelTop;

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GalraRo;
 using GarneNix;
-using DorrezoTools;
+using VstTools;
 
 namespace DialogInterface
 {
@@ -240,7 +240,7 @@ namespace DialogInterface
         private bool m_bStateValidPoints = true;
 		private bool m_bBridgeEnabled = false;
 		
-		private DorrezoTools.CIniFileTools m_oIniFile = new DorrezoTools.CIniFileTools();
+		private VstTools.CIniFileTools m_oIniFile = new VstTools.CIniFileTools();
 		
 		// ****************************************************************
 		// ******************** Initial functions *************************

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using SharedConstantValues;
 using VstTools;
 
 namespace DialogInterface

@@ -26,6 +26,7 @@ namespace DialogInterface
             // Entry order is the index that Resolution reads and writes, so inserting an entry
             // shifts every value after it.
             comboResolution.AddString ("Same As Source");
+            comboResolution.AddString ("Mini");
             comboResolution.AddString ("Low");
             comboResolution.AddString ("Medium");
             comboResolution.AddString ("High");
@@ -156,10 +157,10 @@ namespace DialogInterface
                 //REFRESH SPECIFIC COMBO BOX INFO
                 string s = "";
                 // The current choice is saved before Clear so it can be restored once the entries
-                // are relabelled. An index outside 0 to 4, including -1 when nothing is selected,
+                // are relabelled. An index outside 0 to 5, including -1 when nothing is selected,
                 // falls back to 2.
                 int iResIdx = comboResolution.SelectedIndex;
-                if (iResIdx < 0 || iResIdx > 4)
+                if (iResIdx < 0 || iResIdx > 5)
                     iResIdx = 2;
 
                 // Clear drops the selection, so SelectedIndex is set again only after every entry
@@ -194,11 +195,11 @@ namespace DialogInterface
             set
                 {
                 int iRes = value;
-                // The index is held to 0..4, so -3 gives 0 and 9 gives 4.
+                // The index is held to 0..5, so -3 gives 0 and 9 gives 5.
                 if ( iRes < 0 )
                     iRes = 0;
-                if ( iRes > 4 )
-                    iRes = 4;
+                if ( iRes > 5 )
+                    iRes = 5;
                 comboResolution.SelectedIndex = iRes;
                 }
             }

@@ -430,7 +430,7 @@ namespace DialogInterface
             }
             else
             {
-                // remove PTZ analytics at Fixed
+                // The PTZ list has no Edge Analytics; GetTrackingType reads the fixed list itself.
                 if (nIndex > 2)
                 {
                     nIndex = 2;
@@ -633,9 +633,9 @@ namespace DialogInterface
         }
 
         /// <summary>
-        /// Turns the selected item of combo 0 into a tracking-type code that depends on the camera
-        /// type. For PTZ, item 2 gives 3 and item 3 gives 4. For fixed, item 3 gives 4. For every
-        /// other case, and for a camera type of none, the item index is returned as it is.
+        /// Turns the selected item into a tracking-type code that depends on the camera type. For
+        /// PTZ (combo 0), item 2 gives 3 and item 3 gives 4. For fixed (combo 1), item 3 gives 4.
+        /// For every other case, and for a camera type of none, combo 0's item index is returned.
         /// </summary>
         public int GetTrackingType()
         {
@@ -656,6 +656,7 @@ namespace DialogInterface
             }
             else if (nCamType == 2) // Fixed
             {
+                nRet = DualComboTrackingType.GetSelectedItem(1);
                 // convert actual selection to trackingType components
                 if (nRet == 3)
                 {

@@ -4,7 +4,6 @@ using System.Drawing;
 
 using GalraRo;
 using VstTools;
-using VstGraphics;
 using GarneNix;
 
 namespace DialogInterface

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using GalraRo;
 using VstTools;
-using VstGraphics;
 using GarneNix;
 
 namespace DialogInterface

@@ -206,10 +206,10 @@ namespace DialogInterface {
             this.List1.ImageList = null;
             this.List1.IndiceColAsIcon = true;
             this.List1.IndiceColVisible = true;
-            this.List1.IndiceColWidth = ((uint)(25u));
+            this.List1.IndiceColWidth = 25;
             this.List1.IndiceHeader = " ";
             this.List1.Location = new System.Drawing.Point(9, 87);
-            this.List1.LockedRows = ((uint)(0u));
+            this.List1.LockedRows = 0;
             this.List1.Name = "List1";
             this.List1.Size = new System.Drawing.Size(213, 174);
             this.List1.TabIndex = 5;

@@ -27,6 +27,7 @@ namespace GalraRo
             // imageListAction
             // 
             this.imageListAction.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListAction.ImageStream")));
+            Properties.Resources.BlankImages(this.imageListAction, 2, 16, 16);
             this.imageListAction.TransparentColor = System.Drawing.Color.Transparent;
             this.imageListAction.Images.SetKeyName(0, "Motion1.ico");
             this.imageListAction.Images.SetKeyName(1, "Motion2.ico");
@@ -34,6 +35,7 @@ namespace GalraRo
             // imageListWarning
             // 
             this.imageListWarning.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListWarning.ImageStream")));
+            Properties.Resources.BlankImages(this.imageListWarning, 2, 16, 16);
             this.imageListWarning.TransparentColor = System.Drawing.Color.Transparent;
             this.imageListWarning.Images.SetKeyName(0, "WarningIcon1.ico");
             this.imageListWarning.Images.SetKeyName(1, "WarningIcon2.ico");
@@ -41,6 +43,7 @@ namespace GalraRo
             // imageListCamera
             // 
             this.imageListCamera.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListCamera.ImageStream")));
+            Properties.Resources.BlankImages(this.imageListCamera, 4, 16, 16);
             this.imageListCamera.TransparentColor = System.Drawing.Color.Transparent;
             this.imageListCamera.Images.SetKeyName(0, "IconPtz1.ico");
             this.imageListCamera.Images.SetKeyName(1, "IconPtz2.ico");

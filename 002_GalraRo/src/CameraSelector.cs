@@ -95,9 +95,9 @@ namespace GalraRo
         /// </summary>
         private Panel panelRight;
 
-        private DorrezoButtonV04 btnTemplate;
-        private DorrezoButtonV04 btnLeft;
-        private DorrezoButtonV04 btnRight;
+        private VstButtonV04 btnTemplate;
+        private VstButtonV04 btnLeft;
+        private VstButtonV04 btnRight;
 
         private System.ComponentModel.IContainer components;
 
@@ -272,7 +272,7 @@ namespace GalraRo
             // With no cameras created yet, the panel width stands in as the right edge.
             if (m_nCameraCount > 0)
             {
-                DorrezoButtonV04 b = MyControlArray[m_nCameraCount - 1];
+                VstButtonV04 b = MyControlArray[m_nCameraCount - 1];
                 return b.Left + b.Width;
             }
             else
@@ -297,7 +297,7 @@ namespace GalraRo
         /// <param name="nIndex"></param>
         public void SelectCamera(int nIndex)
         {
-            DorrezoButtonV04 btnOld = null;
+            VstButtonV04 btnOld = null;
             if (m_nCurrentButton != -1)
             {
                 btnOld = GetButtonFromIndex(m_nCurrentButton);
@@ -310,7 +310,7 @@ namespace GalraRo
             // Selecting from code raises no ButtonCamera event, so callers can sync the strip
             // without getting their own event back.
             m_nCurrentButton = nIndex;
-            DorrezoButtonV04 btn = GetButtonFromIndex(m_nCurrentButton);
+            VstButtonV04 btn = GetButtonFromIndex(m_nCurrentButton);
             if (btn != null)
             {
                 btn.Pushed = true;
@@ -354,7 +354,7 @@ namespace GalraRo
         /// 指定ボタンの表示を状態に応じて調整する
         /// </summary>
         /// <param name="oBtn"></param>
-        private void UpdateFooterIcon(DorrezoButtonV04 oBtn)
+        private void UpdateFooterIcon(VstButtonV04 oBtn)
         {
             // A button's state lives in its CustomInt fields, and only the value 1 counts as set
             // for lock and disabled.
@@ -390,7 +390,7 @@ namespace GalraRo
         /// <param name="bLocked"></param>
         public void LockCamera(int nIndex, bool bLocked)
         {
-            DorrezoButtonV04 btn = GetButtonFromIndex(nIndex);
+            VstButtonV04 btn = GetButtonFromIndex(nIndex);
             if (btn != null)
             {
                 if (bLocked == true)
@@ -409,7 +409,7 @@ namespace GalraRo
         /// <param name="bEnable"></param>
         public void EnableCamera(int nIndex, bool bEnable)
         {
-            DorrezoButtonV04 btn = GetButtonFromIndex(nIndex);
+            VstButtonV04 btn = GetButtonFromIndex(nIndex);
             if (btn != null)
             {
                 if (bEnable == true)
@@ -429,7 +429,7 @@ namespace GalraRo
         /// <param name="nType"></param>
         public void SetCameraType(int nIndex, int nType)
         {
-            DorrezoButtonV04 btn = GetButtonFromIndex(nIndex);
+            VstButtonV04 btn = GetButtonFromIndex(nIndex);
             if (btn != null)
             {
                 btn.CustomInt2 = nType;
@@ -445,7 +445,7 @@ namespace GalraRo
         /// <param name="oName"></param>
         public void SetCameraName(int nIndex, string oName)
         {
-            DorrezoButtonV04 btn = GetButtonFromIndex(nIndex);
+            VstButtonV04 btn = GetButtonFromIndex(nIndex);
             if (btn != null)
             {
                 // The ToolTip is shared by all buttons, so these settings apply to every tooltip.
@@ -465,7 +465,7 @@ namespace GalraRo
         /// <returns></returns>
         public int GetCameraType(int nIndex)
         {
-            DorrezoButtonV04 btn = GetButtonFromIndex(nIndex);
+            VstButtonV04 btn = GetButtonFromIndex(nIndex);
             if (btn != null)
                return btn.CustomInt2;
             // A missing index reads as 0, the same as an unspecified type.
@@ -515,7 +515,7 @@ namespace GalraRo
             {
                 for (int n = nCount - nAdd; n < nCount; n++)
                 {
-                    MyControlArray.AddNew(n, panel1);      //DorrezoButtonV04を新規作成して子panelに追加　
+                    MyControlArray.AddNew(n, panel1);      //VstButtonV04を新規作成して子panelに追加　
                     MyControlArray[n].Text = (n + 1).ToString();
                     MyControlArray[n].Size = btnTemplate.Size;
                     MyControlArray[n].UseLightBkg = btnTemplate.UseLightBkg;    //いわゆるライトスキンかどうか
@@ -548,7 +548,7 @@ namespace GalraRo
             {
                 // Only the old button is released here, because the clicked button sets its own
                 // pushed state through PushMode.
-                DorrezoButtonV04 btnOld = GetButtonFromIndex(m_nCurrentButton);
+                VstButtonV04 btnOld = GetButtonFromIndex(m_nCurrentButton);
                 if (btnOld != null)
                 {
                     btnOld.Pushed = false;
@@ -568,9 +568,9 @@ namespace GalraRo
         /// </summary>
         /// <param name="nIndex"></param>
         /// <returns></returns>
-        private DorrezoButtonV04 GetButtonFromIndex(int nIndex)
+        private VstButtonV04 GetButtonFromIndex(int nIndex)
         {
-            DorrezoButtonV04 btn = null;
+            VstButtonV04 btn = null;
             // Returns null for -1 or any index outside the array, so callers can pass the
             // "unselected" value directly.
             if (nIndex >= 0)
@@ -708,10 +708,10 @@ namespace GalraRo
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CameraSelector));
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnTemplate = new DorrezoButtonV04();
+            this.btnTemplate = new VstButtonV04();
             this.panelRight = new System.Windows.Forms.Panel();
-            this.btnRight = new DorrezoButtonV04();
-            this.btnLeft = new DorrezoButtonV04();
+            this.btnRight = new VstButtonV04();
+            this.btnLeft = new VstButtonV04();
             this.panel1.SuspendLayout();
             this.panelRight.SuspendLayout();
             this.SuspendLayout();
@@ -772,7 +772,7 @@ namespace GalraRo
             this.btnRight.TextFont = new System.Drawing.Font("Wingdings 3", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
             this.btnRight.UseLightBkg = true;
             this.btnRight.Visible = false;
-            this.btnRight.ButtonClick += new DorrezoButtonV04.ButtonClickHandler(this.btnRight_ButtonClick);
+            this.btnRight.ButtonClick += new VstButtonV04.ButtonClickHandler(this.btnRight_ButtonClick);
             // 
             // btnLeft
             // 
@@ -794,7 +794,7 @@ namespace GalraRo
             this.btnLeft.TextFont = new System.Drawing.Font("Wingdings 3", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
             this.btnLeft.UseLightBkg = true;
             this.btnLeft.Visible = false;
-            this.btnLeft.ButtonClick += new DorrezoButtonV04.ButtonClickHandler(this.btnLeft_ButtonClick);
+            this.btnLeft.ButtonClick += new VstButtonV04.ButtonClickHandler(this.btnLeft_ButtonClick);
             // 
             // CameraSelector
             // 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using GalraRo.Properties;
-using static GalraRo.GarneNix;
+using GarneNix;
 
 namespace GalraRo
 {
@@ -407,13 +407,13 @@ namespace GalraRo
             // The grid always spans the full control height. Existing lines are widened one by one
             // because the header width alone does not change lines already added.
             Grid1.Size = new Size(nGridWidth, Height);
-            Grid1.SetHeaderWidth(1, m_nColWidth);
+            Grid1.SetHeaderWidth(m_bIndiceColVisible ? 1 : 0, m_nColWidth);
 
             int nLines = Grid1.GetLineCount();
 
             for (int i = 0; i < nLines; i++)
             {
-                Grid1.SetWidth(i, 1, m_nColWidth);
+                Grid1.SetWidth(i, m_bIndiceColVisible ? 1 : 0, m_nColWidth);
             }
         }
 
@@ -717,13 +717,13 @@ namespace GalraRo
 
         /// <summary>
         /// The line is selected before editing so the button states match the line being edited.
-        /// Editing always targets column 1.
+        /// Editing targets the main text column.
         /// </summary>
         public void EnterEditable(int nLine)
         {
             Grid1.SelectLine(nLine);
             UpdateButtonAvailability();
-            Grid1.EnterEditable(nLine, 1);
+            Grid1.EnterEditable(nLine, m_bIndiceColVisible ? 1 : 0);
         }
 
         public void SelectLine(int nLine)
@@ -1011,12 +1011,12 @@ namespace GalraRo
 
         private void FillComboList(int nLineNo)
         {
-            Grid1.ListClear(nLineNo, 1);
+            Grid1.ListClear(nLineNo, m_bIndiceColVisible ? 1 : 0);
 
             int nCount = m_oComboList.Count;
             for (int i = 0; i < nCount; i++)
             {
-                Grid1.ListAdd(nLineNo, 1, m_oComboList[i]);
+                Grid1.ListAdd(nLineNo, m_bIndiceColVisible ? 1 : 0, m_oComboList[i]);
             }
         }
 

@@ -229,6 +229,7 @@ namespace GalraRo
             // imageList1
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            Properties.Resources.BlankImages(this.imageList1, 12, 16, 16);
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "AlarmBtnRedOff.ico");
             this.imageList1.Images.SetKeyName(1, "AlarmBtnRedOffHover.ico");
@@ -246,6 +247,7 @@ namespace GalraRo
             // imageList2
             // 
             this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
+            Properties.Resources.BlankImages(this.imageList2, 12, 16, 16);
             this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList2.Images.SetKeyName(0, "AlarmRed2.png");
             this.imageList2.Images.SetKeyName(1, "AlarmRed3.png");

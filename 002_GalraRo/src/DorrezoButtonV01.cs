@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace GalraRo
 {
     /// <summary>
-    /// Wraps a DorrezoButtonV02 and forwards its ButtonClick as a plain Click.
+    /// Wraps a VstButtonV04 and forwards its ButtonClick as a plain Click.
     /// </summary>
     [DefaultEvent("Click")]
     public class DorrezoButtonV01 : System.Windows.Forms.UserControl
@@ -27,7 +27,7 @@ namespace GalraRo
         string m_sLabel;
 
         private System.ComponentModel.IContainer components;
-        private DorrezoButtonV02 TheButton;
+        private VstButtonV04 TheButton;
        
 
         public DorrezoButtonV01()
@@ -81,7 +81,7 @@ namespace GalraRo
 
         private void InitializeComponent()
         {
-            this.TheButton = new DorrezoButtonV02();
+            this.TheButton = new VstButtonV04();
             this.SuspendLayout();
             // 
             // TheButton
@@ -100,7 +100,7 @@ namespace GalraRo
             this.TheButton.Tag = "";
             this.TheButton.Text = "Button";
             this.TheButton.TextFont = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Regular);
-            this.TheButton.ButtonClick += new DorrezoButtonV02.ButtonClickHandler(this.TheButton_ButtonClick);
+            this.TheButton.ButtonClick += new VstButtonV04.ButtonClickHandler(this.TheButton_ButtonClick);
             // 
             // DorrezoButtonV01
             // 

@@ -33,9 +33,9 @@ namespace GalraRo
             this.pictureInformation = new System.Windows.Forms.PictureBox();
             this.pictureError = new System.Windows.Forms.PictureBox();
             this.labelDesc = new System.Windows.Forms.Label();
-            this.BtnNo = new GalraRo.DorrezoButtonV04();
-            this.BtnYes = new GalraRo.DorrezoButtonV04();
-            this.BtnOk = new GalraRo.DorrezoButtonV04();
+            this.BtnNo = new GalraRo.VstButtonV04();
+            this.BtnYes = new GalraRo.VstButtonV04();
+            this.BtnOk = new GalraRo.VstButtonV04();
             ((System.ComponentModel.ISupportInitialize)(this.pictureExclamation)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureQuestion)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureInformation)).BeginInit();
@@ -105,7 +105,7 @@ namespace GalraRo
             this.BtnNo.Tag = "BTN_NO";
             this.BtnNo.Text = "No";
             this.BtnNo.TextFont = new System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnNo.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnNo_ButtonClick);
+            this.BtnNo.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnNo_ButtonClick);
             // 
             // BtnYes
             // 
@@ -124,7 +124,7 @@ namespace GalraRo
             this.BtnYes.Tag = "BTN_YES";
             this.BtnYes.Text = "Yes";
             this.BtnYes.TextFont = new System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnYes.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnYes_ButtonClick);
+            this.BtnYes.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnYes_ButtonClick);
             // 
             // BtnOk
             // 
@@ -143,7 +143,7 @@ namespace GalraRo
             this.BtnOk.Tag = "BTN_OK";
             this.BtnOk.Text = "OK";
             this.BtnOk.TextFont = new System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnOk.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnOk_ButtonClick);
+            this.BtnOk.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnOk_ButtonClick);
             // 
             // MsgBox
             // 
@@ -185,8 +185,8 @@ namespace GalraRo
         private System.Windows.Forms.PictureBox pictureInformation;
         private System.Windows.Forms.PictureBox pictureError;
         private System.Windows.Forms.Label labelDesc;
-        private DorrezoButtonV04 BtnOk;
-        private DorrezoButtonV04 BtnYes;
-        private DorrezoButtonV04 BtnNo;
+        private VstButtonV04 BtnOk;
+        private VstButtonV04 BtnYes;
+        private VstButtonV04 BtnNo;
     }
 }

@@ -176,7 +176,7 @@ namespace GalraRo
 			bool b = timer1.Enabled;
 			timer1.Enabled = false;
 
-			MsgBox.ShowModal(Text, m_sRefused, System.Windows.Forms.DialogResult.Cancel, m_bEmbeddedMode);
+			MsgBox.ShowModal(Text, m_sRefused, 2, m_bEmbeddedMode);
 
 			m_nTimeout = m_nInitialTimeout;
 			tbPassword.Focus();
@@ -261,12 +261,12 @@ namespace GalraRo
 
 
 		System.ComponentModel.IContainer	components;
-		private GalraRo.DorrezoButtonV04 BtnCancel;
-		private GalraRo.DorrezoButtonV04 BtnOk;
-		private GalraRo.DorrezoTextBoxV01 tbPassword;
-		private GalraRo.DorrezoLabelV02 lbPassword;
+		private GalraRo.VstButtonV04 BtnCancel;
+		private GalraRo.VstButtonV04 BtnOk;
+		private GalraRo.VstTextBoxV01 tbPassword;
+		private GalraRo.VstLabelV02 lbPassword;
 		private System.Windows.Forms.Timer timer1;
-		private DorrezoLabelV02 lbPasswordDesc;
+		private VstLabelV02 lbPasswordDesc;
 		private Panel panel1;
 		private Panel panelRef;
 
@@ -289,11 +289,11 @@ namespace GalraRo
 		{
 			this.components				= new System.ComponentModel.Container();
 			this.timer1					= new System.Windows.Forms.Timer(this.components);
-			this.tbPassword				= new GalraRo.DorrezoTextBoxV01();
-			this.lbPassword				= new GalraRo.DorrezoLabelV02(this.components);
-			this.BtnCancel				= new GalraRo.DorrezoButtonV04();
-			this.BtnOk					= new GalraRo.DorrezoButtonV04();
-            this.lbPasswordDesc         = new DorrezoLabelV02(this.components);
+			this.tbPassword				= new GalraRo.VstTextBoxV01();
+			this.lbPassword				= new GalraRo.VstLabelV02(this.components);
+			this.BtnCancel				= new GalraRo.VstButtonV04();
+			this.BtnOk					= new GalraRo.VstButtonV04();
+            this.lbPasswordDesc         = new VstLabelV02(this.components);
             this.panel1                 = new Panel();
             this.panelRef               = new Panel();
             this.panel1.SuspendLayout();
@@ -352,7 +352,7 @@ namespace GalraRo
 			this.BtnCancel.Tag						= "BTN_CANCEL";
 			this.BtnCancel.Text						= "Cancel";
 			this.BtnCancel.TextFont					= new System.Drawing.Font("Segoe UI Semibold", 9.75F);
-			this.BtnCancel.ButtonClick				+= new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnCancel_ButtonClick);
+			this.BtnCancel.ButtonClick				+= new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnCancel_ButtonClick);
 
 			this.BtnOk.BackColor					= Color.FromArgb(66, 66, 66);
 			this.BtnOk.CustomInt1					= 0;
@@ -369,7 +369,7 @@ namespace GalraRo
 			this.BtnOk.Tag							= "BTN_OK";
 			this.BtnOk.Text							= "OK";
 			this.BtnOk.TextFont						= new System.Drawing.Font("Segoe UI Semibold", 9.75F);
-			this.BtnOk.ButtonClick					+= new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnOk_ButtonClick);
+			this.BtnOk.ButtonClick					+= new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnOk_ButtonClick);
 
 			this.lbPasswordDesc.BackColor			= Color.FromArgb(66, 66, 66);
 			this.lbPasswordDesc.DisabledForeColor	= System.Drawing.Color.FromArgb(((System.Byte)(172)), ((System.Byte)(168)), ((System.Byte)(153)));

@@ -161,6 +161,7 @@ namespace GalraRo
             // imageList1
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            Properties.Resources.BlankImages(this.imageList1, 12, 21, 14);
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "IconPlaybackPlay2.ico");
             this.imageList1.Images.SetKeyName(1, "IconPlaybackPause2.ico");

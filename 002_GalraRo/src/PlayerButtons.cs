@@ -81,12 +81,12 @@ namespace GalraRo
         private int m_nCurrentPlaybackMode;
 
         private IContainer components;
-        private DorrezoButtonV04 BtnReplay2;
-        private DorrezoButtonV04 BtnRew2;
-        private DorrezoButtonV04 BtnSkip2;
-        private DorrezoButtonV04 BtnPlay2;
-        private DorrezoButtonV04 BtnPause2;
-        private DorrezoButtonV04 BtnFfwd2;
+        private VstButtonV04 BtnReplay2;
+        private VstButtonV04 BtnRew2;
+        private VstButtonV04 BtnSkip2;
+        private VstButtonV04 BtnPlay2;
+        private VstButtonV04 BtnPause2;
+        private VstButtonV04 BtnFfwd2;
 
         #endregion
 
@@ -217,12 +217,12 @@ namespace GalraRo
 
         private void InitializeComponent()
         {
-            BtnFfwd2 = new DorrezoButtonV04();
-            BtnPause2 = new DorrezoButtonV04();
-            BtnPlay2 = new DorrezoButtonV04();
-            BtnSkip2 = new DorrezoButtonV04();
-            BtnRew2 = new DorrezoButtonV04();
-            BtnReplay2 = new DorrezoButtonV04();
+            BtnFfwd2 = new VstButtonV04();
+            BtnPause2 = new VstButtonV04();
+            BtnPlay2 = new VstButtonV04();
+            BtnSkip2 = new VstButtonV04();
+            BtnRew2 = new VstButtonV04();
+            BtnReplay2 = new VstButtonV04();
             SuspendLayout();
             // 
             // BtnFfwd2
@@ -243,7 +243,7 @@ namespace GalraRo
             BtnFfwd2.TabIndex = 12;
             BtnFfwd2.Text = "dorrezoButtonV023";
             BtnFfwd2.TextFont = new Font("Segoe UI Semibold", 9.75F);
-            BtnFfwd2.ButtonClick += new DorrezoButtonV04.ButtonClickHandler(BtnFfwd2_ButtonClick);
+            BtnFfwd2.ButtonClick += new VstButtonV04.ButtonClickHandler(BtnFfwd2_ButtonClick);
             // 
             // BtnPause2
             // 
@@ -263,7 +263,7 @@ namespace GalraRo
             BtnPause2.TabIndex = 11;
             BtnPause2.Text = "dorrezoButtonV023";
             BtnPause2.TextFont = new Font("Segoe UI Semibold", 9.75F);
-            BtnPause2.ButtonClick += new DorrezoButtonV04.ButtonClickHandler(BtnPause2_ButtonClick);
+            BtnPause2.ButtonClick += new VstButtonV04.ButtonClickHandler(BtnPause2_ButtonClick);
             // 
             // BtnPlay2
             // 
@@ -283,7 +283,7 @@ namespace GalraRo
             BtnPlay2.TabIndex = 10;
             BtnPlay2.Text = "dorrezoButtonV022";
             BtnPlay2.TextFont = new Font("Segoe UI Semibold", 9.75F);
-            BtnPlay2.ButtonClick += new DorrezoButtonV04.ButtonClickHandler(BtnPlay2_ButtonClick);
+            BtnPlay2.ButtonClick += new VstButtonV04.ButtonClickHandler(BtnPlay2_ButtonClick);
             // 
             // BtnSkip2
             // 
@@ -303,7 +303,7 @@ namespace GalraRo
             BtnSkip2.TabIndex = 9;
             BtnSkip2.Text = "dorrezoButtonV022";
             BtnSkip2.TextFont = new Font("Segoe UI Semibold", 9.75F);
-            BtnSkip2.ButtonClick += new DorrezoButtonV04.ButtonClickHandler(BtnSkip2_ButtonClick);
+            BtnSkip2.ButtonClick += new VstButtonV04.ButtonClickHandler(BtnSkip2_ButtonClick);
             // 
             // BtnRew2
             // 
@@ -323,7 +323,7 @@ namespace GalraRo
             BtnRew2.TabIndex = 8;
             BtnRew2.Text = "dorrezoButtonV022";
             BtnRew2.TextFont = new Font("Segoe UI Semibold", 9.75F);
-            BtnRew2.ButtonClick += new DorrezoButtonV04.ButtonClickHandler(BtnRew2_ButtonClick);
+            BtnRew2.ButtonClick += new VstButtonV04.ButtonClickHandler(BtnRew2_ButtonClick);
             // 
             // BtnReplay2
             // 
@@ -343,7 +343,7 @@ namespace GalraRo
             BtnReplay2.TabIndex = 7;
             BtnReplay2.Text = "dorrezoButtonV022";
             BtnReplay2.TextFont = new Font("Segoe UI Semibold", 9.75F);
-            BtnReplay2.ButtonClick += new DorrezoButtonV04.ButtonClickHandler(BtnReplay2_ButtonClick);
+            BtnReplay2.ButtonClick += new VstButtonV04.ButtonClickHandler(BtnReplay2_ButtonClick);
             // 
             // PlayerButtons
             // 

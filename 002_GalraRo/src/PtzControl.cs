@@ -80,7 +80,7 @@ namespace GalraRo
         private IContainer components;
         private RosaceV02 rosace1;
         private Bullseye bullseye1;
-        private DorrezoSliderV01 Slider1;
+        private VstSliderV01 Slider1;
         private Panel panel1;
 
         #endregion
@@ -254,7 +254,7 @@ namespace GalraRo
         private void InitializeComponent()
         {
             panel1 = new System.Windows.Forms.Panel();
-            Slider1 = new DorrezoSliderV01();
+            Slider1 = new VstSliderV01();
             bullseye1 = new Bullseye();
             rosace1 = new RosaceV02();
             panel1.SuspendLayout();

@@ -189,6 +189,7 @@ namespace GalraRo
             // imageList1
             // 
             imageList1.ImageStream = (ImageListStreamer)resources.GetObject("imageList1.ImageStream");
+            Resources.BlankImages(imageList1, 12, 16, 16);
             imageList1.TransparentColor = Color.Transparent;
             imageList1.Images.SetKeyName(0, "ptznone.bmp");
             imageList1.Images.SetKeyName(1, "ptzdisabled.bmp");

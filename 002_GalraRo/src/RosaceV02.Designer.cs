@@ -13,16 +13,16 @@ namespace GalraRo
 
         private void InitializeComponent()
         {
-            this.BtnUnzoom = new GalraRo.DorrezoButtonV04();
-            this.BtnZoom = new GalraRo.DorrezoButtonV04();
-            this.BtnLeft = new GalraRo.DorrezoButtonV04();
-            this.BtnDownRight = new GalraRo.DorrezoButtonV04();
-            this.BtnDownLeft = new GalraRo.DorrezoButtonV04();
-            this.BtnUpLeft = new GalraRo.DorrezoButtonV04();
-            this.BtnRight = new GalraRo.DorrezoButtonV04();
-            this.BtnDown = new GalraRo.DorrezoButtonV04();
-            this.BtnUpRight = new GalraRo.DorrezoButtonV04();
-            this.BtnUp = new GalraRo.DorrezoButtonV04();
+            this.BtnUnzoom = new GalraRo.VstButtonV04();
+            this.BtnZoom = new GalraRo.VstButtonV04();
+            this.BtnLeft = new GalraRo.VstButtonV04();
+            this.BtnDownRight = new GalraRo.VstButtonV04();
+            this.BtnDownLeft = new GalraRo.VstButtonV04();
+            this.BtnUpLeft = new GalraRo.VstButtonV04();
+            this.BtnRight = new GalraRo.VstButtonV04();
+            this.BtnDown = new GalraRo.VstButtonV04();
+            this.BtnUpRight = new GalraRo.VstButtonV04();
+            this.BtnUp = new GalraRo.VstButtonV04();
             this.SuspendLayout();
             // 
             // BtnUnzoom
@@ -45,7 +45,7 @@ namespace GalraRo
             this.BtnUnzoom.Tag = "";
             this.BtnUnzoom.Text = "Prev";
             this.BtnUnzoom.TextFont = new global::System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnUnzoom.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnUnzoom_ButtonClick);
+            this.BtnUnzoom.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnUnzoom_ButtonClick);
             // 
             // BtnZoom
             // 
@@ -67,7 +67,7 @@ namespace GalraRo
             this.BtnZoom.Tag = "";
             this.BtnZoom.Text = "Prev";
             this.BtnZoom.TextFont = new global::System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnZoom.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnZoom_ButtonClick);
+            this.BtnZoom.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnZoom_ButtonClick);
             // 
             // BtnLeft
             // 
@@ -89,7 +89,7 @@ namespace GalraRo
             this.BtnLeft.Tag = "";
             this.BtnLeft.Text = "Prev";
             this.BtnLeft.TextFont = new global::System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnLeft.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnLeft_ButtonClick);
+            this.BtnLeft.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnLeft_ButtonClick);
             // 
             // BtnDownRight
             // 
@@ -111,7 +111,7 @@ namespace GalraRo
             this.BtnDownRight.Tag = "";
             this.BtnDownRight.Text = "Prev";
             this.BtnDownRight.TextFont = new global::System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnDownRight.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnDownRight_ButtonClick);
+            this.BtnDownRight.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnDownRight_ButtonClick);
             // 
             // BtnDownLeft
             // 
@@ -133,7 +133,7 @@ namespace GalraRo
             this.BtnDownLeft.Tag = "";
             this.BtnDownLeft.Text = "Prev";
             this.BtnDownLeft.TextFont = new global::System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnDownLeft.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnDownLeft_ButtonClick);
+            this.BtnDownLeft.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnDownLeft_ButtonClick);
             // 
             // BtnUpLeft
             // 
@@ -155,7 +155,7 @@ namespace GalraRo
             this.BtnUpLeft.Tag = "";
             this.BtnUpLeft.Text = "Prev";
             this.BtnUpLeft.TextFont = new global::System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnUpLeft.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnUpLeft_ButtonClick);
+            this.BtnUpLeft.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnUpLeft_ButtonClick);
             // 
             // BtnRight
             // 
@@ -177,7 +177,7 @@ namespace GalraRo
             this.BtnRight.Tag = "";
             this.BtnRight.Text = "Prev";
             this.BtnRight.TextFont = new global::System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnRight.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnRight_ButtonClick);
+            this.BtnRight.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnRight_ButtonClick);
             // 
             // BtnDown
             // 
@@ -199,7 +199,7 @@ namespace GalraRo
             this.BtnDown.Tag = "";
             this.BtnDown.Text = "Prev";
             this.BtnDown.TextFont = new global::System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnDown.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnDown_ButtonClick);
+            this.BtnDown.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnDown_ButtonClick);
             // 
             // BtnUpRight
             // 
@@ -221,7 +221,7 @@ namespace GalraRo
             this.BtnUpRight.Tag = "";
             this.BtnUpRight.Text = "Prev";
             this.BtnUpRight.TextFont = new global::System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnUpRight.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnUpRight_ButtonClick);
+            this.BtnUpRight.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnUpRight_ButtonClick);
             // 
             // BtnUp
             // 
@@ -243,7 +243,7 @@ namespace GalraRo
             this.BtnUp.Tag = "";
             this.BtnUp.Text = "Prev";
             this.BtnUp.TextFont = new global::System.Drawing.Font("Segoe UI Semibold", 9.75F);
-            this.BtnUp.ButtonClick += new GalraRo.DorrezoButtonV04.ButtonClickHandler(this.BtnUp_ButtonClick);
+            this.BtnUp.ButtonClick += new GalraRo.VstButtonV04.ButtonClickHandler(this.BtnUp_ButtonClick);
             // 
             // RosaceV02
             // 
@@ -269,16 +269,16 @@ namespace GalraRo
             this.ResumeLayout(false);
         }
 
-        private DorrezoButtonV04 BtnUp;
-        private DorrezoButtonV04 BtnUpRight;
-        private DorrezoButtonV04 BtnDown;
-        private DorrezoButtonV04 BtnLeft;
-        private DorrezoButtonV04 BtnRight;
-        private DorrezoButtonV04 BtnUpLeft;
-        private DorrezoButtonV04 BtnDownLeft;
-        private DorrezoButtonV04 BtnDownRight;
-        private DorrezoButtonV04 BtnZoom;
-        private DorrezoButtonV04 BtnUnzoom;
+        private VstButtonV04 BtnUp;
+        private VstButtonV04 BtnUpRight;
+        private VstButtonV04 BtnDown;
+        private VstButtonV04 BtnLeft;
+        private VstButtonV04 BtnRight;
+        private VstButtonV04 BtnUpLeft;
+        private VstButtonV04 BtnDownLeft;
+        private VstButtonV04 BtnDownRight;
+        private VstButtonV04 BtnZoom;
+        private VstButtonV04 BtnUnzoom;
 
         private global::System.ComponentModel.IContainer components;
     }

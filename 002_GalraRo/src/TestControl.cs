@@ -11,9 +11,9 @@ using Microsoft.Win32;
 
 namespace GalraRo
 {
-    [System.ComponentModel.Designer(typeof(TestControl.UserControlDesigner))]
+    [System.ComponentModel.Designer(typeof(VstComboBoxV03.UserControlDesigner))]
     [System.ComponentModel.DefaultEvent("SelectedIndexChanged")]
-    public partial class TestControl : System.Windows.Forms.UserControl
+    public partial class VstComboBoxV03 : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// True between Enter and Leave. While it is true and the list is closed, the box paints a
@@ -62,6 +62,12 @@ namespace GalraRo
         private bool m_bCheckBoxMode = false;
         private bool m_bLabelMode = false;
         private string m_sNoneString = "None";
+        private string m_sAllString = "All";
+        private bool m_bCheckBoxShowAll = false;
+        private bool m_bCheckBoxModeRaiseEvent = false;
+        private bool m_bAutoAdjustDropWidth = true;
+        private bool m_bHighlighted = false;
+        private Color m_oHighlightBackColor = SystemColors.Highlight;
         /// <summary>
         /// Set by Load. Resize and the property setters skip repainting until it is set.
         /// </summary>
@@ -144,7 +150,7 @@ namespace GalraRo
         /// The drop button size comes from the bitmap so the painted slices match that bitmap's
         /// layout.
         /// </summary>
-        public TestControl()
+        public VstComboBoxV03()
         {
             //This call is required by the Windows.Forms Designer.
             InitializeComponent();
@@ -200,6 +206,24 @@ namespace GalraRo
             m_oList.Add(oItem);
         }
 
+        /// <summary>
+        /// The key is kept with the item and read back by GetKeyString.
+        /// </summary>
+        public void AddString(String sText, String sKey)
+        {
+            AddString(sText, -1);
+            m_oList[m_oList.Count - 1].Key = sKey;
+        }
+
+        public String GetKeyString(int nIndex)
+        {
+            if (null == m_oList || nIndex < 0 || nIndex >= m_oList.Count)
+            {
+                return "";
+            }
+            return m_oList[nIndex].Key;
+        }
+
         protected override void OnPaintBackground(System.Windows.Forms.PaintEventArgs e)
         {
             // Label mode paints only the back colour, with no box, border or drop button.
@@ -221,14 +245,15 @@ namespace GalraRo
                 dropRectangle.Height = Height;
 
                 Color borderColor = Color.Gray;
+                Color oBoxColor = m_bHighlighted ? m_oHighlightBackColor : m_oBoxColor;
 
                 if (!m_bFocused || m_bDropped)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(m_oBoxColor), boxRectangle);
+                    e.Graphics.FillRectangle(new SolidBrush(oBoxColor), boxRectangle);
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(m_oBoxColor), boxRectangle);
+                    e.Graphics.FillRectangle(new SolidBrush(oBoxColor), boxRectangle);
 
                     // The highlight starts at (3,3) and is 5 pixels narrower and 7 pixels shorter
                     // than the box. A 253x24 box gives a 248x17 band.
@@ -363,8 +388,7 @@ namespace GalraRo
                             {
                                 sText += "; ";
                             }
-                            // The text is read from the popup list box, not from m_oList.
-                            sText += m_oListBox.Get(n).ToString();
+                            sText += m_oList[n].Text;
                         }
                     }
                     if (sText == "")
@@ -536,6 +560,8 @@ namespace GalraRo
                 m_oListBox.SetImageList(ref m_oImageList);
                 m_oListBox.CheckBoxMode = m_bCheckBoxMode;
             }
+            m_oListBox.CheckBoxShowAll = m_bCheckBoxShowAll;
+            m_oListBox.AllString = m_sAllString;
             // The list is refilled on each open so items added since the last drop appear. The
             // selection is set after filling so the index refers to the new items.
             FillListBox();
@@ -563,7 +589,7 @@ namespace GalraRo
             // height just set.
             int nRealHeight = m_oListBox.GetFittingHeight() + 2;
             m_oListBox.Height = nRealHeight;
-            m_oListBox.Width = this.Width;
+            m_oListBox.Width = m_bAutoAdjustDropWidth ? Math.Max(this.Width, m_oListBox.GetFittingWidth()) : this.Width;
 
             // The container is created once and reused, so the PopupClosed handler is attached
             // only once.
@@ -590,8 +616,8 @@ namespace GalraRo
         private void m_oListBox_SelectedIndexChanged(object sender, GarneNix.SimpleEventArgs e)
         {
             // In checkbox mode each check state is copied back to the items, up to the shorter of
-            // the two lists. The popup stays open for more clicks, and SelectedIndexChanged is not
-            // raised.
+            // the two lists. The popup stays open for more clicks, and SelectedIndexChanged is
+            // raised only with CheckBoxModeRaiseEvent.
             if (m_bCheckBoxMode)
             {
                 if (null == m_oList)
@@ -609,6 +635,10 @@ namespace GalraRo
                     m_oList[n].Checked = bChecked;
                 }
                 this.Refresh();
+                if (m_bCheckBoxModeRaiseEvent)
+                {
+                    OnSelectedIndexChanged(new GarneNix.SimpleEventArgs(e.nParam1, 0));
+                }
             }
             else
             {
@@ -841,15 +871,18 @@ namespace GalraRo
         }
 
         /// <summary>
-        /// The check methods act only in checkbox mode and only through the list box. Before the
-        /// first drop, SetCheck and SetChecks change nothing, GetCheck returns false and GetChecks
-        /// returns 0.
+        /// The check methods act only in checkbox mode. The states are kept in the items (bit n =
+        /// item n) and passed on to the list box once it exists.
         /// </summary>
         public void SetCheck(int nIndex, bool bChecked)
         {
             if (!m_bCheckBoxMode)
             {
                 return;
+            }
+            if (null != m_oList && nIndex >= 0 && nIndex < m_oList.Count)
+            {
+                m_oList[nIndex].Checked = bChecked;
             }
             if (null != m_oListBox)
             {
@@ -866,11 +899,7 @@ namespace GalraRo
             {
                 return false;
             }
-            if (null != m_oListBox)
-            {
-                return m_oListBox.GetCheck(nIndex);
-            }
-            return false;
+            return null != m_oList && nIndex >= 0 && nIndex < m_oList.Count && m_oList[nIndex].Checked;
         }
 
         public void SetChecks(UInt64 nCheckBitMask)
@@ -878,6 +907,10 @@ namespace GalraRo
             if (!m_bCheckBoxMode)
             {
                 return;
+            }
+            for (int n = 0; null != m_oList && n < m_oList.Count && n < 64; n++)
+            {
+                m_oList[n].Checked = (nCheckBitMask & (1UL << n)) != 0;
             }
             if (null != m_oListBox)
             {
@@ -895,12 +928,111 @@ namespace GalraRo
             {
                 return 0;
             }
-            if (null != m_oListBox)
+            UInt64 nMask = 0;
+            for (int n = 0; null != m_oList && n < m_oList.Count && n < 64; n++)
             {
-                return m_oListBox.GetChecks();
+                if (m_oList[n].Checked)
+                {
+                    nMask |= 1UL << n;
+                }
             }
-            return 0;
+            return nMask;
         }
+        /// <summary>
+        /// Shown in checkbox mode when nothing is checked.
+        /// </summary>
+        public string NoneString
+        {
+            get { return m_sNoneString; }
+            set
+            {
+                m_sNoneString = value;
+                if (m_bLoaded)
+                {
+                    this.Refresh();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Caption of the list's first line that checks or clears every item, shown with
+        /// CheckBoxShowAll in checkbox mode.
+        /// </summary>
+        public string AllString
+        {
+            get { return m_sAllString; }
+            set { m_sAllString = value; }
+        }
+
+        public bool CheckBoxShowAll
+        {
+            get { return m_bCheckBoxShowAll; }
+            set { m_bCheckBoxShowAll = value; }
+        }
+
+        /// <summary>
+        /// In checkbox mode, raises SelectedIndexChanged on every check toggle (nParam1 = the item,
+        /// -1 for the all line).
+        /// </summary>
+        public bool CheckBoxModeRaiseEvent
+        {
+            get { return m_bCheckBoxModeRaiseEvent; }
+            set { m_bCheckBoxModeRaiseEvent = value; }
+        }
+
+        /// <summary>
+        /// Widens the drop-down past the box width when an item needs it.
+        /// </summary>
+        [System.ComponentModel.DefaultValue(true)]
+        public bool AutoAdjustDropWidth
+        {
+            get { return m_bAutoAdjustDropWidth; }
+            set { m_bAutoAdjustDropWidth = value; }
+        }
+
+        /// <summary>
+        /// Fills the box with HighlightBackColor.
+        /// </summary>
+        public bool Highlighted
+        {
+            get { return m_bHighlighted; }
+            set
+            {
+                m_bHighlighted = value;
+                this.Invalidate();
+            }
+        }
+
+        public Color HighlightBackColor
+        {
+            get { return m_oHighlightBackColor; }
+            set
+            {
+                m_oHighlightBackColor = value;
+                this.Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// The font of the box text and of the list.
+        /// </summary>
+        public Font TextFont
+        {
+            get { return this.Font; }
+            set { this.Font = value; }
+        }
+
+        public Font ComboBoxFont
+        {
+            get { return TextFont; }
+            set { TextFont = value; }
+        }
+
+        public void SetImageList(ref ImageList oImageList)
+        {
+            ImageList = oImageList;
+        }
+
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>
@@ -936,7 +1068,7 @@ namespace GalraRo
             this.label1.TabIndex = 0;
             this.label1.Text = "label1";
             // 
-            // TestControl
+            // VstComboBoxV03
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
@@ -945,7 +1077,7 @@ namespace GalraRo
             this.DoubleBuffered = true;
             this.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ForeColor = System.Drawing.Color.White;
-            this.Name = "TestControl";
+            this.Name = "VstComboBoxV03";
             this.Size = new System.Drawing.Size(274, 259);
             this.Load += new System.EventHandler(this.TestControl_Load);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.TestControl_Paint);

@@ -13,15 +13,15 @@ namespace GalraRo
     public class UserControl1 : System.Windows.Forms.UserControl
     {
         #region Controls
-        private TestControl combo1;
-        private DorrezoComboBoxV01 combo2;
-        private DorrezoTextBoxV01 dorrezoTextBoxV011;
-        private TestControl combo3;
+        private VstComboBoxV03 combo1;
+        private VstComboBoxV03 combo2;
+        private VstTextBoxV01 dorrezoTextBoxV011;
+        private VstComboBoxV03 combo3;
         private System.Windows.Forms.ComboBox comboBox1;
-        private TestControl combo4;
+        private VstComboBoxV03 combo4;
         private System.Windows.Forms.ImageList imageList1;
         private System.Windows.Forms.Button button1;
-        private DorrezoComboBoxV02 combo5;
+        private VstComboBoxV03 combo5;
         #endregion
 
         private System.ComponentModel.IContainer components;
@@ -59,12 +59,12 @@ namespace GalraRo
             this.comboBox1 = new System.Windows.Forms.ComboBox();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.button1 = new System.Windows.Forms.Button();
-            this.combo4 = new GalraRo.TestControl();
-            this.combo3 = new GalraRo.TestControl();
-            this.dorrezoTextBoxV011 = new GalraRo.DorrezoTextBoxV01();
-            this.combo2 = new GalraRo.DorrezoComboBoxV01();
-            this.combo1 = new GalraRo.TestControl();
-            this.combo5 = new GalraRo.DorrezoComboBoxV02();
+            this.combo4 = new GalraRo.VstComboBoxV03();
+            this.combo3 = new GalraRo.VstComboBoxV03();
+            this.dorrezoTextBoxV011 = new GalraRo.VstTextBoxV01();
+            this.combo2 = new GalraRo.VstComboBoxV03();
+            this.combo1 = new GalraRo.VstComboBoxV03();
+            this.combo5 = new GalraRo.VstComboBoxV03();
             this.SuspendLayout();
             // 
             // comboBox1
@@ -78,6 +78,7 @@ namespace GalraRo
             // imageList1
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            Properties.Resources.BlankImages(this.imageList1, 2, 16, 16);
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "GridColor2.ico");
             this.imageList1.Images.SetKeyName(1, "GridColor1.ico");

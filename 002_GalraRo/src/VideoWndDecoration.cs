@@ -11,6 +11,7 @@ namespace GalraRo
     /// </summary>
     public class VideoWndDecoration : System.Windows.Forms.UserControl
     {
+        public static class ThicknessMode { public const int Standard = 1; }
         /// <summary>
         /// A value of 1 selects the Med images for the left-hand pieces (0, 1, 2, 3); any other
         /// value selects the Big images. All other pieces always use the Big images.

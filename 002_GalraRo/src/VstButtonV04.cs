@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using static GalraRo.ValvoLia;
+using ValvoLia;
 
 namespace GalraRo
 {

@@ -13,6 +13,8 @@ namespace GalraRo
     [System.ComponentModel.DefaultEvent("CheckedChanged")]
     public class VstCheckBoxV01 : UserControl
     {
+        public static class AlignmentEnum { public const int Left = 0, Center = 1, Right = 2; }
+        public static class AlignOptions { public const int LeftAlignText = 0; }
         private const int COLOR_NORMAL = 60;
         private const int COLOR_HOVER = 85;
         private const int COLOR_DOWN = 105;
@@ -762,6 +764,7 @@ namespace GalraRo
             // imageList1
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            Properties.Resources.BlankImages(this.imageList1, 6, 11, 11);
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "CheckBox1V03.ico");
             this.imageList1.Images.SetKeyName(1, "CheckBox2V03.ico");
@@ -773,6 +776,7 @@ namespace GalraRo
             // imageList2
             // 
             this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
+            Properties.Resources.BlankImages(this.imageList2, 4, 11, 11);
             this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList2.Images.SetKeyName(0, "RadioButton1V03.ico");
             this.imageList2.Images.SetKeyName(1, "RadioButton2V03.ico");

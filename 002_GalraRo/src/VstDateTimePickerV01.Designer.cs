@@ -59,6 +59,7 @@ namespace GalraRo
             // imageList2
             // 
             this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
+            Properties.Resources.BlankImages(this.imageList2, 9, 16, 16);
             this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList2.Images.SetKeyName(0, "ComboBoxDropAV02.ico");
             this.imageList2.Images.SetKeyName(1, "ComboBoxDropBV02.ico");

@@ -628,6 +628,7 @@ namespace GalraRo
 			// imageList1
 			// 
 			this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+			Properties.Resources.BlankImages(this.imageList1, 4, 10, 24);
 			this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
 			this.imageList1.Images.SetKeyName(0, "SliderGripV02.bmp");
 			this.imageList1.Images.SetKeyName(1, "SliderGripDisabledV02.bmp");

@@ -130,6 +130,12 @@ namespace DorrezoDialogSystemV364
         /// <summary> The updating thread. </summary>
         Thread m_pUpdatingThread;
 
+        /// <summary> Server details, kept by RefreshServerDetails. </summary>
+        protected unsafe sbyte* m_pCamPackVersion;
+        protected int m_nConfigurableCamCount;
+        protected bool m_bAllowHiResAnalytic;
+        protected bool m_bAllowRecording;
+
         #endregion
 
         #region Class interface
@@ -140,6 +146,40 @@ namespace DorrezoDialogSystemV364
         public delegate void ExecuteConnectionLostDelegate(GarneNix.SimpleEventArgs e, [MarshalAs(UnmanagedType.U1)] bool bMustInvoke);
         //=============================================================================
         public delegate void ExecuteStreamProfilesReceivedDelegate(GarneNix.SimpleEventArgs e, [MarshalAs(UnmanagedType.U1)] bool bMustInvoke);
+
+        //=============================================================================
+        protected unsafe CDorrezoConfigForm()
+        {
+            m_pAddress = (sbyte*)Module1.AllocateZeroed(256);
+            m_pUsername = (sbyte*)Module1.AllocateZeroed(256);
+            m_pPassword = (sbyte*)Module1.AllocateZeroed(256);
+            m_pInstalledPath = (sbyte*)Module1.AllocateZeroed(260);
+            m_pConfigFileName = (sbyte*)Module1.AllocateZeroed(260);
+            m_pCamPackVersion = (sbyte*)Module1.AllocateZeroed(256);
+            m_pServerInfo = (stServerInfo*)Module1.AllocateZeroed(sizeof(stServerInfo));
+            m_sCameraNameArray = new string[32];
+
+            m_pConfigTemp = Module1.CreateConfigServerSystem();
+            m_pUserPermissionManager = (CUserPermissionManager*)Module1.AllocateZeroed(sizeof(CUserPermissionManager));
+            m_pSystemConnection = Module1.CreateSystemConnection();
+
+            // The helper holds the root through which ConfigSystemNotifyCallback reaches this form.
+            m_pCallbackHelper = (CCallbackHelper*)Module1.AllocateZeroed(sizeof(CCallbackHelper));
+            Module1.SetConfigFormTarget(Module1.AllocateConfigFormRoot((ConfigFormRoot*)m_pCallbackHelper), this);
+
+            m_pLoadingForm = new ValroZo.LoadingForm();
+            m_bEmbeddedMode = false;
+
+            Load += new EventHandler(CDorrezoConfigForm_Load);
+            Shown += new EventHandler(CDorrezoConfigForm_Shown);
+            FormClosed += new FormClosedEventHandler(CDorrezoConfigForm_FormClosed);
+        }
+
+        //=============================================================================
+        public unsafe void SetInstalledPath(sbyte* pInstalledPath)
+        {
+            Module1.strcpy_s(m_pInstalledPath, 260u, pInstalledPath);
+        }
 
         /// <summary> Sets a connection information. </summary>
         /// <param name="eNetworkType"> Type of the network. </param>
@@ -297,6 +337,53 @@ namespace DorrezoDialogSystemV364
         }
 
         //=============================================================================
+        protected unsafe EErr ExtractReceivedConfig()
+        {
+            stCfgFileDvrSettings oDvrSettings;
+            ECamType eCamType;
+            ECamLicense eCamLicense;
+            bool bThermal;
+            bool bEnabled;
+            sbyte* pName = stackalloc sbyte[256];
+            int i;
+
+            Module1.GetReceivedConfigFileName(m_pSystemConnection, m_pConfigFileName, 260);
+            Module1.ConfigServerSystemSetFilename(m_pConfigTemp, m_pConfigFileName);
+            if (Module1.ConfigServerSystemLoad(m_pConfigTemp) == false)
+            {
+                CloseConnection();
+                return EErr.VSTERR_PROTOCOL;
+            }
+
+            if (Module1.ConfigServerSystemGetDvrSettings(m_pConfigTemp, &oDvrSettings) == true)
+            {
+                m_nControlPort = oDvrSettings.nControlPort;
+                m_nStreamPort = oDvrSettings.nStreamPort;
+                m_nRtspPort = oDvrSettings.nRtspPort;
+                m_nHttpPort = oDvrSettings.nHttpPort;
+            }
+
+            m_nCamCount = Module1.ConfigServerSystemGetCameraCount(m_pConfigTemp);
+            for (i = 0; i < m_nCamCount && i < 32; ++i)
+            {
+                if (Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, i, pName, 256, &eCamType, &eCamLicense, &bThermal, 0) == true)
+                {
+                    m_sCameraNameArray[i] = new string(pName);
+                }
+            }
+
+            Module1.SetGlobalPermission(m_pUserPermissionManager, Module1.GetGlobalPermissions(m_pSystemConnection));
+            for (i = 0; i < m_nCamCount && i < 256; ++i)
+            {
+                bEnabled = false;
+                Module1.GetCamera(m_pSystemConnection, i, null, 0, &bEnabled, null, null, null);
+                Module1.SetCameraEnabled(m_pUserPermissionManager, i, bEnabled);
+                Module1.SetCameraPermission(m_pUserPermissionManager, i, Module1.GetCameraPermissions(m_pSystemConnection, i));
+            }
+            return EErr.VSTERR_NONE;
+        }
+
+        //=============================================================================
         protected unsafe void CloseConnection()
         {
             if (m_bConnectionOpened == true)
@@ -348,6 +435,7 @@ namespace DorrezoDialogSystemV364
         protected void StartUpdating()
         {
             m_bUpdating = true;
+            m_bThreadStop = false;
             Thread pThread = new Thread(new ParameterizedThreadStart(UpdatingThread));
             m_pUpdatingThread = pThread;
             // The form itself is passed as the thread argument; the thread runs outside the UI
@@ -373,7 +461,72 @@ namespace DorrezoDialogSystemV364
         //=============================================================================
         protected unsafe EErr SaveConfigToServer()
         {
-            return SaveConfigToServer(false, (byte)0);
+            return SaveConfigToServer(false, null);
+        }
+
+        //=============================================================================
+        protected unsafe EErr SaveConfigToServer([MarshalAs(UnmanagedType.U1)] bool bSaveNetworkSettings, stNetworkSettings* pNetworkSettings)
+        {
+            EErr nResult;
+
+            // The store is written to the received file, which the connection then uploads.
+            if (Module1.ConfigServerSystemSave(m_pConfigTemp, true) == false)
+            {
+                return EErr.VSTERR_FILE;
+            }
+            nResult = Module1.SendConfig(m_pSystemConnection, bSaveNetworkSettings ? pNetworkSettings : null);
+            if (nResult == EErr.VSTERR_NONE)
+            {
+                m_bConfigSaved = true;
+            }
+            return nResult;
+        }
+
+        //=============================================================================
+        protected unsafe EErr RefreshServerDetails()
+        {
+            int nConfigurableCamCount;
+            bool bAllowHiResAnalytic;
+            bool bAllowRecording;
+            EErr nResult;
+
+            nResult = Module1.RequestServerDetails(m_pSystemConnection, m_pCamPackVersion, 256, &nConfigurableCamCount, &bAllowHiResAnalytic, &bAllowRecording);
+            if (nResult == EErr.VSTERR_NONE)
+            {
+                m_nConfigurableCamCount = nConfigurableCamCount;
+                m_bAllowHiResAnalytic = bAllowHiResAnalytic;
+                m_bAllowRecording = bAllowRecording;
+            }
+            return nResult;
+        }
+
+        //=============================================================================
+        private unsafe void UpdatingThread(object oParam)
+        {
+            bool bConnectionLost = false;
+
+            while (m_bThreadStop == false)
+            {
+                UpdatingExecute();
+
+                // The flags come from SystemNotifyCallback; a lost link is reported once.
+                if (m_bAccessLost == true)
+                {
+                    m_bAccessLost = false;
+                    ExecuteConfigAccessLost(new GarneNix.SimpleEventArgs(0, 0), true);
+                }
+                if (bConnectionLost == false && m_bConnectionOpened == true && Module1.IsConnected(m_pSystemConnection) == false)
+                {
+                    bConnectionLost = true;
+                    ExecuteConnectionLost(new GarneNix.SimpleEventArgs(0, 0), true);
+                }
+                if (m_bStreamProfilesReceived == true)
+                {
+                    m_bStreamProfilesReceived = false;
+                    ExecuteStreamProfilesReceived(new GarneNix.SimpleEventArgs(0, 0), true);
+                }
+                Thread.Sleep(100);
+            }
         }
 
         //=============================================================================
@@ -395,6 +548,21 @@ namespace DorrezoDialogSystemV364
         {
             UseWaitCursor = false;
             Cursor = Cursors.Default;
+        }
+
+        //=============================================================================
+        private void CDorrezoConfigForm_Load(object sender, EventArgs e)
+        {
+            // The installed path is known only now, after SetInstalledPath.
+            LoadGlobalOemSkin();
+
+            if (m_pLoadingForm != null)
+            {
+                ((ValroZo.LoadingForm)m_pLoadingForm).SetDesc(m_sMsgLoadingConfig2);
+                m_pLoadingForm.Text = m_sMsgLoadingConfig1;
+                m_pLoadingForm.Show();
+                m_pLoadingForm.Refresh();
+            }
         }
 
         //=============================================================================
@@ -621,6 +789,89 @@ namespace DorrezoDialogSystemV364
             else
             {
                 OnConnectionLost();
+            }
+        }
+
+        //=============================================================================
+        public unsafe void ExecuteStreamProfilesReceived(GarneNix.SimpleEventArgs e, [MarshalAs(UnmanagedType.U1)] bool bMustInvoke)
+        {
+            if (bMustInvoke == true)
+            {
+                object[] pParams = new object[2];
+
+                pParams[0] = e;
+                pParams[1] = false;
+                this.BeginInvoke(new ExecuteStreamProfilesReceivedDelegate(ExecuteStreamProfilesReceived), pParams);
+            }
+            else
+            {
+                stStreamProfilesDesc oProfiles;
+                string[] sDescArray;
+                int i;
+
+                if (Module1.GetStreamProfiles(m_pSystemConnection, &oProfiles) == true)
+                {
+                    sDescArray = new string[oProfiles.nCount];
+                    for (i = 0; i < oProfiles.nCount; ++i)
+                    {
+                        sDescArray[i] = new string(oProfiles.szDesc + i * 256);
+                    }
+                    OnStreamProfilesReceived(oProfiles.nCount, sDescArray);
+                }
+            }
+        }
+
+        //=============================================================================
+        protected virtual unsafe void Cleanup()
+        {
+            StopUpdating();
+
+            if (m_pLoadingForm != null)
+            {
+                m_pLoadingForm.Dispose();
+                m_pLoadingForm = null;
+            }
+            if (m_pCallbackHelper != null)
+            {
+                Module1.ReleaseConfigForm((ConfigFormRoot*)m_pCallbackHelper);
+                Marshal.FreeHGlobal((IntPtr)m_pCallbackHelper);
+                m_pCallbackHelper = null;
+            }
+            if (m_pConfigTemp != null)
+            {
+                Module1.ConfigServerSystemClear(m_pConfigTemp);
+                Marshal.FreeHGlobal((IntPtr)m_pConfigTemp);
+                m_pConfigTemp = null;
+            }
+            if (m_pSystemConnection != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)m_pSystemConnection);
+                m_pSystemConnection = null;
+            }
+            if (m_pUserPermissionManager != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)m_pUserPermissionManager);
+                m_pUserPermissionManager = null;
+            }
+            if (m_pServerInfo != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)m_pServerInfo);
+                m_pServerInfo = null;
+            }
+            if (m_pAddress != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)m_pAddress);
+                Marshal.FreeHGlobal((IntPtr)m_pUsername);
+                Marshal.FreeHGlobal((IntPtr)m_pPassword);
+                Marshal.FreeHGlobal((IntPtr)m_pInstalledPath);
+                Marshal.FreeHGlobal((IntPtr)m_pConfigFileName);
+                Marshal.FreeHGlobal((IntPtr)m_pCamPackVersion);
+                m_pAddress = null;
+                m_pUsername = null;
+                m_pPassword = null;
+                m_pInstalledPath = null;
+                m_pConfigFileName = null;
+                m_pCamPackVersion = null;
             }
         }
 

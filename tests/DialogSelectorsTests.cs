@@ -1,0 +1,86 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using DialogInterface;
+using Xunit;
+
+namespace Tests
+{
+    public class DialogSelectorsTests
+    {
+        static T Shown<T>(T oCtrl) where T : Control
+        {
+            Form oForm = new Form();
+            oForm.Controls.Add(oCtrl);
+            oForm.Show();
+            Application.DoEvents();
+            return oCtrl;
+        }
+
+        /// Raises a designer child's protected On* method, as a click or slider move would.
+        static void Raise(Control oParent, string sChild, string sMethod, EventArgs e)
+        {
+            Control oChild = oParent.Controls.Find(sChild, true)[0];
+            oChild.GetType().GetMethod(sMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(oChild, new object[] { e });
+        }
+
+        [Fact]
+        public void CamSettings_SelectionFollowsTypeAndConnection()
+        {
+            // GeneralDlg's Load adds its own brands: Axis (5) network PTZ and fixed, Pelco (1)
+            // analog PTZ, Panasonic (2) network PTZ only.
+            GeneralDlg oDlg = Shown(new GeneralDlg());
+            oDlg.SetCamera(5, 10, 5, 1, 0, 0, 2, 10, 5, 4, 7, 0);
+            oDlg.SetCameraType(1, false);
+
+            oDlg.SetCamConnectionTypePtz(0);
+            Assert.Equal(new[] { 0, 5, 10, 5 }, new[] { oDlg.GetConnectionTypeCurrent(), oDlg.GetBrandCurrent(), oDlg.GetModelCurrent(), oDlg.GetProtocolCurrent() });
+            oDlg.SetCamConnectionTypePtz(1);
+            Assert.Equal(new[] { 1, 1, 0, 0 }, new[] { oDlg.GetConnectionTypeCurrent(), oDlg.GetBrandCurrent(), oDlg.GetModelCurrent(), oDlg.GetProtocolCurrent() });
+
+            // Panasonic is flagged PTZ only, so the fixed network list falls back to Axis.
+            oDlg.SetCameraType(2, false);
+            oDlg.SetCamConnectionTypeFixed(0);
+            Assert.Equal(5, oDlg.GetBrandFixedNetwork());
+            Assert.Equal(5, oDlg.GetBrandCurrent());
+            Assert.Equal(1, oDlg.GetConnectionTypePtz());
+        }
+
+        [Fact]
+        public void ZoneMotion_LevelsRoundTripAndEvent()
+        {
+            ZoneDlg oDlg = Shown(new ZoneDlg());
+            oDlg.SetMotionDetectionLevels(30, 70);
+            int nSens = 0, nLevel = 0;
+            oDlg.GetMotionDetectionLevels(ref nSens, ref nLevel);
+            Assert.Equal((30, 70), (nSens, nLevel));
+
+            GarneNix.SimpleEventArgs oGot = null;
+            oDlg.MotionLevelsChanged += (s, e) => oGot = e;
+            Raise(oDlg, "SliderMotionLevel", "OnValueChanged", new GarneNix.SimpleEventArgs(70, 0));
+            Assert.Equal((30L, 70L), (oGot.nParam1, oGot.nParam2));
+        }
+
+        [Fact]
+        public void CommNetwork_RtspRowsAndConnect()
+        {
+            CommNetworkSelector oSel = Shown(new CommNetworkSelector());
+            oSel.SetRtspProtocolId(7);
+            oSel.SetProtocolId(5);
+            int nPlain = oSel.GetDynamicHeight();
+            oSel.SetProtocolId(7);
+            Assert.True(oSel.GetDynamicHeight() > nPlain);
+            oSel.UseVideoServer = true;
+            Assert.Equal(nPlain, oSel.GetDynamicHeight());
+
+            // Connect goes out through GeneralDlg with the stream profile raised to 1.
+            GeneralDlg oDlg = Shown(new GeneralDlg());
+            oDlg.SetNetCamStreamProfile(0);
+            bool bConnect = false;
+            oDlg.ButtonConnectCamera += (s, e) => bConnect = true;
+            Raise(oDlg, "BtnConnect", "OnButtonClick", new GarneNix.ButtonEventArgs(0, 0, false));
+            Assert.True(bConnect);
+            Assert.Equal(1, oDlg.GetNetCamStreamProfile());
+        }
+    }
+}

@@ -1,0 +1,167 @@
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GalraRo;
+using GarneNix;
+using Xunit;
+
+namespace Tests
+{
+    public class GalraRoControlsTests
+    {
+        static T Host<T>(T oCtrl) where T : Control
+        {
+            Form oForm = new Form { Width = 600, Height = 500 };
+            oForm.Controls.Add(oCtrl);
+            oForm.Show();
+            Application.DoEvents();
+            return oCtrl;
+        }
+
+        static void Call(Control oCtrl, string sMethod, params object[] args)
+        {
+            typeof(Control).GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oCtrl, args);
+        }
+
+        static MouseEventArgs Mouse(int x, int y, MouseButtons nButton = MouseButtons.Left, int nDelta = 0)
+        {
+            return new MouseEventArgs(nButton, 1, x, y, nDelta);
+        }
+
+        // A left press and release with the pointer over the button, as VstButtonV04 checks it.
+        static void Press(Control oBtn, bool bDown = true, bool bUp = true)
+        {
+            Cursor.Position = oBtn.PointToScreen(new Point(oBtn.Width / 2, oBtn.Height / 2));
+            if (bDown) Call(oBtn, "OnMouseDown", Mouse(oBtn.Width / 2, oBtn.Height / 2));
+            if (bUp) Call(oBtn, "OnMouseUp", Mouse(oBtn.Width / 2, oBtn.Height / 2));
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void VstButtonV04_PushModeToggles_PushedIgnoresPressUnlessUnpushable()
+        {
+            VstButtonV04 oBtn = Host(new VstButtonV04 { PushMode = true, Size = new Size(80, 30) });
+            var oStates = new System.Collections.Generic.List<bool>();
+            oBtn.ButtonClick += (s, e) => oStates.Add(e.bPushed);
+
+            Press(oBtn);
+            Press(oBtn);
+            oBtn.Unpushable = true;
+            Press(oBtn);
+
+            Assert.Equal(new[] { true, false }, oStates);
+            Assert.False(oBtn.Pushed);
+        }
+
+        [Fact]
+        public void CameraSelector_ClickSelects_LockDisables()
+        {
+            CameraSelector oSel = Host(new CameraSelector { Width = 500 });
+            oSel.SelectCameraCount(4);
+            oSel.SelectCamera(1);
+            long nRaised = -1;
+            oSel.ButtonCamera += (s, e) => nRaised = e.nParam1;
+
+            BtnArray oBtns = (BtnArray)typeof(CameraSelector).GetField("MyControlArray", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oSel);
+            Press(oBtns[2]);
+            Assert.Equal(2, nRaised);
+            Assert.Equal(2, oSel.GetSelectedCamera());
+            Assert.False(oBtns[1].Pushed);
+
+            oSel.LockCamera(3, true);
+            Assert.False(oBtns[3].Enabled);
+            oSel.LockCamera(3, false);
+            Assert.True(oBtns[3].Enabled);
+        }
+
+        [Fact]
+        public void PtzControl_PadPressStartsWithDirection_ReleaseStops()
+        {
+            PtzControl oPtz = Host(new PtzControl());
+            long nDir = -1;
+            bool bStop = false;
+            oPtz.PtzStart += (s, e) => nDir = e.nParam1;
+            oPtz.PtzStop += (s, e) => bStop = true;
+
+            Control oRight = oPtz.Controls.Find("BtnRight", true)[0];
+            Press(oRight, true, false);
+            Assert.Equal(2, nDir);
+            Assert.False(bStop);
+            Press(oRight, false, true);
+            Assert.True(bStop);
+        }
+
+        static bool Answer(int nIcon, string sButton)
+        {
+            Timer oTimer = new Timer { Interval = 50 };
+            oTimer.Tick += (s, e) =>
+            {
+                MsgBox oBox = Application.OpenForms.OfType<MsgBox>().FirstOrDefault(f => f.Visible);
+                if (oBox == null) return;
+                oTimer.Stop();
+                Press(oBox.Controls.Find(sButton, true)[0]);
+            };
+            oTimer.Start();
+            return MsgBox.ShowModal("Title", "Text", nIcon, false);
+        }
+
+        [Fact]
+        public void MsgBox_TrueOnlyForYes()
+        {
+            Assert.True(Answer(1, "BtnYes"));
+            Assert.False(Answer(1, "BtnNo"));
+            Assert.False(Answer(2, "BtnOk"));
+        }
+
+        [Fact]
+        public void VstTextBoxV01_NumericOnlyRefusesLetters_EnterRaisesEnterKey()
+        {
+            VstTextBoxV01 oBox = Host(new VstTextBoxV01 { NumericOnly = true });
+            TextBox oInner = oBox.Controls.OfType<TextBox>().Single();
+            bool bEnter = false;
+            oBox.EnterKey += (s, e) => bEnter = true;
+
+            KeyPressEventArgs oLetter = new KeyPressEventArgs('a'), oDigit = new KeyPressEventArgs('7');
+            typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oInner, new object[] { oLetter });
+            typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oInner, new object[] { oDigit });
+            Assert.True(oLetter.Handled);
+            Assert.False(oDigit.Handled);
+
+            typeof(TextBox).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oInner, new object[] { new KeyEventArgs(Keys.Enter) });
+            Assert.True(bEnter);
+        }
+
+        [Fact]
+        public void VideoWnd_LeftDragDrawsSelection_ElsePtzGesture()
+        {
+            VideoWnd oWnd = Host(new VideoWnd { Size = new Size(320, 240) });
+            oWnd.EnableSelectionRect(true);
+            oWnd.EnableMousePtz(true);
+            bool bBegin = false, bPtz = false, bClick = false;
+            PositionEventArgs oDone = null;
+            oWnd.SelectionRectBegin += (s, e) => bBegin = true;
+            oWnd.SelectionRectDone += (s, e) => oDone = e;
+            oWnd.MousePtzBegin += (s, e) => bPtz = true;
+            oWnd.VideoWndClick += (s, e) => bClick = true;
+
+            Call(oWnd, "OnMouseDown", Mouse(10, 20));
+            Call(oWnd, "OnMouseMove", Mouse(60, 80));
+            Call(oWnd, "OnMouseUp", Mouse(60, 80));
+            Assert.True(bBegin);
+            Assert.Equal(new long[] { 10, 20, 60, 80, 320, 240 }, new[] { oDone.nX1, oDone.nY1, oDone.nX2, oDone.nY2, oDone.nWidth, oDone.nHeight });
+            Assert.False(bPtz || bClick);
+
+            oWnd.EnableSelectionRect(false);
+            PositionEventArgs oMove = null;
+            bool bPtzDone = false;
+            oWnd.MousePtzMove += (s, e) => oMove = e;
+            oWnd.MousePtzDone += (s, e) => bPtzDone = true;
+            Call(oWnd, "OnMouseDown", Mouse(100, 100));
+            Call(oWnd, "OnMouseMove", Mouse(120, 90));
+            Call(oWnd, "OnMouseUp", Mouse(120, 90));
+            Assert.True(bPtz && bPtzDone);
+            Assert.Equal(120, oMove.nX1);
+        }
+    }
+}
