@@ -178,14 +178,14 @@ namespace DialogInterface
             this.groupAddresses.Controls.Add (this.tbSendToCC);
             this.groupAddresses.Location = new System.Drawing.Point (326, 27);
             this.groupAddresses.Name = "groupAddresses";
-            this.groupAddresses.Size = new System.Drawing.Size (327, 130);
+            this.groupAddresses.Size = new System.Drawing.Size (327, 122);
             this.groupAddresses.TabIndex = 3;
             this.groupAddresses.Tag = "LB_ADDRESSES";
             this.groupAddresses.Text = "E-mail Addresses";
             // 
             // lbSendFrom
             // 
-            this.lbSendFrom.Location = new System.Drawing.Point (19, 33);
+            this.lbSendFrom.Location = new System.Drawing.Point (19, 29);
             this.lbSendFrom.Name = "lbSendFrom";
             this.lbSendFrom.Size = new System.Drawing.Size (97, 22);
             this.lbSendFrom.Tag = "LB_SEND_FROM";
@@ -193,7 +193,7 @@ namespace DialogInterface
             // 
             // tbSendFrom
             // 
-            this.tbSendFrom.Location = new System.Drawing.Point (120, 30);
+            this.tbSendFrom.Location = new System.Drawing.Point (120, 26);
             this.tbSendFrom.MaxLength = 255;
             this.tbSendFrom.Name = "tbSendFrom";
             this.tbSendFrom.Size = new System.Drawing.Size (197, 23);
@@ -201,7 +201,7 @@ namespace DialogInterface
             // 
             // lbSendTo
             // 
-            this.lbSendTo.Location = new System.Drawing.Point (19, 68);
+            this.lbSendTo.Location = new System.Drawing.Point (19, 59);
             this.lbSendTo.Name = "lbSendTo";
             this.lbSendTo.Size = new System.Drawing.Size (97, 22);
             this.lbSendTo.Tag = "LB_SEND_TO";
@@ -209,7 +209,7 @@ namespace DialogInterface
             // 
             // tbSendTo
             // 
-            this.tbSendTo.Location = new System.Drawing.Point (120, 65);
+            this.tbSendTo.Location = new System.Drawing.Point (120, 56);
             this.tbSendTo.MaxLength = 255;
             this.tbSendTo.Name = "tbSendTo";
             this.tbSendTo.Size = new System.Drawing.Size (197, 23);
@@ -217,7 +217,7 @@ namespace DialogInterface
             // 
             // lbSendToCC
             // 
-            this.lbSendToCC.Location = new System.Drawing.Point (19, 103);
+            this.lbSendToCC.Location = new System.Drawing.Point (19, 89);
             this.lbSendToCC.Name = "lbSendToCC";
             this.lbSendToCC.Size = new System.Drawing.Size (97, 22);
             this.lbSendToCC.Tag = "LB_SEND_TO_CC";
@@ -225,7 +225,7 @@ namespace DialogInterface
             // 
             // tbSendToCC
             // 
-            this.tbSendToCC.Location = new System.Drawing.Point (120, 100);
+            this.tbSendToCC.Location = new System.Drawing.Point (120, 86);
             this.tbSendToCC.MaxLength = 255;
             this.tbSendToCC.Name = "tbSendToCC";
             this.tbSendToCC.Size = new System.Drawing.Size (197, 23);
@@ -239,9 +239,9 @@ namespace DialogInterface
             this.groupImageSettings.Controls.Add (this.comboResolution);
             this.groupImageSettings.Controls.Add (this.lbCompression);
             this.groupImageSettings.Controls.Add (this.SliderCompression);
-            this.groupImageSettings.Location = new System.Drawing.Point (326, 163);
+            this.groupImageSettings.Location = new System.Drawing.Point (326, 155);
             this.groupImageSettings.Name = "groupImageSettings";
-            this.groupImageSettings.Size = new System.Drawing.Size (327, 145);
+            this.groupImageSettings.Size = new System.Drawing.Size (327, 155);
             this.groupImageSettings.TabIndex = 4;
             this.groupImageSettings.Tag = "LB_IMAGE_SETTINGS";
             this.groupImageSettings.Text = "Image Settings";
@@ -249,7 +249,7 @@ namespace DialogInterface
             // CheckIncludeScreenshot
             // 
             this.CheckIncludeScreenshot.Alignment = 0;
-            this.CheckIncludeScreenshot.Location = new System.Drawing.Point (19, 25);
+            this.CheckIncludeScreenshot.Location = new System.Drawing.Point (19, 22);
             this.CheckIncludeScreenshot.Name = "CheckIncludeScreenshot";
             this.CheckIncludeScreenshot.Size = new System.Drawing.Size (290, 22);
             this.CheckIncludeScreenshot.TabIndex = 0;
@@ -260,7 +260,7 @@ namespace DialogInterface
             // 
             this.CheckIncludeBoxes.Alignment = 0;
             this.CheckIncludeBoxes.Checked = true;
-            this.CheckIncludeBoxes.Location = new System.Drawing.Point (19, 50);
+            this.CheckIncludeBoxes.Location = new System.Drawing.Point (19, 45);
             this.CheckIncludeBoxes.Name = "CheckIncludeBoxes";
             this.CheckIncludeBoxes.Size = new System.Drawing.Size (290, 22);
             this.CheckIncludeBoxes.TabIndex = 1;
@@ -269,7 +269,7 @@ namespace DialogInterface
             // 
             // lbResolution
             // 
-            this.lbResolution.Location = new System.Drawing.Point (19, 82);
+            this.lbResolution.Location = new System.Drawing.Point (19, 74);
             this.lbResolution.Name = "lbResolution";
             this.lbResolution.Size = new System.Drawing.Size (97, 22);
             this.lbResolution.Tag = "LB_RESOLUTION";
@@ -277,14 +277,14 @@ namespace DialogInterface
             // 
             // comboResolution
             // 
-            this.comboResolution.Location = new System.Drawing.Point (120, 79);
+            this.comboResolution.Location = new System.Drawing.Point (120, 71);
             this.comboResolution.Name = "comboResolution";
             this.comboResolution.Size = new System.Drawing.Size (143, 24);
             this.comboResolution.TabIndex = 2;
             // 
             // lbCompression
             // 
-            this.lbCompression.Location = new System.Drawing.Point (19, 112);
+            this.lbCompression.Location = new System.Drawing.Point (19, 104);
             this.lbCompression.Name = "lbCompression";
             this.lbCompression.Size = new System.Drawing.Size (97, 22);
             this.lbCompression.Tag = "LB_COMPRESSION";
@@ -292,19 +292,19 @@ namespace DialogInterface
             // 
             // SliderCompression
             // 
-            this.SliderCompression.Location = new System.Drawing.Point (120, 106);
+            this.SliderCompression.Location = new System.Drawing.Point (120, 98);
             this.SliderCompression.Minimum = 1;
             this.SliderCompression.Name = "SliderCompression";
             this.SliderCompression.ShowCaption = true;
             this.SliderCompression.ShowCaptionPercentSign = true;
-            this.SliderCompression.Size = new System.Drawing.Size (190, 36);
+            this.SliderCompression.Size = new System.Drawing.Size (190, 48);
             this.SliderCompression.TabIndex = 3;
             this.SliderCompression.TickMode = true;
             this.SliderCompression.Value = 22;
             // 
             // BtnTest
             // 
-            this.BtnTest.Location = new System.Drawing.Point (0, 314);
+            this.BtnTest.Location = new System.Drawing.Point (0, 316);
             this.BtnTest.Name = "BtnTest";
             this.BtnTest.Size = new System.Drawing.Size (90, 38);
             this.BtnTest.TabIndex = 5;
@@ -314,7 +314,7 @@ namespace DialogInterface
             // 
             // BtnAccept
             // 
-            this.BtnAccept.Location = new System.Drawing.Point (468, 314);
+            this.BtnAccept.Location = new System.Drawing.Point (468, 316);
             this.BtnAccept.Name = "BtnAccept";
             this.BtnAccept.Size = new System.Drawing.Size (90, 38);
             this.BtnAccept.TabIndex = 6;
@@ -324,7 +324,7 @@ namespace DialogInterface
             // 
             // BtnCancel
             // 
-            this.BtnCancel.Location = new System.Drawing.Point (563, 314);
+            this.BtnCancel.Location = new System.Drawing.Point (563, 316);
             this.BtnCancel.Name = "BtnCancel";
             this.BtnCancel.Size = new System.Drawing.Size (90, 38);
             this.BtnCancel.TabIndex = 7;

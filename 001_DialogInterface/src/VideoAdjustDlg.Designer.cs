@@ -77,7 +77,7 @@ namespace DialogInterface
             // 
             // lbBrightness
             // 
-            this.lbBrightness.Location = new System.Drawing.Point (368, 66);
+            this.lbBrightness.Location = new System.Drawing.Point (368, 56);
             this.lbBrightness.Name = "lbBrightness";
             this.lbBrightness.Size = new System.Drawing.Size (250, 22);
             this.lbBrightness.Tag = "LB_BRIGHTNESS";
@@ -85,10 +85,10 @@ namespace DialogInterface
             // 
             // SliderBrightness
             // 
-            this.SliderBrightness.Location = new System.Drawing.Point (368, 88);
+            this.SliderBrightness.Location = new System.Drawing.Point (368, 76);
             this.SliderBrightness.Name = "SliderBrightness";
             this.SliderBrightness.ShowCaption = true;
-            this.SliderBrightness.Size = new System.Drawing.Size (332, 36);
+            this.SliderBrightness.Size = new System.Drawing.Size (332, 48);
             this.SliderBrightness.TabIndex = 3;
             this.SliderBrightness.TickMode = true;
             this.SliderBrightness.Value = 50;
@@ -96,7 +96,7 @@ namespace DialogInterface
             // 
             // lbContrast
             // 
-            this.lbContrast.Location = new System.Drawing.Point (368, 130);
+            this.lbContrast.Location = new System.Drawing.Point (368, 124);
             this.lbContrast.Name = "lbContrast";
             this.lbContrast.Size = new System.Drawing.Size (250, 22);
             this.lbContrast.Tag = "LB_CONTRAST";
@@ -104,10 +104,10 @@ namespace DialogInterface
             // 
             // SliderContrast
             // 
-            this.SliderContrast.Location = new System.Drawing.Point (368, 152);
+            this.SliderContrast.Location = new System.Drawing.Point (368, 144);
             this.SliderContrast.Name = "SliderContrast";
             this.SliderContrast.ShowCaption = true;
-            this.SliderContrast.Size = new System.Drawing.Size (332, 36);
+            this.SliderContrast.Size = new System.Drawing.Size (332, 48);
             this.SliderContrast.TabIndex = 4;
             this.SliderContrast.TickMode = true;
             this.SliderContrast.Value = 50;
@@ -115,7 +115,7 @@ namespace DialogInterface
             // 
             // lbSaturation
             // 
-            this.lbSaturation.Location = new System.Drawing.Point (368, 194);
+            this.lbSaturation.Location = new System.Drawing.Point (368, 192);
             this.lbSaturation.Name = "lbSaturation";
             this.lbSaturation.Size = new System.Drawing.Size (250, 22);
             this.lbSaturation.Tag = "LB_SATURATION";
@@ -123,10 +123,10 @@ namespace DialogInterface
             // 
             // SliderSaturation
             // 
-            this.SliderSaturation.Location = new System.Drawing.Point (368, 216);
+            this.SliderSaturation.Location = new System.Drawing.Point (368, 212);
             this.SliderSaturation.Name = "SliderSaturation";
             this.SliderSaturation.ShowCaption = true;
-            this.SliderSaturation.Size = new System.Drawing.Size (332, 36);
+            this.SliderSaturation.Size = new System.Drawing.Size (332, 48);
             this.SliderSaturation.TabIndex = 5;
             this.SliderSaturation.TickMode = true;
             this.SliderSaturation.Value = 75;
@@ -134,7 +134,7 @@ namespace DialogInterface
             // 
             // BtnAccept
             // 
-            this.BtnAccept.Location = new System.Drawing.Point (515, 262);
+            this.BtnAccept.Location = new System.Drawing.Point (515, 267);
             this.BtnAccept.Name = "BtnAccept";
             this.BtnAccept.Size = new System.Drawing.Size (90, 38);
             this.BtnAccept.TabIndex = 6;
@@ -144,7 +144,7 @@ namespace DialogInterface
             // 
             // BtnCancel
             // 
-            this.BtnCancel.Location = new System.Drawing.Point (610, 262);
+            this.BtnCancel.Location = new System.Drawing.Point (610, 267);
             this.BtnCancel.Name = "BtnCancel";
             this.BtnCancel.Size = new System.Drawing.Size (90, 38);
             this.BtnCancel.TabIndex = 7;

@@ -39,6 +39,7 @@ namespace GalraRo
 
             m_oHintLabel = new Label();
             m_oHintLabel.ForeColor = ValvoLia.SkinColor.TextHint;
+            m_oHintLabel.TextAlign = ContentAlignment.MiddleLeft;
             m_oHintLabel.Visible = false;
             m_oHintLabel.Click += delegate (object sender, EventArgs e) { m_oTextBox.Focus(); };
 
@@ -161,7 +162,7 @@ namespace GalraRo
         {
             int nLeft = m_bLabelMode ? 0 : 4;
             m_oTextBox.Bounds = new Rectangle(nLeft, Math.Max(0, (Height - m_oTextBox.Height) / 2), Math.Max(1, Width - 2 * nLeft), m_oTextBox.Height);
-            m_oHintLabel.Bounds = m_oTextBox.Bounds;
+            m_oHintLabel.Bounds = new Rectangle(nLeft, 0, m_oTextBox.Width, Height);
         }
 
         protected override void OnResize(EventArgs e)

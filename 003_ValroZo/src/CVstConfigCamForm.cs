@@ -84,6 +84,190 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
     public uint m_nTimerStartTimer;
     public uint m_nTimerStopTimer;
 
+    public CVstConfigCamForm()
+    {
+        m_pLiveViewer = Module1.CreateLiveViewer();
+        m_pJoystick = Module1.CreateJoystick();
+        m_pDisplayWindowList = (CDisplayWindowList*)Module1.AllocateZeroed(sizeof(CDisplayWindowList));
+        m_pObjectArray = (VstObjectArray*)Module1.AllocateZeroed(sizeof(VstObjectArray));
+
+        // Each helper holds the root through which the viewer's and joystick's callbacks reach this form.
+        m_pVideoCallbackHelper = (CVideoCallbackHelper*)NewCallbackRoot(sizeof(CVideoCallbackHelper));
+        m_pNotifyCallbackHelper = (CNotifyCallbackHelper*)NewCallbackRoot(sizeof(CNotifyCallbackHelper));
+        m_pJoystickCallbackHelper = (CJoystickCallbackHelper*)NewCallbackRoot(sizeof(CJoystickCallbackHelper));
+
+        m_pTimer = new System.Windows.Forms.Timer();
+        m_pTimer.Tick += new EventHandler(m_pTimer_Tick);
+
+        Load += new EventHandler(CVstConfigCamForm_Load);
+        FormClosed += new FormClosedEventHandler(CVstConfigCamForm_FormClosed);
+    }
+
+    private void* NewCallbackRoot(int nSize)
+    {
+        void* pHelper = Module1.AllocateZeroed(nSize);
+        Module1.SetConfigCamFormTarget(Module1.AllocateConfigCamFormRoot((ConfigCamFormRoot*)pHelper), this);
+        return pHelper;
+    }
+
+    private void FreeCallbackRoot(void* pHelper)
+    {
+        if (pHelper != null)
+        {
+            Module1.ReleaseConfigCamForm((ConfigCamFormRoot*)pHelper);
+            Marshal.FreeHGlobal((IntPtr)pHelper);
+        }
+    }
+
+    protected override void Cleanup()
+    {
+        if (m_pTimer != null)
+        {
+            m_pTimer.Stop();
+            m_pTimer.Dispose();
+            m_pTimer = null;
+        }
+        if (m_pLiveViewer != null)
+        {
+            Module1.aoh(m_pLiveViewer);
+            Module1.StopJoystick(m_pJoystick);
+            Marshal.FreeHGlobal((IntPtr)m_pLiveViewer);
+            Marshal.FreeHGlobal((IntPtr)m_pJoystick);
+            m_pLiveViewer = null;
+            m_pJoystick = null;
+        }
+        if (m_pDisplayWindowList != null)
+        {
+            Module1.baf(m_pDisplayWindowList);
+            Module1.FreeDownsampleBuffer(m_pDisplayWindowList);
+            Marshal.FreeHGlobal((IntPtr)m_pDisplayWindowList);
+            m_pDisplayWindowList = null;
+        }
+        if (m_pObjectArray != null)
+        {
+            Marshal.FreeHGlobal((IntPtr)m_pObjectArray);
+            m_pObjectArray = null;
+        }
+        if (m_pRgbBuffer != null)
+        {
+            Marshal.FreeHGlobal((IntPtr)m_pRgbBuffer);
+            m_pRgbBuffer = null;
+            m_nRgbBufferSize = 0;
+        }
+        FreeCallbackRoot(m_pVideoCallbackHelper);
+        FreeCallbackRoot(m_pNotifyCallbackHelper);
+        FreeCallbackRoot(m_pJoystickCallbackHelper);
+        m_pVideoCallbackHelper = null;
+        m_pNotifyCallbackHelper = null;
+        m_pJoystickCallbackHelper = null;
+
+        base.Cleanup();
+    }
+
+    /// <summary>
+    /// Called by the viewer for each decoded frame. Error frames blank the windows once; object
+    /// boxes are drawn on a copy of an RGB24 frame.
+    /// </summary>
+    public void VideoCallback(byte* pBuffer, int nBufSize, int nWidth, int nHeight, int eFrameErrorNo, VstObjectArray* pObjectArray, float fAspectRatio, EPixelFormat ePixelFormat, EFrameKey eFrameKey, int nStreamID)
+    {
+        m_nCurrentSrcWidth = nWidth;
+        m_nCurrentSrcHeight = nHeight;
+        OnReceiveFrame(pBuffer, nBufSize, nWidth, nHeight, (EErr)eFrameErrorNo, pObjectArray, ePixelFormat);
+
+        if ((EErr)eFrameErrorNo != EErr.VSTERR_NONE)
+        {
+            if ((EErr)eFrameErrorNo != m_eLastDisplayFrameErrorNo)
+            {
+                DisplayWindowPaintAllBlack();
+                m_eLastDisplayFrameErrorNo = (EErr)eFrameErrorNo;
+            }
+            return;
+        }
+        m_eLastDisplayFrameErrorNo = EErr.VSTERR_NONE;
+
+        byte* pFrame = pBuffer;
+        if (ePixelFormat == EPixelFormat.PIXEL_FORMAT_RGB24 && pObjectArray != null && pObjectArray->nCount > 0)
+        {
+            if (m_nRgbBufferSize < nBufSize)
+            {
+                if (m_pRgbBuffer != null)
+                    Marshal.FreeHGlobal((IntPtr)m_pRgbBuffer);
+                m_pRgbBuffer = (byte*)Marshal.AllocHGlobal(nBufSize);
+                m_nRgbBufferSize = nBufSize;
+            }
+            Buffer.MemoryCopy(pBuffer, m_pRgbBuffer, m_nRgbBufferSize, nBufSize);
+            DrawObjectArray(m_pRgbBuffer, nWidth, nHeight, pObjectArray);
+            pFrame = m_pRgbBuffer;
+        }
+        Module1.DisplayFrame(m_pDisplayWindowList, pFrame, nWidth, nHeight, (int)ePixelFormat, false, null, fAspectRatio, 0u);
+    }
+
+    /// <summary>
+    /// Called by the viewer when its state changes; the PTZ position is read again.
+    /// </summary>
+    public void NotifyCallback(uint nNotifyType, uint nNotifySubType)
+    {
+        RefreshPtzPosition();
+    }
+
+    private void RefreshPtzPosition()
+    {
+        float nPanPos, nTiltPos, nZoomPos, nPanDegrees, nTiltDegrees;
+
+        if (m_pLiveViewer != null && Module1.GetPtzPositionEx(m_pLiveViewer, &nPanPos, &nTiltPos, &nZoomPos, &nPanDegrees, &nTiltDegrees))
+        {
+            m_nCurrentPanPos = nPanPos;
+            m_nCurrentTiltPos = nTiltPos;
+            m_nCurrentZoomPos = nZoomPos;
+            m_nCurrentPanDegrees = nPanDegrees;
+            m_nCurrentTiltDegrees = nTiltDegrees;
+            m_bPtzPositionReceived = true;
+        }
+    }
+
+    /// <summary>
+    /// Keeps the PTZ position current, and sends the unidirectional moves that JoystickUnidirMode
+    /// and MousePtzWheel queue: a pending move first, a pending stop on a later tick.
+    /// </summary>
+    private void m_pTimer_Tick(object sender, EventArgs e)
+    {
+        RefreshPtzPosition();
+
+        if (m_bJoystickPtzUnidirMove)
+        {
+            m_bJoystickPtzUnidirMove = false;
+            MousePtzUnidirMode(m_nJoystickPtzPanDirSpeedForce, m_nJoystickPtzTiltDirSpeedForce, m_nJoystickPtzZoomDirSpeed);
+        }
+        else if (m_bJoystickPtzMustStop)
+        {
+            m_bJoystickPtzMustStop = false;
+            m_nJoystickPtzPanDirSpeedForce = 0;
+            m_nJoystickPtzTiltDirSpeedForce = 0;
+            m_nJoystickPtzZoomDirSpeedForce = 0;
+            Module1.aoq(m_pLiveViewer);
+        }
+    }
+
+    /// <summary>
+    /// A mouse drag in the video window: the start point and the window size, then each new point.
+    /// </summary>
+    protected void MousePtzMoveBegin(int nX, int nY, int nWidth, int nHeight)
+    {
+        m_nMousePtzX1 = nX;
+        m_nMousePtzY1 = nY;
+        m_nMousePtzX2 = nX;
+        m_nMousePtzY2 = nY;
+        m_nMousePtzWidth = nWidth;
+        m_nMousePtzHeight = nHeight;
+    }
+
+    protected void MousePtzMove(int nX, int nY)
+    {
+        m_nMousePtzX2 = nX;
+        m_nMousePtzY2 = nY;
+        Module1.aov(m_pLiveViewer, 1, m_nMousePtzX1, m_nMousePtzY1, m_nMousePtzX2, m_nMousePtzY2, m_nMousePtzWidth, m_nMousePtzHeight);
+    }
+
     public void SetInitialCamera(int nCamNo)
     {
         m_nCamNo = nCamNo;

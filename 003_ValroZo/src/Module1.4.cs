@@ -472,8 +472,8 @@ internal partial class Module1
 
     internal static unsafe bool DownsampleFrame(CDisplayWindowList* e, byte* pFrame, int width, int height, int nFrameFormat)
     {
-        // baj is called before the buffer at offset 68 is written. Formats 4 to 6 leave it
-        // unchanged, so format 6 draws from whatever that buffer already holds.
+        // baj is called before the buffer at offset 68 is written. Formats 4 and 5 leave it
+        // unchanged.
         baj(e, width, height);
         switch (nFrameFormat)
         {
@@ -488,7 +488,9 @@ internal partial class Module1
                 break;
             case 4:
             case 5:
+                break;
             case 6:
+                Downsample12(pFrame, *(int*)((byte*)e + 68), width, height, false);
                 break;
             case 7:
                 Downsample12(pFrame, *(int*)((byte*)e + 68), width, height, true);

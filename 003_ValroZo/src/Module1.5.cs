@@ -317,11 +317,11 @@ internal unsafe partial class Module1
                 wcscpy_s(pStr, (uint)nDim, (char*)(message + 544));
                 // The semaphore is released on both the found and the not-found paths so later
                 // callers are not blocked.
-                ReleaseSemaphore(semaphore, 1, 0);
+                ReleaseSemaphore(semaphore, 1, null);
                 return true;
             }
         }
-        ReleaseSemaphore(semaphore, 1, 0);
+        ReleaseSemaphore(semaphore, 1, null);
         return false;
     }
 
@@ -329,7 +329,7 @@ internal unsafe partial class Module1
     {
         // The first call with a zero output size returns the wide-character count including the
         // terminator; code page 0 is the system ANSI page.
-        int length = MultiByteToWideChar(0u, 0u, pString, -1, 0, 0);
+        int length = MultiByteToWideChar(0u, 0u, pString, -1, null, 0);
         // The byte size is twice the character count, e.g. 12 characters need 24 bytes; a negative
         // count becomes -1.
         int size = (uint)length <= int.MaxValue ? length << 1 : -1;

@@ -186,6 +186,173 @@ unsafe partial class Module1
         var oIni = new VstTools.CIniFileTools();
         sValue = oIni.SetNewPathAndFileName(sFolder, "\\", sFile) ? oIni.Read(sSection, sKey, sDefault) : sDefault;
     }
+
+    //-----------------------------------------------------------------------
+    // Boxes around detected objects in an RGB24 frame; the corners are fractions (0..1) of the frame.
+    internal static void DrawThinObjectInRGB24(byte* pFrame, int nWidth, int nHeight, float fX1, float fY1, float fX2, float fY2, EObjectType eType) => DrawBoxInRGB24(pFrame, nWidth, nHeight, fX1, fY1, fX2, fY2, eType, 1);
+    internal static void DrawDoubleThinObjectInRGB24(byte* pFrame, int nWidth, int nHeight, float fX1, float fY1, float fX2, float fY2, EObjectType eType) => DrawBoxInRGB24(pFrame, nWidth, nHeight, fX1, fY1, fX2, fY2, eType, 2);
+
+    static void DrawBoxInRGB24(byte* pFrame, int nWidth, int nHeight, float fX1, float fY1, float fX2, float fY2, EObjectType eType, int nThickness)
+    {
+        VstColor oColor;
+        byte* c = (byte*)SetColorByObjectType(&oColor, eType);
+        int x1 = Math.Max(0, (int)(fX1 * nWidth)), y1 = Math.Max(0, (int)(fY1 * nHeight));
+        int x2 = Math.Min(nWidth - 1, (int)(fX2 * nWidth)), y2 = Math.Min(nHeight - 1, (int)(fY2 * nHeight));
+        for (int y = y1; y <= y2; y++)
+            for (int x = x1; x <= x2; x++)
+            {
+                if (x - x1 >= nThickness && x2 - x >= nThickness && y - y1 >= nThickness && y2 - y >= nThickness) continue;
+                byte* p = pFrame + (y * nWidth + x) * 3;
+                p[0] = c[2]; p[1] = c[1]; p[2] = c[0];
+            }
+    }
+
+    //-----------------------------------------------------------------------
+    // What the code no job reaches yet (STL plumbing, zone engine, validator, frame downsampling) calls.
+    static float floatAtanOne1, floatAtanOne2, floatAtanOne3, floatCotOne1, floatCotOne2, floatCotOne3, floatTanOne1, floatTanOne2, floatTanOne3;
+    static float wz, xc, xl, xq, xu, ya, yi, yk, yo, yx, yy, zc, zg, zi, zp, zy, aac, aam, aaz, abe, abs;
+
+    internal static NewBlock @new(uint nSize) => new NewBlock { m_p = AllocateZeroed((int)nSize) };
+    internal static void* afb(uint nSize) => AllocateZeroed((int)nSize);
+    internal static void* btt(uint nSize) => AllocateZeroed((int)nSize);
+    internal static void bsl(void* p) => bso(null, p);
+    internal static void delete(void* p, uint nSize) => bso(null, p);
+    internal static void delete(int p, uint nSize) => bso(null, (uint)p);
+    internal static void memmove(void* pDest, void* pSrc, uint nSize) => Buffer.MemoryCopy(pSrc, pDest, nSize, nSize);
+    internal static void _invalid_parameter_noinfo_noreturn() => throw new ArgumentException();
+
+    /// <summary> A list's head node, linked to itself. </summary>
+    internal static int bfh(std.hu* e, int pNext, int pPrev) { int* p = (int*)AllocateZeroed(24); p[0] = p[1] = (int)p; return (int)p; }
+
+    // Stream buffer pointers: begin at +8, current at +16.
+    internal static sbyte* bur(std.al* e) => *(sbyte**)((byte*)e + 8);
+    internal static sbyte* buq(std.al* e) => *(sbyte**)((byte*)e + 16);
+    internal static void bun(std.al* e, int nCount) => *(sbyte**)((byte*)e + 16) += nCount;
+    internal static void ban(std.gc* e) { }
+    internal static void buh(std.am* e) { }
+
+    /// <summary> Length of the vector (x at +4, y at +8). </summary>
+    internal static float arj(cl* e) => (float)Math.Sqrt(*(float*)((byte*)e + 4) * *(float*)((byte*)e + 4) + *(float*)((byte*)e + 8) * *(float*)((byte*)e + 8));
+
+    // Polygon: points (cf: x at +4, y at +8) in the list at +4; +24 and +44 hold no built data here.
+    internal static void auh(std.cr* e, cf* oP) { if (((CLinkedList*)e)->m_nElemSize == 0) bsr((CLinkedList*)e, sizeof(cf)); bsu((CLinkedList*)e, oP); }
+    internal static void auq(std.cr* e) => btj((CLinkedList*)e);
+    internal static void auo(std.cq* e) { }
+    internal static void auu(std.cs* e) { }
+    internal static bool bef(std.cr* pPoints, std.cq* e1, std.cs* e2, bool* bConvex) { *bConvex = false; return bsv((CLinkedList*)pPoints) >= 3; }
+    internal static void bea(hn* e, int nNodeIndex) { btl((CLinkedList*)((byte*)e + 4), nNodeIndex); ((byte*)e)[65] = 0; }
+
+    /// <summary> Whether oP lies inside the built polygon (even-odd rule). </summary>
+    internal static bool bec(hn* e, cf* oP)
+    {
+        if (!PolygonBuild(e)) return false;
+        CLinkedList* l = (CLinkedList*)((byte*)e + 4);
+        float x = *(float*)((byte*)oP + 4), y = *(float*)((byte*)oP + 8);
+        cf a, b;
+        bool bInside = false;
+        for (int i = 0, n = bsv(l); i < n; i++)
+        {
+            bsw(l, i, &a); bsw(l, (i + 1) % n, &b);
+            float x1 = *(float*)((byte*)&a + 4), y1 = *(float*)((byte*)&a + 8), x2 = *(float*)((byte*)&b + 4), y2 = *(float*)((byte*)&b + 8);
+            if ((y1 > y) != (y2 > y) && x < x1 + (y - y1) * (x2 - x1) / (y2 - y1)) bInside = !bInside;
+        }
+        return bInside;
+    }
+
+    internal static void biy(ic* e) => PolygonBuild((hn*)((byte*)e + 48));
+
+    /// <summary> The crossing direction: the unit normal (+36, +40) of the line from point +8 to point +20. </summary>
+    internal static void bje(ib* e)
+    {
+        byte* d = (byte*)e;
+        float dx = *(float*)(d + 24) - *(float*)(d + 12), dy = *(float*)(d + 28) - *(float*)(d + 16);
+        float len = (float)Math.Sqrt(dx * dx + dy * dy);
+        *(float*)(d + 36) = len > 0 ? -dy / len : 0;
+        *(float*)(d + 40) = len > 0 ? dx / len : 0;
+    }
+
+    internal static void bjf(cf* a, cf* b) { cf t = *a; *a = *b; *b = t; }
+
+    /// <summary> Counts the cameras of the configuration by kind for CheckLicenses. </summary>
+    internal static void azy(CConfigServerValidator* e, CConfigServerSystem* pConfig)
+    {
+        int* v = (int*)e;
+        v[4] = v[5] = v[6] = v[10] = v[12] = 0;
+        v[7] = ConfigServerSystemGetCameraCount(pConfig);
+        for (int i = 0; i < v[7]; i++)
+        {
+            ECamType eType; ECamLicense eLicense; bool bThermal; stCfgFileRecording oRecording = default;
+            ConfigServerSystemGetCameraDetails(pConfig, i, null, 0, &eType, &eLicense, &bThermal, 0);
+            if (eType == ECamType.CAM_TYPE_PTZ) v[4]++; else v[5]++;
+            if (ConfigServerSystem_GetRecording(pConfig, i, &oRecording) && oRecording.bEnable != 0) v[6]++;
+        }
+    }
+
+    /// <summary> Writes the friendly name of alarm pin nPinNo into the settings, cut to 8 characters for a short name. </summary>
+    static void SetAlarmSettingsCore(CConfigServerSystem* system, bool bUseShortName, stCfgFileAlarmSettings* pAlarmSettings, int nPinNo, sbyte* pFriendlyName, int nDim, bool bShortName)
+    {
+        if (nPinNo < 0 || nPinNo >= 32) return;
+        strcpy_s(pAlarmSettings->szInputName + nPinNo * 64, bUseShortName && bShortName ? 9u : 64u, pFriendlyName);
+    }
+
+    /// <summary> Interlaced sources (as wide as at least twice their height) show every other line. </summary>
+    internal static bool bvd(int nSrcWidth, int nSrcHeight) => nSrcWidth >= nSrcHeight * 2;
+
+    /// <summary> Makes the downsample buffer (+68, size at +72) big enough for a half-height frame. </summary>
+    internal static void baj(CDisplayWindowList* e, int nWidth, int nHeight)
+    {
+        int nSize = nWidth * (nHeight / 2) * 4;
+        if (*(int*)((byte*)e + 72) >= nSize) return;
+        FreeDownsampleBuffer(e);
+        *(int*)((byte*)e + 68) = (int)AllocateZeroed(nSize);
+        *(int*)((byte*)e + 72) = nSize;
+    }
+
+    internal static void bah(CDisplayWindowList* e, sbyte* pFrame, uint nWidth, uint nHeight, uint nDstX, uint nDstY, uint nDstW, uint nDstH, uint hPreview) =>
+        VVDSDrawRGB24((int)hPreview, (byte*)pFrame, (int)nWidth, (int)nHeight, (int)nDstX, (int)nDstY, (int)nDstW, (int)nDstH, 0f, 0u);
+
+    /// <summary> Keeps every other line of a frame with nBpp bytes per pixel. </summary>
+    static void DownsampleLines(byte* pSrc, byte* pDst, int nLineBytes, int nHeight)
+    {
+        for (int y = 0; y < nHeight / 2; y++) Buffer.MemoryCopy(pSrc + 2 * y * nLineBytes, pDst + y * nLineBytes, nLineBytes, nLineBytes);
+    }
+
+    internal static void Rgb16Downsample12(byte* pSrc, int pDst, int nWidth, int nHeight) => DownsampleLines(pSrc, (byte*)pDst, nWidth * 2, nHeight);
+    internal static void Rgb24Downsample12(byte* pSrc, int pDst, int nWidth, int nHeight) => DownsampleLines(pSrc, (byte*)pDst, nWidth * 3, nHeight);
+    internal static void Rgb32Downsample12(byte* pSrc, int pDst, int nWidth, int nHeight) => DownsampleLines(pSrc, (byte*)pDst, nWidth * 4, nHeight);
+
+    /// <summary> YV12: every other line of the Y plane and of the two quarter-size chroma planes (V then U, or U then V for B). </summary>
+    internal static void Downsample12(byte* pSrc, int pDst, int nWidth, int nHeight, bool bSwapChroma)
+    {
+        byte* d = (byte*)pDst;
+        DownsampleLines(pSrc, d, nWidth, nHeight);
+        int nY = nWidth * nHeight, nC = nY / 4;
+        DownsampleLines(pSrc + nY, d + nY / 2, nWidth / 2, nHeight / 2);
+        DownsampleLines(pSrc + nY + nC, d + nY / 2 + nC / 2, nWidth / 2, nHeight / 2);
+    }
+
+    /// <summary> YV12 (Y, V, U planes) to RGB24, last line first. </summary>
+    internal static void IppYV12toRgb24Reverse(byte* pRgb, byte* pYV12, int nWidth, int nHeight)
+    {
+        byte* pV = pYV12 + nWidth * nHeight, pU = pV + nWidth * nHeight / 4;
+        for (int y = 0; y < nHeight; y++)
+            for (int x = 0; x < nWidth; x++)
+            {
+                int c = pYV12[y * nWidth + x] - 16, i = (y / 2) * (nWidth / 2) + x / 2, u = pU[i] - 128, v = pV[i] - 128;
+                byte* p = pRgb + ((nHeight - 1 - y) * nWidth + x) * 3;
+                p[0] = Clamp(c + 2.018 * u); p[1] = Clamp(c - 0.391 * u - 0.813 * v); p[2] = Clamp(c + 1.596 * v);
+            }
+    }
+
+    static byte Clamp(double f) => (byte)Math.Max(0, Math.Min(255, f * 1.164));
+}
+
+/// <summary> What operator new returns: the block, usable as a pointer or as a 32-bit address. </summary>
+unsafe struct NewBlock
+{
+    public void* m_p;
+    public static implicit operator void*(NewBlock o) => o.m_p;
+    public static implicit operator uint(NewBlock o) => (uint)o.m_p;
 }
 
 namespace DorrezoTools

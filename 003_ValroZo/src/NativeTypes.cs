@@ -10,6 +10,8 @@ global using stCfgTourPattern = stCfgFileTour;
 global using stCfgZonePattern = stCfgFileZonePattern;
 using System.Runtime.InteropServices;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
+
 //-----------------------------------------------------------------------
 // Enums
 public enum EErr

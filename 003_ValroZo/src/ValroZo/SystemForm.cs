@@ -3,8 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using System.Globalization;
 using ValvoLia;
-using VstPublicFunctions;
 using ValroZo;
 
 /////////////////////////////////////////////////////////////////////////////
@@ -52,6 +52,202 @@ namespace ValroZo
 		private string	m_sMsgExportSucceed2;
         
         unsafe private CConfigServerSystem * m_pConfigTempOriginal;
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe public SystemForm ()
+		{
+			InitializeComponent ();
+
+			ControlBox = !m_bEmbeddedMode;
+			systemDlg1.EmbeddedMode = m_bEmbeddedMode;
+
+			m_pLicenseInfo = (stLicenseInfo*)Module1.AllocateZeroed (sizeof (stLicenseInfo));
+			m_pRegInfo = (stRegInfo*)Module1.AllocateZeroed (sizeof (stRegInfo));
+			m_pEmailSettingsTemp = (stCfgFileEmailSettings*)Module1.AllocateZeroed (sizeof (stCfgFileEmailSettings));
+			m_pFtpSettingsTemp = (stCfgFileFtpSettings*)Module1.AllocateZeroed (sizeof (stCfgFileFtpSettings));
+			m_pUserAccountList = (CLinkedList*)Module1.AllocateZeroed (sizeof (CLinkedList));
+			Module1.bsr (m_pUserAccountList, sizeof (stCfgFileUserAccount));
+			m_pUserAccountTemp = (stCfgFileUserAccount*)Module1.AllocateZeroed (sizeof (stCfgFileUserAccount));
+			m_pNetworkSettings = (stNetworkSettings*)Module1.AllocateZeroed (sizeof (stNetworkSettings));
+			m_pConfigTempOriginal = Module1.CreateConfigServerSystem ();
+			// The base form's buffer, filled by RefreshServerDetails.
+			m_pCamPackVersion = base.m_pCamPackVersion;
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe private void Cleanup ()
+		{
+			if (m_pLicenseInfo == null)
+			{
+				return;
+			}
+			Marshal.FreeHGlobal ((IntPtr)m_pLicenseInfo);
+			Marshal.FreeHGlobal ((IntPtr)m_pRegInfo);
+			Marshal.FreeHGlobal ((IntPtr)m_pEmailSettingsTemp);
+			Marshal.FreeHGlobal ((IntPtr)m_pFtpSettingsTemp);
+			Module1.btj (m_pUserAccountList);
+			Marshal.FreeHGlobal ((IntPtr)m_pUserAccountList);
+			Marshal.FreeHGlobal ((IntPtr)m_pUserAccountTemp);
+			Marshal.FreeHGlobal ((IntPtr)m_pNetworkSettings);
+			Module1.ConfigServerSystemClear (m_pConfigTempOriginal);
+			Marshal.FreeHGlobal ((IntPtr)m_pConfigTempOriginal);
+			m_pLicenseInfo = null;
+			m_pRegInfo = null;
+			m_pEmailSettingsTemp = null;
+			m_pFtpSettingsTemp = null;
+			m_pUserAccountList = null;
+			m_pUserAccountTemp = null;
+			m_pNetworkSettings = null;
+			m_pConfigTempOriginal = null;
+			m_pCamPackVersion = null;
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		// Advanced options in stCfgFileAdvancedSettings: switches in aOption, numbers in aValue.
+		const int OPT_IGNORE_HIKVISION = 0, OPT_ONVIF_SHARE_PTZ_PRESETS = 1, OPT_ONVIF_OBJ_STREAM_TOPMOST = 2,
+			OPT_ONVIF_MOTION_OBJECTS = 3, OPT_ONVIF_MOTION_PERSON = 4, OPT_ONVIF_MOTION_VEHICULE = 5, OPT_ONVIF_MOTION_OTHER = 6,
+			OPT_MILESTONE = 7, OPT_GENETEC = 8, OPT_EXACQVISION = 9;
+		const int VAL_MILESTONE_PORT = 0, VAL_MILESTONE_MIP_PORT = 1, VAL_GENETEC_PORT = 2, VAL_EXACQVISION_PORT = 3,
+			VAL_EXACQVISION_ONETRACK_ID = 4;
+		const int ALARM_DEVICE_COUNT = 4, ALARM_PIN_COUNT = 64, ALARM_NAME_SIZE = 32;
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe private void FillGUI ()
+		{
+			stCfgFileStreamingSettings oStreaming;
+			stCfgFileAdvancedSettings oAdvanced;
+			stCfgFileGeolocationSettings oGeolocation;
+			stCfgFileAlarmSettings oAlarm;
+			BriveVan.stAlarmDevice oDevice = new BriveVan.stAlarmDevice ();
+			stCfgFileAlarmDevice* pDevice;
+			int i;
+
+			systemDlg1.ControlPort = (ushort)m_nControlPort;
+			systemDlg1.StreamPort = (ushort)m_nStreamPort;
+
+			// Absent blocks leave the dialog's defaults; a bandwidth of 0 means unlimited.
+			if (Module1.ConfigServerSystemGetStreamingSettings (m_pConfigTemp, &oStreaming))
+			{
+				systemDlg1.VideoCodec = oStreaming.nTransmission;
+				systemDlg1.BandwidthUnlimited = (oStreaming.nBandwidth == 0);
+				if (oStreaming.nBandwidth != 0)
+				{
+					systemDlg1.BandwidthValue = oStreaming.nBandwidth;
+				}
+			}
+
+			if (Module1.ConfigServerSystemGetAdvancedSettings (m_pConfigTemp, &oAdvanced))
+			{
+				systemDlg1.IgnoreHikvision = oAdvanced.aOption[OPT_IGNORE_HIKVISION] != 0;
+				systemDlg1.OnvifSharePtzPresets = oAdvanced.aOption[OPT_ONVIF_SHARE_PTZ_PRESETS] != 0;
+				systemDlg1.OnvifObjStreamTopmost = oAdvanced.aOption[OPT_ONVIF_OBJ_STREAM_TOPMOST] != 0;
+				systemDlg1.OnvifSendMotionOnObjects = oAdvanced.aOption[OPT_ONVIF_MOTION_OBJECTS] != 0;
+				systemDlg1.OnvifSendMotionOnPerson = oAdvanced.aOption[OPT_ONVIF_MOTION_PERSON] != 0;
+				systemDlg1.OnvifSendMotionOnVehicule = oAdvanced.aOption[OPT_ONVIF_MOTION_VEHICULE] != 0;
+				systemDlg1.OnvifSendMotionOnOther = oAdvanced.aOption[OPT_ONVIF_MOTION_OTHER] != 0;
+				systemDlg1.MilestoneBridgeEnabled = oAdvanced.aOption[OPT_MILESTONE] != 0;
+				systemDlg1.GenetecBridgeEnabled = oAdvanced.aOption[OPT_GENETEC] != 0;
+				systemDlg1.ExacqVisionBridgeEnabled = oAdvanced.aOption[OPT_EXACQVISION] != 0;
+				systemDlg1.MilestonePort = oAdvanced.aValue[VAL_MILESTONE_PORT];
+				systemDlg1.MilestoneMipPort = oAdvanced.aValue[VAL_MILESTONE_MIP_PORT];
+				systemDlg1.GenetecPort = oAdvanced.aValue[VAL_GENETEC_PORT];
+				systemDlg1.ExacqVisionPort = oAdvanced.aValue[VAL_EXACQVISION_PORT];
+				systemDlg1.ExacqVisionOneTrackId = oAdvanced.aValue[VAL_EXACQVISION_ONETRACK_ID];
+			}
+
+			// Geolocation: bEnable tells typed-in coordinates from a picked city.
+			if (Module1.ConfigServerSystemGetGeolocationSettings (m_pConfigTemp, &oGeolocation))
+			{
+				systemDlg1.SetCoordinates (oGeolocation.bEnable != 0,
+				                           oGeolocation.fLatitude.ToString (CultureInfo.InvariantCulture),
+				                           oGeolocation.fLongitude.ToString (CultureInfo.InvariantCulture));
+			}
+
+			if (Module1.ConfigServerSystemGetAlarmSettings (m_pConfigTemp, &oAlarm))
+			{
+				for (i = 0; i < ALARM_DEVICE_COUNT && i < oAlarm.nDeviceCount; i++)
+				{
+					pDevice = (stCfgFileAlarmDevice*)oAlarm.aDevice + i;
+					systemDlg1.GetAlarmDevice (i, ref oDevice);
+					oDevice.AlarmDevice = pDevice->nDeviceType;
+					oDevice.ComPort = pDevice->nComPort;
+					oDevice.DeviceId = pDevice->nAddress;
+					oDevice.DeviceModel = pDevice->nModel;
+					systemDlg1.SetAlarmDevice (i, oDevice);
+				}
+				for (i = 0; i < ALARM_PIN_COUNT; i++)
+				{
+					systemDlg1.SetAlarmInputName (i, new string (oAlarm.szInputName + i * ALARM_NAME_SIZE));
+					systemDlg1.SetAlarmOutputName (i, new string (oAlarm.szOutputName + i * ALARM_NAME_SIZE));
+				}
+			}
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe private void RefreshFromGUI ()
+		{
+			// Each block is read first, so the parts the dialog does not show are kept.
+			stCfgFileStreamingSettings oStreaming = new stCfgFileStreamingSettings ();
+			stCfgFileAdvancedSettings oAdvanced = new stCfgFileAdvancedSettings ();
+			stCfgFileGeolocationSettings oGeolocation = new stCfgFileGeolocationSettings ();
+			stCfgFileAlarmSettings oAlarm = new stCfgFileAlarmSettings ();
+			BriveVan.stAlarmDevice oDevice = new BriveVan.stAlarmDevice ();
+			stCfgFileAlarmDevice* pDevice;
+			bool bManual = false;
+			string sLatitude = "";
+			string sLongitude = "";
+			int i;
+
+			Module1.ConfigServerSystem_SetServerPorts (m_pConfigTemp, systemDlg1.ControlPort, systemDlg1.StreamPort, m_nRtspPort, m_nHttpPort);
+
+			Module1.ConfigServerSystemGetStreamingSettings (m_pConfigTemp, &oStreaming);
+			oStreaming.nTransmission = systemDlg1.VideoCodec;
+			oStreaming.nBandwidth = systemDlg1.BandwidthUnlimited ? 0 : systemDlg1.BandwidthValue;
+			Module1.ConfigServerSystemSetStreamingSettings (m_pConfigTemp, &oStreaming);
+
+			Module1.ConfigServerSystemGetAdvancedSettings (m_pConfigTemp, &oAdvanced);
+			oAdvanced.aOption[OPT_IGNORE_HIKVISION] = (byte)(systemDlg1.IgnoreHikvision ? 1 : 0);
+			oAdvanced.aOption[OPT_ONVIF_SHARE_PTZ_PRESETS] = (byte)(systemDlg1.OnvifSharePtzPresets ? 1 : 0);
+			oAdvanced.aOption[OPT_ONVIF_OBJ_STREAM_TOPMOST] = (byte)(systemDlg1.OnvifObjStreamTopmost ? 1 : 0);
+			oAdvanced.aOption[OPT_ONVIF_MOTION_OBJECTS] = (byte)(systemDlg1.OnvifSendMotionOnObjects ? 1 : 0);
+			oAdvanced.aOption[OPT_ONVIF_MOTION_PERSON] = (byte)(systemDlg1.OnvifSendMotionOnPerson ? 1 : 0);
+			oAdvanced.aOption[OPT_ONVIF_MOTION_VEHICULE] = (byte)(systemDlg1.OnvifSendMotionOnVehicule ? 1 : 0);
+			oAdvanced.aOption[OPT_ONVIF_MOTION_OTHER] = (byte)(systemDlg1.OnvifSendMotionOnOther ? 1 : 0);
+			oAdvanced.aOption[OPT_MILESTONE] = (byte)(systemDlg1.MilestoneBridgeEnabled ? 1 : 0);
+			oAdvanced.aOption[OPT_GENETEC] = (byte)(systemDlg1.GenetecBridgeEnabled ? 1 : 0);
+			oAdvanced.aOption[OPT_EXACQVISION] = (byte)(systemDlg1.ExacqVisionBridgeEnabled ? 1 : 0);
+			oAdvanced.aValue[VAL_MILESTONE_PORT] = systemDlg1.MilestonePort;
+			oAdvanced.aValue[VAL_MILESTONE_MIP_PORT] = systemDlg1.MilestoneMipPort;
+			oAdvanced.aValue[VAL_GENETEC_PORT] = systemDlg1.GenetecPort;
+			oAdvanced.aValue[VAL_EXACQVISION_PORT] = systemDlg1.ExacqVisionPort;
+			oAdvanced.aValue[VAL_EXACQVISION_ONETRACK_ID] = systemDlg1.ExacqVisionOneTrackId;
+			Module1.ConfigServerSystemSetAdvancedSettings (m_pConfigTemp, &oAdvanced);
+
+			Module1.ConfigServerSystemGetGeolocationSettings (m_pConfigTemp, &oGeolocation);
+			systemDlg1.GetCoordinates (ref bManual, ref sLatitude, ref sLongitude);
+			oGeolocation.bEnable = (byte)(bManual ? 1 : 0);
+			double.TryParse (sLatitude, NumberStyles.Float, CultureInfo.InvariantCulture, out oGeolocation.fLatitude);
+			double.TryParse (sLongitude, NumberStyles.Float, CultureInfo.InvariantCulture, out oGeolocation.fLongitude);
+			Module1.ConfigServerSystemSetGeolocationSettings (m_pConfigTemp, &oGeolocation);
+
+			Module1.ConfigServerSystemGetAlarmSettings (m_pConfigTemp, &oAlarm);
+			oAlarm.nDeviceCount = ALARM_DEVICE_COUNT;
+			for (i = 0; i < ALARM_DEVICE_COUNT; i++)
+			{
+				pDevice = (stCfgFileAlarmDevice*)oAlarm.aDevice + i;
+				systemDlg1.GetAlarmDevice (i, ref oDevice);
+				pDevice->nDeviceType = oDevice.AlarmDevice;
+				pDevice->nComPort = oDevice.ComPort;
+				pDevice->nAddress = (byte)oDevice.DeviceId;
+				pDevice->nModel = (byte)oDevice.DeviceModel;
+			}
+			for (i = 0; i < ALARM_PIN_COUNT; i++)
+			{
+				Module1.CopyStringAnsi (oAlarm.szInputName + i * ALARM_NAME_SIZE, ALARM_NAME_SIZE, systemDlg1.GetAlarmInputName (i));
+				Module1.CopyStringAnsi (oAlarm.szOutputName + i * ALARM_NAME_SIZE, ALARM_NAME_SIZE, systemDlg1.GetAlarmOutputName (i));
+			}
+			Module1.ConfigServerSystemSetAlarmSettings (m_pConfigTemp, &oAlarm);
+		}
 
 		////////////////////////////////////////////////////////////////////////
 		public override EErr ShowDialog (IWin32Window owner)
@@ -153,16 +349,16 @@ namespace ValroZo
             this.systemDlg1.TabIndex = 0;
             this.systemDlg1.VideoCodec = 0;
             this.systemDlg1.ButtonCancel += new System.EventHandler(this.systemDlg1_ButtonCancel);
-            this.systemDlg1.ButtonAddUser += new ValvoLia.GarneNix.SimpleEventHandler(this.systemDlg1_ButtonAddUser);
-            this.systemDlg1.ButtonModifyUser += new ValvoLia.GarneNix.SimpleEventHandler(this.systemDlg1_ButtonModifyUser);
+            this.systemDlg1.ButtonAddUser += new GarneNix.SimpleEventHandler(this.systemDlg1_ButtonAddUser);
+            this.systemDlg1.ButtonModifyUser += new GarneNix.SimpleEventHandler(this.systemDlg1_ButtonModifyUser);
             this.systemDlg1.ButtonLicenseSettings += new System.EventHandler(this.systemDlg1_ButtonLicenseSettings);
             this.systemDlg1.ButtonEmailSettings += new System.EventHandler(this.systemDlg1_ButtonEmailSettings);
             this.systemDlg1.ButtonWizard += new System.EventHandler(this.systemDlg1_ButtonWizard);
             this.systemDlg1.ButtonAccept += new System.EventHandler(this.systemDlg1_ButtonAccept);
             this.systemDlg1.ButtonFtpSettings += new System.EventHandler(this.systemDlg1_ButtonFtpSettings);
-            this.systemDlg1.ButtonDeleteUser += new ValvoLia.GarneNix.SimpleEventHandler(this.systemDlg1_ButtonDeleteUser);
-            this.systemDlg1.ButtonImport += new ValvoLia.GarneNix.StringEventHandler(this.systemDlg1_ButtonImport);
-            this.systemDlg1.ButtonExport += new ValvoLia.GarneNix.StringEventHandler(this.systemDlg1_ButtonExport);
+            this.systemDlg1.ButtonDeleteUser += new GarneNix.SimpleEventHandler(this.systemDlg1_ButtonDeleteUser);
+            this.systemDlg1.ButtonImport += new GarneNix.StringEventHandler(this.systemDlg1_ButtonImport);
+            this.systemDlg1.ButtonExport += new GarneNix.StringEventHandler(this.systemDlg1_ButtonExport);
             // 
             // SystemForm
             // 
