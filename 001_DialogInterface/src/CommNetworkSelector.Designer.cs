@@ -220,10 +220,10 @@ namespace DialogInterface {
             this.BtnConnect.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.BtnConnect.FontUseCustom = true;
             this.BtnConnect.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
-            this.BtnConnect.Location = new System.Drawing.Point(273, 56);
+            this.BtnConnect.Location = new System.Drawing.Point(273, 60);
             this.BtnConnect.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.BtnConnect.Name = "BtnConnect";
-            this.BtnConnect.Size = new System.Drawing.Size(84, 32);
+            this.BtnConnect.Size = new System.Drawing.Size(84, 24);
             this.BtnConnect.TabIndex = 10;
             this.BtnConnect.Tag = "BTN_CONNECT";
             this.BtnConnect.Text = "Connect";

@@ -69,7 +69,10 @@ namespace DialogInterface {
                 CheckRtpOverTcp.Top = nTop + 1;
                 nTop += nSpacing;
             }
+            // The host stacks this control by that height and leaves its size as designed, so
+            // the control takes it on to show every row.
             m_nDynamicHeight = nTop - nSpacing + tbPassword.Height;
+            Height = m_nDynamicHeight;
         }
 
         /// <summary>
