@@ -1,8 +1,9 @@
 // Stand-in for the video server and its connection library (VSC*) and for the licence server, which are not
 // available. The server is a folder on this machine: VALROZO_SERVER_DIR (default: ValroZo under the local
 // application data). It holds config.vcss (created with VALROZO_SERVER_CAMERAS cameras, default 4, named
-// "Camera 1"...), config.lock (who holds config access), network.bin and requests.log (requests that would
-// act on other machines: test e-mail, stop tour, watchdog). The licence server always refuses.
+// "Camera 1"..., odd ones PTZ, even ones fixed), config.lock (who holds config access), network.bin and
+// requests.log (requests that would act on other machines: test e-mail, stop tour, watchdog).
+// The licence server always refuses.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -53,7 +54,7 @@ namespace Stubs
                 fixed (sbyte* p = new sbyte[64])
                 {
                     Crt.CopyAnsi(p, 64, "Camera " + (i + 1));
-                    Vcss.SetCameraDetails(h, i, p, 1, 1, false);
+                    Vcss.SetCameraDetails(h, i, p, i % 2 == 0 ? 1 : 2, 1, false);
                 }
             }
             SaveAs(h, ConfigFile);

@@ -10,11 +10,9 @@ using System.Windows.Forms;
 using DialogInterface;
 using GalraRo;
 using ValvoLia;
-using DorrezoGlobalDefines;
 using GarneNix;
-using DorrezoPublicDefines;
-using DorrezoPublicStruct;
-using static ValroZo.Module1;
+using static Module1;
+using static CZones;
 
 public partial class ZoneForm : CDorrezoConfigCamForm
 {
@@ -171,8 +169,8 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         // m_bOpened stays false while connecting and filling the GUI. It only becomes true once
         // the camera is fully entered.
         m_bOpened = false;
-        LiveViewerConnect(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
-        LiveViewerStartVideo(m_pLiveViewer);
+        Module1.SetConnectionInfo(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
+        Module1.Open(m_pLiveViewer);
         FillGUI();
         m_bOpened = true;
     }
@@ -197,16 +195,16 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         int camNo = 0;
         // The requested camera may be replaced by one the user is allowed to use. The result is
         // written back to m_nCamNo before the dialog selects it.
-        int selectedCamNo = (m_nCamNo = GetPermittedCamera(m_pUserPermissionManager, m_nCamNo));
+        int selectedCamNo = (m_nCamNo = FindAllowedCamera(m_pUserPermissionManager, m_nCamNo));
         zoneDlg1.SelectCamera(selectedCamNo);
         int lastViewableCamNo = 0;
         if (0 < m_nCamCount)
         {
             do
             {
-                byte locked = (byte)((!CanConfigureCamera(m_pUserPermissionManager, camNo)) ? 1u : 0u);
+                byte locked = (byte)((!IsCameraAllowed(m_pUserPermissionManager, camNo)) ? 1u : 0u);
                 zoneDlg1.LockCamera(camNo, locked != 0);
-                lastViewableCamNo = ((!CanViewCamera(m_pUserPermissionManager, camNo)) ? lastViewableCamNo : camNo);
+                lastViewableCamNo = ((!IsCameraEnabled(m_pUserPermissionManager, camNo)) ? lastViewableCamNo : camNo);
                 camNo++;
             }
             while (camNo < m_nCamCount);
@@ -222,7 +220,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         string ret = null!;
         string ppath = new string(m_pInstalledPath) + "\\Captions";
         ret = null!;
-        ReadCaption(ref ret, "LABELS", "LB_WINDOW_TITLE", "Zones Configuration", ppath, "Zone.ini");
+        agv(ref ret, "LABELS", "LB_WINDOW_TITLE", "Zones Configuration", ppath, "Zone.ini");
         Text = ret;
         zoneDlg1.LoadOemSkin(new string(m_pInstalledPath));
     }
@@ -440,17 +438,17 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     private unsafe void zoneDlg1_PtzAbsolutePositionning(object sender, SimpleEventArgs e)
     {
         // Only pan and tilt are applied. Zoom is passed as 0 with its flag off.
-        LiveViewerPtzAbsolute(m_pLiveViewer, (int)e.nParam1, (int)e.nParam2, 0f, true, true, false);
+        PtzAbsoluteMove(m_pLiveViewer, (int)e.nParam1, (int)e.nParam2, 0f, true, true, false);
     }
 
     private unsafe void zoneDlg1_PtzStart(object sender, SimpleEventArgs e)
     {
-        LiveViewerPtzStart(m_pLiveViewer, (byte)e.nParam1);
+        ManualPtzStart(m_pLiveViewer, (byte)e.nParam1);
     }
 
     private unsafe void zoneDlg1_PtzStop(object sender, EventArgs e)
     {
-        LiveViewerPtzStop(m_pLiveViewer);
+        ManualPtzStop(m_pLiveViewer);
     }
 
     private void zoneDlg1_PatternChanged(object sender, SimpleEventArgs e)
@@ -544,7 +542,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     private unsafe void zoneDlg1_ZoomSliderChanged(object sender, SimpleEventArgs e)
     {
         // Only zoom is applied. Pan and tilt are passed as 0 with their flags off.
-        LiveViewerPtzAbsolute(m_pLiveViewer, 0f, 0f, (int)e.nParam1, false, false, true);
+        PtzAbsoluteMove(m_pLiveViewer, 0f, 0f, (int)e.nParam1, false, false, true);
     }
 
     private void zoneDlg1_SelectionRectBegin(object sender, SimpleEventArgs e)
@@ -706,8 +704,442 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         // Negative preset numbers are ignored, so no preset is called for them.
         if (presetNo >= 0)
         {
-            LiveViewerCallPreset(m_pLiveViewer, presetNo);
+            CallPreset(m_pLiveViewer, presetNo);
         }
+    }
+
+    //-----------------------------------------------------------------------
+    public unsafe ZoneForm()
+    {
+        m_pZonesMutex = (CDorrezoMutex*)AllocateZeroed(sizeof(CDorrezoMutex));
+        m_pZonesMutex->m_hMutex = CreateMutex();
+        m_pZones = ZonesCreate(640, 480);
+        InitializeComponent();
+    }
+
+    protected override unsafe void Cleanup()
+    {
+        if (m_pZones != null)
+        {
+            Marshal.FreeHGlobal((IntPtr)m_pZones);
+            m_pZones = null;
+        }
+        base.Cleanup();
+    }
+
+    protected override unsafe EErr OnFormOpened(EErr nConnectionResult)
+    {
+        LockUnavailableCameras();
+        zoneDlg1.SetAllCameraNames(m_sCameraNameArray);
+        DisplayWindowAdd((HWND__*)zoneDlg1.GetVideoWnd().ToPointer(), false, true);
+        DisplayWindowAdd((HWND__*)zoneDlg1.GetHeaderVideoWnd().ToPointer(), false, true);
+        zoneDlg1.SetZoneType(m_nZoneType);
+        EnterCamera();
+        StartUpdating();
+        zoneDlg1.Visible = true;
+        return nConnectionResult;
+    }
+
+    private unsafe void LeaveCamera(bool bFillConfig)
+    {
+        Module1.Close(m_pLiveViewer);
+        if (bFillConfig)
+        {
+            RefreshFromGUI();
+        }
+
+        DisplayWindowPaintAllBlack();
+    }
+
+    private void ZoneForm_FormClosing(object sender, FormClosingEventArgs e)
+    {
+        ShowWaitCursor();
+        // The first close request is cancelled and posted again, so the teardown runs once the
+        // current message has finished.
+        if (!m_bClosing)
+        {
+            m_bClosing = true;
+            e.Cancel = true;
+            BeginInvoke(new MethodInvoker(Close));
+        }
+        else
+        {
+            StopUpdating();
+            LeaveCamera(bFillConfig: false);
+            DisplayWindowRemoveAll();
+            Cleanup();
+        }
+    }
+
+    //-----------------------------------------------------------------------
+    // The dialog numbers zone types 0 mask, 1 detection, 2 transition, 3 dimension, 4 motion and
+    // 5 all; the store numbers dimension 4 and motion 5.
+    private static int StoreZoneType(int nZoneType) => nZoneType < 3 ? nZoneType : nZoneType + 1;
+
+    private unsafe void GetCameraDetails(ECamType* eCamType, ECamLicense* eLicense)
+    {
+        sbyte* pName = stackalloc sbyte[256];
+        bool bThermal;
+        *eCamType = 0;
+        *eLicense = 0;
+        ConfigServerSystemGetCameraDetails(m_pConfigTemp, m_nCamNo, pName, 256, eCamType, eLicense, &bThermal, 0);
+    }
+
+    /// <summary>
+    /// Shows the camera's zones of the current type and pattern: the pattern list, the zone list
+    /// with its values, and the shapes in m_pZones. Extra pattern values sit after the name:
+    /// detection background priorities at +256..258, the mask predetection flag at +256, and the
+    /// motion sensibility and level at +256 and +257.
+    /// </summary>
+    private unsafe void FillGUI()
+    {
+        ECamType eCamType;
+        ECamLicense eLicense;
+        GetCameraDetails(&eCamType, &eLicense);
+        bool bPtz = GetCameraType(m_pSystemConnection, m_nCamNo) == ECamType.CAM_TYPE_PTZ;
+        zoneDlg1.EnablePtzControls(bPtz, bPtz, bPtz);
+        if (m_nZoneType == 5)
+        {
+            AllZonesLoadSelectedPatterns();
+            return;
+        }
+
+        int nType = StoreZoneType(m_nZoneType);
+        stCfgFileZonePattern oPattern;
+        stCfgFileMotionZonePattern oMotion;
+        zoneDlg1.ClearPatternList();
+        int nCount = ConfigServerSystem_GetZonePatternCount(m_pConfigTemp, nType, m_nCamNo);
+        for (int i = 0; i < nCount; i++)
+        {
+            if (ConfigServerSystem_GetZonePattern(m_pConfigTemp, nType, m_nCamNo, i, &oPattern, &oMotion))
+            {
+                zoneDlg1.AddPattern(new string(nType == 5 ? oMotion.szName : oPattern.szName));
+            }
+        }
+
+        if (m_nPatternNo >= nCount)
+        {
+            m_nPatternNo = 0;
+        }
+
+        zoneDlg1.SetPattern(m_nPatternNo);
+        bool bPattern = ConfigServerSystem_GetZonePattern(m_pConfigTemp, nType, m_nCamNo, m_nPatternNo, &oPattern, &oMotion);
+        byte* pExtra = (byte*)&oPattern + 256;
+        if (bPattern && nType == 0)
+        {
+            zoneDlg1.SetCheckMasksPredetection(pExtra[0] != 0);
+        }
+        else if (bPattern && nType == 1)
+        {
+            zoneDlg1.SetBkgPriorityPerson(pExtra[0]);
+            zoneDlg1.SetBkgPriorityVehicule(pExtra[1]);
+            zoneDlg1.SetBkgPriorityOther(pExtra[2]);
+        }
+        else if (bPattern && nType == 5)
+        {
+            zoneDlg1.SetMotionDetectionLevels(((byte*)&oMotion)[256], ((byte*)&oMotion)[257]);
+        }
+
+        EDimensionType eDimensionType = GetDimensionType(eCamType, eLicense, 0);
+        if (nType == 4)
+        {
+            EDimensionMode eMode = 0;
+            GetDimensionZoneMode(m_pConfigTemp, m_nCamNo, eDimensionType, &eMode);
+            m_eDimensionZoneMode = eMode;
+            zoneDlg1.SetDimensionZonesMode(eMode == EDimensionMode.kDefine);
+            zoneDlg1.SetCheckDetectObstructions(GetDimensionDetectObstructedPerson(m_pConfigTemp, m_nCamNo));
+        }
+
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) != 0)
+        {
+            return;
+        }
+
+        zoneDlg1.ClearZoneList();
+        ZonesClear(m_pZones);
+        stCfgFileZone oZone;
+        stCfgFileZonePoint oPoint;
+        stCfgFileDimensionObject oObject;
+        nCount = nType == 4 ? GetDimensionObjectCount(m_pConfigTemp, m_nCamNo, eDimensionType) : ConfigServerSystem_GetZoneCount(m_pConfigTemp, nType, m_nCamNo, eCamType, eLicense, m_nPatternNo, 0);
+        for (int i = 0; i < nCount; i++)
+        {
+            if (nType == 4)
+            {
+                if (!GetDimensionObject(m_pConfigTemp, m_nCamNo, eDimensionType, i, &oObject))
+                {
+                    continue;
+                }
+
+                zoneDlg1.AddZone();
+                int nZone = m_pZones->m_nRectNum;
+                ZonesAdd(m_pZones, 3, nZone);
+                m_pZones->m_aPointNum[nZone] = 0;
+                ZonesLoadPoint(m_pZones, nZone, oObject.fX, oObject.fY);
+                ZonesLoadPoint(m_pZones, nZone, oObject.fX + oObject.fW, oObject.fY + oObject.fH);
+            }
+            else if (GetZone(m_pConfigTemp, nType, m_nCamNo, m_nPatternNo, eCamType, eLicense, i, &oZone, 0))
+            {
+                zoneDlg1.AddZone(new string(oZone.szName), oZone.aWeight[0], oZone.aWeight[1], oZone.aWeight[2], oZone.aWeight[3], oZone.bValueEnabled == 1, oZone.nValue, oZone.nParam);
+                int nZone = m_pZones->m_nRectNum;
+                ZonesAdd(m_pZones, m_nZoneType, nZone);
+                int nPoints = GetZonePointCount(m_pConfigTemp, nType, m_nCamNo, m_nPatternNo, eCamType, i);
+                for (int j = 0; j < nPoints; j++)
+                {
+                    if (GetZonePoint(m_pConfigTemp, nType, m_nCamNo, m_nPatternNo, eCamType, i, j, &oPoint))
+                    {
+                        ZonesLoadPoint(m_pZones, nZone, oPoint.fX, oPoint.fY);
+                        // A transition zone keeps its arrow direction in fZ.
+                        m_pZones->m_aArrow[nZone] = (byte)oPoint.fZ;
+                    }
+                }
+            }
+        }
+
+        ZonesSelect(m_pZones, -1);
+        SwitchEditingMode();
+        ReleaseMutex(*(int*)m_pZonesMutex);
+    }
+
+    /// <summary>
+    /// Writes the shown zones back over the current pattern's zones. A type with no pattern yet
+    /// gets one, so zones drawn on a new camera have a pattern to go into.
+    /// </summary>
+    private unsafe void RefreshFromGUI()
+    {
+        if (m_nZoneType == 5)
+        {
+            return;
+        }
+
+        ECamType eCamType;
+        ECamLicense eLicense;
+        GetCameraDetails(&eCamType, &eLicense);
+        int nType = StoreZoneType(m_nZoneType);
+        stCfgFileZonePattern oPattern = default;
+        stCfgFileMotionZonePattern oMotion = default;
+        if (nType != 4 && ConfigServerSystem_GetZonePatternCount(m_pConfigTemp, nType, m_nCamNo) == 0)
+        {
+            CopyStringAnsi((sbyte*)oPattern.szName, 256, "Pattern 1");
+            CopyStringAnsi((sbyte*)oMotion.szName, 256, "Pattern 1");
+            ConfigServerSystem_AddZonePattern(m_pConfigTemp, nType, m_nCamNo, &oPattern, &oMotion);
+            m_nPatternNo = 0;
+        }
+
+        if (ConfigServerSystem_GetZonePattern(m_pConfigTemp, nType, m_nCamNo, m_nPatternNo, &oPattern, &oMotion))
+        {
+            byte* pExtra = (byte*)&oPattern + 256;
+            if (nType == 0)
+            {
+                pExtra[0] = (byte)(zoneDlg1.GetCheckMasksPredetection() ? 1 : 0);
+                ConfigServerSystemReplaceMaskingPattern(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oPattern);
+            }
+            else if (nType == 1)
+            {
+                pExtra[0] = (byte)zoneDlg1.GetBkgPriorityPerson();
+                pExtra[1] = (byte)zoneDlg1.GetBkgPriorityVehicule();
+                pExtra[2] = (byte)zoneDlg1.GetBkgPriorityOther();
+                ConfigServerSystem_ReplacePriorityPattern(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oPattern);
+            }
+            else if (nType == 5)
+            {
+                int nSensibility = 0, nLevel = 0;
+                zoneDlg1.GetMotionDetectionLevels(ref nSensibility, ref nLevel);
+                ((byte*)&oMotion)[256] = (byte)nSensibility;
+                ((byte*)&oMotion)[257] = (byte)nLevel;
+                ReplaceMotionZonePattern(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oMotion);
+            }
+        }
+
+        EDimensionType eDimensionType = GetDimensionType(eCamType, eLicense, 0);
+        if (nType == 4)
+        {
+            SetDimensionZoneMode(m_pConfigTemp, m_nCamNo, eDimensionType, m_eDimensionZoneMode);
+            SetDimensionDetectObstructedPerson(m_pConfigTemp, m_nCamNo, zoneDlg1.GetCheckDetectObstructions());
+        }
+
+        if (nType == 5 || WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) != 0)
+        {
+            return;
+        }
+
+        ZonesCloseCurrent(m_pZones);
+        string sName = null!;
+        if (nType == 4)
+        {
+            ClearDimensionObjects(m_pConfigTemp, m_nCamNo, eDimensionType);
+            for (int i = 0; i < m_pZones->m_nRectNum; i++)
+            {
+                if (ZonesGetPointCount(m_pZones, i) == 2)
+                {
+                    float fX1, fY1, fX2, fY2;
+                    ZonesGetPoint(m_pZones, i, 0, &fX1, &fY1);
+                    ZonesGetPoint(m_pZones, i, 1, &fX2, &fY2);
+                    stCfgFileDimensionObject oObject = default;
+                    oObject.nType = (int)eDimensionType;
+                    oObject.fX = Math.Min(fX1, fX2);
+                    oObject.fY = Math.Min(fY1, fY2);
+                    oObject.fW = Math.Abs(fX2 - fX1);
+                    oObject.fH = Math.Abs(fY2 - fY1);
+                    AddDimensionObject(m_pConfigTemp, m_nCamNo, eDimensionType, &oObject);
+                }
+            }
+        }
+        else
+        {
+            ConfigServerSystem_ClearZones(m_pConfigTemp, nType, m_nCamNo, eCamType, eLicense, m_nPatternNo, 0);
+            for (int i = 0; i < m_pZones->m_nRectNum && zoneDlg1.GetZoneName(i, ref sName); i++)
+            {
+                stCfgFileZone oZone = default;
+                CopyStringAnsi((sbyte*)oZone.szName, 256, sName);
+                oZone.aWeight[0] = (byte)zoneDlg1.GetPriorityZone(i);
+                oZone.aWeight[1] = (byte)zoneDlg1.GetPriorityPerson(i);
+                oZone.aWeight[2] = (byte)zoneDlg1.GetPriorityVehicule(i);
+                oZone.aWeight[3] = (byte)zoneDlg1.GetPriorityOther(i);
+                oZone.bValueEnabled = (byte)(zoneDlg1.GetCallPreset(i) ? 1 : 0);
+                oZone.nValue = zoneDlg1.GetPresetNo(i);
+                oZone.nParam = zoneDlg1.GetDuring(i);
+                ConfigServerSystem_AddZone(m_pConfigTemp, nType, m_nCamNo, m_nPatternNo, eCamType, eLicense, &oZone, 0);
+                for (int j = 0; j < ZonesGetPointCount(m_pZones, i); j++)
+                {
+                    stCfgFileZonePoint oPoint;
+                    ZonesGetPoint(m_pZones, i, j, &oPoint.fX, &oPoint.fY);
+                    oPoint.fZ = m_pZones->m_aArrow[i];
+                    AddZonePoint(m_pConfigTemp, nType, m_nCamNo, m_nPatternNo, eCamType, i, &oPoint);
+                }
+            }
+        }
+
+        ReleaseMutex(*(int*)m_pZonesMutex);
+    }
+
+    /// <summary>
+    /// The combined view lists the patterns of the mask, detection, transition and motion types,
+    /// keeping each list's selection.
+    /// </summary>
+    private unsafe void AllZonesLoadSelectedPatterns()
+    {
+        stCfgFileZonePattern oPattern;
+        stCfgFileMotionZonePattern oMotion;
+        for (int nList = 0; nList < 4; nList++)
+        {
+            int nType = nList < 3 ? nList : 5;
+            int nSelected = zoneDlg1.GetPattern(nList);
+            zoneDlg1.ClearPatternList(nList);
+            int nCount = ConfigServerSystem_GetZonePatternCount(m_pConfigTemp, nType, m_nCamNo);
+            for (int i = 0; i < nCount; i++)
+            {
+                if (ConfigServerSystem_GetZonePattern(m_pConfigTemp, nType, m_nCamNo, i, &oPattern, &oMotion))
+                {
+                    zoneDlg1.AddPattern(new string(nType == 5 ? oMotion.szName : oPattern.szName), nList);
+                }
+            }
+
+            zoneDlg1.SetPattern((nSelected >= 0 && nSelected < nCount) ? nSelected : 0, nList);
+        }
+    }
+
+    /// <summary>
+    /// The patterns of the current type are edited in PatternForm. Zones stay with the pattern of
+    /// the same name; a new pattern starts empty.
+    /// </summary>
+    private unsafe void zoneDlg1_ButtonPattern(object sender, EventArgs e)
+    {
+        if (m_nZoneType == 3 || m_nZoneType == 5)
+        {
+            return;
+        }
+
+        RefreshFromGUI();
+        ECamType eCamType;
+        ECamLicense eLicense;
+        GetCameraDetails(&eCamType, &eLicense);
+        int nType = StoreZoneType(m_nZoneType);
+        int nSize = nType == 5 ? sizeof(stCfgFileMotionZonePattern) : sizeof(stCfgFileZonePattern);
+        byte* pRecord = stackalloc byte[sizeof(stCfgFileMotionZonePattern)];
+        CLinkedList* pList = (CLinkedList*)AllocateZeroed(sizeof(CLinkedList));
+        bsr(pList, nSize);
+        var oZonesByName = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<(stCfgFileZone, stCfgFileZonePoint[])>>();
+        int nCount = ConfigServerSystem_GetZonePatternCount(m_pConfigTemp, nType, m_nCamNo);
+        for (int i = 0; i < nCount; i++)
+        {
+            ConfigServerSystem_GetZonePattern(m_pConfigTemp, nType, m_nCamNo, i, (stCfgFileZonePattern*)pRecord, (stCfgFileMotionZonePattern*)pRecord);
+            bsu(pList, pRecord);
+            var oZones = new System.Collections.Generic.List<(stCfgFileZone, stCfgFileZonePoint[])>();
+            stCfgFileZone oZone;
+            for (int j = 0; GetZone(m_pConfigTemp, nType, m_nCamNo, i, eCamType, eLicense, j, &oZone, 0); j++)
+            {
+                var aPoints = new stCfgFileZonePoint[GetZonePointCount(m_pConfigTemp, nType, m_nCamNo, i, eCamType, j)];
+                for (int k = 0; k < aPoints.Length; k++)
+                {
+                    fixed (stCfgFileZonePoint* pPoint = &aPoints[k])
+                    {
+                        GetZonePoint(m_pConfigTemp, nType, m_nCamNo, i, eCamType, j, k, pPoint);
+                    }
+                }
+
+                oZones.Add((oZone, aPoints));
+            }
+
+            oZonesByName[new string((sbyte*)pRecord)] = oZones;
+        }
+
+        PatternForm oForm = new PatternForm();
+        m_pSubForm = oForm;
+        oForm.SetInstalledPath(m_pInstalledPath);
+        oForm.SetOriginalConfig(pList, nType == 5 ? 7 : nType + 3);
+        oForm.ShowDialog(this);
+        m_pSubForm = null;
+        if (oForm.bSelectedAccept())
+        {
+            CLinkedList* pModified;
+            oForm.GetModifiedConfig(&pModified);
+            // Clearing the patterns also clears the zones under them; they are added back below.
+            ConfigServerSystem_ClearZonePatterns(m_pConfigTemp, nType, m_nCamNo);
+            for (int i = 0; bsw(pModified, i, pRecord); i++)
+            {
+                ConfigServerSystem_AddZonePattern(m_pConfigTemp, nType, m_nCamNo, (stCfgFileZonePattern*)pRecord, (stCfgFileMotionZonePattern*)pRecord);
+                if (!oZonesByName.TryGetValue(new string((sbyte*)pRecord), out var oZones))
+                {
+                    continue;
+                }
+
+                for (int j = 0; j < oZones.Count; j++)
+                {
+                    stCfgFileZone oZone = oZones[j].Item1;
+                    ConfigServerSystem_AddZone(m_pConfigTemp, nType, m_nCamNo, i, eCamType, eLicense, &oZone, 0);
+                    foreach (stCfgFileZonePoint oPoint in oZones[j].Item2)
+                    {
+                        stCfgFileZonePoint oCopy = oPoint;
+                        AddZonePoint(m_pConfigTemp, nType, m_nCamNo, i, eCamType, j, &oCopy);
+                    }
+                }
+            }
+        }
+
+        oForm.Dispose();
+        btj(pList);
+        Marshal.FreeHGlobal((IntPtr)pList);
+        m_nPatternNo = 0;
+        FillGUI();
+    }
+
+    private void zoneDlg1_MotionLevelsChanged(object sender, SimpleEventArgs e)
+    {
+        RefreshFromGUI();
+    }
+
+    /// <summary>
+    /// On a PTZ camera, a right click zooms out around the point and a drawn rectangle zooms in
+    /// on it.
+    /// </summary>
+    private unsafe void zoneDlg1_VideoWndRightClick(object sender, PositionEventArgs e)
+    {
+        aov(m_pLiveViewer, 3, (int)e.nX1, (int)e.nY1, (int)e.nX1 + 1, (int)e.nY1 + 1, (int)e.nWidth, (int)e.nHeight);
+    }
+
+    private unsafe void zoneDlg1_SelectionRectDone(object sender, PositionEventArgs e)
+    {
+        aov(m_pLiveViewer, 5, (int)e.nX1, (int)e.nY1, (int)e.nX2, (int)e.nY2, (int)e.nWidth, (int)e.nHeight);
     }
 
     /// <summary>
