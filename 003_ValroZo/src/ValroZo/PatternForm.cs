@@ -117,7 +117,60 @@ namespace ValroZo
         protected unsafe stCfgFileMotionZonePattern* m_pMotionZone;
         protected unsafe stCfgCameraPattern* m_pCameraPattern;
 
+        // Index each entry had in the caller's list (-1 for an added one), kept in step with deletes
+        // and reorders so that the caller can move what it keeps per pattern along with the entry.
+        protected List<Int32> m_aOriginalIndex = new List<Int32>();
 
+        public unsafe PatternForm()
+        {
+            m_pInstalledPath = (sbyte*)Module1.AllocateZeroed(260);
+            m_pPatternList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
+            m_pProfile = (stCfgFileProfile*)Module1.AllocateZeroed(sizeof(stCfgFileProfile));
+            m_pAlarm = (stCfgAlarmPattern*)Module1.AllocateZeroed(sizeof(stCfgAlarmPattern));
+            m_pTourPattern = (stCfgTourPattern*)Module1.AllocateZeroed(sizeof(stCfgTourPattern));
+            m_pZone = (stCfgZonePattern*)Module1.AllocateZeroed(sizeof(stCfgZonePattern));
+            m_pVideoAdjust = (stCfgFileVideoAdjustPattern*)Module1.AllocateZeroed(sizeof(stCfgFileVideoAdjustPattern));
+            m_pMotionZone = (stCfgFileMotionZonePattern*)Module1.AllocateZeroed(sizeof(stCfgFileMotionZonePattern));
+            m_pCameraPattern = (stCfgCameraPattern*)Module1.AllocateZeroed(sizeof(stCfgCameraPattern));
+            m_bClosing = false;
+            m_bSelectedAccept = false;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Frees the list and the records; the list handed out by GetModifiedConfig is gone after
+        /// this, so callers copy it before the form is disposed.
+        /// </summary>
+        protected unsafe void Cleanup()
+        {
+            if (m_pPatternList != null)
+            {
+                Module1.btj(m_pPatternList);
+                Module1.bso(null, m_pPatternList);
+                m_pPatternList = null;
+            }
+            Module1.bso(null, m_pInstalledPath);
+            Module1.bso(null, m_pProfile);
+            Module1.bso(null, m_pAlarm);
+            Module1.bso(null, m_pTourPattern);
+            Module1.bso(null, m_pZone);
+            Module1.bso(null, m_pVideoAdjust);
+            Module1.bso(null, m_pMotionZone);
+            Module1.bso(null, m_pCameraPattern);
+            m_pInstalledPath = null;
+            m_pProfile = null;
+            m_pAlarm = null;
+            m_pTourPattern = null;
+            m_pZone = null;
+            m_pVideoAdjust = null;
+            m_pMotionZone = null;
+            m_pCameraPattern = null;
+        }
+
+        public Int32 GetOriginalIndex(Int32 nIndex)
+        {
+            return m_aOriginalIndex[nIndex];
+        }
 
         public unsafe void SetInstalledPath(sbyte* pPath)
         {
@@ -138,6 +191,7 @@ namespace ValroZo
             // m_pPatternList is this form's own list. Entries from the caller's list are added
             // into it, so edits here act on m_pPatternList and not on pPatternList directly.
             Module1.btj(m_pPatternList);
+            m_aOriginalIndex.Clear();
 
             switch (m_nPatternType)
             {
@@ -411,7 +465,7 @@ namespace ValroZo
                                 // patternDlg1 is still entry i in m_pPatternList. Deletes and
                                 // reorders are applied to the list as they happen, which keeps
                                 // that true.
-                                Module1.agw((sbyte*)m_pProfile, 256, sBuffer);
+                                Module1.CopyStringAnsi((sbyte*)m_pProfile, 256, sBuffer);
                                 Module1.btk(m_pPatternList, i, m_pProfile);
                             }
                         }
@@ -424,7 +478,7 @@ namespace ValroZo
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
-                                Module1.agw((sbyte*)m_pTourPattern, 256, sBuffer);
+                                Module1.CopyStringAnsi((sbyte*)m_pTourPattern, 256, sBuffer);
                                 Module1.btk(m_pPatternList, i, m_pTourPattern);
                             }
                         }
@@ -440,7 +494,7 @@ namespace ValroZo
                                 // For alarm patterns the name is written starting 8 bytes into the
                                 // record. FillActiveX reads the name from the same offset, so the
                                 // two places must always use the same offset.
-                                Module1.agw((sbyte*)m_pAlarm + 8, 256, sBuffer);
+                                Module1.CopyStringAnsi((sbyte*)m_pAlarm + 8, 256, sBuffer);
                                 Module1.btk(m_pPatternList, i, m_pAlarm);
                             }
                         }
@@ -455,7 +509,7 @@ namespace ValroZo
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
-                                Module1.agw((sbyte*)m_pZone, 256, sBuffer);
+                                Module1.CopyStringAnsi((sbyte*)m_pZone, 256, sBuffer);
                                 Module1.btk(m_pPatternList, i, m_pZone);
                             }
                         }
@@ -468,7 +522,7 @@ namespace ValroZo
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
-                                Module1.agw((sbyte*)m_pVideoAdjust, 256, sBuffer);
+                                Module1.CopyStringAnsi((sbyte*)m_pVideoAdjust, 256, sBuffer);
                                 Module1.btk(m_pPatternList, i, m_pVideoAdjust);
                             }
                         }
@@ -481,7 +535,7 @@ namespace ValroZo
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
-                                Module1.agw((sbyte*)m_pMotionZone, 256, sBuffer);
+                                Module1.CopyStringAnsi((sbyte*)m_pMotionZone, 256, sBuffer);
                                 Module1.btk(m_pPatternList, i, m_pMotionZone);
                             }
                         }
@@ -494,7 +548,7 @@ namespace ValroZo
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
-                                Module1.agw((sbyte*)m_pCameraPattern, 256, sBuffer);
+                                Module1.CopyStringAnsi((sbyte*)m_pCameraPattern, 256, sBuffer);
                                 Module1.btk(m_pPatternList, i, m_pCameraPattern);
                             }
                         }

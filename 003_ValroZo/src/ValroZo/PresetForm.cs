@@ -223,8 +223,8 @@ namespace ValroZo
 		private unsafe void EnterCamera()
 		{
 
-			Module1.LiveViewerConnect(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
-			Module1.LiveViewerStart(m_pLiveViewer);
+			Module1.SetConnectionInfo(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
+			Module1.Open(m_pLiveViewer);
 
 			FillGUI();
 
@@ -233,7 +233,7 @@ namespace ValroZo
 		private unsafe void LeaveCamera(bool bKeepData)
 		{
 
-			Module1.LiveViewerStop(m_pLiveViewer);
+			Module1.Close(m_pLiveViewer);
 
 			if (bKeepData)
 
@@ -274,7 +274,7 @@ namespace ValroZo
 
 			SetCameraTypes();
 
-			m_nCamNo =  Module1.GetValidPresetCamera(m_pUserPermissionManager, m_nCamNo);
+			m_nCamNo =  Module1.FindAllowedCamera(m_pUserPermissionManager, m_nCamNo);
 
 			presetDlg1.SelectCamera(m_nCamNo);
 
@@ -285,11 +285,11 @@ namespace ValroZo
 			{
 				do
 				{
-					presetDlg1.LockCamera(nCamNo, !Module1.HasPresetPermission(m_pUserPermissionManager, nCamNo));
+					presetDlg1.LockCamera(nCamNo, !Module1.IsCameraAllowed(m_pUserPermissionManager, nCamNo));
 
 					// Keeps the highest available camera index. Unavailable cameras below it stay
 					// listed.
-					nMaxCamNo = Module1.IsCameraAvailable(m_pUserPermissionManager, nCamNo) ? nCamNo : nMaxCamNo;
+					nMaxCamNo = Module1.IsCameraAllowed(m_pUserPermissionManager, nCamNo) ? nCamNo : nMaxCamNo;
 
 					nCamNo++;
 
@@ -311,7 +311,7 @@ namespace ValroZo
 			// back to "Preset Configuration".
 			string pDirPath = new string(m_pInstalledPath) + "\\Captions";
 
-			Module1.ReadIniString(ref str, "LABELS", "LB_WINDOW_TITLE", "Preset Configuration", pDirPath, "Preset.ini");
+			Module1.agv(ref str, "LABELS", "LB_WINDOW_TITLE", "Preset Configuration", pDirPath, "Preset.ini");
 			
 			this.Text = str;
 
@@ -430,28 +430,28 @@ namespace ValroZo
 		private unsafe void presetDlg1_SwitchOrder(object sender, SimpleEventArgs e)
 		{
 			
-			Module1.PresetListSwap(m_pPresetList, (int) e.nParam1, (int) e.nParam2);
+			Module1.btm(m_pPresetList, (int) e.nParam1, (int) e.nParam2);
 
 		}
 
 		private unsafe void presetDlg1_PresetDeleted(object sender, SimpleEventArgs e)
 		{
 
-			Module1.PresetListRemove(m_pPresetList, (int) e.nParam1);
+			Module1.btl(m_pPresetList, (int) e.nParam1);
 
 		}
 		
 		private unsafe void presetDlg1_PtzStart(object sender, SimpleEventArgs e)
 		{
 
-			Module1.PtzStart(m_pLiveViewer,(byte) ((EMotionTypePtzSdk) ((int) e.nParam1)));
+			Module1.ManualPtzStart(m_pLiveViewer,(byte) ((EMotionTypePtzSdk) ((int) e.nParam1)));
 			
 		}
 		
 		private unsafe void presetDlg1_PtzStop(object sender, EventArgs e)
 		{
 
-			Module1.PtzStop(m_pLiveViewer);
+			Module1.ManualPtzStop(m_pLiveViewer);
 
 		}
 		
@@ -459,14 +459,14 @@ namespace ValroZo
 		{
 
 			// The flags send pan and tilt only. The zoom handler below sends zoom only.
-			Module1.PtzAbsolutePosition(m_pLiveViewer,(int) e.nParam1,(int) e.nParam2, (int) 0.0, true, true, false);
+			Module1.PtzAbsoluteMove(m_pLiveViewer,(int) e.nParam1,(int) e.nParam2, (int) 0.0, true, true, false);
 
 		}
 		
 		private unsafe void presetDlg1_ZoomSliderChanged(object sender, SimpleEventArgs e)
 		{
 
-			Module1.PtzAbsolutePosition(m_pLiveViewer, (float) 0.0, (float) 0.0, (int) e.nParam1, false, false, true);
+			Module1.PtzAbsoluteMove(m_pLiveViewer, (float) 0.0, (float) 0.0, (int) e.nParam1, false, false, true);
 
 		}
 

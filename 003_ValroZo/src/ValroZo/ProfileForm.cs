@@ -308,8 +308,8 @@ namespace ValroZo
 		private unsafe void EnterCamera()
 		{
 		
-			Module1.LiveViewerConnect(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
-			Module1.LiveViewerStart(m_pLiveViewer);
+			Module1.SetConnectionInfo(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
+			Module1.Open(m_pLiveViewer);
 
 			FillGUI();
 
@@ -318,7 +318,7 @@ namespace ValroZo
 		private unsafe void LeaveCamera(bool bKeepData)
 		{
 
-			Module1.LiveViewerStop(this.m_pLiveViewer);
+			Module1.Close(this.m_pLiveViewer);
 
 			if (bKeepData)
 
@@ -355,7 +355,7 @@ namespace ValroZo
 
 			SetCameraTypes();
 
-			m_nCamNo = Module1.GetValidProfileCamera(m_pUserPermissionManager, m_nCamNo);
+			m_nCamNo = Module1.FindAllowedCamera(m_pUserPermissionManager, m_nCamNo);
 
 			this.profileDlg1.SelectCamera(m_nCamNo);
 
@@ -367,9 +367,9 @@ namespace ValroZo
 				do
 				{
 
-					this.profileDlg1.LockCamera(nCamNo, !Module1.HasProfilePermission(m_pUserPermissionManager, nCamNo));
+					this.profileDlg1.LockCamera(nCamNo, !Module1.IsCameraAllowed(m_pUserPermissionManager, nCamNo));
 
-					nMaxCamNo = Module1.IsCameraAvailable(m_pUserPermissionManager, nCamNo) ? nCamNo : nMaxCamNo;
+					nMaxCamNo = Module1.IsCameraAllowed(m_pUserPermissionManager, nCamNo) ? nCamNo : nMaxCamNo;
 
 					nCamNo++;
 
@@ -387,7 +387,7 @@ namespace ValroZo
 			// one lower. 0 or less moves nothing.
 			if (nPresetNo > 0)
 
-				Module1.PtzGotoPreset(this.m_pLiveViewer, nPresetNo - 1);
+				Module1.CallPreset(this.m_pLiveViewer, nPresetNo - 1);
 
 		}
 
@@ -534,7 +534,7 @@ namespace ValroZo
 
 			{
 
-				Module1.ResetProfiles(m_pConfigTemp, m_nCamNo);
+				Module1.ConfigServerSystem_ResetProfiles(m_pConfigTemp, m_nCamNo);
 
 				m_nPatternNo = 0;
 

@@ -4,11 +4,10 @@ using System.Drawing;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VstSystemUtility;
 
 namespace ValroZo
 {
-	public partial class TourForm : ValroZo.CVstConfigCamForm
+	public partial class TourForm : CVstConfigCamForm
 	{
 		private DialogInterface.TourDlg tourDlg1;
 
@@ -81,22 +80,22 @@ namespace ValroZo
 			CVstSystemConnectionWrapper* pConnection = this.m_pSystemConnection;
 			if (pConnection != null)
 			{
-				Methods.StopTour(pConnection, this.m_nCamNo);
+				Module1.RequestStopTour(pConnection, this.m_nCamNo);
 			}
 		}
 
 		private unsafe void EnterCamera()
 		{
-			Methods.SetServerEntry(this.m_pLiveViewer, this.m_eNetworkType
+			Module1.SetConnectionInfo(this.m_pLiveViewer, this.m_eNetworkType
 				, this.m_pAddress, this.m_nPort, this.m_nCamNo, this.m_pUsername
 				, this.m_pPassword, this.m_eRtspTunneling);
-			Methods.Connect(this.m_pLiveViewer);
+			Module1.Open(this.m_pLiveViewer);
 			this.FillGUI();
 		}
 
 		private unsafe void LeaveCamera([MarshalAs(UnmanagedType.U1)] bool bKeepData)
 		{
-			Methods.Disconnect(this.m_pLiveViewer);
+			Module1.Close(this.m_pLiveViewer);
 			if (bKeepData)
 			{
 				this.RefreshFromGUI();
@@ -112,7 +111,7 @@ namespace ValroZo
 			int num = 0;
 			do
 			{
-				this.tourDlg1.SetCameraType(num, Methods.GetEncoderType(this.m_pSystemConnection
+				this.tourDlg1.SetCameraType(num, (int)Module1.GetCameraType(this.m_pSystemConnection
 					, num));
 				num++;
 			}
@@ -132,7 +131,7 @@ namespace ValroZo
 			this.SetCameraTypes();
 			// Starts on a camera the user is allowed to use, which may differ from the one
 			// requested.
-			int num2 = Methods.GetAllowedCamera(this.m_pUserPermissionManager, this.m_nCamNo);
+			int num2 = Module1.FindAllowedCamera(this.m_pUserPermissionManager, this.m_nCamNo);
 			this.m_nCamNo = num2;
 			this.tourDlg1.SelectCamera(num2);
 			num = 0;
@@ -144,11 +143,11 @@ namespace ValroZo
 				{
 					// The result is 1 when the user cannot view the camera, so that camera is
 					// locked.
-					num4 = (short)(((Methods.CanUserViewCamera(this.m_pUserPermissionManager, num)) ? 1 : 0) ^ 1);
+					num4 = (short)(((Module1.IsCameraAllowed(this.m_pUserPermissionManager, num)) ? 1 : 0) ^ 1);
 					
 					this.tourDlg1.LockCamera(num, (num4 == 1));
 					int num3;
-					if (!Methods.CanUserUsePtzManual(this.m_pUserPermissionManager, num))
+					if (!Module1.IsCameraControlAllowed(this.m_pUserPermissionManager, num))
 					{
 						num3 = nLastPtzCam;
 					}
@@ -169,7 +168,7 @@ namespace ValroZo
 			string text = null;
 			string sDir = new string(this.m_pInstalledPath) + "\\Captions";
 			string text2 = null;
-			Methods.LoadEntry(ref text2, "LABELS", "LB_WINDOW_TITLE", "Tour Configuration", sDir
+			Module1.agv(ref text2, "LABELS", "LB_WINDOW_TITLE", "Tour Configuration", sDir
 				, "Tour.ini");
 			text = text2;
 			base.Text = text;
@@ -183,7 +182,7 @@ namespace ValroZo
 		{
 			int nNextPos;
 			int num = nCurrentTourPos + 1;
-			if (num < Methods.GetPresetListSize(this.m_pTourPresetList))
+			if (num < Module1.bsv(this.m_pTourPresetList))
 			{
 				nNextPos = num;
 			}
@@ -282,12 +281,12 @@ namespace ValroZo
 
 		private unsafe void tourDlg1_PresetDeleted(object sender, GarneNix.SimpleEventArgs e)
 		{
-			Methods.RemovePresetAt(this.m_pTourPresetList, (int)e.nParam1);
+			Module1.btl(this.m_pTourPresetList, (int)e.nParam1);
 		}
 
 		private unsafe void tourDlg1_SwitchOrder(object sender, GarneNix.SimpleEventArgs e)
 		{
-			Methods.SwapPresets(this.m_pTourPresetList, (int)e.nParam1, (int)e.nParam2);
+			Module1.btm(this.m_pTourPresetList, (int)e.nParam1, (int)e.nParam2);
 		}
 
 		private void tourDlg1_TourStop(object sender, EventArgs e)

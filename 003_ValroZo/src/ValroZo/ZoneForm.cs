@@ -1134,12 +1134,12 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     /// </summary>
     private unsafe void zoneDlg1_VideoWndRightClick(object sender, PositionEventArgs e)
     {
-        aov(m_pLiveViewer, 3, (int)e.nX1, (int)e.nY1, (int)e.nX1 + 1, (int)e.nY1 + 1, (int)e.nWidth, (int)e.nHeight);
+        PtzWindowMove(m_pLiveViewer, 3, (int)e.nX1, (int)e.nY1, (int)e.nX1 + 1, (int)e.nY1 + 1, (int)e.nWidth, (int)e.nHeight);
     }
 
     private unsafe void zoneDlg1_SelectionRectDone(object sender, PositionEventArgs e)
     {
-        aov(m_pLiveViewer, 5, (int)e.nX1, (int)e.nY1, (int)e.nX2, (int)e.nY2, (int)e.nWidth, (int)e.nHeight);
+        PtzWindowMove(m_pLiveViewer, 5, (int)e.nX1, (int)e.nY1, (int)e.nX2, (int)e.nY2, (int)e.nWidth, (int)e.nHeight);
     }
 
     /// <summary>
