@@ -32,6 +32,149 @@ namespace ValroZo
             DisplayWindowPaintAllBlack();
         }
 
+        // Pins and names of the alarm settings; the alarm record (one per pattern) holds the inputs and
+        // the fixed and system rules; the variable grid's zone types 0 and 1 are the store's 1 and 2.
+        private const int ALARM_PIN_COUNT = 64, ALARM_NAME_SIZE = 32, ALARM_FIXED_COUNT = 8, ALARM_INPUT_OFFSET = 264, ALARM_RULE_OFFSET = 1032;
+
+        private unsafe void FillGUI()
+        {
+            stCfgFileAlarmSettings oSettings;
+            stCfgFileAlarm oAlarm = new stCfgFileAlarm();
+            stCfgFileAlarmOutput oOutput;
+            stCfgFilePreset oPreset;
+            stCfgFileProfile oProfile;
+            stCfgFileZonePattern oZonePattern;
+            stCfgFileMotionZonePattern oMotionPattern;
+            stCfgFileZone oZone;
+            stCfgFileAlarmRule* pRule;
+            stCfgFileAlarmInput* pInput;
+            ECamType eCamType = ECamType.CAM_TYPE_NONE;
+            ECamLicense eLicense = ECamLicense.CAM_LICENSE_NONE;
+            bool bThermal;
+            int nInputCount = 0, nOutputCount = 0, nIn, nOut, i, j, k;
+
+            alarmDlg1.BeginFillGUI();
+
+            if (Module1.ConfigServerSystemGetAlarmSettings(m_pConfigTemp, &oSettings))
+            {
+                for (i = 0; i < oSettings.nDeviceCount && i < 16; i++)
+                {
+                    Module1.GetAlarmCount(m_pConfigTemp, (stCfgFileAlarmDevice*)oSettings.aDevice + i, &nIn, &nOut);
+                    nInputCount += nIn;
+                    nOutputCount += nOut;
+                }
+                for (i = 0; i < ALARM_PIN_COUNT; i++)
+                {
+                    if (oSettings.szInputName[i * ALARM_NAME_SIZE] != 0)
+                        alarmDlg1.SetAlarmInputPinName(i, new string(oSettings.szInputName + i * ALARM_NAME_SIZE));
+                    if (oSettings.szOutputName[i * ALARM_NAME_SIZE] != 0)
+                        alarmDlg1.SetAlarmOutputPinName(i, new string(oSettings.szOutputName + i * ALARM_NAME_SIZE));
+                }
+            }
+            alarmDlg1.SetAvailableAlarmInputCount(nInputCount);
+            alarmDlg1.SetAvailableAlarmOutputCount(nOutputCount);
+
+            Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, m_nCamNo, null, 0, &eCamType, &eLicense, &bThermal, 0);
+            alarmDlg1.SetAsFixedCamera(Module1.apk(m_pSystemConnection, m_nCamNo) == ECamType.CAM_TYPE_FIXED);
+
+            // A camera always has one pattern at least.
+            if (Module1.ConfigServerSystem_GetAlarmCount(m_pConfigTemp, m_nCamNo) <= 0)
+            {
+                Module1.CopyStringAnsi(oAlarm.szName, 256, "Default");
+                Module1.ConfigServerSystem_AddAlarm(m_pConfigTemp, m_nCamNo, &oAlarm);
+            }
+            alarmDlg1.ClearPatternList();
+            for (i = 0; Module1.ConfigServerSystem_GetAlarm(m_pConfigTemp, m_nCamNo, i, &oAlarm); i++)
+                alarmDlg1.AddPattern(new string(oAlarm.szName));
+            alarmDlg1.SetPattern(m_nPatternNo);
+
+            alarmDlg1.ClearPresetList();
+            for (i = 0; Module1.ConfigServerSystemGetPreset(m_pConfigTemp, m_nCamNo, i, &oPreset); i++)
+                alarmDlg1.AddPreset(new string(oPreset.szName));
+            alarmDlg1.ClearProfileList();
+            for (i = 0; Module1.ConfigServerSystem_GetProfile(m_pConfigTemp, m_nCamNo, i, &oProfile); i++)
+                alarmDlg1.AddProfile(new string(oProfile.szName));
+
+            oAlarm = new stCfgFileAlarm();
+            Module1.ConfigServerSystem_GetAlarm(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oAlarm);
+            pInput = (stCfgFileAlarmInput*)((byte*)&oAlarm + ALARM_INPUT_OFFSET);
+            for (i = 0; i < ALARM_PIN_COUNT; i++)
+                alarmDlg1.SetAlarmInput(i, pInput[i].bRecord != 0, pInput[i].bEmail != 0, pInput[i].nAction, pInput[i].nParameter);
+            pRule = (stCfgFileAlarmRule*)((byte*)&oAlarm + ALARM_RULE_OFFSET);
+            for (i = 0; i < ALARM_FIXED_COUNT; i++)
+                alarmDlg1.SetAlarmOutputFixed(i, pRule[i].nInputCondition, pRule[i].nRelays, pRule[i].nActions, pRule[i].nMinPresence, MaxOccurrenceSecondsToIndex(pRule[i].nMaxOccurrenceSeconds));
+            pRule += ALARM_FIXED_COUNT;
+            alarmDlg1.SetAlarmOutputSystem(0, pRule->nInputCondition, pRule->nRelays, pRule->nActions, pRule->nMinPresence, MaxOccurrenceSecondsToIndex(pRule->nMaxOccurrenceSeconds));
+
+            // The zones first, so that the lines can name them.
+            alarmDlg1.ClearAllAlarmOutputVariable();
+            for (i = 0; i < 2; i++)
+            {
+                for (j = 0; Module1.ConfigServerSystem_GetZonePattern(m_pConfigTemp, i + 1, m_nCamNo, j, &oZonePattern, &oMotionPattern); j++)
+                {
+                    alarmDlg1.AddZonePattern(i, new string(oZonePattern.szName));
+                    for (k = 0; Module1.GetZone(m_pConfigTemp, i + 1, m_nCamNo, j, eCamType, eLicense, k, &oZone, 0); k++)
+                        alarmDlg1.AddZone(i, j, new string(oZone.szName));
+                }
+            }
+            for (i = 0; Module1.ConfigServerSystem_GetCustomAlarmOutputAt(m_pConfigTemp, m_nCamNo, m_nPatternNo, i, &oOutput); i++)
+            {
+                byte* pLine = (byte*)&oOutput;
+                pRule = (stCfgFileAlarmRule*)(pLine + 4);
+                alarmDlg1.AddAlarmOutputVariable(pLine[0], pLine[1], pLine[2], pLine[3], pRule->nInputCondition, pRule->nRelays, pRule->nActions, pRule->nMinPresence, MaxOccurrenceSecondsToIndex(pRule->nMaxOccurrenceSeconds));
+            }
+
+            alarmDlg1.EndFillGUI();
+        }
+
+        private unsafe void RefreshFromGUI()
+        {
+            stCfgFileAlarm oAlarm;
+            stCfgFileAlarmOutput oOutput;
+            stCfgFileAlarmRule* pRule;
+            stCfgFileAlarmInput* pInput;
+            bool bRecord = false, bEmail = false;
+            int nAction = 0, nParameter = 0, nZoneType = 0, nZonePatternNo = 0, nZoneNo = 0, nObjectType = 0, nMaxOccurrence = 0, i;
+
+            // The record is read first, so that its name stays.
+            if (!Module1.ConfigServerSystem_GetAlarm(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oAlarm))
+                return;
+            pInput = (stCfgFileAlarmInput*)((byte*)&oAlarm + ALARM_INPUT_OFFSET);
+            for (i = 0; i < ALARM_PIN_COUNT; i++)
+            {
+                alarmDlg1.GetAlarmInput(i, ref bRecord, ref bEmail, ref nAction, ref nParameter);
+                pInput[i].bRecord = (byte)(bRecord ? 1 : 0);
+                pInput[i].bEmail = (byte)(bEmail ? 1 : 0);
+                pInput[i].nAction = nAction;
+                pInput[i].nParameter = nParameter;
+            }
+            pRule = (stCfgFileAlarmRule*)((byte*)&oAlarm + ALARM_RULE_OFFSET);
+            for (i = 0; i < ALARM_FIXED_COUNT; i++)
+            {
+                alarmDlg1.GetAlarmOutputFixed(i, ref pRule[i].nInputCondition, ref pRule[i].nRelays, ref pRule[i].nActions, ref pRule[i].nMinPresence, ref nMaxOccurrence);
+                pRule[i].nMaxOccurrenceSeconds = MaxOccurrenceIndexToSeconds(nMaxOccurrence);
+            }
+            pRule += ALARM_FIXED_COUNT;
+            alarmDlg1.GetAlarmOutputSystem(0, ref pRule->nInputCondition, ref pRule->nRelays, ref pRule->nActions, ref pRule->nMinPresence, ref nMaxOccurrence);
+            pRule->nMaxOccurrenceSeconds = MaxOccurrenceIndexToSeconds(nMaxOccurrence);
+            Module1.ConfigServerSystem_ReplaceAlarm(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oAlarm);
+
+            Module1.ConfigServerSystem_ClearCustomAlarmOutputList(m_pConfigTemp, m_nCamNo, m_nPatternNo);
+            for (i = 0; i < alarmDlg1.GetAlarmOutputVariableCount(); i++)
+            {
+                oOutput = new stCfgFileAlarmOutput();
+                byte* pLine = (byte*)&oOutput;
+                pRule = (stCfgFileAlarmRule*)(pLine + 4);
+                alarmDlg1.GetAlarmOutputVariable(i, ref nZoneType, ref nZonePatternNo, ref nZoneNo, ref nObjectType, ref pRule->nInputCondition, ref pRule->nRelays, ref pRule->nActions, ref pRule->nMinPresence, ref nMaxOccurrence);
+                pLine[0] = (byte)nZoneType;
+                pLine[1] = (byte)nZonePatternNo;
+                pLine[2] = (byte)nZoneNo;
+                pLine[3] = (byte)nObjectType;
+                pRule->nMaxOccurrenceSeconds = MaxOccurrenceIndexToSeconds(nMaxOccurrence);
+                Module1.ConfigServerSystem_AddCustomAlarmOutput(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oOutput);
+            }
+        }
+
         private unsafe void SetCameraTypes()
         {
             for (int ii = 0; ii < 32; ++ii)

@@ -267,6 +267,8 @@ namespace ValroZo
                     }
                     break;
             }
+            for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                m_aOriginalIndex.Add(i);
         }
 
         /// <summary>
@@ -787,6 +789,7 @@ namespace ValroZo
             // list must stay index-aligned with the control's rows for RefreshFromActiveX to put
             // names on the right records.
             Module1.btl(m_pPatternList, (Int32)e.nParam1);
+            m_aOriginalIndex.RemoveAt((Int32)e.nParam1);
         }
 
         private unsafe void patternDlg1_SwitchOrder(object sender, SimpleEventArgs e)
@@ -794,6 +797,37 @@ namespace ValroZo
             // Applies the control's reorder to the list using the two indices from the event,
             // keeping list order identical to row order.
             Module1.btm(m_pPatternList, (Int32)e.nParam1, (Int32)e.nParam2);
+            Int32 nOriginalIndex = m_aOriginalIndex[(Int32)e.nParam1];
+            m_aOriginalIndex[(Int32)e.nParam1] = m_aOriginalIndex[(Int32)e.nParam2];
+            m_aOriginalIndex[(Int32)e.nParam2] = nOriginalIndex;
+        }
+
+        /// <summary>
+        /// Appends a blank record of the list's kind carrying the new name, so that the list stays
+        /// index-aligned with the control's rows (the new row is always the last one).
+        /// </summary>
+        private unsafe void patternDlg1_PatternAdded(object sender, StringEventArgs e)
+        {
+            byte* pRecord;
+            Int32 nNameOffset = 0;
+            switch (m_nPatternType)
+            {
+            case PATTERN_TYPE_PROFILE: pRecord = (byte*)m_pProfile; break;
+            case PATTERN_TYPE_TOUR: pRecord = (byte*)m_pTourPattern; break;
+            case PATTERN_TYPE_ALARM: pRecord = (byte*)m_pAlarm; nNameOffset = 8; break;
+            case PATTERN_TYPE_MASK:
+            case PATTERN_TYPE_DETECTION:
+            case PATTERN_TYPE_TRANSITION: pRecord = (byte*)m_pZone; break;
+            case PATTERN_TYPE_VIDEO_ADJUST: pRecord = (byte*)m_pVideoAdjust; break;
+            case PATTERN_TYPE_MOTION: pRecord = (byte*)m_pMotionZone; break;
+            case PATTERN_TYPE_CAMERA: pRecord = (byte*)m_pCameraPattern; break;
+            default: return;
+            }
+            for (Int32 i = 0; i < m_pPatternList->m_nElemSize; i++)
+                pRecord[i] = 0;
+            Module1.CopyStringAnsi((sbyte*)pRecord + nNameOffset, 256, e.oString);
+            Module1.bsu(m_pPatternList, pRecord);
+            m_aOriginalIndex.Add(-1);
         }
 
         private void PatternForm_FormClosing(object sender, FormClosingEventArgs e)

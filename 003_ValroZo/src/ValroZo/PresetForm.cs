@@ -30,6 +30,47 @@ namespace ValroZo
 		//***************************************************************************************************************
 
 
+		public unsafe PresetForm()
+		{
+
+			InitializeComponent();
+
+			this.ControlBox = !this.m_bEmbeddedMode;
+
+			this.presetDlg1.EmbeddedMode = this.m_bEmbeddedMode;
+
+			this.m_bClosing = false;
+
+			// The working copy of the current camera's presets, one record per dialog line.
+			m_pPresetList = (CLinkedList*) Module1.AllocateZeroed(sizeof(CLinkedList));
+
+			Module1.bsr(m_pPresetList, sizeof(stCfgFilePreset));
+
+		}
+
+		protected override unsafe void Cleanup()
+		{
+
+			if (m_pPresetList != null)
+
+			{
+
+				Module1.btj(m_pPresetList);
+
+				Module1.bso(null, m_pPresetList);
+
+				m_pPresetList = null;
+
+			} // END if
+
+			base.Cleanup();
+
+		}
+
+
+		//***************************************************************************************************************
+
+
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
@@ -244,6 +285,86 @@ namespace ValroZo
 			} // END if
 			
 			DisplayWindowPaintAllBlack();
+
+		}
+
+		private unsafe void FillGUI()
+		{
+
+			stCfgFilePreset oPreset;
+
+			presetDlg1.SetAllCameraNames(m_sCameraNameArray);
+
+			presetDlg1.SetCameraName(m_sCameraNameArray[m_nCamNo]);
+
+			presetDlg1.SetAsFixedCamera(Module1.GetCameraType(m_pSystemConnection, m_nCamNo) != ECamType.CAM_TYPE_PTZ);
+
+			bool bPtzAllowed = Module1.IsCameraControlAllowed(m_pUserPermissionManager, m_nCamNo);
+
+			presetDlg1.EnablePtzControls(bPtzAllowed, bPtzAllowed);
+
+			presetDlg1.EnableMousePtz(bPtzAllowed ? 1 : 0);
+
+			presetDlg1.ClearPresetList();
+
+			Module1.btj(m_pPresetList);
+
+			int nCount = Module1.ConfigServerSystemGetPresetCount(m_pConfigTemp, m_nCamNo);
+
+			for (int i = 0; i < nCount; i++)
+
+			{
+
+				if (Module1.ConfigServerSystemGetPreset(m_pConfigTemp, m_nCamNo, i, &oPreset))
+
+				{
+
+					Module1.bsu(m_pPresetList, &oPreset);
+
+					presetDlg1.AddPreset(new string(oPreset.szName));
+
+				} // END if
+
+			} // END for
+
+		}
+
+		private unsafe void RefreshFromGUI()
+		{
+
+			stCfgFilePreset oPreset;
+
+			string sName = null;
+
+			// The list is written back in the dialog's order; a preset's number is its line, the
+			// number tours and the home preset of profiles refer to.
+			Module1.ConfigServerSystemClearPresets(m_pConfigTemp, m_nCamNo);
+
+			for (int i = 0; i < presetDlg1.GetPresetCount(); i++)
+
+			{
+
+				if (Module1.bsw(m_pPresetList, i, &oPreset) && presetDlg1.GetPresetName(i, ref sName))
+
+				{
+
+					Module1.CopyStringAnsi(oPreset.szName, 256, sName);
+
+					oPreset.nPresetNo = i;
+
+					Module1.ConfigServerSystemAddPreset(m_pConfigTemp, m_nCamNo, &oPreset);
+
+				} // END if
+
+			} // END for
+
+		}
+
+		// A preset holds the position the viewer reports for the camera at the moment it is set.
+		private unsafe void ReadPtzPosition(stCfgFilePreset* pPreset)
+		{
+
+			Module1.GetPtzPosition(m_pLiveViewer, &pPreset->fPan, &pPreset->fTilt, &pPreset->fZoom, true);
 
 		}
 
@@ -473,6 +594,66 @@ namespace ValroZo
 		private void presetDlg1_WindowRectDrawBegin(object sender, EventArgs e)
 		{
 			
+		}
+
+		private unsafe void presetDlg1_WindowRectDrawn(object sender, PositionEventArgs e)
+		{
+
+			// The camera centres and zooms on the drawn rectangle.
+			Module1.PtzWindowMove(m_pLiveViewer, 5, (int) e.nX1, (int) e.nY1, (int) e.nX2, (int) e.nY2, (int) e.nWidth, (int) e.nHeight);
+
+		}
+
+		private unsafe void presetDlg1_WindowRightClick(object sender, PositionEventArgs e)
+		{
+
+			// The camera zooms out around the clicked point.
+			Module1.PtzWindowMove(m_pLiveViewer, 3, (int) e.nX1, (int) e.nY1, (int) e.nX2, (int) e.nY2, (int) e.nWidth, (int) e.nHeight);
+
+		}
+
+		private unsafe void presetDlg1_PresetAdded(object sender, StringEventArgs e)
+		{
+
+			// The new line is the last one, so the record is appended at the same index.
+			stCfgFilePreset oPreset = new stCfgFilePreset();
+
+			Module1.CopyStringAnsi(oPreset.szName, 256, e.oString);
+
+			oPreset.nPresetNo = (int) e.nParam1;
+
+			ReadPtzPosition(&oPreset);
+
+			Module1.bsu(m_pPresetList, &oPreset);
+
+		}
+
+		private unsafe void presetDlg1_PresetSet(object sender, SimpleEventArgs e)
+		{
+
+			stCfgFilePreset oPreset;
+
+			if (Module1.bsw(m_pPresetList, (int) e.nParam1, &oPreset))
+
+			{
+
+				ReadPtzPosition(&oPreset);
+
+				Module1.btk(m_pPresetList, (int) e.nParam1, &oPreset);
+
+			} // END if
+
+		}
+
+		private unsafe void presetDlg1_PresetTest(object sender, SimpleEventArgs e)
+		{
+
+			stCfgFilePreset oPreset;
+
+			if (Module1.bsw(m_pPresetList, (int) e.nParam1, &oPreset))
+
+				Module1.PtzAbsoluteMove(m_pLiveViewer, oPreset.fPan, oPreset.fTilt, oPreset.fZoom, true, true, true);
+
 		}
 		
 		private void presetDlg1_MousePtzMoveBegin(object sender, PositionEventArgs e)

@@ -204,7 +204,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
             {
                 byte locked = (byte)((!IsCameraAllowed(m_pUserPermissionManager, camNo)) ? 1u : 0u);
                 zoneDlg1.LockCamera(camNo, locked != 0);
-                lastViewableCamNo = ((!IsCameraEnabled(m_pUserPermissionManager, camNo)) ? lastViewableCamNo : camNo);
+                lastViewableCamNo = ((!IsCameraAllowed(m_pUserPermissionManager, camNo)) ? lastViewableCamNo : camNo);
                 camNo++;
             }
             while (camNo < m_nCamCount);
