@@ -410,5 +410,61 @@ namespace ValroZo
                 FillGUI();
             }
         }
+
+        /// <summary>
+        /// The pattern list is edited in PatternForm; on Accept the camera's alarm records are
+        /// replaced by its list, and each pattern's variable rules follow their pattern.
+        /// </summary>
+        private unsafe void alarmDlg1_ButtonPattern(object sender, System.EventArgs e)
+        {
+            CLinkedList oList = new CLinkedList();
+            CLinkedList* pModifiedList = null;
+            stCfgFileAlarm oAlarm;
+            stCfgFileAlarmOutput oOutput;
+            int nCount = Module1.ConfigServerSystem_GetAlarmCount(m_pConfigTemp, m_nCamNo);
+            var aOutputs = new System.Collections.Generic.List<stCfgFileAlarmOutput>[nCount];
+            int i, j;
+
+            RefreshFromGUI();
+
+            Module1.bsr(&oList, sizeof(stCfgFileAlarm));
+            for (i = 0; i < nCount; i++)
+            {
+                aOutputs[i] = new System.Collections.Generic.List<stCfgFileAlarmOutput>();
+                if (Module1.ConfigServerSystem_GetAlarm(m_pConfigTemp, m_nCamNo, i, &oAlarm))
+                    Module1.bsu(&oList, &oAlarm);
+                for (j = 0; Module1.ConfigServerSystem_GetCustomAlarmOutputAt(m_pConfigTemp, m_nCamNo, i, j, &oOutput); j++)
+                    aOutputs[i].Add(oOutput);
+            }
+
+            PatternForm oForm = new PatternForm();
+            m_pSubForm = oForm;
+            oForm.SetInstalledPath(m_pInstalledPath);
+            oForm.SetOriginalConfig(&oList, 2);
+            oForm.ShowDialog(this);
+            m_pSubForm = null;
+
+            if (oForm.bSelectedAccept())
+            {
+                oForm.GetModifiedConfig(&pModifiedList);
+                // Clearing the alarms clears the variable rules under them too.
+                Module1.ConfigServerSystem_ClearAlarms(m_pConfigTemp, m_nCamNo);
+                for (i = 0; Module1.bsw(pModifiedList, i, &oAlarm); i++)
+                {
+                    Module1.ConfigServerSystem_AddAlarm(m_pConfigTemp, m_nCamNo, &oAlarm);
+                    if (oForm.GetOriginalIndex(i) < 0)
+                        continue;
+                    foreach (stCfgFileAlarmOutput oRule in aOutputs[oForm.GetOriginalIndex(i)])
+                    {
+                        oOutput = oRule;
+                        Module1.ConfigServerSystem_AddCustomAlarmOutput(m_pConfigTemp, m_nCamNo, i, &oOutput);
+                    }
+                }
+                m_nPatternNo = 0;
+                FillGUI();
+            }
+            oForm.Dispose();
+            Module1.btj(&oList);
+        }
     }
 }

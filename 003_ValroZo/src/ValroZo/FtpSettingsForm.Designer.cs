@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
-using VertXDll;
-using VertXDll.DialogInterface;
 using ValvoLia;
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using VertXDll;
-using VertXDll.DialogInterface;
 
 namespace ValroZo
 {
@@ -21,7 +19,6 @@ namespace ValroZo
         private int m_nMaxTrackingCameraCount;
         private IntPtr m_pConfigValidator;
 
-        private int m_nConfigurableCamCount;
 
         private string m_sMsgInvalidSource1;
         private string m_sMsgInvalidSource2;

@@ -1,17 +1,16 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VertXDll;
-using VertXDll.DialogInterface;
 
 namespace ValroZo
 {
-    public partial class GeneralForm : CDorrezoConfigCamForm
+    public unsafe partial class GeneralForm : CDorrezoConfigCamForm
     {
         public GeneralForm()
         {
             //This call is required by the Windows Form Designer.
             InitializeComponent();
+            m_pConfigValidator = (IntPtr)Module1.AllocateZeroed(sizeof(CConfigServerValidator));
         }
         /// <summary>
         /// Accept from the base class takes the same path as the Accept button, including
@@ -78,8 +77,8 @@ namespace ValroZo
         /// </summary>
         private void EnterCamera()
         {
-            CLiveViewerV364.SetActiveCamera(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, 0, m_pUsername, m_pPassword, m_eRtspTunneling);
-            CLiveViewerV364.RefreshActiveCamera(m_pLiveViewer);
+            Module1.SetConnectionInfo(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
+            Module1.Open(m_pLiveViewer);
             FillGUI();
             RequestChangeVideoSource(true);
         }
@@ -88,7 +87,7 @@ namespace ValroZo
         /// </summary>
         private void LeaveCamera([MarshalAs(UnmanagedType.U1)] bool bKeepData)
         {
-            CLiveViewerV364.ReleaseActiveCamera(m_pLiveViewer);
+            Module1.Close(m_pLiveViewer);
             if (bKeepData == true)
                 RefreshFromGUI();
         }
@@ -97,7 +96,7 @@ namespace ValroZo
             int i;
 
             for (i = 0; i < 32; i++)
-                generalDlg1.SetCameraType(i, (byte)CNetworkSystem.GetCameraType(m_pSystemConnection, i));
+                generalDlg1.SetCameraType(i, (byte)Module1.GetCameraType(m_pSystemConnection, i));
         }
         /// <summary>
         /// The visible count is capped at m_nConfigurableCamCount, and the selection is moved to a
@@ -114,10 +113,10 @@ namespace ValroZo
 
             generalDlg1.CameraCount = nCount;
             SetCameraTypes();
-            m_nCamNo = CUserPermissionManager.ReplaceIfNotAvailable(m_pUserPermissionManager, m_nCamNo);
+            m_nCamNo = Module1.FindAllowedCamera(m_pUserPermissionManager, m_nCamNo);
             generalDlg1.SelectCamera(m_nCamNo);
             for (i = 0; i < nCount; i++)
-                generalDlg1.LockCamera(i, !(CUserPermissionManager.IsCameraUserPermitted(m_pUserPermissionManager, i)) == true);
+                generalDlg1.LockCamera(i, !(Module1.IsCameraAllowed(m_pUserPermissionManager, i)) == true);
         }
 
         private void FillVideoFormats()

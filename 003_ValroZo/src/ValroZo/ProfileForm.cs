@@ -380,6 +380,134 @@ namespace ValroZo
 
 		}
 		
+		private unsafe void LoadOemSkin()
+		{
+
+			string str = null;
+
+			string pDirPath = new string(m_pInstalledPath) + "\\Captions";
+
+			Module1.agv(ref str, "LABELS", "LB_WINDOW_TITLE", "Profile Configuration", pDirPath, "Profile.ini");
+
+			this.Text = str;
+
+			Module1.agv(ref m_sLabelNoHome, "LABELS", "LB_NO_HOME", "No home position", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelNoTour, "LABELS", "LB_NO_TOUR", "No tour", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelNoMask, "LABELS", "LB_NO_MASK", "No masking", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelNoAlarm, "LABELS", "LB_NO_ALARM", "No alarm", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelNoDetection, "LABELS", "LB_NO_DETECTION", "No detection", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelNoTransition, "LABELS", "LB_NO_TRANSITION", "No transition", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelNoMotion, "LABELS", "LB_NO_MOTION", "No motion", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelNoVideoAdjust, "LABELS", "LB_NO_VIDEO_ADJUST", "No video adjustment", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelSelectProfile, "LABELS", "LB_SELECT_PROFILE", "Select a profile", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelCurrentProfile, "LABELS", "LB_CURRENT_PROFILE", "Current profile", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelCurrentProfileSpecialDay, "LABELS", "LB_CURRENT_PROFILE_SPECIAL_DAY", "Current profile (special day)", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sMsgResetProfiles1, "MESSAGES", "MSG_RESET_PROFILES1", "Reset Profiles", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sMsgResetProfiles2, "MESSAGES", "MSG_RESET_PROFILES2", "All the profiles of this camera will be replaced by one default profile. Do you want to continue?", pDirPath, "Profile.ini");
+
+			this.profileDlg1.LoadOemSkin(new string(m_pInstalledPath));
+
+		}
+
+		// The values after a profile's name (+256), as ints: 0 home preset (1-based, 0 = none),
+		// 1..7 the tour, mask, alarm, detection, transition, motion and video adjustment pattern
+		// (1-based, 0 = none), 8..13 the timings (-1 = unset), 14..15 the fixed and PTZ tracking modes.
+		private static unsafe int* ProfileValues(stCfgFileProfile* pProfile)
+		{
+
+			return (int*) ((byte*) pProfile + 256);
+
+		}
+
+		private unsafe void FillGUI()
+		{
+
+			stCfgFileProfile oProfile;
+
+			stCfgFilePreset oPreset;
+
+			this.profileDlg1.ClearPatternList();
+
+			int nCount = Module1.ConfigServerSystem_GetProfileCount(m_pConfigTemp, m_nCamNo);
+
+			for (int i = 0; i < nCount; i++)
+
+			{
+
+				if (Module1.ConfigServerSystem_GetProfile(m_pConfigTemp, m_nCamNo, i, &oProfile))
+
+					this.profileDlg1.AddPattern(new string(oProfile.szName));
+
+			} // END for
+
+			this.profileDlg1.SetPattern(m_nPatternNo < nCount ? m_nPatternNo : -1);
+
+			this.profileDlg1.ClearHomePresetList();
+
+			this.profileDlg1.AddHomePreset(m_sLabelNoHome);
+
+			nCount = Module1.ConfigServerSystemGetPresetCount(m_pConfigTemp, m_nCamNo);
+
+			for (int i = 0; i < nCount; i++)
+
+			{
+
+				if (Module1.ConfigServerSystemGetPreset(m_pConfigTemp, m_nCamNo, i, &oPreset))
+
+					this.profileDlg1.AddHomePreset(new string(oPreset.szName));
+
+			} // END for
+
+			// Without a profile the dialog keeps the values it shows.
+			if (Module1.ConfigServerSystem_GetProfile(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oProfile))
+
+			{
+
+				int* pValue = ProfileValues(&oProfile);
+
+				this.profileDlg1.SetHomePreset(pValue[0]);
+
+				this.profileDlg1.ExternalPtzTime = pValue[8];
+				this.profileDlg1.ManualPtzTime = pValue[9];
+				this.profileDlg1.TourPresetTime = pValue[10];
+				this.profileDlg1.ReturnHomeTime = pValue[11];
+				this.profileDlg1.TrackingLimit = pValue[12];
+				this.profileDlg1.UnzoomTime = pValue[13];
+				this.profileDlg1.TrackingModeFixed = pValue[14];
+				this.profileDlg1.TrackingModePtz = pValue[15];
+
+			} // END if
+
+		}
+
+		private unsafe void RefreshFromGUI()
+		{
+
+			stCfgFileProfile oProfile;
+
+			if (Module1.ConfigServerSystem_GetProfile(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oProfile))
+
+			{
+
+				int* pValue = ProfileValues(&oProfile);
+
+				pValue[0] = this.profileDlg1.GetHomePreset();
+
+				pValue[8] = this.profileDlg1.ExternalPtzTime;
+				pValue[9] = this.profileDlg1.ManualPtzTime;
+				pValue[10] = this.profileDlg1.TourPresetTime;
+				pValue[11] = this.profileDlg1.ReturnHomeTime;
+				pValue[12] = this.profileDlg1.TrackingLimit;
+				pValue[13] = this.profileDlg1.UnzoomTime;
+				pValue[14] = this.profileDlg1.TrackingModeFixed;
+				pValue[15] = this.profileDlg1.TrackingModePtz;
+
+				Module1.ConfigServerSystem_ReplaceProfile(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oProfile);
+
+			} // END if
+
+		}
+
 		private unsafe void CallHomePreset(int nPresetNo)
 		{
 
@@ -520,6 +648,74 @@ namespace ValroZo
 				} // END if
 
 			} // END if
+
+		}
+
+		private unsafe void profileDlg1_ButtonPattern(object sender, EventArgs e)
+		{
+
+			stCfgFileProfile oProfile;
+
+			CLinkedList* pModifiedList;
+
+			RefreshFromGUI();
+
+			CLinkedList* pProfileList = (CLinkedList*) Module1.AllocateZeroed(sizeof(CLinkedList));
+
+			Module1.bsr(pProfileList, sizeof(stCfgFileProfile));
+
+			for (int i = 0; i < Module1.ConfigServerSystem_GetProfileCount(m_pConfigTemp, m_nCamNo); i++)
+
+			{
+
+				if (Module1.ConfigServerSystem_GetProfile(m_pConfigTemp, m_nCamNo, i, &oProfile))
+
+					Module1.bsu(pProfileList, &oProfile);
+
+			} // END for
+
+			PatternForm oPatternForm = new PatternForm();
+
+			m_pSubForm = oPatternForm;
+
+			oPatternForm.SetInstalledPath(m_pInstalledPath);
+
+			oPatternForm.SetOriginalConfig(pProfileList, 0);
+
+			oPatternForm.ShowDialog(this);
+
+			// A profile holds all its values, so the edited list replaces the camera's profiles.
+			if (oPatternForm.bSelectedAccept())
+
+			{
+
+				oPatternForm.GetModifiedConfig(&pModifiedList);
+
+				Module1.ConfigServerSystem_ClearProfiles(m_pConfigTemp, m_nCamNo);
+
+				for (int i = 0; i < Module1.bsv(pModifiedList); i++)
+
+				{
+
+					if (Module1.bsw(pModifiedList, i, &oProfile))
+
+						Module1.ConfigServerSystem_AddProfile(m_pConfigTemp, m_nCamNo, &oProfile);
+
+				} // END for
+
+				m_nPatternNo = 0;
+
+				FillGUI();
+
+			} // END if
+
+			m_pSubForm = null;
+
+			oPatternForm.Dispose();
+
+			Module1.btj(pProfileList);
+
+			Module1.bso(null, pProfileList);
 
 		}
 

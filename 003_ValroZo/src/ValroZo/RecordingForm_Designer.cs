@@ -1,16 +1,11 @@
 using DialogInterface;
-using Platform;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using ValvoLia;
-using DorrezoConvenienceFunctions;
-using DorrezoDefines;
 using GarneNix;
-using Uimsbf;
-using ValroZo.DraneVio;
 
 namespace ValroZo
 {
@@ -104,6 +99,155 @@ namespace ValroZo
 			base.ResumeLayout(false);
 		}
 
+		public unsafe RecordingForm()
+		{
+			this.InitializeComponent();
+			base.ControlBox = !this.m_bEmbeddedMode;
+			this.recordingDlg1.EmbeddedMode = this.m_bEmbeddedMode;
+			this.m_bClosing = false;
+			this.m_pSupportedRecordRes = (stSupportedRecordRes*)Module1.AllocateZeroed(sizeof(stSupportedRecordRes));
+			this.m_pDrivesInfo = (stDrivesInfo*)Module1.AllocateZeroed(sizeof(stDrivesInfo));
+		}
+
+		protected unsafe override EErr OnFormOpened(EErr nConnectionResult)
+		{
+			stRecordingAvailableDates oDates;
+			// As in the other camera forms: the first allowed camera is selected, the others the
+			// user may not configure are locked, and the count ends after the last allowed one.
+			this.recordingDlg1.CameraCount = this.m_nCamCount;
+			this.SetCameraTypes();
+			this.m_nCamNo = Module1.FindAllowedCamera(this.m_pUserPermissionManager, this.m_nCamNo);
+			this.recordingDlg1.SelectCamera(this.m_nCamNo);
+			int nLastCamera = 0;
+			for (int i = 0; i < this.m_nCamCount; i++)
+			{
+				this.recordingDlg1.LockCamera(i, !Module1.IsCameraAllowed(this.m_pUserPermissionManager, i));
+				if (Module1.IsCameraAllowed(this.m_pUserPermissionManager, i))
+				{
+					nLastCamera = i;
+				}
+			}
+			this.recordingDlg1.CameraCount = nLastCamera + 1;
+			// The server's drives are asked once; FillGUI shows them on the System page.
+			Module1.RequestDrivesInfo(this.m_pSystemConnection, this.m_pDrivesInfo, &oDates);
+			this.DisplayWindowAdd((HWND__*)this.recordingDlg1.GetHeaderVideoWnd().ToPointer(), false, true);
+			this.EnterCamera();
+			this.StartUpdating();
+			this.recordingDlg1.Visible = true;
+			return nConnectionResult;
+		}
+
+		/// <summary>
+		/// stCfgFileRecording: bEnable is the mode (0 off, 1 continuous, 2 on event), nResolution
+		/// the level, nFrameRate the event fps, nQuality the compression, nPreAlarm and nPostAlarm
+		/// the seconds, aReserved[0] and aReserved[1] the idle and pre-alarm fps. A camera without
+		/// a record shows the dialog's defaults.
+		/// </summary>
+		private unsafe void FillGUI()
+		{
+			stCfgFileRecording oRecording;
+			stCfgFileRecordingDrives oDrives = new stCfgFileRecordingDrives();
+			byte* pData = (byte*)this.m_pSupportedRecordRes;
+			string sResName = null;
+			int i;
+
+			this.recordingDlg1.ClearResolutionList();
+			for (i = 0; i < *pData; i++)
+			{
+				EResolutionLevel eLevel = (EResolutionLevel)(*(int*)(pData + 4 + i * 4));
+				this.GetResolutionString(ref sResName, eLevel, false, 0, 0);
+				this.recordingDlg1.AddResolution(sResName, (int)eLevel, eLevel != EResolutionLevel.RES_SAME_AS_SOURCE, 0, 1, true, true);
+			}
+			if (!Module1.ConfigServerSystem_GetRecording(this.m_pConfigTemp, this.m_nCamNo, &oRecording))
+			{
+				oRecording = new stCfgFileRecording { nResolution = (int)EResolutionLevel.RES_LOW, nFrameRate = 10, nQuality = 50, nPreAlarm = 3, nPostAlarm = 3 };
+				oRecording.aReserved[0] = 5;
+				oRecording.aReserved[1] = 3;
+			}
+			// The resolution goes first: it limits the fps lists.
+			this.recordingDlg1.SetResolution(this.ResolutionLevelToIndex((EResolutionLevel)oRecording.nResolution));
+			this.recordingDlg1.SetEnableMode(oRecording.bEnable);
+			this.recordingDlg1.SetFpsOnIdle(oRecording.aReserved[0]);
+			this.recordingDlg1.SetFpsOnEvent(oRecording.nFrameRate);
+			this.recordingDlg1.SetFpsPreAlarm(oRecording.aReserved[1]);
+			this.recordingDlg1.SetDurationPreAlarm(oRecording.nPreAlarm);
+			this.recordingDlg1.SetDurationPostAlarm(oRecording.nPostAlarm);
+			this.recordingDlg1.SetCompression(oRecording.nQuality);
+
+			// The drive info has a 4-character slot per letter, empty when the drive is absent.
+			Module1.ConfigServerSystemGetRecordingDrives(this.m_pConfigTemp, &oDrives);
+			for (i = 0; i < 26; i++)
+			{
+				this.recordingDlg1.SetLocalDrive(i, oDrives.bLocalDrive[i] != 0, this.m_pDrivesInfo->szDrive[i * 4] != 0, "[" + (char)('A' + i) + ":]");
+			}
+			this.recordingDlg1.ClearNetworkDrives();
+			for (i = 0; i < oDrives.nNetworkDriveCount; i++)
+			{
+				this.recordingDlg1.AddNetworkDrive(new string(oDrives.szNetworkDrive + i * 256));
+			}
+		}
+
+		private unsafe void RefreshFromGUI()
+		{
+			stCfgFileRecording oRecording = new stCfgFileRecording();
+			stCfgFileRecordingDrives oDrives = new stCfgFileRecordingDrives();
+			int i;
+
+			Module1.ConfigServerSystem_GetRecording(this.m_pConfigTemp, this.m_nCamNo, &oRecording);
+			oRecording.bEnable = (byte)this.recordingDlg1.GetEnableMode();
+			oRecording.nResolution = (int)this.ResolutionIndexToLevel(this.recordingDlg1.GetResolution());
+			oRecording.aReserved[0] = (byte)this.recordingDlg1.GetFpsOnIdle();
+			oRecording.nFrameRate = this.recordingDlg1.GetFpsOnEvent();
+			oRecording.aReserved[1] = (byte)this.recordingDlg1.GetFpsPreAlarm();
+			oRecording.nPreAlarm = this.recordingDlg1.GetDurationPreAlarm();
+			oRecording.nPostAlarm = this.recordingDlg1.GetDurationPostAlarm();
+			oRecording.nQuality = this.recordingDlg1.GetCompression();
+			Module1.ConfigServerSystem_SetRecording(this.m_pConfigTemp, this.m_nCamNo, &oRecording);
+
+			for (i = 0; i < 26; i++)
+			{
+				oDrives.bLocalDrive[i] = (byte)(this.recordingDlg1.GetLocalDrive(i) ? 1 : 0);
+			}
+			oDrives.nNetworkDriveCount = Math.Min(this.recordingDlg1.GetNetworkDriveCount(), 16);
+			for (i = 0; i < oDrives.nNetworkDriveCount; i++)
+			{
+				Module1.CopyStringAnsi(oDrives.szNetworkDrive + i * 256, 256, this.recordingDlg1.GetNetworkDrive(i));
+			}
+			Module1.ConfigServerSystemSetRecordingDrives(this.m_pConfigTemp, &oDrives);
+		}
+
+		/// <summary>
+		/// Used when the server does not give the camera's resolutions: Same As Source, Low,
+		/// Medium and High.
+		/// </summary>
+		private unsafe void SetDefaultSupportedRecordRes()
+		{
+			byte* pData = (byte*)this.m_pSupportedRecordRes;
+			*pData = 4;
+			for (int i = 0; i < 4; i++)
+			{
+				((int*)(pData + 4))[i] = i;
+			}
+		}
+
+		private unsafe void recordingDlg1_ButtonDuplicate(object sender, EventArgs e)
+		{
+			stCfgFileRecording oRecording;
+			base.ShowWaitCursor();
+			this.RefreshFromGUI();
+			if (Module1.ConfigServerSystem_GetRecording(this.m_pConfigTemp, this.m_nCamNo, &oRecording))
+			{
+				for (int i = 0; i < this.m_nCamCount; i++)
+				{
+					if (i != this.m_nCamNo && Module1.IsCameraAllowed(this.m_pUserPermissionManager, i))
+					{
+						Module1.ConfigServerSystem_SetRecording(this.m_pConfigTemp, i, &oRecording);
+					}
+				}
+			}
+			this.HideWaitCursor();
+		}
+
         protected override void OnConfigAccessLost()
         {
             this.recordingDlg1.ShowMessageBox(this.m_sMsgAccessLost1, this.m_sMsgAccessLost2, 2L);
@@ -124,13 +268,13 @@ namespace ValroZo
                 // The block is freed through the same memory pool parameters in both places. The
                 // pointer is then nulled so that a second Cleanup call, from FormClosing and again
                 // from Dispose, does nothing.
-                NativeMethods.MemoryPoolFree(NativeMethods.GetMemoryPool(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pSupportedRecordRes);
+                Module1.bso(Module1.bsm(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pSupportedRecordRes);
                 this.m_pSupportedRecordRes = null;
             }
             stDrivesInfo* pDrivesInfo = this.m_pDrivesInfo;
             if (pDrivesInfo != null)
             {
-                NativeMethods.MemoryPoolFree(NativeMethods.GetMemoryPool(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pDrivesInfo);
+                Module1.bso(Module1.bsm(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pDrivesInfo);
                 this.m_pDrivesInfo = null;
             }
         }
@@ -144,11 +288,11 @@ namespace ValroZo
 
         private unsafe void EnterCamera()
         {
-            NativeMethods.LiveViewerConnect(this.m_pLiveViewer, this.m_eNetworkType, this.m_pAddress, this.m_nPort, this.m_nCamNo, this.m_pUsername, this.m_pPassword, this.m_eRtspTunneling);
-            NativeMethods.LiveViewerStart(this.m_pLiveViewer);
+            Module1.SetConnectionInfo(this.m_pLiveViewer, this.m_eNetworkType, this.m_pAddress, this.m_nPort, this.m_nCamNo, this.m_pUsername, this.m_pPassword, this.m_eRtspTunneling);
+            Module1.Open(this.m_pLiveViewer);
             // A nonzero result means the server did not supply the supported resolutions, so
             // defaults are filled in before FillGUI reads them.
-            if ((int)NativeMethods.SystemConnectionGetSupportedRecordRes(this.m_pSystemConnection, this.m_nCamNo, this.m_pSupportedRecordRes) != 0)
+            if ((int)Module1.RequestSupportedRecordRes(this.m_pSystemConnection, this.m_nCamNo, this.m_pSupportedRecordRes) != 0)
             {
                 this.SetDefaultSupportedRecordRes();
             }
@@ -159,7 +303,7 @@ namespace ValroZo
 
 		private unsafe void LeaveCamera([MarshalAs(UnmanagedType.U1)] bool bKeepData)
 		{
-            NativeMethods.LiveViewerStop(this.m_pLiveViewer);
+            Module1.Close(this.m_pLiveViewer);
 			// Only Accept, a camera switch or System passes true, which copies the edited values
 			// back before the camera changes. Cancel and connection loss pass false and drop the
 			// edits.
@@ -176,7 +320,7 @@ namespace ValroZo
 			// This always queries 32 slots, whatever the actual camera count is.
 			do
 			{
-				this.recordingDlg1.SetCameraType(num, (int)(byte)NativeMethods.SystemConnectionGetCameraType(this.m_pSystemConnection, num));
+				this.recordingDlg1.SetCameraType(num, (int)(byte)Module1.GetCameraType(this.m_pSystemConnection, num));
 				num++;
 			}
 			while (num < 32);
@@ -191,13 +335,13 @@ namespace ValroZo
 			// Each caption comes from Captions\Recording.ini under the install path. The literal
 			// is used when the key is absent. Some defaults are padded with spaces, for example
 			// "Low " and "HD  ".
-			NativeMethods.GetOemString(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Recording Configuration", text2, "Recording.ini");
+			Module1.agv(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Recording Configuration", text2, "Recording.ini");
 			this.Text = oemDescription;
-			NativeMethods.GetOemString(ref this.m_sOemResSameAsSource, "LABELS", "LB_RES_SAME_AS_SOURCE", "Same As Source", text2, "Recording.ini");
-			NativeMethods.GetOemString(ref this.m_sOemResLow, "LABELS", "LB_RES_LOW", "Low ", text2, "Recording.ini");
-			NativeMethods.GetOemString(ref this.m_sOemResMedium, "LABELS", "LB_RES_MEDIUM", "Med ", text2, "Recording.ini");
-			NativeMethods.GetOemString(ref this.m_sOemResHigh, "LABELS", "LB_RES_HIGH", "High", text2, "Recording.ini");
-            NativeMethods.GetOemString(ref this.m_sOemResHidef, "LABELS", "LB_RES_HIDEF", "HD  ", text2, "Recording.ini");
+			Module1.agv(ref this.m_sOemResSameAsSource, "LABELS", "LB_RES_SAME_AS_SOURCE", "Same As Source", text2, "Recording.ini");
+			Module1.agv(ref this.m_sOemResLow, "LABELS", "LB_RES_LOW", "Low ", text2, "Recording.ini");
+			Module1.agv(ref this.m_sOemResMedium, "LABELS", "LB_RES_MEDIUM", "Med ", text2, "Recording.ini");
+			Module1.agv(ref this.m_sOemResHigh, "LABELS", "LB_RES_HIGH", "High", text2, "Recording.ini");
+            Module1.agv(ref this.m_sOemResHidef, "LABELS", "LB_RES_HIDEF", "HD  ", text2, "Recording.ini");
 			this.recordingDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
 		}
 
@@ -283,8 +427,12 @@ namespace ValroZo
         {
             byte* pData = (byte*)this.m_pSupportedRecordRes;
             int num = *pData;
-            // The index is clamped to the range 0..count-1. With a count of 0 the index becomes -1
-            // and the read lands just before the level table.
+            // The index is clamped to the range 0..count-1. An empty list has no level to read, so
+            // it gives Same As Source.
+            if (num == 0)
+            {
+                return EResolutionLevel.RES_SAME_AS_SOURCE;
+            }
             if (nIndex < 0)
             {
                 nIndex = 0;

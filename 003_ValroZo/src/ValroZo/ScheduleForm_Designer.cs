@@ -1,16 +1,11 @@
 using DialogInterface;
-using Platform;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using ValvoLia;
-using DorrezoConvenienceFunctions;
-using DorrezoDefines;
 using GarneNix;
-using Uimsbf;
-using ValroZo.DraneVio;
 
 namespace ValroZo
 {
@@ -104,6 +99,120 @@ namespace ValroZo
 			base.ResumeLayout(false);
 		}
 
+		public unsafe ScheduleForm()
+		{
+			this.InitializeComponent();
+			base.ControlBox = !this.m_bEmbeddedMode;
+			this.scheduleDlg1.EmbeddedMode = this.m_bEmbeddedMode;
+			this.m_bClosing = false;
+			this.m_oSchedule = new int[7, 24];
+			this.m_pSpecialDayList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
+			Module1.bsr(this.m_pSpecialDayList, sizeof(stCfgFileSpecialDay));
+		}
+
+		/// <summary>
+		/// Runs from FormClosing and again from Dispose; the list pointer is nulled, so the second
+		/// call does nothing.
+		/// </summary>
+		private unsafe void Cleanup()
+		{
+			if (this.m_pSpecialDayList != null)
+			{
+				Module1.btj(this.m_pSpecialDayList);
+				Module1.bso(null, this.m_pSpecialDayList);
+				this.m_pSpecialDayList = null;
+			}
+		}
+
+		/// <summary>
+		/// An hour without a stored profile shows the first one. A special day keeps in nProfile
+		/// the weekday whose schedule it takes. The profile list names the camera's profiles, or
+		/// keeps the dialog's own when the camera has none.
+		/// </summary>
+		private unsafe void FillGUI()
+		{
+			stCfgFileProfile oProfile;
+			stCfgFileSpecialDay oSpecialDay;
+			int nProfile, nDay, nHour, i;
+
+			if (Module1.ConfigServerSystem_GetProfileCount(this.m_pConfigTemp, this.m_nCamNo) > 0)
+			{
+				this.scheduleDlg1.ProfileClear();
+				for (i = 0; Module1.ConfigServerSystem_GetProfile(this.m_pConfigTemp, this.m_nCamNo, i, &oProfile); i++)
+				{
+					this.scheduleDlg1.ProfileAdd("#" + (i + 1).ToString("00") + " - " + new string(oProfile.szName));
+				}
+			}
+			for (nDay = 0; nDay < 7; nDay++)
+			{
+				for (nHour = 0; nHour < 24; nHour++)
+				{
+					nProfile = 0;
+					Module1.ConfigServerSystemGetSchedule2(this.m_pConfigTemp, this.m_nCamNo, nHour, nDay, &nProfile);
+					this.scheduleDlg1.SetSchedule(nDay, nHour, nProfile);
+				}
+			}
+			this.scheduleDlg1.ClearSpecialDayList();
+			for (i = 0; Module1.ConfigServerSystemGetSpecialDay(this.m_pConfigTemp, this.m_nCamNo, i, &oSpecialDay); i++)
+			{
+				this.scheduleDlg1.AddSpecialDay(oSpecialDay.nDay, oSpecialDay.nMonth, oSpecialDay.nYear, oSpecialDay.nProfile);
+			}
+		}
+
+		/// <summary>
+		/// The grid goes to m_oSchedule and the special days to m_pSpecialDayList, and both to the
+		/// camera's records; Duplicate copies them from there to the other cameras.
+		/// </summary>
+		private unsafe void RefreshFromGUI()
+		{
+			stCfgFileSpecialDay oSpecialDay;
+			int nDay = 0, nMonth = 0, nYear = 0, nWeekDay = 0, i, j;
+
+			for (i = 0; i < 7; i++)
+			{
+				for (j = 0; j < 24; j++)
+				{
+					this.m_oSchedule[i, j] = this.scheduleDlg1.GetSchedule(i, j);
+					Module1.ConfigServerSystemSetSchedule2(this.m_pConfigTemp, this.m_nCamNo, j, i, this.m_oSchedule[i, j]);
+				}
+			}
+			Module1.btj(this.m_pSpecialDayList);
+			Module1.ConfigServerSystemClearSpecialDays(this.m_pConfigTemp, this.m_nCamNo);
+			for (i = 0; this.scheduleDlg1.GetSpecialDay(i, ref nDay, ref nMonth, ref nYear, ref nWeekDay); i++)
+			{
+				oSpecialDay = new stCfgFileSpecialDay { nYear = nYear, nMonth = nMonth, nDay = nDay, nProfile = nWeekDay };
+				Module1.bsu(this.m_pSpecialDayList, &oSpecialDay);
+				Module1.ConfigServerSystemAddSpecialDay(this.m_pConfigTemp, this.m_nCamNo, &oSpecialDay);
+			}
+		}
+
+		private unsafe void scheduleDlg1_ButtonDuplicate(object sender, EventArgs e)
+		{
+			stCfgFileSpecialDay oSpecialDay;
+			base.ShowWaitCursor();
+			this.RefreshFromGUI();
+			for (int nCamNo = 0; nCamNo < this.m_nCamCount; nCamNo++)
+			{
+				if (nCamNo == this.m_nCamNo || !Module1.IsCameraAllowed(this.m_pUserPermissionManager, nCamNo))
+				{
+					continue;
+				}
+				for (int i = 0; i < 7; i++)
+				{
+					for (int j = 0; j < 24; j++)
+					{
+						Module1.ConfigServerSystemSetSchedule2(this.m_pConfigTemp, nCamNo, j, i, this.m_oSchedule[i, j]);
+					}
+				}
+				Module1.ConfigServerSystemClearSpecialDays(this.m_pConfigTemp, nCamNo);
+				for (int i = 0; Module1.bsw(this.m_pSpecialDayList, i, &oSpecialDay); i++)
+				{
+					Module1.ConfigServerSystemAddSpecialDay(this.m_pConfigTemp, nCamNo, &oSpecialDay);
+				}
+			}
+			this.HideWaitCursor();
+		}
+
         protected unsafe override EErr OnFormOpened(EErr nConnectionResult)
         {
             this.LockUnavailableCameras();
@@ -142,14 +251,14 @@ namespace ValroZo
 
 		private unsafe void EnterCamera()
 		{
-			NativeMethods.LiveViewerConnect(this.m_pLiveViewer, this.m_eNetworkType, this.m_pAddress, this.m_nPort, this.m_nCamNo, this.m_pUsername, this.m_pPassword, this.m_eRtspTunneling);
-            NativeMethods.LiveViewerStart(this.m_pLiveViewer);
+			Module1.SetConnectionInfo(this.m_pLiveViewer, this.m_eNetworkType, this.m_pAddress, this.m_nPort, this.m_nCamNo, this.m_pUsername, this.m_pPassword, this.m_eRtspTunneling);
+            Module1.Open(this.m_pLiveViewer);
 			this.FillGUI();
 		}
 
 		private unsafe void LeaveCamera([MarshalAs(UnmanagedType.U1)] bool bKeepData)
 		{
-            NativeMethods.LiveViewerStop(this.m_pLiveViewer);
+            Module1.Close(this.m_pLiveViewer);
 			if (bKeepData)
 			{
 				this.RefreshFromGUI();
@@ -162,7 +271,7 @@ namespace ValroZo
 			int num = 0;
 			do
 			{
-				this.scheduleDlg1.SetCameraType(num, (int)(byte)NativeMethods.SystemConnectionGetCameraType(this.m_pSystemConnection, num));
+				this.scheduleDlg1.SetCameraType(num, (int)(byte)Module1.GetCameraType(this.m_pSystemConnection, num));
 				num++;
 			}
 			while (num < 32);
@@ -176,7 +285,7 @@ namespace ValroZo
 			this.SetCameraTypes();
 			// The selection moves to the first camera the user is allowed to use, starting from
 			// the current number, before any locking is applied.
-			int num = NativeMethods.UserPermissionGetFirstAllowedCamera(this.m_pUserPermissionManager, this.m_nCamNo);
+			int num = Module1.FindAllowedCamera(this.m_pUserPermissionManager, this.m_nCamNo);
 			this.m_nCamNo = num;
 			this.scheduleDlg1.SelectCamera(num);
 			int num2 = 0;
@@ -187,8 +296,8 @@ namespace ValroZo
 				{
 					// A camera is locked when the user may not configure it. Viewing rights only
 					// affect the count above.
-					this.scheduleDlg1.LockCamera(num3, !NativeMethods.UserPermissionCanConfigureCamera(this.m_pUserPermissionManager, num3));
-					if (NativeMethods.UserPermissionCanViewCamera(this.m_pUserPermissionManager, num3))
+					this.scheduleDlg1.LockCamera(num3, !Module1.IsCameraAllowed(this.m_pUserPermissionManager, num3));
+					if (Module1.IsCameraAllowed(this.m_pUserPermissionManager, num3))
                     {
 						num2 = num3;
 					}
@@ -208,7 +317,7 @@ namespace ValroZo
 			string oemDescription = null;
 			text = new string(this.m_pInstalledPath) + "\\Captions";
 			oemDescription = null;
-			NativeMethods.GetOemString(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Schedule Configuration", text, "Schedule.ini");
+			Module1.agv(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Schedule Configuration", text, "Schedule.ini");
 			this.Text = oemDescription;
 			this.scheduleDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
 		}

@@ -25,6 +25,41 @@ namespace ValroZo
 
 		private Form m_pSubForm;
 
+		public unsafe TourForm()
+		{
+			this.InitializeComponent();
+			this.ControlBox = !this.m_bEmbeddedMode;
+			this.tourDlg1.EmbeddedMode = this.m_bEmbeddedMode;
+			this.m_bClosing = false;
+			this.m_pSubForm = null;
+			this.m_nPatternNo = 0;
+			// Working copies for the current camera and tour: the tour's steps (one per dialog
+			// line), the camera's presets, and the preset number of each entry of the preset combo.
+			this.m_pTourPresetList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
+			this.m_pPresetList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
+			this.m_pPresetNumberList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
+			Module1.bsr(this.m_pTourPresetList, sizeof(stCfgFileTourPreset));
+			Module1.bsr(this.m_pPresetList, sizeof(stCfgFilePreset));
+			Module1.bsr(this.m_pPresetNumberList, sizeof(int));
+		}
+
+		protected override unsafe void Cleanup()
+		{
+			if (this.m_pTourPresetList != null)
+			{
+				Module1.btj(this.m_pTourPresetList);
+				Module1.btj(this.m_pPresetList);
+				Module1.btj(this.m_pPresetNumberList);
+				Module1.bso(null, this.m_pTourPresetList);
+				Module1.bso(null, this.m_pPresetList);
+				Module1.bso(null, this.m_pPresetNumberList);
+				this.m_pTourPresetList = null;
+				this.m_pPresetList = null;
+				this.m_pPresetNumberList = null;
+			}
+			base.Cleanup();
+		}
+
 		protected override unsafe EErr OnFormOpened(EErr nConnectionResult)
 		{
 			this.m_nPatternNo = 0;
@@ -91,6 +126,92 @@ namespace ValroZo
 				, this.m_pPassword, this.m_eRtspTunneling);
 			Module1.Open(this.m_pLiveViewer);
 			this.FillGUI();
+		}
+
+		/// <summary>
+		/// Shows the camera's tours, its presets, and the steps and options of tour m_nPatternNo.
+		/// The options sit after the tour's name: intermediate steps at +256, random steps at +257.
+		/// </summary>
+		private unsafe void FillGUI()
+		{
+			stCfgFileTour oTour;
+			stCfgFilePreset oPreset;
+			stCfgFileTourPreset oTourPreset;
+			int nPresetNo;
+			this.tourDlg1.SetAllCameraNames(this.m_sCameraNameArray);
+			this.tourDlg1.SetCameraName(this.m_sCameraNameArray[this.m_nCamNo]);
+			this.tourDlg1.SetAsFixedCamera(Module1.GetCameraType(this.m_pSystemConnection, this.m_nCamNo) != ECamType.CAM_TYPE_PTZ);
+			this.tourDlg1.EnablePtzAccess(Module1.IsCameraControlAllowed(this.m_pUserPermissionManager, this.m_nCamNo));
+			this.tourDlg1.ClearPatternList();
+			int nCount = Module1.ConfigServerSystemGetTourCount(this.m_pConfigTemp, this.m_nCamNo);
+			for (int i = 0; i < nCount; i++)
+			{
+				if (Module1.ConfigServerSystemGetTour(this.m_pConfigTemp, this.m_nCamNo, i, &oTour))
+				{
+					this.tourDlg1.AddPattern(new string(oTour.szName));
+				}
+			}
+			this.tourDlg1.SetPattern(this.m_nPatternNo < nCount ? this.m_nPatternNo : -1);
+			this.tourDlg1.ClearPresetList();
+			Module1.btj(this.m_pPresetList);
+			Module1.btj(this.m_pPresetNumberList);
+			nCount = Module1.ConfigServerSystemGetPresetCount(this.m_pConfigTemp, this.m_nCamNo);
+			for (int i = 0; i < nCount; i++)
+			{
+				if (Module1.ConfigServerSystemGetPreset(this.m_pConfigTemp, this.m_nCamNo, i, &oPreset))
+				{
+					this.tourDlg1.AddPreset(new string(oPreset.szName));
+					Module1.bsu(this.m_pPresetList, &oPreset);
+					Module1.bsu(this.m_pPresetNumberList, &oPreset.nPresetNo);
+				}
+			}
+			this.tourDlg1.ClearTourPresetList();
+			Module1.btj(this.m_pTourPresetList);
+			nCount = Module1.ConfigServerSystemGetTourPresetCount(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo);
+			for (int i = 0; i < nCount; i++)
+			{
+				if (Module1.ConfigServerSystemGetTourPreset(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo, i, &oTourPreset))
+				{
+					// The line shows the combo entry of the step's preset number.
+					int nEntry = Module1.bsv(this.m_pPresetNumberList) - 1;
+					while (nEntry > 0 && !(Module1.bsw(this.m_pPresetNumberList, nEntry, &nPresetNo) && nPresetNo == oTourPreset.nPresetNo))
+					{
+						nEntry--;
+					}
+					Module1.bsu(this.m_pTourPresetList, &oTourPreset);
+					this.tourDlg1.AddTourPreset(nEntry < 0 ? 0 : nEntry);
+				}
+			}
+			if (Module1.ConfigServerSystemGetTour(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo, &oTour))
+			{
+				this.tourDlg1.SetIntermediateStepsCheck(((byte*)&oTour)[256] != 0);
+				this.tourDlg1.SetRandomStepsCheck(((byte*)&oTour)[257] != 0);
+			}
+		}
+
+		private unsafe void RefreshFromGUI()
+		{
+			stCfgFileTour oTour;
+			stCfgFileTourPreset oTourPreset;
+			int nPresetNo;
+			if (!Module1.ConfigServerSystemGetTour(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo, &oTour))
+			{
+				return;
+			}
+			((byte*)&oTour)[256] = (byte)(this.tourDlg1.GetIntermediateStepsCheck() ? 1 : 0);
+			((byte*)&oTour)[257] = (byte)(this.tourDlg1.GetRandomStepsCheck() ? 1 : 0);
+			Module1.ConfigServerSystemReplaceTour(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo, &oTour);
+			Module1.ConfigServerSystemClearTourPresets(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo);
+			for (int i = 0; i < this.tourDlg1.GetTourPresetCount(); i++)
+			{
+				// A step whose combo entry names no preset (the camera has none) is dropped.
+				if (Module1.bsw(this.m_pTourPresetList, i, &oTourPreset)
+					&& Module1.bsw(this.m_pPresetNumberList, this.tourDlg1.GetTourPresetNumber(i), &nPresetNo))
+				{
+					oTourPreset.nPresetNo = nPresetNo;
+					Module1.ConfigServerSystemAddTourPreset(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo, &oTourPreset);
+				}
+			}
 		}
 
 		private unsafe void LeaveCamera([MarshalAs(UnmanagedType.U1)] bool bKeepData)
@@ -292,6 +413,97 @@ namespace ValroZo
 		private void tourDlg1_TourStop(object sender, EventArgs e)
 		{
 			this.TourStopInternal();
+		}
+
+		/// <summary>
+		/// The server runs the tour as shown, so the edits are stored first.
+		/// </summary>
+		private unsafe void tourDlg1_TourTest(object sender, EventArgs e)
+		{
+			this.RefreshFromGUI();
+			Module1.RequestTestTour(this.m_pSystemConnection, this.m_nCamNo, this.m_nPatternNo);
+			this.tourDlg1.SetTestTourButtonState(1);
+		}
+
+		/// <summary>
+		/// A new step starts on the first preset of the combo, as the dialog shows it.
+		/// </summary>
+		private unsafe void tourDlg1_PresetAdded(object sender, GarneNix.StringEventArgs e)
+		{
+			stCfgFileTourPreset oTourPreset = new stCfgFileTourPreset();
+			Module1.bsw(this.m_pPresetNumberList, 0, &oTourPreset.nPresetNo);
+			Module1.bsu(this.m_pTourPresetList, &oTourPreset);
+		}
+
+		/// <summary>
+		/// nParam1 is the combo entry of the step's preset; the camera moves to its position.
+		/// </summary>
+		private unsafe void tourDlg1_PresetTest(object sender, GarneNix.SimpleEventArgs e)
+		{
+			stCfgFilePreset oPreset;
+			if (Module1.bsw(this.m_pPresetList, (int)e.nParam1, &oPreset))
+			{
+				Module1.PtzAbsoluteMove(this.m_pLiveViewer, oPreset.fPan, oPreset.fTilt, oPreset.fZoom, true, true, true);
+			}
+		}
+
+		/// <summary>
+		/// Edits the camera's tour list. Each tour keeps its steps through renames, reorders and
+		/// deletes: they are read from a copy of the configuration taken before the list is
+		/// rewritten, at the index the tour had when the editor opened.
+		/// </summary>
+		private unsafe void tourDlg1_ButtonPattern(object sender, EventArgs e)
+		{
+			stCfgFileTour oTour;
+			stCfgFileTourPreset oTourPreset;
+			CLinkedList* pModifiedList;
+			this.TourStopInternal();
+			this.tourDlg1.SetTestTourButtonState(0);
+			this.RefreshFromGUI();
+			CLinkedList* pTourList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
+			Module1.bsr(pTourList, sizeof(stCfgFileTour));
+			for (int i = 0; i < Module1.ConfigServerSystemGetTourCount(this.m_pConfigTemp, this.m_nCamNo); i++)
+			{
+				if (Module1.ConfigServerSystemGetTour(this.m_pConfigTemp, this.m_nCamNo, i, &oTour))
+				{
+					Module1.bsu(pTourList, &oTour);
+				}
+			}
+			PatternForm oPatternForm = new PatternForm();
+			this.m_pSubForm = oPatternForm;
+			oPatternForm.SetInstalledPath(this.m_pInstalledPath);
+			oPatternForm.SetOriginalConfig(pTourList, 1);
+			oPatternForm.ShowDialog(this);
+			if (oPatternForm.bSelectedAccept())
+			{
+				oPatternForm.GetModifiedConfig(&pModifiedList);
+				CConfigServerSystem* pOriginal = Module1.CreateConfigServerSystem();
+				Module1.ConfigServerSystem_CopyConfigTo(this.m_pConfigTemp, pOriginal, false);
+				Module1.ConfigServerSystemClearTours(this.m_pConfigTemp, this.m_nCamNo);
+				for (int i = 0; i < Module1.bsv(pModifiedList); i++)
+				{
+					if (Module1.bsw(pModifiedList, i, &oTour))
+					{
+						Module1.ConfigServerSystemAddTour(this.m_pConfigTemp, this.m_nCamNo, &oTour);
+						int nOriginal = oPatternForm.GetOriginalIndex(i);
+						for (int j = 0; j < Module1.ConfigServerSystemGetTourPresetCount(pOriginal, this.m_nCamNo, nOriginal); j++)
+						{
+							if (Module1.ConfigServerSystemGetTourPreset(pOriginal, this.m_nCamNo, nOriginal, j, &oTourPreset))
+							{
+								Module1.ConfigServerSystemAddTourPreset(this.m_pConfigTemp, this.m_nCamNo, i, &oTourPreset);
+							}
+						}
+					}
+				}
+				Module1.ConfigServerSystemClear(pOriginal);
+				Module1.bso(null, pOriginal);
+				this.m_nPatternNo = 0;
+				this.FillGUI();
+			}
+			this.m_pSubForm = null;
+			oPatternForm.Dispose();
+			Module1.btj(pTourList);
+			Module1.bso(null, pTourList);
 		}
 
 		[HandleProcessCorruptedStateExceptions]
