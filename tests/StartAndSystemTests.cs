@@ -77,6 +77,7 @@ namespace Tests
                 oDlg.ControlPort = 9500;
                 oDlg.BandwidthValue = 750;
                 oDlg.IgnoreHikvision = true;
+                oDlg.SetCoordinates(true, "45.5", "-73.25");
                 oDlg.SetAlarmDevice(1, new BriveVan.stAlarmDevice { AlarmDevice = 2, DeviceModel = 1, ComPort = 3 });
                 Click(oDlg, "BtnAccept");
                 return true;
@@ -87,7 +88,8 @@ namespace Tests
 
             ushort nPort = 0;
             int nBandwidth = 0;
-            bool bIgnoreHikvision = false;
+            bool bIgnoreHikvision = false, bManual = false;
+            string sLatitude = "", sLongitude = "";
             BriveVan.stAlarmDevice oDevice = new BriveVan.stAlarmDevice();
             EErr nClosed = Start(new[] { "System" }, f =>
             {
@@ -96,6 +98,7 @@ namespace Tests
                 nPort = oDlg.ControlPort;
                 nBandwidth = oDlg.BandwidthValue;
                 bIgnoreHikvision = oDlg.IgnoreHikvision;
+                oDlg.GetCoordinates(ref bManual, ref sLatitude, ref sLongitude);
                 oDlg.GetAlarmDevice(1, ref oDevice);
                 Click(oDlg, "BtnCancel");
                 return true;
@@ -104,6 +107,8 @@ namespace Tests
             Assert.Equal((ushort)9500, nPort);
             Assert.Equal(750, nBandwidth);
             Assert.True(bIgnoreHikvision);
+            Assert.True(bManual);
+            Assert.Equal(new[] { "45.5", "-73.25" }, new[] { sLatitude, sLongitude });
             Assert.Equal(2, oDevice.AlarmDevice);
             Assert.Equal(1, oDevice.DeviceModel);
             Assert.Equal(3, oDevice.ComPort);

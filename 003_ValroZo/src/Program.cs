@@ -17,7 +17,6 @@ namespace ValroZo
         public static unsafe int Main(string[] args)
         {
             CDorrezoConfigForm oForm;
-            CVstConfigCamForm oCamForm;
             EErr nResult;
 
             switch (args.Length > 0 ? args[0] : "")
@@ -38,10 +37,26 @@ namespace ValroZo
                     return 1;
             }
 
-            string sAddress = args.Length > 2 ? args[2] : "127.0.0.1";
+            nResult = Show(oForm, args, false);
+            Console.WriteLine(nResult);
+            if (nResult == EErr.ERR_VEC_WIZARD_SELECTED)
+            {
+                // The system page's Setup Wizard button: the wizard opens on the same server.
+                nResult = Show(new WizardForm(), args, true);
+                Console.WriteLine(nResult);
+            }
+            return (int)nResult;
+        }
+
+        //-----------------------------------------------------------------------
+        // Connects the form to the server given by the arguments, shows it, and disposes it.
+        static unsafe EErr Show(CDorrezoConfigForm oForm, string[] args, bool bWizardMode)
+        {
+            CVstConfigCamForm oCamForm;
+            EErr nResult;
             int nPort = args.Length > 3 ? int.Parse(args[3]) : 9393;
             IntPtr pInstalledPath = Marshal.StringToHGlobalAnsi(Path.GetDirectoryName(typeof(Program).Assembly.Location));
-            IntPtr pAddress = Marshal.StringToHGlobalAnsi(sAddress);
+            IntPtr pAddress = Marshal.StringToHGlobalAnsi(args.Length > 2 ? args[2] : "127.0.0.1");
             IntPtr pUsername = Marshal.StringToHGlobalAnsi(args.Length > 4 ? args[4] : "");
             IntPtr pPassword = Marshal.StringToHGlobalAnsi(args.Length > 5 ? args[5] : "");
 
@@ -50,11 +65,11 @@ namespace ValroZo
             if (oCamForm != null)
             {
                 oCamForm.SetInitialCamera(args.Length > 1 ? int.Parse(args[1]) - 1 : 0);
-                oCamForm.SetConnectionInfo(ENetworkType.NETWORK_TYPE_LAN, (sbyte*)pAddress, nPort, (sbyte*)pUsername, (sbyte*)pPassword, ERtspTunneling.RTSP_TUNNELING_NONE, false, false);
+                oCamForm.SetConnectionInfo(ENetworkType.NETWORK_TYPE_LAN, (sbyte*)pAddress, nPort, (sbyte*)pUsername, (sbyte*)pPassword, ERtspTunneling.RTSP_TUNNELING_NONE, false, bWizardMode);
             }
             else
             {
-                oForm.SetConnectionInfo(ENetworkType.NETWORK_TYPE_LAN, (sbyte*)pAddress, nPort, (sbyte*)pUsername, (sbyte*)pPassword, ERtspTunneling.RTSP_TUNNELING_NONE, false, false);
+                oForm.SetConnectionInfo(ENetworkType.NETWORK_TYPE_LAN, (sbyte*)pAddress, nPort, (sbyte*)pUsername, (sbyte*)pPassword, ERtspTunneling.RTSP_TUNNELING_NONE, false, bWizardMode);
             }
 
             nResult = oForm.ShowDialog();
@@ -63,13 +78,7 @@ namespace ValroZo
             Marshal.FreeHGlobal(pAddress);
             Marshal.FreeHGlobal(pUsername);
             Marshal.FreeHGlobal(pPassword);
-            Console.WriteLine(nResult);
-
-            if (nResult == EErr.ERR_VEC_WIZARD_SELECTED)
-            {
-                // J7: the setup wizard opens here (WizardForm, written with the wizard job).
-            }
-            return (int)nResult;
+            return nResult;
         }
     }
 }

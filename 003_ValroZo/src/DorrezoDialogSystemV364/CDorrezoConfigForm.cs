@@ -386,6 +386,11 @@ namespace DorrezoDialogSystemV364
         //=============================================================================
         protected unsafe void CloseConnection()
         {
+            // Nothing is left to close once Cleanup has released the buffers.
+            if (m_pConfigTemp == null)
+            {
+                return;
+            }
             if (m_bConnectionOpened == true)
             {
                 Module1.aqf(m_pSystemConnection);
@@ -824,7 +829,10 @@ namespace DorrezoDialogSystemV364
         //=============================================================================
         protected virtual unsafe void Cleanup()
         {
+            // A derived form may clean up while closing, before FormClosed: the session is closed here
+            // too, so it is released before the buffers.
             StopUpdating();
+            CloseConnection();
 
             if (m_pLoadingForm != null)
             {
@@ -839,7 +847,6 @@ namespace DorrezoDialogSystemV364
             }
             if (m_pConfigTemp != null)
             {
-                Module1.ConfigServerSystemClear(m_pConfigTemp);
                 Marshal.FreeHGlobal((IntPtr)m_pConfigTemp);
                 m_pConfigTemp = null;
             }

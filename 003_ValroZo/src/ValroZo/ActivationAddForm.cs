@@ -10,6 +10,107 @@ namespace ValroZo
 {
 	public unsafe partial class ActivationAddForm : Form
 	{
+		public ActivationAddForm([MarshalAs(UnmanagedType.U1)] bool bEmbeddedMode)
+		{
+			InitializeComponent();
+			ControlBox = !bEmbeddedMode;
+			activationAddDlg1.EmbeddedMode = bEmbeddedMode;
+			m_pInstalledPath = (sbyte*)Module1.AllocateZeroed(260);
+			m_pInitialCertificateCode = (sbyte*)Module1.AllocateZeroed(256);
+			m_pSiteCode = (sbyte*)Module1.AllocateZeroed(512);
+			m_pMachineID = (sbyte*)Module1.AllocateZeroed(512);
+			m_pStateCode = (sbyte*)Module1.AllocateZeroed(512);
+			m_pRemovalCode = (sbyte*)Module1.AllocateZeroed(512);
+			// The error texts list starts empty; GetErrorText finds no text and the form's own
+			// failure message is shown.
+			m_pDORREZOErr = (CDorrezoErrorMessage*)Module1.AllocateZeroed(sizeof(CDorrezoErrorMessage));
+			m_pDORREZOErr->m_hSemaphore = Module1.CreateSemaphore(1, 1);
+		}
+
+		protected void Cleanup()
+		{
+			if (m_pInstalledPath == null)
+			{
+				return;
+			}
+			Marshal.FreeHGlobal((IntPtr)m_pInstalledPath);
+			Marshal.FreeHGlobal((IntPtr)m_pInitialCertificateCode);
+			Marshal.FreeHGlobal((IntPtr)m_pSiteCode);
+			Marshal.FreeHGlobal((IntPtr)m_pMachineID);
+			Marshal.FreeHGlobal((IntPtr)m_pStateCode);
+			Marshal.FreeHGlobal((IntPtr)m_pRemovalCode);
+			Marshal.FreeHGlobal((IntPtr)m_pDORREZOErr);
+			m_pInstalledPath = null;
+			m_pInitialCertificateCode = null;
+			m_pSiteCode = null;
+			m_pMachineID = null;
+			m_pStateCode = null;
+			m_pRemovalCode = null;
+			m_pDORREZOErr = null;
+		}
+
+		protected void LoadOemSkin()
+		{
+			string sFileName = new string(m_pInstalledPath) + "\\Captions";
+			string sTitle = null;
+
+			Module1.agv(ref sTitle, "LABELS", m_bRemovalMode ? "LB_REMOVAL_TITLE" : "LB_ACTIVATION_TITLE", m_bRemovalMode ? "License Removal" : "License Activation", sFileName, "Activation.ini");
+			Text = sTitle;
+			Module1.agv(ref m_sMsgActivateSucceed1, "MESSAGES", "MSG_ACTIVATE_SUCCEED_1", "Activation Succeeded", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgActivateSucceed2, "MESSAGES", "MSG_ACTIVATE_SUCCEED_2", "The license has been activated.", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgRemovalSucceed1, "MESSAGES", "MSG_REMOVAL_SUCCEED_1", "Removal Succeeded", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgRemovalSucceed2, "MESSAGES", "MSG_REMOVAL_SUCCEED_2", "The license has been removed.", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgActivateFailed1, "MESSAGES", "MSG_ACTIVATE_FAILED_1", "Activation Failed", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgActivateFailed2, "MESSAGES", "MSG_ACTIVATE_FAILED_2", "The license server refused the request.", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgRemoveByPhoneSucceed1, "MESSAGES", "MSG_REMOVE_BY_PHONE_SUCCEED_1", "License Removed", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgRemoveByPhoneSucceed2, "MESSAGES", "MSG_REMOVE_BY_PHONE_SUCCEED_2", "Communicate this removal code by phone:", sFileName, "Activation.ini");
+			activationAddDlg1.LoadOemSkin(new string(m_pInstalledPath));
+		}
+
+		protected void FillGUI()
+		{
+			activationAddDlg1.SiteCode = new string(m_pSiteCode);
+			activationAddDlg1.MachineID = new string(m_pMachineID);
+			activationAddDlg1.StateCode = new string(m_pStateCode);
+		}
+
+		/// <summary>
+		/// Only the licence server can tell a valid check code, and it is not available: no code
+		/// passes.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		protected bool ValidateCheckCode(string sCertificateCode, string sActivationCode1, string sActivationCode2, string sCheckCode)
+		{
+			return false;
+		}
+
+		protected EErr ActivateByPhone(string sCertificateCode, string sActivationCode1, string sActivationCode2)
+		{
+			return Module1.RequestLicenseServer("activate by phone " + sCertificateCode);
+		}
+
+		protected EErr ActivateOnline(string sCertificateCode, [MarshalAs(UnmanagedType.U1)] bool bRegister, string sFirstName, string sLastName, string sEmail, string sCompany, string sPhoneNumber, string sAddress, string sCity, string sCountry, string sState, string sZipCode, string sPurchasedFrom)
+		{
+			return Module1.RequestLicenseServer("activate online " + sCertificateCode);
+		}
+
+		protected EErr RemoveOnline(string sCertificateCode)
+		{
+			return Module1.RequestLicenseServer("remove online " + sCertificateCode);
+		}
+
+		protected void DisplayErrorMessage(EErr eErr)
+		{
+			char* pText = stackalloc char[512];
+			string sText = m_sMsgActivateFailed2;
+
+			if (Module1.GetErrorText(m_pDORREZOErr, eErr, pText, 512))
+			{
+				sText = new string(pText);
+			}
+			activationAddDlg1.ShowMessageBox(m_sMsgActivateFailed1, sText, 2L);
+		}
+
 		/// <summary>
 		/// Copies into the form's own buffer, so the caller's string need not outlive this call;
 		/// the bound of 260 caps the copy.
@@ -285,6 +386,26 @@ namespace ValroZo
 			if (num == 0)
 			{
 				activationAddDlg1.ShowMessageBox(m_sMsgRemovalSucceed1, m_sMsgRemovalSucceed2, 3L);
+				ButtonAcceptInternal();
+				return;
+			}
+			DisplayErrorMessage((EErr)num);
+		}
+
+		/// <summary>
+		/// The removal is confirmed by the licence server; the removal code is then given by phone.
+		/// </summary>
+		private void activationAddDlg1_ButtonRemoveByPhone(object sender, EventArgs e)
+		{
+			string text = activationAddDlg1.CertificateCode;
+			if (text.Length >= 17)
+			{
+				text = text.Substring(0, 17);
+			}
+			int num = (int)Module1.RequestLicenseServer("remove by phone " + text);
+			if (num == 0)
+			{
+				activationAddDlg1.ShowMessageBox(m_sMsgRemoveByPhoneSucceed1, m_sMsgRemoveByPhoneSucceed2 + " " + new string(m_pRemovalCode), 3L);
 				ButtonAcceptInternal();
 				return;
 			}

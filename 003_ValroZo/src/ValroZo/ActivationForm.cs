@@ -10,6 +10,71 @@ namespace ValroZo
 {
 	public unsafe partial class ActivationForm : Form
     {
+		public ActivationForm([MarshalAs(UnmanagedType.U1)] bool bEmbeddedMode)
+		{
+			InitializeComponent();
+			m_bEmbeddedMode = bEmbeddedMode;
+			ControlBox = !bEmbeddedMode;
+			activationDlg1.EmbeddedMode = bEmbeddedMode;
+			m_pInstalledPath = (sbyte*)Module1.AllocateZeroed(260);
+			m_pSiteCode = (sbyte*)Module1.AllocateZeroed(512);
+			m_pMachineID = (sbyte*)Module1.AllocateZeroed(512);
+			m_pRemovalCode = (sbyte*)Module1.AllocateZeroed(512);
+		}
+
+		protected void Cleanup()
+		{
+			if (m_pInstalledPath == null)
+			{
+				return;
+			}
+			Marshal.FreeHGlobal((IntPtr)m_pInstalledPath);
+			Marshal.FreeHGlobal((IntPtr)m_pSiteCode);
+			Marshal.FreeHGlobal((IntPtr)m_pMachineID);
+			Marshal.FreeHGlobal((IntPtr)m_pRemovalCode);
+			m_pInstalledPath = null;
+			m_pSiteCode = null;
+			m_pMachineID = null;
+			m_pRemovalCode = null;
+		}
+
+		protected void LoadOemSkin()
+		{
+			string sFileName = new string(m_pInstalledPath) + "\\Captions";
+			string sTitle = null;
+
+			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Licenses", sFileName, "Activation.ini");
+			Text = sTitle;
+			Module1.agv(ref m_sMsgValidateOnlineSucceed1, "MESSAGES", "MSG_VALIDATE_ONLINE_SUCCEED_1", "Validation Succeeded", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgValidateOnlineSucceed2, "MESSAGES", "MSG_VALIDATE_ONLINE_SUCCEED_2", "The licenses have been validated.", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgValidateOnlineInaccessible1, "MESSAGES", "MSG_VALIDATE_ONLINE_INACCESSIBLE_1", "Validation Failed", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgValidateOnlineInaccessible2, "MESSAGES", "MSG_VALIDATE_ONLINE_INACCESSIBLE_2", "The license server could not be reached.", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgValidateOnlineFailed1, "MESSAGES", "MSG_VALIDATE_ONLINE_FAILED_1", "Validation Failed", sFileName, "Activation.ini");
+			Module1.agv(ref m_sMsgValidateOnlineFailed2, "MESSAGES", "MSG_VALIDATE_ONLINE_FAILED_2", "The license server refused the licenses.", sFileName, "Activation.ini");
+			activationDlg1.LoadOemSkin(new string(m_pInstalledPath));
+		}
+
+		/// <summary>
+		/// The licence list is asked from the server each time, so it shows a change made by the
+		/// add dialog.
+		/// </summary>
+		protected void FillGUI()
+		{
+			stLicenseInfo oLicenseInfo;
+			stRegInfo oRegInfo;
+
+			activationDlg1.SiteCode = new string(m_pSiteCode);
+			activationDlg1.MachineID = new string(m_pMachineID);
+			activationDlg1.ClearLicenses();
+			if (m_pSystemConnection != null && Module1.RequestLicenseInfo(m_pSystemConnection, &oLicenseInfo, &oRegInfo) == EErr.VSTERR_NONE)
+			{
+				for (int i = 0; i < oLicenseInfo.nLicenseCount && i < 32; i++)
+				{
+					activationDlg1.AddLicense(new string(oLicenseInfo.szLicenses + i * 64));
+				}
+			}
+		}
+
 		public void SetInstalledPath(sbyte* pPath)
 		{
 			Module1.strcpy_s(m_pInstalledPath, 260u, pPath);
@@ -138,8 +203,61 @@ namespace ValroZo
 			}
 		}
 
+		/// <summary>
+		/// The selected licence is removed through the add dialog in removal mode, with its
+		/// certificate code filled in.
+		/// </summary>
+		private unsafe void activationDlg1_ButtonRemove(object sender, EventArgs e)
+		{
+			stLicenseInfo oLicenseInfo;
+			stRegInfo oRegInfo;
+			int nSel = activationDlg1.SelectedLicense;
+
+			if (m_pSystemConnection == null || nSel < 0 || Module1.RequestLicenseInfo(m_pSystemConnection, &oLicenseInfo, &oRegInfo) != EErr.VSTERR_NONE || nSel >= oLicenseInfo.nLicenseCount)
+			{
+				return;
+			}
+			var activationAddForm = new ActivationAddForm(m_bEmbeddedMode);
+			m_pSubForm = activationAddForm;
+			activationAddForm.SetSystemConnection(m_pSystemConnection);
+			activationAddForm.SetOriginalConfig(m_pSiteCode, m_pMachineID, m_pRemovalCode);
+			activationAddForm.SetInstalledPath(m_pInstalledPath);
+			activationAddForm.SetMode(true);
+			activationAddForm.SetInitialCertificateCode(oLicenseInfo.szLicenses + nSel * 64);
+			activationAddForm.ShowDialog(this);
+			m_pSubForm = null;
+			if (activationAddForm.bSelectedAccept())
+			{
+				FillGUI();
+			}
+			activationAddForm.Dispose();
+		}
+
 		private void activationDlg1_ButtonRemoveAll(object sender, EventArgs e)
 		{
+		}
+
+		/// <summary>
+		/// Asks the licence server to validate the installed licences.
+		/// </summary>
+		private void activationDlg1_ButtonValidate(object sender, EventArgs e)
+		{
+			ShowWaitCursor();
+			EErr nResult = Module1.RequestLicenseServer("validate online " + new string(m_pSiteCode));
+			HideWaitCursor();
+			if (nResult == EErr.VSTERR_NONE)
+			{
+				activationDlg1.ShowMessageBox(m_sMsgValidateOnlineSucceed1, m_sMsgValidateOnlineSucceed2, 3L);
+				FillGUI();
+			}
+			else if (nResult == EErr.VSTERR_TIMEOUT || nResult == EErr.VSTERR_NOTCONNECTED)
+			{
+				activationDlg1.ShowMessageBox(m_sMsgValidateOnlineInaccessible1, m_sMsgValidateOnlineInaccessible2, 2L);
+			}
+			else
+			{
+				activationDlg1.ShowMessageBox(m_sMsgValidateOnlineFailed1, m_sMsgValidateOnlineFailed2, 2L);
+			}
 		}
 
 		[HandleProcessCorruptedStateExceptions]

@@ -19,14 +19,14 @@ namespace ValroZo
 
         private unsafe void EnterCamera()
         {
-            Module1.aoc(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
-            Module1.aof(m_pLiveViewer);
+            Module1.SetConnectionInfo(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
+            Module1.Open(m_pLiveViewer);
             FillGUI();
         }
 
         private unsafe void LeaveCamera([MarshalAs(UnmanagedType.U1)] bool bKeepData)
         {
-            Module1.aoh(m_pLiveViewer);
+            Module1.Close(m_pLiveViewer);
             if (bKeepData)
                 RefreshFromGUI();
             DisplayWindowPaintAllBlack();
@@ -75,7 +75,7 @@ namespace ValroZo
             alarmDlg1.SetAvailableAlarmOutputCount(nOutputCount);
 
             Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, m_nCamNo, null, 0, &eCamType, &eLicense, &bThermal, 0);
-            alarmDlg1.SetAsFixedCamera(Module1.apk(m_pSystemConnection, m_nCamNo) == ECamType.CAM_TYPE_FIXED);
+            alarmDlg1.SetAsFixedCamera(Module1.GetCameraType(m_pSystemConnection, m_nCamNo) == ECamType.CAM_TYPE_FIXED);
 
             // A camera always has one pattern at least.
             if (Module1.ConfigServerSystem_GetAlarmCount(m_pConfigTemp, m_nCamNo) <= 0)
@@ -178,7 +178,7 @@ namespace ValroZo
         private unsafe void SetCameraTypes()
         {
             for (int ii = 0; ii < 32; ++ii)
-                alarmDlg1.SetCameraType(ii, (int)Module1.apk(m_pSystemConnection, ii));
+                alarmDlg1.SetCameraType(ii, (int)Module1.GetCameraType(m_pSystemConnection, ii));
         }
 
         /// <summary>
@@ -193,15 +193,15 @@ namespace ValroZo
 
             SetCameraTypes();
 
-            int nlCamNo = Module1.bcf(m_pUserPermissionManager, m_nCamNo);
+            int nlCamNo = Module1.FindCamera4(m_pUserPermissionManager, m_nCamNo);
             m_nCamNo = nlCamNo;
             alarmDlg1.SelectCamera(nlCamNo);
             int nLastUnlockedCamera = 0;
             for (ii = 0; ii < m_nCamCount; ++ii)
             {
-                bool bCamLocked = !Module1.bbv(m_pUserPermissionManager, ii);
+                bool bCamLocked = !Module1.HasCameraPermissionBit6(m_pUserPermissionManager, ii);
                 alarmDlg1.LockCamera(ii, bCamLocked);
-                if (Module1.bbq(m_pUserPermissionManager, ii))
+                if (Module1.IsCameraEnabled(m_pUserPermissionManager, ii))
                     nLastUnlockedCamera = ii;
             }
             alarmDlg1.CameraCount = nLastUnlockedCamera + 1;

@@ -115,9 +115,9 @@ namespace ValroZo
         {
             unsafe
 			{
-				NT.LiveViewerConnect(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort,
+				Module1.SetConnectionInfo(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort,
 					m_nCamNo, m_pUsername, m_pPassword, m_eRtspTunneling);
-				NT.LiveViewerStart(m_pLiveViewer);
+				Module1.Open(m_pLiveViewer);
 			}
             FillGUI();
         }
@@ -126,7 +126,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.LiveViewerDisconnect(m_pLiveViewer);
+                Module1.Close(m_pLiveViewer);
             }
            	// Only a camera switch keeps data; closing and cancelling pass false.
            	if (bKeepData)
@@ -143,7 +143,7 @@ namespace ValroZo
             {
                 unsafe
                 {
-                    cameraDlg1.SetCameraType(nCamNo, (int)NT.GetCameraType(m_pSystemConnection, nCamNo));
+                    cameraDlg1.SetCameraType(nCamNo, (int)Module1.GetCameraType(m_pSystemConnection, nCamNo));
                 }
             }
         }
@@ -157,16 +157,16 @@ namespace ValroZo
 
             unsafe
             {
-                m_nCamNo = NT.GetPermittedCamNo(m_pUserPermissionManager, m_nCamNo);
+                m_nCamNo = Module1.FindAllowedCamera(m_pUserPermissionManager, m_nCamNo);
                 cameraDlg1.SelectCamera(m_nCamNo);
                 int nFirstFreeCamera = 0;
                 for (int nCamNo = 0; nCamNo < m_nCamCount; ++nCamNo)
                 {
-                    cameraDlg1.LockCamera(nCamNo, !NT.IsCameraConfigAllowed(m_pUserPermissionManager, nCamNo));
+                    cameraDlg1.LockCamera(nCamNo, !Module1.IsCameraAllowed(m_pUserPermissionManager, nCamNo));
                     // nFirstFreeCamera ends as the highest available index, not the first; with
                     // cameras 0, 2 and 5 available it is 5, giving a count of 6. With none
                     // available it stays 0 and the count is 1.
-                    if (NT.IsCameraAvailable(m_pUserPermissionManager, nCamNo))
+                    if (Module1.IsCameraAllowed(m_pUserPermissionManager, nCamNo))
                         nFirstFreeCamera = nCamNo;
                 }
                 cameraDlg1.CameraCount = nFirstFreeCamera + 1;
@@ -182,12 +182,26 @@ namespace ValroZo
 
             sFilePath = null;
             // The default title is used when the ini file or the key is absent.
-            NT.ReadIniString(ref sFilePath, "LABELS", "LB_WINDOW_TITLE", "Camera Configuration", sInstalledPath, "Camera.ini");
+            Module1.agv(ref sFilePath, "LABELS", "LB_WINDOW_TITLE", "Camera Configuration", sInstalledPath, "Camera.ini");
             Text = sFilePath;
 
             cameraDlg1.LoadOemSkin(new String(m_pInstalledPath));
         }
 
+
+		/// <summary>
+		/// The camera names and the PTZ controls the selected camera allows.
+		/// </summary>
+		unsafe private void FillGUI()
+		{
+			bool bAbsolute = false;
+			ECamType eCamType = ECamType.CAM_TYPE_NONE;
+
+			cameraDlg1.SetAllCameraNames(m_sCameraNameArray);
+			Module1.GetCamera(m_pSystemConnection, m_nCamNo, null, 0, null, &bAbsolute, &eCamType, null);
+			cameraDlg1.SetAsFixedCamera(eCamType != ECamType.CAM_TYPE_PTZ);
+			cameraDlg1.EnablePtzControls(true, bAbsolute);
+		}
 
 		unsafe private void RefreshFromGUI()
 		{
@@ -251,7 +265,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_DOWN);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_DOWN);
             }
         }
 
@@ -259,7 +273,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_ENTER);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_ENTER);
             }
         }
 
@@ -267,7 +281,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_ESCAPE);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_ESCAPE);
             }
         }
 
@@ -275,7 +289,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendLensCommand(m_pLiveViewer, ELensCmd.CAM_LENS_CMD_FOCUS_FAR);
+                Module1.CameraLens(m_pLiveViewer, ELensCmd.CAM_LENS_CMD_FOCUS_FAR);
             }
         }
 
@@ -283,7 +297,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendLensCommand(m_pLiveViewer, ELensCmd.CAM_LENS_CMD_FOCUS_NEAR);
+                Module1.CameraLens(m_pLiveViewer, ELensCmd.CAM_LENS_CMD_FOCUS_NEAR);
             }
         }
 
@@ -291,7 +305,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_CLOSE);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_CLOSE);
             }
         }
 
@@ -299,7 +313,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendLensCommand(m_pLiveViewer, ELensCmd.CAM_LENS_CMD_IRIS_CLOSE);
+                Module1.CameraLens(m_pLiveViewer, ELensCmd.CAM_LENS_CMD_IRIS_CLOSE);
             }
         }
 
@@ -307,7 +321,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendLensCommand(m_pLiveViewer, ELensCmd.CAM_LENS_CMD_IRIS_OPEN);
+                Module1.CameraLens(m_pLiveViewer, ELensCmd.CAM_LENS_CMD_IRIS_OPEN);
             }
         }
 
@@ -315,7 +329,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_LEFT);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_LEFT);
             }
         }
 
@@ -323,7 +337,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_MINUS);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_MINUS);
             }
         }
 
@@ -331,7 +345,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_OK);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_OK);
             }
         }
 
@@ -339,7 +353,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_PLUS);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_PLUS);
             }
         }
 
@@ -347,7 +361,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_RESET);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_RESET);
             }
         }
 
@@ -355,7 +369,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_RIGHT);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_RIGHT);
             }
         }
 
@@ -363,7 +377,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_OPEN);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_OPEN);
             }
         }
 
@@ -371,7 +385,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.SendOsdMenuCommand(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_UP);
+                Module1.OsdMenu(m_pLiveViewer, ECamOsdMenu.CAM_OSD_MENU_UP);
             }
         }
 
@@ -399,7 +413,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.MovePtzAbsolute(m_pLiveViewer, (int)e.nParam1, (int)e.nParam2, 0.0f, true, true, false);
+                Module1.PtzAbsoluteMove(m_pLiveViewer, (int)e.nParam1, (int)e.nParam2, 0.0f, true, true, false);
             }
         }
 
@@ -409,7 +423,7 @@ namespace ValroZo
             {
                 // The direction or speed code travels as an int but the native call takes a byte,
                 // so values above 255 lose their high bits.
-                NT.StartPtz(m_pLiveViewer, (byte)((int)e.nParam1));
+                Module1.ManualPtzStart(m_pLiveViewer, (byte)((int)e.nParam1));
             }
         }
 
@@ -417,7 +431,27 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.StopPtz(m_pLiveViewer);
+                Module1.ManualPtzStop(m_pLiveViewer);
+            }
+        }
+
+        /// <summary>
+        /// A rectangle drawn on the video zooms in on it (mode 5), a right click zooms out around
+        /// the point (mode 3).
+        /// </summary>
+        private void cameraDlg1_WindowRectDrawn(object sender, PositionEventArgs e)
+        {
+            unsafe
+            {
+                Module1.PtzWindowMove(m_pLiveViewer, 5, (int)e.nX1, (int)e.nY1, (int)e.nX2, (int)e.nY2, (int)e.nWidth, (int)e.nHeight);
+            }
+        }
+
+        private void cameraDlg1_WindowRightClick(object sender, PositionEventArgs e)
+        {
+            unsafe
+            {
+                Module1.PtzWindowMove(m_pLiveViewer, 3, (int)e.nX1, (int)e.nY1, (int)e.nX1 + 1, (int)e.nY1 + 1, (int)e.nWidth, (int)e.nHeight);
             }
         }
 
@@ -430,7 +464,7 @@ namespace ValroZo
             unsafe
             {
                 // Only the zoom flag is set, so the zero pan and tilt values are not applied.
-                NT.MovePtzAbsolute(m_pLiveViewer, 0.0f, 0.0f, (int)e.nParam1, false, false, true);
+                Module1.PtzAbsoluteMove(m_pLiveViewer, 0.0f, 0.0f, (int)e.nParam1, false, false, true);
             }
         }
 
@@ -438,7 +472,7 @@ namespace ValroZo
         {
             unsafe
             {
-                NT.TestWatchdog(m_pSystemConnection);
+                Module1.RequestTestWatchdog(m_pSystemConnection);
             }
         }
 	}

@@ -19,11 +19,37 @@ namespace ValroZo
         protected unsafe stCfgFileEmailSettings * m_pEmailSettingsOriginal;
         protected unsafe stCfgFileEmailSettings * m_pEmailSettingsTemp;
 
+        protected string m_sTestSubject;
+        protected string m_sTestBody;
+        protected string m_sMsgTestSucceed1;
+        protected string m_sMsgTestSucceed2;
+        protected string m_sMsgTestFailed1;
+        protected string m_sMsgTestFailed2;
+
+        public unsafe EmailSettingsForm()
+        {
+            InitializeComponent();
+
+            m_pInstalledPath = (sbyte *)Module1.AllocateZeroed(260);
+            m_pEmailSettingsOriginal = (stCfgFileEmailSettings *)Module1.AllocateZeroed(sizeof(stCfgFileEmailSettings));
+            m_pEmailSettingsTemp = (stCfgFileEmailSettings *)Module1.AllocateZeroed(sizeof(stCfgFileEmailSettings));
+        }
+
         public unsafe void SetInstalledPath(sbyte * pPath)
         {
             // Copies at most 260 bytes, path terminator included, into the buffer m_pInstalledPath
             // already points to; that buffer must exist before this call.
-            NT.strcpy_s(m_pInstalledPath, 260, pPath);
+            Module1.strcpy_s(m_pInstalledPath, 260, pPath);
+        }
+
+        /// <summary>
+        /// The dialog shows a copy of these settings; Accept writes the copy returned by
+        /// GetModifiedConfig.
+        /// </summary>
+        public unsafe void SetOriginalConfig(stCfgFileEmailSettings* pEmailSettings)
+        {
+            *m_pEmailSettingsOriginal = *pEmailSettings;
+            *m_pEmailSettingsTemp = *pEmailSettings;
         }
 
         public unsafe void SetSystemConnection(CVstSystemConnectionWrapper* pSystemConnection)
@@ -85,19 +111,19 @@ namespace ValroZo
             {
                 // The allocator arguments must match those used for the allocation, or the memory
                 // goes back to a different pool.
-                NT.FreeMemory(NT.GetAllocator(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pInstalledPath);
+                Module1.bso(Module1.bsm(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pInstalledPath);
                 m_pInstalledPath = null;
             }
             stCfgFileEmailSettings * pEmailSettingsOriginal = m_pEmailSettingsOriginal;
             if (pEmailSettingsOriginal != null)
             {
-                NT.FreeMemory(NT.GetAllocator(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsOriginal);
+                Module1.bso(Module1.bsm(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsOriginal);
                 m_pEmailSettingsOriginal = null;
             }
             stCfgFileEmailSettings * pEmailSettingsTemp = m_pEmailSettingsTemp;
             if (pEmailSettingsTemp != null)
             {
-                NT.FreeMemory(NT.GetAllocator(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsTemp);
+                Module1.bso(Module1.bsm(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsTemp);
                 m_pEmailSettingsTemp = null;
             }
         }
@@ -115,8 +141,14 @@ namespace ValroZo
             string sInstalledPath = new String(m_pInstalledPath) + @"\Captions";
 
             sFilePath = null;
-            NT.ReadIniString(ref sFilePath, "LABELS", "LB_WINDOW_TITLE", "Email Settings", sInstalledPath, "EmailSettings.ini");
+            Module1.agv(ref sFilePath, "LABELS", "LB_WINDOW_TITLE", "Email Settings", sInstalledPath, "EmailSettings.ini");
 			Text = sFilePath;
+            Module1.agv(ref m_sTestSubject, "MESSAGES", "MSG_TEST_SUBJECT", "Test E-mail", sInstalledPath, "EmailSettings.ini");
+            Module1.agv(ref m_sTestBody, "MESSAGES", "MSG_TEST_BODY", "This is a test e-mail sent by the video server.", sInstalledPath, "EmailSettings.ini");
+            Module1.agv(ref m_sMsgTestSucceed1, "MESSAGES", "MSG_TEST_SUCCEED1", "Test E-mail Sent", sInstalledPath, "EmailSettings.ini");
+            Module1.agv(ref m_sMsgTestSucceed2, "MESSAGES", "MSG_TEST_SUCCEED2", "The server sent the test e-mail.", sInstalledPath, "EmailSettings.ini");
+            Module1.agv(ref m_sMsgTestFailed1, "MESSAGES", "MSG_TEST_FAILED1", "Test E-mail Failed", sInstalledPath, "EmailSettings.ini");
+            Module1.agv(ref m_sMsgTestFailed2, "MESSAGES", "MSG_TEST_FAILED2", "The server could not send the test e-mail. SMTP error:", sInstalledPath, "EmailSettings.ini");
 
             emailSettingsDlg1.LoadOemSkin(new String(m_pInstalledPath));
         }
@@ -125,13 +157,13 @@ namespace ValroZo
 		unsafe protected void RefreshFromGUI()
 		{
             *(sbyte *)m_pEmailSettingsTemp = emailSettingsDlg1.EnableEmailNotifications ? (sbyte)1 : (sbyte)0;
-            NT.CopyStringToBuffer((sbyte *)m_pEmailSettingsTemp + 2, 256, emailSettingsDlg1.SmtpServer);
-            // Ports above 32767 wrap to negative values when stored as a short.
+            Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 2, 256, emailSettingsDlg1.SmtpServer);
+            // Stored in 16 bits; FillGUI reads them back unsigned.
             short dNewVal = (short)emailSettingsDlg1.SmtpPort;
             *(short *)((sbyte *)m_pEmailSettingsTemp + 258) = dNewVal;
-            NT.CopyStringToBuffer((sbyte *)m_pEmailSettingsTemp + 1028, 256, emailSettingsDlg1.SendTo);
-            NT.CopyStringToBuffer((sbyte *)m_pEmailSettingsTemp + 1540, 256, emailSettingsDlg1.SendToCC);
-            NT.CopyStringToBuffer((sbyte *)m_pEmailSettingsTemp + 516, 256, emailSettingsDlg1.SendFrom);
+            Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 1028, 256, emailSettingsDlg1.SendTo);
+            Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 1540, 256, emailSettingsDlg1.SendToCC);
+            Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 516, 256, emailSettingsDlg1.SendFrom);
             dNewVal = (short)emailSettingsDlg1.Resolution;
             *(short *)((sbyte *)m_pEmailSettingsTemp + 2312) = dNewVal;
             dNewVal = (short)emailSettingsDlg1.Compression;
@@ -140,8 +172,8 @@ namespace ValroZo
             *(bool *)((sbyte *)m_pEmailSettingsTemp + 2310) = emailSettingsDlg1.IncludeDetectionBoxes;
             *(bool *)((sbyte *)m_pEmailSettingsTemp + 1796) = emailSettingsDlg1.UseSSL;
             *(bool *)((sbyte *)m_pEmailSettingsTemp + 2316) = emailSettingsDlg1.UseAuthentication;
-            NT.CopyStringToBuffer((sbyte *)m_pEmailSettingsTemp + 1797, 256, emailSettingsDlg1.Username);
-            NT.CopyStringToBuffer((sbyte *)m_pEmailSettingsTemp + 2053, 256, emailSettingsDlg1.Password);
+            Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 1797, 256, emailSettingsDlg1.Username);
+            Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 2053, 256, emailSettingsDlg1.Password);
 		}
 
 		/// <summary>
@@ -154,7 +186,7 @@ namespace ValroZo
             // as true.
             emailSettingsDlg1.EnableEmailNotifications = (bool)(*(sbyte *)m_pEmailSettingsOriginal == 1);
             emailSettingsDlg1.SmtpServer = new String((sbyte *)m_pEmailSettingsOriginal + 2);
-            emailSettingsDlg1.SmtpPort = (int)(*(short *)((sbyte *)m_pEmailSettingsOriginal + 258));
+            emailSettingsDlg1.SmtpPort = (int)(*(ushort *)((sbyte *)m_pEmailSettingsOriginal + 258));
             emailSettingsDlg1.SendFrom = new String((sbyte *)m_pEmailSettingsOriginal + 516);
             emailSettingsDlg1.SendTo = new String((sbyte *)m_pEmailSettingsOriginal + 1028);
             emailSettingsDlg1.SendToCC = new String((sbyte *)m_pEmailSettingsOriginal + 1540);
@@ -222,6 +254,34 @@ namespace ValroZo
         private void emailSettingsDlg1_ButtonCancel(object sender, EventArgs e)
         {
             ButtonCancelInternal();
+        }
+
+        /// <summary>
+        /// The server sends a test e-mail with the settings shown now, accepted or not, and the
+        /// answer is shown.
+        /// </summary>
+        private unsafe void emailSettingsDlg1_ButtonTest(object sender, EventArgs e)
+        {
+            stSmtpSettings oSmtpSettings = new stSmtpSettings();
+            sbyte * pSubject = stackalloc sbyte[256];
+            sbyte * pBody = stackalloc sbyte[1024];
+            short nSmtpErrorCode = 0;
+
+            Module1.CopyStringAnsi(oSmtpSettings.szServer, 256, emailSettingsDlg1.SmtpServer);
+            oSmtpSettings.nPort = emailSettingsDlg1.SmtpPort;
+            oSmtpSettings.bSSL = emailSettingsDlg1.UseSSL ? (byte)1 : (byte)0;
+            oSmtpSettings.bAuthentication = emailSettingsDlg1.UseAuthentication ? (byte)1 : (byte)0;
+            Module1.CopyStringAnsi(oSmtpSettings.szUserName, 256, emailSettingsDlg1.Username);
+            Module1.CopyStringAnsi(oSmtpSettings.szPassword, 256, emailSettingsDlg1.Password);
+            Module1.CopyStringAnsi(oSmtpSettings.szFrom, 256, emailSettingsDlg1.SendFrom);
+            Module1.CopyStringAnsi(oSmtpSettings.szTo, 256, emailSettingsDlg1.SendTo);
+            Module1.CopyStringAnsi(pSubject, 256, m_sTestSubject);
+            Module1.CopyStringAnsi(pBody, 1024, m_sTestBody);
+
+            if (Module1.RequestTestEmail(m_pSystemConnection, &oSmtpSettings, pSubject, pBody, &nSmtpErrorCode) == EErr.VSTERR_NONE && nSmtpErrorCode == 0)
+                emailSettingsDlg1.ShowMessageBox(m_sMsgTestSucceed1, m_sMsgTestSucceed2, 3L);
+            else
+                emailSettingsDlg1.ShowMessageBox(m_sMsgTestFailed1, m_sMsgTestFailed2 + " " + nSmtpErrorCode, 2L);
         }
 
 		#region Windows Form Designer generated code

@@ -3,20 +3,22 @@ using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VertXDll;
 
 namespace ValroZo
 {
-    public partial class FtpSettingsForm : System.Windows.Forms.Form
+    public unsafe partial class FtpSettingsForm : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Only builds the controls; the unmanaged buffers and installed path are supplied by the
-        /// owner before the form is shown, and Load reads them.
+        /// Builds the controls and the unmanaged buffers; the owner fills them with SetInstalledPath
+        /// and SetOriginalConfig before the form is shown, and Load reads them.
         /// </summary>
         public FtpSettingsForm()
         {
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
+            m_pInstalledPath = (IntPtr)Module1.AllocateZeroed(260);
+            m_pFtpSettingsOriginal = (IntPtr)Module1.AllocateZeroed(sizeof(stCfgFileFtpSettings));
+            m_pFtpSettingsTemp = (IntPtr)Module1.AllocateZeroed(sizeof(stCfgFileFtpSettings));
         }
 
 		//Form overrides dispose to clean up the component list.
@@ -58,7 +60,15 @@ namespace ValroZo
         /// </summary>
         public unsafe void SetInstalledPath(sbyte* pPath)
         {
-            CStr.strcpy_s(m_pInstalledPath, 260u, new IntPtr(pPath));
+            Module1.strcpy_s((sbyte*)m_pInstalledPath, 260u, pPath);
+        }
+        /// <summary>
+        /// The dialog shows a copy of these settings; Accept writes the working copy.
+        /// </summary>
+        public void SetOriginalConfig(stCfgFileFtpSettings* pFtpSettings)
+        {
+            *(stCfgFileFtpSettings*)m_pFtpSettingsOriginal = *pFtpSettings;
+            *(stCfgFileFtpSettings*)m_pFtpSettingsTemp = *pFtpSettings;
         }
         /// <summary>
         /// Hands out the working buffer itself, not a copy; it stays valid only until this form is
@@ -87,17 +97,17 @@ namespace ValroZo
         { 
             if (m_pInstalledPath != IntPtr.Zero)
             { 
-                CMem.free(CMem.SUB_SYSTEM_DIALOG_SYS, m_pInstalledPath);
+                Module1.bso(null, (void*)m_pInstalledPath);
                 m_pInstalledPath = IntPtr.Zero;
             }
             if (m_pFtpSettingsOriginal != IntPtr.Zero)
             { 
-                CMem.free(CMem.SUB_SYSTEM_DIALOG_SYS, m_pFtpSettingsOriginal);
+                Module1.bso(null, (void*)m_pFtpSettingsOriginal);
                 m_pFtpSettingsOriginal = IntPtr.Zero;
             }
             if (m_pFtpSettingsTemp != IntPtr.Zero)
             { 
-                CMem.free(CMem.SUB_SYSTEM_DIALOG_SYS, m_pFtpSettingsTemp);
+                Module1.bso(null, (void*)m_pFtpSettingsTemp);
                 m_pFtpSettingsTemp = IntPtr.Zero;
             }
         }
@@ -118,10 +128,10 @@ namespace ValroZo
 
             // The caption file is read from the "Captions" folder under the installed path, with
             // "FTP Settings" used when the key is absent.
-            var tempstrArray = m_pInstalledPath.ConvertToString();
+            var tempstrArray = Marshal.PtrToStringAnsi(m_pInstalledPath);
             string tempString = tempstrArray + @"\" + "Captions";
             sCaption = "";
-            CIni.mGetValue2(out sCaption, "LABELS", "LB_WINDOW_TITLE", "FTP Settings", tempString, "FtpSettings.ini");
+            Module1.agv(ref sCaption, "LABELS", "LB_WINDOW_TITLE", "FTP Settings", tempString, "FtpSettings.ini");
             Text = sCaption;
 
             ftpSettingsDlg1.LoadOemSkin(tempstrArray);
@@ -135,47 +145,47 @@ namespace ValroZo
         protected void RefreshFromGUI()
         {
             if (ftpSettingsDlg1.EnableFtpNotifications == true)
-                CConverter.memcpy(m_pFtpSettingsTemp, CConverter.ToByte(1), 0, 1);
+                Marshal.WriteByte(m_pFtpSettingsTemp, 1);
             else
-                CConverter.memcpy(m_pFtpSettingsTemp, CConverter.ToByte(0), 0, 1);
+                Marshal.WriteByte(m_pFtpSettingsTemp, 0);
 
             //Address 1
-            CStr.strcpy_s(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 2), 512u, ftpSettingsDlg1.Address1);
+            Module1.CopyStringAnsi((sbyte*)(m_pFtpSettingsTemp + 2), 512u, ftpSettingsDlg1.Address1);
             // Port goes right after the 512-byte address field: 2 + 512 = 516.
-            CArray.SetMem32(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 516), ftpSettingsDlg1.Port1);
+            Marshal.WriteInt32(m_pFtpSettingsTemp + 516, ftpSettingsDlg1.Port1);
 
             //Username 1
-            CStr.strcpy_s(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 520), 256u, ftpSettingsDlg1.Username1);
+            Module1.CopyStringAnsi((sbyte*)(m_pFtpSettingsTemp + 520), 256u, ftpSettingsDlg1.Username1);
             
             //Password 1
-            CStr.strcpy_s(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 776), 256u, ftpSettingsDlg1.Password1);
+            Module1.CopyStringAnsi((sbyte*)(m_pFtpSettingsTemp + 776), 256u, ftpSettingsDlg1.Password1);
 
             //Address 2
-            CStr.strcpy_s(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 1032), 512u, ftpSettingsDlg1.Address2);
-            CArray.SetMem32(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 1544), ftpSettingsDlg1.Port2);
+            Module1.CopyStringAnsi((sbyte*)(m_pFtpSettingsTemp + 1032), 512u, ftpSettingsDlg1.Address2);
+            Marshal.WriteInt32(m_pFtpSettingsTemp + 1544, ftpSettingsDlg1.Port2);
 
             //Username 2
-            CStr.strcpy_s(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 1548), 256u, ftpSettingsDlg1.Username2);
+            Module1.CopyStringAnsi((sbyte*)(m_pFtpSettingsTemp + 1548), 256u, ftpSettingsDlg1.Username2);
 
             //Password 2
-            CStr.strcpy_s(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 1804), 256u, ftpSettingsDlg1.Password2);
+            Module1.CopyStringAnsi((sbyte*)(m_pFtpSettingsTemp + 1804), 256u, ftpSettingsDlg1.Password2);
             // The alternate-server flag is byte 1, next to the enable flag at byte 0.
             if (ftpSettingsDlg1.UseAlternateServer == true)
-                CConverter.memcpy(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 1), CConverter.ToByte(1), 0, 1);
+                Marshal.WriteByte(m_pFtpSettingsTemp + 1, 1);
             else
-                CConverter.memcpy(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 1), CConverter.ToByte(0), 0, 1);
+                Marshal.WriteByte(m_pFtpSettingsTemp + 1, 0);
 
             // Five 4-byte ints in a row: 2060, 2064, 2068, 2072, 2076; the detection flag follows
             // at 2076 + 4 = 2080.
-            CArray.SetMem32(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 2060), ftpSettingsDlg1.ImageSec);
-            CArray.SetMem32(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 2064), ftpSettingsDlg1.PreAlarm);
-            CArray.SetMem32(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 2068), ftpSettingsDlg1.PostAlarm);
-            CArray.SetMem32(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 2072), ftpSettingsDlg1.Resolution);
-            CArray.SetMem32(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 2076), ftpSettingsDlg1.Compression);
+            Marshal.WriteInt32(m_pFtpSettingsTemp + 2060, ftpSettingsDlg1.ImageSec);
+            Marshal.WriteInt32(m_pFtpSettingsTemp + 2064, ftpSettingsDlg1.PreAlarm);
+            Marshal.WriteInt32(m_pFtpSettingsTemp + 2068, ftpSettingsDlg1.PostAlarm);
+            Marshal.WriteInt32(m_pFtpSettingsTemp + 2072, ftpSettingsDlg1.Resolution);
+            Marshal.WriteInt32(m_pFtpSettingsTemp + 2076, ftpSettingsDlg1.Compression);
             if (ftpSettingsDlg1.IncludeDetectionBoxes == true)
-                CConverter.memcpy(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 2080), CConverter.ToByte(1), 0, 1);
+                Marshal.WriteByte(m_pFtpSettingsTemp + 2080, 1);
             else
-                CConverter.memcpy(new IntPtr(m_pFtpSettingsTemp.ToInt32() + 2080), CConverter.ToByte(0), 0, 1);
+                Marshal.WriteByte(m_pFtpSettingsTemp + 2080, 0);
         }
         /// <summary>
         /// Reads from the original buffer, not the working one, so the dialog always opens with the
@@ -192,38 +202,38 @@ namespace ValroZo
             ftpSettingsDlg1.EnableFtpNotifications = bValue == 1 ? true : false;
 
             //Address 1
-            ftpSettingsDlg1.Address1 = (new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 2))).ConvertToString();
-            ftpSettingsDlg1.Port1 = Marshal.ReadInt32(new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 516)));
+            ftpSettingsDlg1.Address1 = Marshal.PtrToStringAnsi(m_pFtpSettingsOriginal + 2);
+            ftpSettingsDlg1.Port1 = Marshal.ReadInt32(m_pFtpSettingsOriginal + 516);
 
             //Username 1
-            ftpSettingsDlg1.Username1 = new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 520)).ConvertToString();
+            ftpSettingsDlg1.Username1 = Marshal.PtrToStringAnsi(m_pFtpSettingsOriginal + 520);
 
             //Password 1
-            ftpSettingsDlg1.Password1 = new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 776)).ConvertToString();
+            ftpSettingsDlg1.Password1 = Marshal.PtrToStringAnsi(m_pFtpSettingsOriginal + 776);
 
             //Address 2
-            ftpSettingsDlg1.Address2 = new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 1032)).ConvertToString();
-            ftpSettingsDlg1.Port2 = Marshal.ReadInt32(new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 1544)));
+            ftpSettingsDlg1.Address2 = Marshal.PtrToStringAnsi(m_pFtpSettingsOriginal + 1032);
+            ftpSettingsDlg1.Port2 = Marshal.ReadInt32(m_pFtpSettingsOriginal + 1544);
 
             //Username 2
-            ftpSettingsDlg1.Username2 = new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 1548)).ConvertToString();
+            ftpSettingsDlg1.Username2 = Marshal.PtrToStringAnsi(m_pFtpSettingsOriginal + 1548);
 
             //Password 2
-            ftpSettingsDlg1.Password2 = new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 1804)).ConvertToString();
+            ftpSettingsDlg1.Password2 = Marshal.PtrToStringAnsi(m_pFtpSettingsOriginal + 1804);
 
             bValue = 0;
-            if (Marshal.ReadByte(new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 1))) == 1)
+            if (Marshal.ReadByte(m_pFtpSettingsOriginal + 1) == 1)
                 bValue = 1;
             ftpSettingsDlg1.UseAlternateServer = bValue == 1 ? true : false;
 
-            ftpSettingsDlg1.ImageSec = Marshal.ReadInt32(new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 2060)));
-            ftpSettingsDlg1.PreAlarm = Marshal.ReadInt32(new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 2064)));
-            ftpSettingsDlg1.PostAlarm = Marshal.ReadInt32(new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 2068)));
-            ftpSettingsDlg1.Resolution = Marshal.ReadInt32(new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 2072)));
-            ftpSettingsDlg1.Compression = Marshal.ReadInt32(new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 2076)));
+            ftpSettingsDlg1.ImageSec = Marshal.ReadInt32(m_pFtpSettingsOriginal + 2060);
+            ftpSettingsDlg1.PreAlarm = Marshal.ReadInt32(m_pFtpSettingsOriginal + 2064);
+            ftpSettingsDlg1.PostAlarm = Marshal.ReadInt32(m_pFtpSettingsOriginal + 2068);
+            ftpSettingsDlg1.Resolution = Marshal.ReadInt32(m_pFtpSettingsOriginal + 2072);
+            ftpSettingsDlg1.Compression = Marshal.ReadInt32(m_pFtpSettingsOriginal + 2076);
 
             bValue = 0;
-            if (Marshal.ReadByte(new IntPtr((m_pFtpSettingsOriginal.ToInt32() + 2080))) == 1)
+            if (Marshal.ReadByte(m_pFtpSettingsOriginal + 2080) == 1)
                 bValue = 1;
             ftpSettingsDlg1.IncludeDetectionBoxes = bValue == 1 ? true : false;
         }

@@ -45,6 +45,168 @@ namespace ValroZo
         }
 
         /// <summary>
+        /// Limits come from the server details; the dialog is shown before the camera is entered
+        /// so that its own Load has filled its lists when FillGUI selects in them.
+        /// </summary>
+        protected override EErr OnFormOpened(EErr nConnectionResult)
+        {
+            EErr eErr = RefreshServerDetails();
+            if (eErr != EErr.ERR_NONE)
+                return eErr;
+            m_nMaxPtzCameraCount = m_nConfigurableCamCount;
+            m_nMaxTrackingCameraCount = m_bAllowRecording ? m_nConfigurableCamCount : 0;
+
+            LockUnavailableCameras();
+            DisplayWindowAdd((HWND__*)generalDlg1.GetHeaderVideoWnd().ToPointer(), true, true);
+            generalDlg1.Visible = true;
+            FillVideoFormats();
+            EnterCamera();
+            StartUpdating();
+            return nConnectionResult;
+        }
+
+        protected override void Cleanup()
+        {
+            if (m_pConfigValidator != IntPtr.Zero)
+            {
+                Marshal.FreeHGlobal(m_pConfigValidator);
+                m_pConfigValidator = IntPtr.Zero;
+            }
+            base.Cleanup();
+        }
+
+        private void LoadOemSkin()
+        {
+            string sFolder = new string(m_pInstalledPath) + "\\Captions";
+            string s = null;
+
+            Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "General Settings", sFolder, "General.ini");
+            Text = s;
+            Module1.agv(ref m_sLabelMjpeg, "LABELS", "LB_MJPEG", "MJPEG", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgTooManyCameras, "MESSAGES", "MSG_TOO_MANY_CAMERAS", "The licence does not allow this many cameras.", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgTooManyPtz, "MESSAGES", "MSG_TOO_MANY_PTZ", "The licence does not allow this many PTZ cameras.", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgTooManyFixed, "MESSAGES", "MSG_TOO_MANY_FIXED", "The licence does not allow this many fixed cameras.", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgTooManyRecord, "MESSAGES", "MSG_TOO_MANY_RECORD", "The licence does not allow this many recording cameras.", sFolder, "General.ini");
+            generalDlg1.LoadOemSkin(new string(m_pInstalledPath));
+        }
+
+        //------------------------------------------------------------------------
+        /// <summary>
+        /// Every record is read before the dialog is set, because setting it raises the change
+        /// events that store the dialog again. An absent record reads as zeros.
+        /// </summary>
+        private void FillGUI()
+        {
+            sbyte* pName = stackalloc sbyte[256];
+            ECamType eCamType = ECamType.CAM_TYPE_NONE;
+            ECamLicense eLicense = ECamLicense.CAM_LICENSE_NONE;
+            bool bThermal = false;
+            stCfgFileCommunication oComm = new stCfgFileCommunication();
+            stCfgFileVideoSource oSource = new stCfgFileVideoSource();
+            int* pIds = (int*)oComm.aReserved;
+
+            *pName = 0;
+            Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, m_nCamNo, pName, 256, &eCamType, &eLicense, &bThermal, 0);
+            Module1.ConfigServerSystem_GetCommunication(m_pConfigTemp, m_nCamNo, &oComm);
+            Module1.ConfigServerSystem_GetVideoSource(m_pConfigTemp, m_nCamNo, &oSource);
+
+            generalDlg1.SetAllCameraNames(m_sCameraNameArray);
+            generalDlg1.CameraName = new string(pName);
+            generalDlg1.SetCameraType((int)eCamType, bThermal);
+            generalDlg1.SetTrackingType((int)eLicense);
+            generalDlg1.SetCamConnectionTypePtz(oSource.nSourceType);
+            generalDlg1.SetCamConnectionTypeFixed(oSource.nSourceType);
+            // The record has no brand and model fields; their ids ride in its first two reserved ints.
+            generalDlg1.SetCamera(pIds[0], pIds[1], oComm.nProtocol, pIds[0], pIds[1], oComm.nProtocol,
+                pIds[0], pIds[1], oComm.nProtocol, pIds[0], pIds[1], oComm.nProtocol);
+            generalDlg1.SetLocalVideoSource(oSource.nInput);
+            generalDlg1.RtspUrl = new string(oSource.szUrl);
+            generalDlg1.SetNetCamStreamProfile(oSource.nStreamProfile);
+            generalDlg1.Port = oComm.nComPort;
+            generalDlg1.BaudRate = oComm.nBaudRate;
+            generalDlg1.CameraID = oComm.nAddress;
+            generalDlg1.NetworkAddress = new string(oComm.szAddress);
+            generalDlg1.NetworkPort = oComm.nPort;
+            generalDlg1.NetworkUsername = new string(oComm.szUserName);
+            generalDlg1.NetworkPassword = new string(oComm.szPassword);
+        }
+
+        /// <summary>
+        /// Read, change, write: what the dialog does not show stays as stored.
+        /// </summary>
+        private void RefreshFromGUI()
+        {
+            sbyte* pName = stackalloc sbyte[256];
+            bool bThermal = false;
+            stCfgFileCommunication oComm = new stCfgFileCommunication();
+            stCfgFileVideoSource oSource = new stCfgFileVideoSource();
+            int* pIds = (int*)oComm.aReserved;
+            ECamType eCamType = (ECamType)generalDlg1.GetCameraType(ref bThermal);
+
+            Module1.ConfigServerSystem_GetCommunication(m_pConfigTemp, m_nCamNo, &oComm);
+            Module1.ConfigServerSystem_GetVideoSource(m_pConfigTemp, m_nCamNo, &oSource);
+
+            m_sCameraNameArray[m_nCamNo] = generalDlg1.CameraName;
+            Module1.CopyStringAnsi(pName, 256, generalDlg1.CameraName);
+            Module1.ConfigServerSystemSetCameraDetails(m_pConfigTemp, m_nCamNo, pName, eCamType, (ECamLicense)generalDlg1.GetTrackingType(), bThermal, 0);
+
+            oSource.nSourceType = generalDlg1.GetConnectionTypeCurrent();
+            oSource.nInput = generalDlg1.GetLocalVideoSource();
+            Module1.CopyStringAnsi(oSource.szUrl, 512, generalDlg1.RtspUrl);
+            oSource.nStreamProfile = generalDlg1.GetNetCamStreamProfile();
+            Module1.ConfigServerSystem_SetVideoSource(m_pConfigTemp, m_nCamNo, &oSource);
+
+            pIds[0] = generalDlg1.GetBrandCurrent();
+            pIds[1] = generalDlg1.GetModelCurrent();
+            oComm.nProtocol = generalDlg1.GetProtocolCurrent();
+            oComm.nComPort = generalDlg1.Port;
+            oComm.nBaudRate = generalDlg1.BaudRate;
+            oComm.nAddress = generalDlg1.CameraID;
+            Module1.CopyStringAnsi(oComm.szAddress, 256, generalDlg1.NetworkAddress);
+            oComm.nPort = generalDlg1.NetworkPort;
+            Module1.CopyStringAnsi(oComm.szUserName, 256, generalDlg1.NetworkUsername);
+            Module1.CopyStringAnsi(oComm.szPassword, 256, generalDlg1.NetworkPassword);
+            Module1.ConfigServerSystem_SetCommunication(m_pConfigTemp, m_nCamNo, &oComm);
+        }
+
+        /// <summary>
+        /// The licence limits of the server against the whole configuration; the first limit
+        /// exceeded is told.
+        /// </summary>
+        private bool ValidateData()
+        {
+            CConfigServerValidator* pValidator = (CConfigServerValidator*)m_pConfigValidator;
+            bool bTooManyPtz, bTooManyFixed, bTooManyRecord, bTooManyCameras;
+            string sMsg;
+
+            Module1.SetLicenseLimits(pValidator, m_nMaxPtzCameraCount, m_nConfigurableCamCount, m_nMaxTrackingCameraCount, m_nConfigurableCamCount);
+            if (Module1.CheckLicenses(pValidator, m_pConfigTemp, &bTooManyPtz, &bTooManyFixed, &bTooManyRecord, &bTooManyCameras) == true)
+                return true;
+
+            sMsg = m_sMsgTooManyCameras;
+            if (bTooManyPtz == true)
+                sMsg = m_sMsgTooManyPtz;
+            else if (bTooManyFixed == true)
+                sMsg = m_sMsgTooManyFixed;
+            else if (bTooManyRecord == true)
+                sMsg = m_sMsgTooManyRecord;
+            generalDlg1.ShowMessageBox(m_sMsgSavingFailed1, sMsg, 2);
+            return false;
+        }
+
+        /// <summary>
+        /// The live view is opened again on the camera; with bUpdate the dialog's source settings
+        /// are stored first, so that the new view uses them.
+        /// </summary>
+        private void RequestChangeVideoSource(bool bUpdate)
+        {
+            if (bUpdate == true)
+                RefreshFromGUI();
+            Module1.Close(m_pLiveViewer);
+            Module1.Open(m_pLiveViewer);
+        }
+
+        /// <summary>
         /// Fills the first nCount stream-profile slots of protocol 23 and clears the rest up to 16;
         /// sDescArray must hold at least nCount entries.
         /// </summary>
@@ -190,6 +352,75 @@ namespace ValroZo
             if (SaveConfigToServer() != EErr.ERR_NONE)
                 generalDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
             Close();
+        }
+
+        /// <summary>
+        /// The camera names are edited as the camera pattern list; each entry keeps the number of
+        /// its camera, which is renamed. The list's order is not stored.
+        /// </summary>
+        private void generalDlg1_ButtonCameraAdvanced(object sender, EventArgs e)
+        {
+            CLinkedList oList = new CLinkedList();
+            CLinkedList* pModified;
+            stCfgCameraPattern oCamera;
+            ECamType eCamType;
+            ECamLicense eLicense;
+            bool bThermal;
+            int i;
+
+            RefreshFromGUI();
+            Module1.bsr(&oList, sizeof(stCfgCameraPattern));
+            for (i = 0; i < m_nCamCount && i < 32; i++)
+            {
+                oCamera.nCamNo = i;
+                Module1.CopyStringAnsi(oCamera.szName, 256, m_sCameraNameArray[i]);
+                Module1.bsu(&oList, &oCamera);
+            }
+
+            PatternForm oForm = new PatternForm();
+            m_pSubForm = oForm;
+            oForm.SetInstalledPath(m_pInstalledPath);
+            oForm.SetOriginalConfig(&oList, 8);
+            oForm.ShowDialog(this);
+            m_pSubForm = null;
+            if (oForm.bSelectedAccept() == true)
+            {
+                oForm.GetModifiedConfig(&pModified);
+                for (i = 0; Module1.bsw(pModified, i, &oCamera); i++)
+                {
+                    Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, oCamera.nCamNo, null, 0, &eCamType, &eLicense, &bThermal, 0);
+                    Module1.ConfigServerSystemSetCameraDetails(m_pConfigTemp, oCamera.nCamNo, oCamera.szName, eCamType, eLicense, bThermal, 0);
+                    m_sCameraNameArray[oCamera.nCamNo] = new string(oCamera.szName);
+                }
+            }
+            oForm.Dispose();
+            Module1.btj(&oList);
+            FillGUI();
+        }
+
+        /// <summary>
+        /// Video adjustment works on a copy of the whole configuration, which holds this
+        /// camera's edits; an accepted copy replaces it.
+        /// </summary>
+        private void generalDlg1_ButtonAdjust(object sender, EventArgs e)
+        {
+            CConfigServerSystem* pModified;
+
+            RefreshFromGUI();
+            m_pVideoAdjustForm = new VideoAdjustForm();
+            m_pVideoAdjustForm.SetInstalledPath(m_pInstalledPath);
+            m_pVideoAdjustForm.SetGeneralForm(this);
+            m_pVideoAdjustForm.SetSystemConnection(m_pSystemConnection);
+            m_pVideoAdjustForm.SetInitialCamera(m_nCamNo);
+            m_pVideoAdjustForm.SetOriginalConfig(m_pConfigTemp);
+            m_pVideoAdjustForm.ShowDialog(this);
+            if (m_pVideoAdjustForm.bSelectedAccept() == true)
+            {
+                m_pVideoAdjustForm.GetModifiedConfig(&pModified);
+                Module1.ConfigServerSystem_CopyConfigTo(pModified, m_pConfigTemp, false);
+            }
+            m_pVideoAdjustForm.Dispose();
+            m_pVideoAdjustForm = null;
         }
 
         private void generalDlg1_ButtonCancel(object sender, EventArgs e)

@@ -26,6 +26,14 @@ namespace ValroZo
         protected unsafe sbyte* m_pOldPassword;
         [MarshalAs(UnmanagedType.SysInt)]
         protected unsafe sbyte* m_pNewPassword;
+        public unsafe PasswordForm()
+        {
+            this.InitializeComponent();
+            this.m_pInstalledPath = (sbyte*)Module1.AllocateZeroed(260);
+            this.m_pIniFile = (sbyte*)Module1.AllocateZeroed(260);
+            this.m_pOldPassword = (sbyte*)Module1.AllocateZeroed(256);
+            this.m_pNewPassword = (sbyte*)Module1.AllocateZeroed(256);
+        }
         /// <summary>
         /// The path is copied into a 260-byte buffer owned by this form. The source must fit
         /// including its terminator.
@@ -185,6 +193,17 @@ namespace ValroZo
             Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "User Account Configuration", sFolderName, new string(this.m_pIniFile));
             this.Text = s;
             this.passwordDlg1.LoadOemSkin(new string(this.m_pInstalledPath), new string(this.m_pIniFile));
+        }
+        /// <summary>
+        /// The dialog accepts only when the old password typed matches this one.
+        /// </summary>
+        protected unsafe void FillGUI()
+        {
+            this.passwordDlg1.SetOldPassword(new string(this.m_pOldPassword));
+        }
+        protected unsafe void RefreshFromGUI()
+        {
+            Module1.CopyStringAnsi(this.m_pNewPassword, 256u, this.passwordDlg1.GetNewPassword());
         }
         [return: MarshalAs(UnmanagedType.U1)]
         protected bool bValidate()

@@ -410,8 +410,9 @@ namespace ValroZo
 		}
 
 		// The values after a profile's name (+256), as ints: 0 home preset (1-based, 0 = none),
-		// 1..7 the tour, mask, alarm, detection, transition, motion and video adjustment pattern
-		// (1-based, 0 = none), 8..13 the timings (-1 = unset), 14..15 the fixed and PTZ tracking modes.
+		// 1..7 left for the profile's tour, mask, alarm, detection, transition, motion and video
+		// adjustment patterns (the m_sLabelNo* entries; ProfileDlg does not show them), 8..13 the
+		// timings (-1 = unset), 14..15 the fixed and PTZ tracking modes.
 		private static unsafe int* ProfileValues(stCfgFileProfile* pProfile)
 		{
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ValvoLia;
-using VstPublicFunctions;
 using ValroZo;
 
 /////////////////////////////////////////////////////////////////////////////
@@ -30,8 +29,26 @@ namespace ValroZo
         protected string	m_sMsgUsernameExist2;
 		protected string	m_sMsgUsernameReserved1;
 		protected string	m_sMsgUsernameReserved2;
+		protected string	m_sMsgUsernameEmpty1;
+		protected string	m_sMsgUsernameEmpty2;
+		protected string	m_sMsgPasswordMismatch1;
+		protected string	m_sMsgPasswordMismatch2;
+
+		// The administrator and autologon accounts are known by their names, which no other account may take.
+		internal const string ADMIN_USERNAME = "admin";
+		internal const string AUTOLOGON_USERNAME = "autologon";
  
  
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe public UserAccountForm ()
+		{
+			InitializeComponent ();
+
+			m_pInstalledPath = (sbyte*)Module1.AllocateZeroed (260);
+			m_pUserAccountOriginal = (stCfgFileUserAccount*)Module1.AllocateZeroed (sizeof (stCfgFileUserAccount));
+			m_pUserAccountTemp = (stCfgFileUserAccount*)Module1.AllocateZeroed (sizeof (stCfgFileUserAccount));
+		}
 
 		//
 		//  Functions
@@ -45,12 +62,27 @@ namespace ValroZo
 		}
 
 		////////////////////////////////////////////////////////////////////////
+		// pUserList: the accounts the name must not repeat; pUserAccount: the account to edit (zeroed for a new one).
+		unsafe public void SetOriginalConfig (CLinkedList* pUserList, stCfgFileUserAccount* pUserAccount)
+		{
+			m_pUserList = pUserList;
+			*m_pUserAccountOriginal = *pUserAccount;
+			*m_pUserAccountTemp = *pUserAccount;
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		internal static bool bIsReservedUsername (string sUsername)
+		{
+			return string.Compare (sUsername, ADMIN_USERNAME, true) == 0 || string.Compare (sUsername, AUTOLOGON_USERNAME, true) == 0;
+		}
+
+		////////////////////////////////////////////////////////////////////////
         unsafe public void GetModifiedConfig (stCfgFileUserAccount** pUserAccount)
 		{
 			// It's a bit too complicated to copy structures with pointers field
 			// and to manage this memory area...
 			// we store the pointer directly in the structure.
-            *((uint*)pUserAccount) = (uint)m_pUserAccountTemp;
+            *pUserAccount = m_pUserAccountTemp;
         }
 
 		////////////////////////////////////////////////////////////////////////
@@ -153,17 +185,17 @@ namespace ValroZo
             // second Cleanup call frees nothing twice.
             if (m_pInstalledPath != null)
             {
-                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pInstalledPath);
+                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pInstalledPath);
                 m_pInstalledPath = null;
             }
             if(m_pUserAccountOriginal != null)
             {
-                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountOriginal);
+                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountOriginal);
                 m_pUserAccountOriginal = null;
             }
             if(m_pUserAccountTemp != null)
             {
-                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountTemp);
+                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountTemp);
                 m_pUserAccountTemp = null;
             }
         }
@@ -191,21 +223,29 @@ namespace ValroZo
 
 
 			// We load the user account dialog box messages.
-			Module1.ReadIniString(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
+			Module1.agv(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
 							   "User Account Configuration",
 							   sFileName, "UserAccount.ini");
 			this.Text = sMessage;
 			
-			Module1.ReadIniString (ref m_sMsgUsernameExist1, "MESSAGES", "MSG_USERNAME_EXIST1", 
+			Module1.agv (ref m_sMsgUsernameExist1, "MESSAGES", "MSG_USERNAME_EXIST1", 
 							   "Invalid Username", sFileName, "UserAccount.ini");
-            Module1.ReadIniString (ref m_sMsgUsernameExist2, "MESSAGES", "MSG_USERNAME_EXIST2", 
+            Module1.agv (ref m_sMsgUsernameExist2, "MESSAGES", "MSG_USERNAME_EXIST2", 
 							   "The username specified already exist. Please use a different name.", 
 							   sFileName, "UserAccount.ini");
-			Module1.ReadIniString (ref m_sMsgUsernameReserved1, "MESSAGES", "MSG_USERNAME_RESERVED1", 
+			Module1.agv (ref m_sMsgUsernameReserved1, "MESSAGES", "MSG_USERNAME_RESERVED1", 
 							   "Invalid Username", sFileName, "UserAccount.ini");
-			Module1.ReadIniString (ref m_sMsgUsernameReserved2, "MESSAGES", "MSG_USERNAME_RESERVED2", 
+			Module1.agv (ref m_sMsgUsernameReserved2, "MESSAGES", "MSG_USERNAME_RESERVED2", 
 							   "The username specified is reserved. Please use a different name.", 
 							   sFileName, "UserAccount.ini");
+			Module1.agv (ref m_sMsgUsernameEmpty1, "MESSAGES", "MSG_USERNAME_EMPTY1", 
+							   "Invalid Username", sFileName, "UserAccount.ini");
+			Module1.agv (ref m_sMsgUsernameEmpty2, "MESSAGES", "MSG_USERNAME_EMPTY2", 
+							   "The username cannot be empty.", sFileName, "UserAccount.ini");
+			Module1.agv (ref m_sMsgPasswordMismatch1, "MESSAGES", "MSG_PASSWORD_MISMATCH1", 
+							   "Invalid Password", sFileName, "UserAccount.ini");
+			Module1.agv (ref m_sMsgPasswordMismatch2, "MESSAGES", "MSG_PASSWORD_MISMATCH2", 
+							   "The 2 passwords are not the same.", sFileName, "UserAccount.ini");
 			
 
 
@@ -213,6 +253,61 @@ namespace ValroZo
 
 
 			return;
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe protected void FillGUI ()
+		{
+			userAccountDlg1.Username = new string (m_pUserAccountOriginal->szUserName);
+			userAccountDlg1.Password = new string (m_pUserAccountOriginal->szPassword);
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		// Only the name and the password change; the permissions are kept.
+		unsafe protected void RefreshFromGUI ()
+		{
+			Module1.CopyStringAnsi (m_pUserAccountTemp->szUserName, 256u, userAccountDlg1.Username);
+			Module1.CopyStringAnsi (m_pUserAccountTemp->szPassword, 256u, userAccountDlg1.Password);
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		// A name is refused when empty, reserved or already in the list (the account's own name
+		// may stay); the two password entries must match.
+		unsafe protected bool bValidate ()
+		{
+			stCfgFileUserAccount oUserAccount;
+			string sUsername = userAccountDlg1.Username;
+			int i;
+
+			if (sUsername == "")
+			{
+				userAccountDlg1.ShowMessageBox (m_sMsgUsernameEmpty1, m_sMsgUsernameEmpty2, 2L);
+				return false;
+			}
+			if (userAccountDlg1.Password != userAccountDlg1.PasswordConfirm)
+			{
+				userAccountDlg1.ShowMessageBox (m_sMsgPasswordMismatch1, m_sMsgPasswordMismatch2, 2L);
+				return false;
+			}
+			if (string.Compare (sUsername, new string (m_pUserAccountOriginal->szUserName), true) == 0)
+			{
+				return true;
+			}
+			if (bIsReservedUsername (sUsername))
+			{
+				userAccountDlg1.ShowMessageBox (m_sMsgUsernameReserved1, m_sMsgUsernameReserved2, 2L);
+				return false;
+			}
+			for (i = 0; i < Module1.bsv (m_pUserList); i++)
+			{
+				Module1.bsw (m_pUserList, i, &oUserAccount);
+				if (string.Compare (sUsername, new string (oUserAccount.szUserName), true) == 0)
+				{
+					userAccountDlg1.ShowMessageBox (m_sMsgUsernameExist1, m_sMsgUsernameExist2, 2L);
+					return false;
+				}
+			}
+			return true;
 		}
 
 		////////////////////////////////////////////////////////////////////////

@@ -32,6 +32,69 @@ namespace ValroZo
         protected unsafe HWND__* m_hInterfaceWnd;
         [MarshalAs(UnmanagedType.SysInt)]
         protected unsafe CConfigServerSystem* m_pConfigTemp;
+        public unsafe VideoAdjustForm()
+        {
+            this.m_pInstalledPath = (sbyte*)Module1.AllocateZeroed(260);
+            this.m_pConfigTemp = Module1.CreateConfigServerSystem();
+            this.InitializeComponent();
+        }
+        /// <summary>
+        /// Frees the form's own store, so a pointer from GetModifiedConfig is gone after this.
+        /// </summary>
+        protected unsafe void Cleanup()
+        {
+            if (this.m_pConfigTemp != null)
+            {
+                Module1.ConfigServerSystemClear(this.m_pConfigTemp);
+                Module1.bso(null, this.m_pConfigTemp);
+                this.m_pConfigTemp = null;
+            }
+            Module1.bso(null, this.m_pInstalledPath);
+            this.m_pInstalledPath = null;
+        }
+        /// <summary>
+        /// A camera always has one pattern at least; the sliders show the selected one.
+        /// </summary>
+        protected unsafe void FillGUI()
+        {
+            stCfgFileVideoAdjustPattern oPattern = new stCfgFileVideoAdjustPattern();
+            int i;
+
+            if (Module1.ConfigServerSystem_GetVideoAdjustPatternCount(this.m_pConfigTemp, this.m_nCamNo) <= 0)
+            {
+                Module1.CopyStringAnsi(oPattern.szName, 256, "Default");
+                oPattern.nBrightness = 50;
+                oPattern.nContrast = 50;
+                oPattern.nSaturation = 75;
+                Module1.ConfigServerSystem_AddVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, &oPattern);
+            }
+            this.videoAdjustDlg1.ClearPatternList();
+            for (i = 0; Module1.ConfigServerSystem_GetVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, i, &oPattern); i++)
+            {
+                this.videoAdjustDlg1.AddPattern(new string(oPattern.szName));
+            }
+            if (this.m_nPatternNo >= i)
+            {
+                this.m_nPatternNo = 0;
+            }
+            this.videoAdjustDlg1.SetPattern(this.m_nPatternNo);
+            Module1.ConfigServerSystem_GetVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo, &oPattern);
+            this.videoAdjustDlg1.Brightness = oPattern.nBrightness;
+            this.videoAdjustDlg1.Contrast = oPattern.nContrast;
+            this.videoAdjustDlg1.Saturation = oPattern.nSaturation;
+        }
+        protected unsafe void RefreshFromGUI()
+        {
+            stCfgFileVideoAdjustPattern oPattern;
+
+            if (Module1.ConfigServerSystem_GetVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo, &oPattern))
+            {
+                oPattern.nBrightness = (byte)this.videoAdjustDlg1.Brightness;
+                oPattern.nContrast = (byte)this.videoAdjustDlg1.Contrast;
+                oPattern.nSaturation = (byte)this.videoAdjustDlg1.Saturation;
+                Module1.ConfigServerSystem_ReplaceVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo, &oPattern);
+            }
+        }
         /// <summary>
         /// Copies the caller's path into this form's own buffer. The source must fit in 260 chars
         /// including its terminator.
@@ -54,14 +117,14 @@ namespace ValroZo
         }
         public unsafe void SetOriginalConfig(CConfigServerSystem* pConfigServerSystem)
         {
-            Module1.alu(pConfigServerSystem, this.m_pConfigTemp, false);
+            Module1.ConfigServerSystem_CopyConfigTo(pConfigServerSystem, this.m_pConfigTemp, false);
         }
         /// <summary>
         /// Hands back the form's own configuration buffer, not a copy.
         /// </summary>
         public unsafe void GetModifiedConfig(CConfigServerSystem** pConfigServerSystem)
         {
-            *(int*)pConfigServerSystem = (int)((void*)this.m_pConfigTemp);
+            *pConfigServerSystem = this.m_pConfigTemp;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool bSelectedAccept()
@@ -257,7 +320,7 @@ namespace ValroZo
             CVstSystemConnectionWrapper* pSystemConnection = this.m_pSystemConnection;
             if (pSystemConnection != null)
             {
-                Module1.aqv(pSystemConnection, 0, true, (int)e.nParam1, false, 50, false, 75);
+                Module1.aqv(pSystemConnection, this.m_nCamNo, true, (int)e.nParam1, false, 50, false, 75);
             }
         }
         /// <summary>
@@ -268,7 +331,7 @@ namespace ValroZo
             CVstSystemConnectionWrapper* pSystemConnection = this.m_pSystemConnection;
             if (pSystemConnection != null)
             {
-                Module1.aqv(pSystemConnection, 0, false, 50, true, (int)e.nParam1, false, 75);
+                Module1.aqv(pSystemConnection, this.m_nCamNo, false, 50, true, (int)e.nParam1, false, 75);
             }
         }
         /// <summary>
@@ -279,8 +342,44 @@ namespace ValroZo
             CVstSystemConnectionWrapper* pSystemConnection = this.m_pSystemConnection;
             if (pSystemConnection != null)
             {
-                Module1.aqv(pSystemConnection, 0, false, 50, false, 50, true, (int)e.nParam1);
+                Module1.aqv(pSystemConnection, this.m_nCamNo, false, 50, false, 50, true, (int)e.nParam1);
             }
+        }
+        /// <summary>
+        /// The camera's patterns are edited in PatternForm; the list it returns replaces them.
+        /// </summary>
+        private unsafe void videoAdjustDlg1_ButtonPattern(object sender, EventArgs e)
+        {
+            CLinkedList oList = new CLinkedList();
+            CLinkedList* pModified;
+            stCfgFileVideoAdjustPattern oPattern;
+            int i;
+
+            this.RefreshFromGUI();
+            Module1.bsr(&oList, sizeof(stCfgFileVideoAdjustPattern));
+            for (i = 0; Module1.ConfigServerSystem_GetVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, i, &oPattern); i++)
+            {
+                Module1.bsu(&oList, &oPattern);
+            }
+            PatternForm oForm = new PatternForm();
+            this.m_pSubForm = oForm;
+            oForm.SetInstalledPath(this.m_pInstalledPath);
+            oForm.SetOriginalConfig(&oList, 6);
+            oForm.ShowDialog(this);
+            this.m_pSubForm = null;
+            if (oForm.bSelectedAccept())
+            {
+                oForm.GetModifiedConfig(&pModified);
+                Module1.ConfigServerSystem_ClearVideoAdjustPatterns(this.m_pConfigTemp, this.m_nCamNo);
+                for (i = 0; Module1.bsw(pModified, i, &oPattern); i++)
+                {
+                    Module1.ConfigServerSystem_AddVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, &oPattern);
+                }
+                this.m_nPatternNo = 0;
+            }
+            oForm.Dispose();
+            Module1.btj(&oList);
+            this.FillGUI();
         }
         /// <summary>
         /// RefreshFromGUI must run while m_nPatternNo still names the old pattern, so the edits are

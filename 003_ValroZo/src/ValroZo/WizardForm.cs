@@ -1,0 +1,258 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+/////////////////////////////////////////////////////////////////////////////
+// SETUP WIZARD FORM: cameras, home positions and recording, saved as a new configuration
+////////////////////////////////////////////////////////////////////////////
+namespace ValroZo
+{
+	public unsafe partial class WizardForm : CVstConfigForm
+	{
+		private const int STEP_CAMERA = 0, STEP_HOME_POSITION = 1, STEP_RECORD = 2;
+
+		private int m_nStep;
+		private int m_nCamNo;
+		private stCfgFileWizardSystem* m_pWizardSystem;
+		private stCfgFileWizardCamera* m_pWizardCameraArray;
+		private string[] m_sHomeNameArray;
+		private stDrivesInfo* m_pDrivesInfo;
+		private CVstLiveViewer* m_pLiveViewer;
+
+		////////////////////////////////////////////////////////////////////////
+		public WizardForm()
+		{
+			InitializeComponent();
+
+			ControlBox = !m_bEmbeddedMode;
+			wizardPanelCamera1.EmbeddedMode = m_bEmbeddedMode;
+			wizardPanelHomePos1.EmbeddedMode = m_bEmbeddedMode;
+			wizardPanelRecord1.EmbeddedMode = m_bEmbeddedMode;
+
+			m_pWizardSystem = (stCfgFileWizardSystem*)Module1.AllocateZeroed(sizeof(stCfgFileWizardSystem));
+			m_pWizardCameraArray = (stCfgFileWizardCamera*)Module1.AllocateZeroed(32 * sizeof(stCfgFileWizardCamera));
+			m_sHomeNameArray = new string[32];
+			m_pDrivesInfo = (stDrivesInfo*)Module1.AllocateZeroed(sizeof(stDrivesInfo));
+			m_pLiveViewer = Module1.CreateLiveViewer();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		protected override void Cleanup()
+		{
+			if (m_pWizardSystem != null)
+			{
+				Marshal.FreeHGlobal((IntPtr)m_pWizardSystem);
+				Marshal.FreeHGlobal((IntPtr)m_pWizardCameraArray);
+				Marshal.FreeHGlobal((IntPtr)m_pDrivesInfo);
+				Marshal.FreeHGlobal((IntPtr)m_pLiveViewer);
+				m_pWizardSystem = null;
+				m_pWizardCameraArray = null;
+				m_pDrivesInfo = null;
+				m_pLiveViewer = null;
+			}
+			base.Cleanup();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void LoadOemSkin()
+		{
+			string sPath = new string(m_pInstalledPath);
+			string sTitle = null;
+			VstTools.CIniFileTools oIniFile = new VstTools.CIniFileTools();
+
+			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Setup Wizard", sPath + "\\Captions", "Wizard.ini");
+			Text = sTitle;
+			if (oIniFile.SetNewPathAndFileName(sPath, "\\Captions\\", "Wizard.ini"))
+			{
+				oIniFile.LoadOemStringsFromTag(Controls);
+			}
+			wizardPanelCamera1.LoadOemSkin(sPath);
+			wizardPanelHomePos1.LoadOemSkin(sPath);
+			wizardPanelRecord1.LoadOemSkin(sPath);
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		// The wizard records start from the server's cameras; the home preset name and the record
+		// mode from the panels' defaults.
+		protected override EErr OnFormOpened(EErr nConnectionResult)
+		{
+			stCfgFileDvrSettings oDvrSettings;
+			stCfgFileRecordingDrives oDrives = new stCfgFileRecordingDrives();
+			stRecordingAvailableDates oDates;
+			bool bThermal;
+			int i;
+
+			if (Module1.ConfigServerSystemGetDvrSettings(m_pConfigTemp, &oDvrSettings))
+			{
+				Module1.strcpy_s(m_pWizardSystem->szServerName, 256u, oDvrSettings.szServerName);
+				m_pWizardSystem->nLanguage = oDvrSettings.nLanguage;
+				m_pWizardSystem->nVideoStandard = oDvrSettings.nVideoStandard;
+			}
+
+			m_nCamCount = Math.Min(m_nCamCount, 32);
+			wizardPanelCamera1.SelectCameraCount(m_nCamCount, 0);
+			wizardPanelHomePos1.SelectCameraCount(m_nCamCount, 0);
+			for (i = 0; i < m_nCamCount; i++)
+			{
+				stCfgFileWizardCamera* pCamera = m_pWizardCameraArray + i;
+				Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, i, pCamera->szName, 256, &pCamera->eCamType, &pCamera->eCamLicense, &bThermal, 0);
+				pCamera->nRecordMode = wizardPanelRecord1.GetEnableMode();
+				m_sHomeNameArray[i] = wizardPanelHomePos1.HomePosition;
+				wizardPanelCamera1.SetCameraType(i, (int)pCamera->eCamType);
+				wizardPanelHomePos1.SetCameraType(i, (int)pCamera->eCamType);
+			}
+
+			// Drives the server has, and those the configuration records on.
+			Module1.RequestDrivesInfo(m_pSystemConnection, m_pDrivesInfo, &oDates);
+			Module1.ConfigServerSystemGetRecordingDrives(m_pConfigTemp, &oDrives);
+			for (i = 0; i < 26; i++)
+			{
+				wizardPanelRecord1.SetLocalDrive(i, oDrives.bLocalDrive[i] != 0, m_pDrivesInfo->szDrive[i * 4] != 0, "[" + (char)('A' + i) + ":]");
+			}
+			wizardPanelRecord1.ClearNetworkDrives();
+			for (i = 0; i < oDrives.nNetworkDriveCount; i++)
+			{
+				wizardPanelRecord1.AddNetworkDrive(new string(oDrives.szNetworkDrive + i * 256));
+			}
+
+			EnterCamera(0);
+			ShowStep(STEP_CAMERA);
+			return nConnectionResult;
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void EnterCamera(int nCamNo)
+		{
+			stCfgFileWizardCamera* pCamera = m_pWizardCameraArray + nCamNo;
+
+			m_nCamNo = nCamNo;
+			wizardPanelCamera1.SelectCamera(nCamNo);
+			wizardPanelCamera1.CameraName = new string(pCamera->szName);
+			wizardPanelCamera1.SetCameraType(Math.Min((int)pCamera->eCamType, 2), false);
+			wizardPanelCamera1.SetTrackingType(pCamera->eCamLicense == ECamLicense.CAM_LICENSE_NONE ? 0 : 1);
+			wizardPanelHomePos1.SelectCamera(nCamNo);
+			wizardPanelHomePos1.HomePosition = m_sHomeNameArray[nCamNo];
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void LeaveCamera()
+		{
+			stCfgFileWizardCamera* pCamera = m_pWizardCameraArray + m_nCamNo;
+			bool bThermal = false;
+
+			Module1.CopyStringAnsi(pCamera->szName, 256u, wizardPanelCamera1.CameraName);
+			pCamera->eCamType = (ECamType)wizardPanelCamera1.GetCameraType(ref bThermal);
+			pCamera->eCamLicense = wizardPanelCamera1.GetTrackingType() == 0 ? ECamLicense.CAM_LICENSE_NONE : ECamLicense.CAM_LICENSE_STANDARD;
+			m_sHomeNameArray[m_nCamNo] = wizardPanelHomePos1.HomePosition;
+			wizardPanelHomePos1.SetCameraType(m_nCamNo, (int)pCamera->eCamType);
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void ShowStep(int nStep)
+		{
+			m_nStep = nStep;
+			wizardPanelCamera1.Visible = (nStep == STEP_CAMERA);
+			wizardPanelHomePos1.Visible = (nStep == STEP_HOME_POSITION);
+			wizardPanelRecord1.Visible = (nStep == STEP_RECORD);
+			BtnBack.Enabled = (nStep != STEP_CAMERA);
+			BtnNext.Enabled = (nStep != STEP_RECORD);
+			BtnFinish.Enabled = (nStep == STEP_RECORD);
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void WizardForm_Load(object sender, EventArgs e)
+		{
+			// Hidden until OnFormOpened has filled the records.
+			wizardPanelCamera1.Visible = false;
+			wizardPanelHomePos1.Visible = false;
+			wizardPanelRecord1.Visible = false;
+			LoadOemSkin();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void wizardPanel_ButtonCamera(object sender, GarneNix.SimpleEventArgs e)
+		{
+			LeaveCamera();
+			EnterCamera((int)e.nParam1);
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void BtnBack_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
+		{
+			ShowStep(m_nStep - 1);
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void BtnNext_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
+		{
+			LeaveCamera();
+			ShowStep(m_nStep + 1);
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		private void BtnCancel_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
+		{
+			Close();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		// The home position of a PTZ camera is where the camera stands now, kept as its first
+		// preset under the name given; the recording drives follow the new configuration.
+		private void BtnFinish_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
+		{
+			stCfgFileRecordingDrives oDrives = new stCfgFileRecordingDrives();
+			stCfgFilePreset oPreset;
+			int i;
+
+			ShowWaitCursor();
+			LeaveCamera();
+			for (i = 0; i < m_nCamCount; i++)
+			{
+				stCfgFileWizardCamera* pCamera = m_pWizardCameraArray + i;
+				pCamera->nRecordMode = wizardPanelRecord1.GetEnableMode();
+				if (pCamera->eCamType == ECamType.CAM_TYPE_PTZ)
+				{
+					Module1.SetConnectionInfo(m_pLiveViewer, m_eNetworkType, m_pAddress, m_nPort, i, m_pUsername, m_pPassword, m_eRtspTunneling);
+					if (Module1.Open(m_pLiveViewer) == EErr.VSTERR_NONE)
+					{
+						Module1.GetPtzPosition(m_pLiveViewer, &pCamera->fHomePan, &pCamera->fHomeTilt, &pCamera->fHomeZoom, true);
+						Module1.Close(m_pLiveViewer);
+					}
+				}
+			}
+
+			Module1.CreateFromWizard(m_pConfigTemp, m_nCamCount, m_pWizardSystem, m_pWizardCameraArray);
+
+			for (i = 0; i < m_nCamCount; i++)
+			{
+				stCfgFileWizardCamera* pCamera = m_pWizardCameraArray + i;
+				if (pCamera->eCamType == ECamType.CAM_TYPE_PTZ)
+				{
+					oPreset = new stCfgFilePreset();
+					Module1.CopyStringAnsi(oPreset.szName, 256u, m_sHomeNameArray[i]);
+					oPreset.nPresetNo = 1;
+					oPreset.fPan = pCamera->fHomePan;
+					oPreset.fTilt = pCamera->fHomeTilt;
+					oPreset.fZoom = pCamera->fHomeZoom;
+					Module1.ConfigServerSystemAddPreset(m_pConfigTemp, i, &oPreset);
+				}
+			}
+			for (i = 0; i < 26; i++)
+			{
+				oDrives.bLocalDrive[i] = (byte)(wizardPanelRecord1.GetLocalDrive(i) ? 1 : 0);
+			}
+			oDrives.nNetworkDriveCount = Math.Min(wizardPanelRecord1.GetNetworkDriveCount(), 16);
+			for (i = 0; i < oDrives.nNetworkDriveCount; i++)
+			{
+				Module1.CopyStringAnsi(oDrives.szNetworkDrive + i * 256, 256u, wizardPanelRecord1.GetNetworkDrive(i));
+			}
+			Module1.ConfigServerSystemSetRecordingDrives(m_pConfigTemp, &oDrives);
+
+			if (SaveConfigToServer() != EErr.VSTERR_NONE)
+			{
+				ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+			}
+			Close();
+		}
+	}
+}

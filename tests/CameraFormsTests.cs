@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using DialogInterface;
+using GarneNix;
+using ValroZo;
+using Xunit;
+
+namespace Tests
+{
+    // Camera general settings and video adjustment (J8), live camera control (J9) through Program.Main
+    // against a server folder of their own.
+    [Collection("Server")]
+    public unsafe class CameraFormsTests : IDisposable
+    {
+        readonly string m_sServerDir = Path.Combine(Path.GetTempPath(), "valrozo_" + Guid.NewGuid().ToString("N"));
+
+        public CameraFormsTests()
+        {
+            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", m_sServerDir);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
+            Environment.SetEnvironmentVariable("VALROZO_SERVER_CAMERAS", null);
+            Directory.Delete(m_sServerDir, true);
+        }
+
+        static void Raise(Control oDlg, string sEvent, EventArgs e = null) =>
+            oDlg.GetType().GetMethod("On" + sEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oDlg, new object[] { e ?? EventArgs.Empty });
+
+        static void Click(Control oParent, string sName)
+        {
+            Control oBtn = oParent.Controls.Find(sName, true)[0];
+            oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null);
+        }
+
+        // A step for the visible dialog of type T on the topmost open form.
+        static Func<bool> On<T>(Action<T> oStep) where T : Control => () =>
+        {
+            Form oTop = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+            T oDlg = oTop?.Controls.OfType<T>().FirstOrDefault(d => d.Visible);
+            if (oDlg == null) return false;
+            oStep(oDlg);
+            return true;
+        };
+
+        // Runs the start; each step is tried from a timer until it acts, then the next one.
+        static EErr Start(string sDialog, params Func<bool>[] aSteps)
+        {
+            Queue<Func<bool>> oSteps = new Queue<Func<bool>>(aSteps);
+            Timer oTimer = new Timer { Interval = 300 };
+            oTimer.Tick += (s, e) =>
+            {
+                if (oSteps.Count > 0 && oSteps.Peek()())
+                    oSteps.Dequeue();
+            };
+            oTimer.Start();
+            EErr nResult = (EErr)Program.Main(new[] { sDialog, "1" });
+            oTimer.Stop();
+            Assert.Empty(oSteps);
+            return nResult;
+        }
+
+        CConfigServerSystem* ServerConfig()
+        {
+            CConfigServerSystem* pConfig = Module1.CreateConfigServerSystem();
+            IntPtr pFile = Marshal.StringToHGlobalAnsi(Path.Combine(m_sServerDir, "config.vcss"));
+            Module1.ConfigServerSystemSetFilename(pConfig, (sbyte*)pFile);
+            Assert.True(Module1.ConfigServerSystemLoad(pConfig));
+            return pConfig;
+        }
+
+        [Fact]
+        public void General_NameSourceProtocolAndBrightnessSurviveAcceptAndNextStart()
+        {
+            EErr nSaved = Start("General",
+                On<GeneralDlg>(d =>
+                {
+                    d.CameraName = "Lobby";
+                    d.SetCamConnectionTypePtz(1);
+                    d.SetCamera(0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0);
+                    d.SetLocalVideoSource(1);
+                    Raise(d, "ButtonAdjust");
+                }),
+                On<VideoAdjustDlg>(d => { d.Brightness = 80; Raise(d, "ButtonAccept"); }),
+                On<GeneralDlg>(d => Raise(d, "ButtonAccept")));
+            Assert.Equal(EErr.VSTERR_NOTCONNECTED, nSaved);
+
+            CConfigServerSystem* pConfig = ServerConfig();
+            sbyte* pName = stackalloc sbyte[256];
+            ECamType eType;
+            ECamLicense eLicense;
+            bool bThermal;
+            stCfgFileCommunication oComm;
+            stCfgFileVideoSource oSource;
+            stCfgFileVideoAdjustPattern oPattern;
+            Module1.ConfigServerSystemGetCameraDetails(pConfig, 0, pName, 256, &eType, &eLicense, &bThermal, 0);
+            Assert.Equal("Lobby", new string(pName));
+            Assert.True(Module1.ConfigServerSystem_GetCommunication(pConfig, 0, &oComm));
+            Assert.Equal(1, oComm.nProtocol);
+            Assert.True(Module1.ConfigServerSystem_GetVideoSource(pConfig, 0, &oSource));
+            Assert.Equal(1, oSource.nSourceType);
+            Assert.Equal(1, oSource.nInput);
+            Assert.True(Module1.ConfigServerSystem_GetVideoAdjustPattern(pConfig, 0, 0, &oPattern));
+            Assert.Equal(80, oPattern.nBrightness);
+
+            string sName = null;
+            int nConnection = 0, nBrand = 0, nProtocol = 0, nSource = 0, nBrightness = 0;
+            Start("General",
+                On<GeneralDlg>(d =>
+                {
+                    sName = d.CameraName;
+                    nConnection = d.GetConnectionTypeCurrent();
+                    nBrand = d.GetBrandCurrent();
+                    nProtocol = d.GetProtocolCurrent();
+                    nSource = d.GetLocalVideoSource();
+                    Raise(d, "ButtonAdjust");
+                }),
+                On<VideoAdjustDlg>(d => { nBrightness = d.Brightness; Raise(d, "ButtonCancel"); }),
+                On<GeneralDlg>(d => Raise(d, "ButtonCancel")));
+            Assert.Equal("Lobby", sName);
+            Assert.Equal(1, nConnection);
+            Assert.Equal(1, nBrand);
+            Assert.Equal(1, nProtocol);
+            Assert.Equal(1, nSource);
+            Assert.Equal(80, nBrightness);
+        }
+
+        [Fact]
+        public void General_CameraSwitchKeepsEachCamerasValues()
+        {
+            string sBack = null, sOther = null;
+            Start("General", On<GeneralDlg>(d =>
+            {
+                d.CameraName = "Gate";
+                d.NetworkAddress = "10.0.0.1";
+                Raise(d, "ButtonCamera", new SimpleEventArgs(1, 0));
+                sOther = d.CameraName + "|" + d.NetworkAddress;
+                d.NetworkAddress = "10.0.0.2";
+                Raise(d, "ButtonCamera", new SimpleEventArgs(0, 0));
+                sBack = d.CameraName + "|" + d.NetworkAddress;
+                Raise(d, "ButtonCamera", new SimpleEventArgs(1, 0));
+                sOther += "," + d.NetworkAddress;
+                Raise(d, "ButtonCancel");
+            }));
+            Assert.Equal("Camera 2|,10.0.0.2", sOther);
+            Assert.Equal("Gate|10.0.0.1", sBack);
+        }
+
+        [Fact]
+        public void General_OverLicenceLimitIsRefusedAndNotSaved()
+        {
+            // The server details allow 32 configurable cameras; a configuration of 32 leaves no room.
+            Environment.SetEnvironmentVariable("VALROZO_SERVER_CAMERAS", "32");
+            List<string> aSeen = new List<string>();
+            bool bStillOpen = false;
+            EErr nResult = Start("General",
+                On<GeneralDlg>(d => { d.CameraName = "Refused"; Raise(d, "ButtonAccept"); }),
+                () =>
+                {
+                    GalraRo.MsgBox oBox = Application.OpenForms.OfType<GalraRo.MsgBox>().FirstOrDefault();
+                    if (oBox == null) return false;
+                    aSeen.Add(oBox.Controls.Find("labelDesc", true)[0].Text);
+                    Click(oBox, "BtnOk");
+                    return true;
+                },
+                On<GeneralDlg>(d => { bStillOpen = true; Raise(d, "ButtonCancel"); }));
+
+            Assert.Equal(new[] { "The licence does not allow this many cameras." }, aSeen);
+            Assert.True(bStillOpen);
+            Assert.Equal(EErr.VSTERR_NONE, nResult);
+            sbyte* pName = stackalloc sbyte[256];
+            ECamType eType;
+            ECamLicense eLicense;
+            bool bThermal;
+            Module1.ConfigServerSystemGetCameraDetails(ServerConfig(), 0, pName, 256, &eType, &eLicense, &bThermal, 0);
+            Assert.Equal("Camera 1", new string(pName));
+        }
+
+        [Fact]
+        public void Camera_PtzOsdAndWatchdogReachViewerAndServer()
+        {
+            float[] aPtz = new float[3];
+            Start("Camera",
+                On<CameraDlg>(d =>
+                {
+                    Raise(d, "PtzAbsolutePositionning", new SimpleEventArgs(30, 10));
+                    Raise(d, "ZoomSliderChanged", new SimpleEventArgs(4, 0));
+                    Raise(d, "ButtonShow");
+                    Raise(d, "ButtonUp");
+                    Raise(d, "ButtonFocusFar");
+                    CameraForm oForm = (CameraForm)d.FindForm();
+                    CVstLiveViewer* pViewer = (CVstLiveViewer*)Pointer.Unbox(typeof(CVstConfigCamForm).GetField("m_pLiveViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oForm));
+                    fixed (float* p = aPtz)
+                        Module1.GetPtzPosition(pViewer, p, p + 1, p + 2, false);
+                    Click(d, "BtnTestWatchdog");
+                }),
+                () =>
+                {
+                    GalraRo.MsgBox oBox = Application.OpenForms.OfType<GalraRo.MsgBox>().FirstOrDefault();
+                    if (oBox == null) return false;
+                    Click(oBox, "BtnYes");
+                    return true;
+                },
+                On<CameraDlg>(d => Raise(d, "ButtonClose")));
+
+            Assert.Equal(new[] { 30f, 10f, 4f }, aPtz);
+            Assert.Contains("test watchdog", File.ReadAllText(Path.Combine(m_sServerDir, "requests.log")));
+        }
+    }
+}

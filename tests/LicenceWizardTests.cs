@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CommonInterface;
+using DialogInterface;
+using GalraRo;
+using ValroZo;
+using Xunit;
+
+namespace Tests
+{
+    // J6 (licence list and activation) and J7 (setup wizard) from `ValroZo.exe System`, against a server folder of their own.
+    [Collection("Server")]
+    public class LicenceWizardTests : IDisposable
+    {
+        readonly string m_sServerDir = Path.Combine(Path.GetTempPath(), "valrozo_" + Guid.NewGuid().ToString("N"));
+
+        public LicenceWizardTests()
+        {
+            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", m_sServerDir);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
+            Directory.Delete(m_sServerDir, true);
+        }
+
+        static bool Click(Control oParent, string sName)
+        {
+            Control oBtn = oParent.Controls.Find(sName, true)[0];
+            oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null);
+            return true;
+        }
+
+        // Runs the start; each step is tried on the open forms from a timer until it acts, then the next one.
+        static EErr Start(params Func<Form, bool>[] aSteps)
+        {
+            Queue<Func<Form, bool>> oSteps = new Queue<Func<Form, bool>>(aSteps);
+            Timer oTimer = new Timer { Interval = 300 };
+            oTimer.Tick += (s, e) =>
+            {
+                if (oSteps.Count > 0 && Application.OpenForms.Cast<Form>().ToList().Any(f => f.Visible && oSteps.Peek()(f)))
+                    oSteps.Dequeue();
+            };
+            oTimer.Start();
+            EErr nResult = (EErr)Program.Main(new[] { "System" });
+            oTimer.Stop();
+            Assert.Empty(oSteps);
+            return nResult;
+        }
+
+        static T Shown<T>(Form f) where T : Control
+        {
+            T o = f.Controls.OfType<T>().FirstOrDefault();
+            return o != null && o.Visible ? o : null;
+        }
+
+        [Fact]
+        public void Licence_ActivationIsRefusedAndNothingBecomesLicensed()
+        {
+            List<string> aSeen = new List<string>();
+            int nLicenses = -1;
+
+            Start(f => f is SystemForm && Shown<SystemDlg>(f) != null && Click(f, "BtnLicense"),
+                f => f is ActivationForm && Click(f, "BtnAdd"),
+                f =>
+                {
+                    if (!(f is ActivationAddForm)) return false;
+                    Shown<ActivationAddDlg>(f).CertificateCode = "ABCDEFGH12345678";
+                    return Click(f, "BtnActivate");
+                },
+                f =>
+                {
+                    if (!(f is MsgBox)) return false;
+                    aSeen.Add(f.Text + ": " + f.Controls.Find("labelDesc", true)[0].Text);
+                    return Click(f, "BtnOk");
+                },
+                f => f is ActivationAddForm && Click(f, "BtnCancel"),
+                f =>
+                {
+                    if (!(f is ActivationForm)) return false;
+                    nLicenses = Shown<ActivationDlg>(f).GetLicenseCount();
+                    return Click(f, "BtnClose");
+                },
+                f => f is SystemForm && Click(f, "BtnCancel"));
+
+            Assert.Equal(new[] { "Activation Failed: The license server refused the request." }, aSeen);
+            Assert.Equal(0, nLicenses);
+        }
+
+        [Fact]
+        public unsafe void Wizard_CreatesCamerasHomePositionAndDrivesOnTheServer()
+        {
+            EErr nResult = Start(f => f is SystemForm && Shown<SystemDlg>(f) != null && Click(f, "BtnWizard"),
+                f =>
+                {
+                    WizardPanelCamera oPanel = f is WizardForm ? Shown<WizardPanelCamera>(f) : null;
+                    if (oPanel == null) return false;
+                    oPanel.CameraName = "Gate";
+                    return Click(f, "BtnNext");
+                },
+                f =>
+                {
+                    WizardPanelHomePos oPanel = Shown<WizardPanelHomePos>(f);
+                    if (oPanel == null) return false;
+                    oPanel.HomePosition = "Door";
+                    return Click(f, "BtnNext");
+                },
+                f =>
+                {
+                    WizardPanelRecord oPanel = Shown<WizardPanelRecord>(f);
+                    if (oPanel == null) return false;
+                    oPanel.SetLocalDrive(3, true, true, "[D:]");
+                    return Click(f, "BtnFinish");
+                });
+            // Saved (CDorrezoConfigForm.ShowDialog reports a save as VSTERR_NOTCONNECTED).
+            Assert.Equal(EErr.VSTERR_NOTCONNECTED, nResult);
+
+            // The server's configuration, as the next start receives it.
+            CConfigServerSystem* pConfig = Module1.CreateConfigServerSystem();
+            sbyte* pName = stackalloc sbyte[256];
+            ECamType eType;
+            ECamLicense eLicense;
+            bool bThermal;
+            stCfgFilePreset oPreset;
+            stCfgFileRecordingDrives oDrives;
+            Module1.CopyStringAnsi(pName, 256, Path.Combine(m_sServerDir, "config.vcss"));
+            Module1.ConfigServerSystemSetFilename(pConfig, pName);
+            Assert.True(Module1.ConfigServerSystemLoad(pConfig));
+            Assert.Equal(4, Module1.ConfigServerSystemGetCameraCount(pConfig));
+            Module1.ConfigServerSystemGetCameraDetails(pConfig, 0, pName, 256, &eType, &eLicense, &bThermal, 0);
+            Assert.Equal("Gate", new string(pName));
+            Assert.Equal(ECamType.CAM_TYPE_PTZ, eType);
+            Assert.True(Module1.ConfigServerSystemGetPreset(pConfig, 0, 0, &oPreset));
+            Assert.Equal("Door", new string(oPreset.szName));
+            // Only PTZ cameras get a home position.
+            Assert.Equal(0, Module1.ConfigServerSystemGetPresetCount(pConfig, 1));
+            Assert.True(Module1.ConfigServerSystemGetRecordingDrives(pConfig, &oDrives));
+            Assert.Equal(1, oDrives.bLocalDrive[3]);
+        }
+    }
+}

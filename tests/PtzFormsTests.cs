@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using DialogInterface;
+using GalraRo;
+using GarneNix;
+using ValroZo;
+using Xunit;
+
+namespace Tests
+{
+    // PTZ presets (J10), tours (J11), profiles and patterns (J12) through Program.Main against a server folder of
+    // their own, and the pattern editor's list rules.
+    [Collection("Server")]
+    public unsafe class PtzFormsTests : IDisposable
+    {
+        readonly string m_sServerDir = Path.Combine(Path.GetTempPath(), "valrozo_" + Guid.NewGuid().ToString("N"));
+
+        public PtzFormsTests()
+        {
+            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", m_sServerDir);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
+            if (Directory.Exists(m_sServerDir)) Directory.Delete(m_sServerDir, true);
+        }
+
+        static void Click(Control oParent, string sName)
+        {
+            Control oBtn = oParent.Controls.Find(sName, true)[0];
+            oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null);
+        }
+
+        // A dialog's own handler of one of its controls, as that control would call it.
+        static void Raise(object oDlg, string sHandler, long nParam1 = 0, long nParam2 = 0) =>
+            oDlg.GetType().GetMethod(sHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oDlg, new object[] { null, new SimpleEventArgs(nParam1, nParam2) });
+
+        static ConfigurableList List(Control oDlg) => (ConfigurableList)oDlg.Controls.Find("List1", true)[0];
+
+        static EErr Start(string[] aArgs, params Func<Form, bool>[] aSteps)
+        {
+            Queue<Func<Form, bool>> oSteps = new Queue<Func<Form, bool>>(aSteps);
+            Timer oTimer = new Timer { Interval = 300 };
+            oTimer.Tick += (s, e) =>
+            {
+                if (oSteps.Count > 0 && Application.OpenForms.Cast<Form>().ToList().Any(f => f.Visible && oSteps.Peek()(f)))
+                    oSteps.Dequeue();
+            };
+            oTimer.Start();
+            EErr nResult = (EErr)Program.Main(aArgs);
+            oTimer.Stop();
+            Assert.Empty(oSteps);
+            return nResult;
+        }
+
+        // The form's dialog once it is filled and shown, while no pattern editor is open over it.
+        static T Filled<T>(Form f) where T : Control
+        {
+            T oDlg = f.Controls.OfType<T>().FirstOrDefault();
+            return oDlg != null && oDlg.Visible && !Application.OpenForms.OfType<PatternForm>().Any() ? oDlg : null;
+        }
+
+        // Clicked after the step returns, since the button opens the pattern editor modally.
+        static void ClickLater(Control oDlg, string sName) => oDlg.BeginInvoke((Action)(() => Click(oDlg, sName)));
+
+        // The pattern editor: a new entry named sName, moved to the top, then accepted.
+        static Func<Form, bool> AddPatternOnTop(string sName) => f =>
+        {
+            PatternDlg oDlg = (f as PatternForm)?.Controls.OfType<PatternDlg>().FirstOrDefault();
+            if (oDlg == null) return false;
+            Raise(oDlg, "List1_ButtonAdd");
+            int n = oDlg.GetPatternCount() - 1;
+            List(oDlg).ModifyLine(n, sName);
+            if (n > 0) Raise(oDlg, "List1_ButtonUp", n, 0);
+            Click(oDlg, "BtnAccept");
+            return true;
+        };
+
+        CConfigServerSystem* Stored()
+        {
+            CConfigServerSystem* p = Module1.CreateConfigServerSystem();
+            IntPtr pFile = Marshal.StringToHGlobalAnsi(Path.Combine(m_sServerDir, "config.vcss"));
+            Module1.ConfigServerSystemSetFilename(p, (sbyte*)pFile);
+            Assert.True(Module1.ConfigServerSystemLoad(p));
+            Marshal.FreeHGlobal(pFile);
+            return p;
+        }
+
+        static float Field(Form f, string sName) => (float)typeof(CVstConfigCamForm).GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+
+        [Fact]
+        public void Preset_AddedAndRenamedSurvivesAndTestMovesTheCamera()
+        {
+            Assert.Equal(EErr.VSTERR_NOTCONNECTED, Start(new[] { "Preset", "1" }, f =>
+            {
+                PresetDlg oDlg = Filled<PresetDlg>(f);
+                if (oDlg == null) return false;
+                Raise(oDlg, "ptzControl1_PtzAbsolutePositionning", 30, -10);
+                Raise(oDlg, "List1_ButtonAdd");
+                List(oDlg).ModifyLine(0, "Door");
+                Click(oDlg, "BtnAccept");
+                return true;
+            }));
+
+            string sName = null;
+            float fPan = 0, fTilt = 0;
+            int nTicks = 0;
+            Start(new[] { "Preset", "1" }, f =>
+            {
+                PresetDlg oDlg = Filled<PresetDlg>(f);
+                if (oDlg == null) return false;
+                oDlg.GetPresetName(0, ref sName);
+                Raise(oDlg, "ptzControl1_PtzAbsolutePositionning", 0, 0);
+                Raise(oDlg, "List1_ButtonCustom2", 0);
+                return true;
+            }, f =>
+            {
+                // The position the form's PTZ timer (800 ms) reads back from the viewer.
+                PresetDlg oDlg = Filled<PresetDlg>(f);
+                if (oDlg == null || ++nTicks < 5) return false;
+                fPan = Field(f, "m_nCurrentPanPos");
+                fTilt = Field(f, "m_nCurrentTiltPos");
+                Click(oDlg, "BtnCancel");
+                return true;
+            });
+            Assert.Equal("Door", sName);
+            Assert.Equal(new[] { 30f, -10f }, new[] { fPan, fTilt });
+
+            stCfgFilePreset oPreset;
+            Assert.True(Module1.ConfigServerSystemGetPreset(Stored(), 0, 0, &oPreset));
+            Assert.Equal("Door", new string(oPreset.szName));
+            Assert.Equal(30f, oPreset.fPan);
+        }
+
+        [Fact]
+        public void Tour_TwoPresetsStayWithTheirTourWhenANewTourGoesFirst()
+        {
+            // A server with presets P1 and P2 and an empty tour "Round" on camera 1.
+            Stubs.Server.Open(Stubs.Server.Create());
+            CConfigServerSystem* pServer = Stored();
+            stCfgFilePreset oPreset = default;
+            for (int i = 0; i < 2; i++)
+            {
+                Module1.CopyStringAnsi(oPreset.szName, 256, "P" + (i + 1));
+                oPreset.nPresetNo = i;
+                Module1.ConfigServerSystemAddPreset(pServer, 0, &oPreset);
+            }
+            stCfgFileTour oTour = default;
+            Module1.CopyStringAnsi(oTour.szName, 256, "Round");
+            Module1.ConfigServerSystemAddTour(pServer, 0, &oTour);
+            Module1.ConfigServerSystemSave(pServer, false);
+
+            Start(new[] { "Tour", "1" }, f =>
+            {
+                TourDlg oDlg = Filled<TourDlg>(f);
+                if (oDlg == null) return false;
+                Raise(oDlg, "List1_ButtonAdd");
+                Raise(oDlg, "List1_ButtonAdd");
+                List(oDlg).ModifyLineValue(1, 1);
+                oDlg.SetIntermediateStepsCheck(true);
+                ClickLater(oDlg, "BtnPattern");
+                return true;
+            }, AddPatternOnTop("Night"), f =>
+            {
+                TourDlg oDlg = Filled<TourDlg>(f);
+                if (oDlg == null) return false;
+                Raise(oDlg, "comboPattern_SelectedIndexChanged", 1);
+                Click(oDlg, "BtnTourTest");
+                Click(oDlg, "BtnAccept");
+                return true;
+            });
+
+            int nCount = 0, nSecond = 0;
+            bool bIntermediate = false;
+            Start(new[] { "Tour", "1" }, f =>
+            {
+                TourDlg oDlg = Filled<TourDlg>(f);
+                if (oDlg == null) return false;
+                Raise(oDlg, "comboPattern_SelectedIndexChanged", 1);
+                nCount = oDlg.GetTourPresetCount();
+                nSecond = oDlg.GetTourPresetNumber(1);
+                bIntermediate = oDlg.GetIntermediateStepsCheck();
+                Click(oDlg, "BtnCancel");
+                return true;
+            });
+            Assert.Equal(2, nCount);
+            Assert.Equal(1, nSecond);
+            Assert.True(bIntermediate);
+
+            pServer = Stored();
+            Assert.Equal(2, Module1.ConfigServerSystemGetTourCount(pServer, 0));
+            Assert.True(Module1.ConfigServerSystemGetTour(pServer, 0, 0, &oTour));
+            Assert.Equal("Night", new string(oTour.szName));
+            Assert.Equal(0, Module1.ConfigServerSystemGetTourPresetCount(pServer, 0, 0));
+            stCfgFileTourPreset oStep;
+            Assert.True(Module1.ConfigServerSystemGetTourPreset(pServer, 0, 1, 1, &oStep));
+            Assert.Equal(1, oStep.nPresetNo);
+            Assert.Contains("test tour 1, camera 0", File.ReadAllText(Path.Combine(m_sServerDir, "requests.log")));
+        }
+
+        [Fact]
+        public void Profile_NewPatternAndTimingSurviveANewStart()
+        {
+            Start(new[] { "Profile", "1" }, f =>
+            {
+                ProfileDlg oDlg = Filled<ProfileDlg>(f);
+                if (oDlg == null) return false;
+                ClickLater(oDlg, "BtnPattern");
+                return true;
+            }, AddPatternOnTop("Day"), f =>
+            {
+                ProfileDlg oDlg = Filled<ProfileDlg>(f);
+                if (oDlg == null || oDlg.GetPattern() != 0) return false;
+                oDlg.ExternalPtzTime = 45;
+                Click(oDlg, "BtnAccept");
+                return true;
+            });
+
+            int nTime = 0;
+            Start(new[] { "Profile", "1" }, f =>
+            {
+                ProfileDlg oDlg = Filled<ProfileDlg>(f);
+                if (oDlg == null) return false;
+                nTime = oDlg.ExternalPtzTime;
+                Click(oDlg, "BtnCancel");
+                return true;
+            });
+            Assert.Equal(45, nTime);
+
+            stCfgFileProfile oProfile;
+            Assert.True(Module1.ConfigServerSystem_GetProfile(Stored(), 0, 0, &oProfile));
+            Assert.Equal("Day", new string(oProfile.szName));
+        }
+
+        // Alarm records carry their name at +8; the rest of a record moves with it.
+        [Fact]
+        public void Pattern_DeleteReorderAddRenameKeepRecordsAndOrigins()
+        {
+            CLinkedList* pList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
+            Module1.bsr(pList, sizeof(stCfgFileAlarm));
+            stCfgFileAlarm oAlarm = default;
+            for (int i = 0; i < 3; i++)
+            {
+                oAlarm.nInput = i;
+                Module1.CopyStringAnsi(oAlarm.szName, 256, "A" + i);
+                Module1.bsu(pList, &oAlarm);
+            }
+            IntPtr pPath = Marshal.StringToHGlobalAnsi(Path.GetTempPath());
+            using (PatternForm f = new PatternForm())
+            {
+                f.SetInstalledPath((sbyte*)pPath);
+                f.SetOriginalConfig(pList, 2);
+                f.Shown += (s, e) =>
+                {
+                    PatternDlg oDlg = f.Controls.OfType<PatternDlg>().First();
+                    List(oDlg).SelectLine(0);
+                    Raise(oDlg, "List1_ButtonDelete");
+                    Raise(oDlg, "List1_ButtonUp", 1, 0);
+                    Raise(oDlg, "List1_ButtonAdd");
+                    List(oDlg).ModifyLine(0, "Gate");
+                    Click(oDlg, "BtnAccept");
+                };
+                f.ShowDialog();
+                Assert.True(f.bSelectedAccept());
+
+                CLinkedList* pModified;
+                f.GetModifiedConfig(&pModified);
+                Assert.Equal(3, Module1.bsv(pModified));
+                var aNames = new List<string>();
+                var aInputs = new List<int>();
+                for (int i = 0; i < 3; i++)
+                {
+                    Module1.bsw(pModified, i, &oAlarm);
+                    aNames.Add(new string(oAlarm.szName));
+                    aInputs.Add(oAlarm.nInput);
+                }
+                Assert.Equal(new[] { "Gate", "A1", "New Alarm Pattern" }, aNames);
+                Assert.Equal(new[] { 2, 1, 0 }, aInputs);
+                Assert.Equal(new[] { 2, 1, -1 }, Enumerable.Range(0, 3).Select(f.GetOriginalIndex));
+            }
+            Marshal.FreeHGlobal(pPath);
+        }
+
+        // InitializeComponent sets m_pTimer, which the camera base constructor now creates first.
+        [Fact]
+        public void TourAndProfileForms_ConstructWithTheirTimer()
+        {
+            using (TourForm f = new TourForm()) Assert.Equal(800, f.m_pTimer.Interval);
+            using (ProfileForm f = new ProfileForm()) Assert.Equal(800, f.m_pTimer.Interval);
+        }
+    }
+}
