@@ -112,9 +112,13 @@ namespace Tests
         static string[] Users(CConfigServerSystem* p)
         {
             stCfgFileUserAccount oUser;
-            return Enumerable.Range(0, Module1.ConfigServerSystemGetUserAccountCount(p))
-                .Select(i => { Module1.ConfigServerSystemGetUserAccount(p, i, &oUser); return new string(oUser.szUserName) + "/" + new string(oUser.szPassword); })
-                .ToArray();
+            var aUsers = new List<string>();
+            for (int i = 0; i < Module1.ConfigServerSystemGetUserAccountCount(p); i++)
+            {
+                Module1.ConfigServerSystemGetUserAccount(p, i, &oUser);
+                aUsers.Add(new string(oUser.szUserName) + "/" + new string(oUser.szPassword));
+            }
+            return aUsers.ToArray();
         }
 
         static Action<UserAccountDlg> Account(string sName, string sPassword) => d =>

@@ -26,7 +26,7 @@ namespace Tests
         public void Dispose()
         {
             Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
-            Directory.Delete(m_sServerDir, true);
+            if (Directory.Exists(m_sServerDir)) Directory.Delete(m_sServerDir, true);
         }
 
         static void Click(Control oParent, string sName)
@@ -74,14 +74,27 @@ namespace Tests
             }
         }
 
-        static void AssertOneTriangle(ZoneForm f, ZoneDlg oDlg)
+        static void AssertOneZone(ZoneDlg oDlg)
         {
-            CZones* z = (CZones*)Pointer.Unbox(Field(f, "m_pZones"));
             string sName = null;
-            Assert.Equal(1, z->m_nRectNum);
-            Assert.Equal(3, ZonesGetPointCount(z, 0));
             Assert.True(oDlg.GetZoneName(0, ref sName));
             Assert.False(oDlg.GetZoneName(1, ref sName));
+        }
+
+        // The points of zone 0, pattern 0, camera 0 of a zone type in the server's stored config.
+        int StoredPoints(int nZoneType)
+        {
+            CConfigServerSystem* pSystem = Module1.CreateConfigServerSystem();
+            IntPtr pFile = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(Path.Combine(m_sServerDir, "config.vcss"));
+            Module1.ConfigServerSystemSetFilename(pSystem, (sbyte*)pFile);
+            Assert.True(Module1.ConfigServerSystemLoad(pSystem));
+            sbyte* pName = stackalloc sbyte[256];
+            ECamType eCamType;
+            ECamLicense eLicense;
+            bool bThermal;
+            Module1.ConfigServerSystemGetCameraDetails(pSystem, 0, pName, 256, &eCamType, &eLicense, &bThermal, 0);
+            Assert.Equal(1, Module1.ConfigServerSystem_GetZoneCount(pSystem, nZoneType, 0, eCamType, eLicense, 0, 0));
+            return Module1.GetZonePointCount(pSystem, nZoneType, 0, 0, eCamType, 0);
         }
 
         [Fact]
@@ -97,13 +110,15 @@ namespace Tests
                 Click(oDlg, "BtnAccept");
                 return true;
             });
+            Assert.Equal(3, StoredPoints(0));
+            Assert.Equal(3, StoredPoints(1));
             Start(new[] { "Zone", "1" }, f =>
             {
                 ZoneDlg oDlg = Filled<ZoneDlg>(f);
                 if (oDlg == null) return false;
-                AssertOneTriangle((ZoneForm)f, oDlg);
+                AssertOneZone(oDlg);
                 Click(oDlg, "BtnDetection");
-                AssertOneTriangle((ZoneForm)f, oDlg);
+                AssertOneZone(oDlg);
                 Click(oDlg, "BtnCancel");
                 return true;
             });

@@ -129,7 +129,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
         }
         if (m_pLiveViewer != null)
         {
-            Module1.aoh(m_pLiveViewer);
+            Module1.Close(m_pLiveViewer);
             Module1.StopJoystick(m_pJoystick);
             Marshal.FreeHGlobal((IntPtr)m_pLiveViewer);
             Marshal.FreeHGlobal((IntPtr)m_pJoystick);
@@ -244,7 +244,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
             m_nJoystickPtzPanDirSpeedForce = 0;
             m_nJoystickPtzTiltDirSpeedForce = 0;
             m_nJoystickPtzZoomDirSpeedForce = 0;
-            Module1.aoq(m_pLiveViewer);
+            Module1.JoystickPtzStop(m_pLiveViewer);
         }
     }
 
@@ -265,7 +265,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
     {
         m_nMousePtzX2 = nX;
         m_nMousePtzY2 = nY;
-        Module1.aov(m_pLiveViewer, 1, m_nMousePtzX1, m_nMousePtzY1, m_nMousePtzX2, m_nMousePtzY2, m_nMousePtzWidth, m_nMousePtzHeight);
+        Module1.PtzWindowMove(m_pLiveViewer, 1, m_nMousePtzX1, m_nMousePtzY1, m_nMousePtzX2, m_nMousePtzY2, m_nMousePtzWidth, m_nMousePtzHeight);
     }
 
     public void SetInitialCamera(int nCamNo)
@@ -276,7 +276,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
     public void SetConnectionInfo(ENetworkType eNetworkType, sbyte* pAddress, int nPort, sbyte* pUsername, sbyte* pPassword, ERtspTunneling eRtspTunneling, 
         [MarshalAs(UnmanagedType.U1)] bool bForceAccess, [MarshalAs(UnmanagedType.U1)] bool bWizardMode)
     {
-        Module1.aoe(m_pLiveViewer, bWizardMode);
+        Module1.SetGeneralWizardMode(m_pLiveViewer, bWizardMode);
         base.SetConnectionInfo(eNetworkType, pAddress, nPort, pUsername, pPassword, eRtspTunneling, bForceAccess, bWizardMode);    
     }
 
@@ -358,7 +358,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
         // Resets the cached error so the next frame redraws even if its error code matches the
         // previous one.
         m_eLastDisplayFrameErrorNo = (EErr)(-1); // force redraw
-        Module1.bal(m_pDisplayWindowList);
+        Module1.ClearOverlayText(m_pDisplayWindowList);
     }
 
     /// <summary>
@@ -387,7 +387,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
     {
         m_bMousePtzUnidirMove = false;
         if (!bUnidirJoystickMode())
-            Module1.aov(m_pLiveViewer, 9, 0, 0, 0, 0, 0, 0);
+            Module1.PtzWindowMove(m_pLiveViewer, 9, 0, 0, 0, 0, 0, 0);
     }
     /// <summary>
     /// In unidirectional mode the wheel becomes a fixed zoom speed of ±25, just above the dead zone
@@ -396,7 +396,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
     protected void MousePtzWheel(int nDelta)
     {
         if (!bUnidirJoystickMode())
-            Module1.aov(m_pLiveViewer, 10, nDelta, 0, 0, 0, 0, 0);
+            Module1.PtzWindowMove(m_pLiveViewer, 10, nDelta, 0, 0, 0, 0, 0);
         else
         {
             int nZoomSpeed;
@@ -423,7 +423,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
     {
         HWND__* pWnd0 = (HWND__*)Handle.ToPointer();
 
-        Module1.anw(m_pJoystick, pWnd0);
+        Module1.StartJoystick(m_pJoystick, pWnd0);
 
         m_nTimerStartTimer = Module1.GetTickCount();
         // Random stop time between 33 and 42 seconds, stored in milliseconds (for example,
@@ -443,7 +443,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
     {
         // The live viewer's answer is the default. SelectPTZ and SelectUnidirectionalMode force
         // true; SelectMultiplexingMode and SelectBidirectionalMode force false.
-        var bResult = Module1.aok(m_pLiveViewer);
+        var bResult = Module1.GetCameraUnidirectional(m_pLiveViewer);
         var ePtzMode = (EJoystickForcedPtzMode)m_nJoystickForcedPtzMode;
         if (ePtzMode == EJoystickForcedPtzMode.PTZCHANGEPOLICY_SelectPTZ || ePtzMode == EJoystickForcedPtzMode.PTZCHANGEPOLICY_SelectUnidirectionalMode)
             bResult = true;
@@ -539,7 +539,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
             nDelta = 150;
         else if (nZoomDirSpeed < 0)
             nMode = 3;
-        Module1.aov(m_pLiveViewer, nMode, nPtzX2 - nDelta, nPtzY2 - nDelta, nDelta + nPtzX1, nDelta + nPtzY1, MOUSE_PTZ_HALF_FRAME_WIDTH * 2, MOUSE_PTZ_HALF_FRAME_HEIGHT * 2);
+        Module1.PtzWindowMove(m_pLiveViewer, nMode, nPtzX2 - nDelta, nPtzY2 - nDelta, nDelta + nPtzX1, nDelta + nPtzY1, MOUSE_PTZ_HALF_FRAME_WIDTH * 2, MOUSE_PTZ_HALF_FRAME_HEIGHT * 2);
     }
 
     /// <summary>
@@ -583,12 +583,12 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
         {
             if (nEvent == (int)EJoystickEvent.MOUSE_PTZ_DONE)
             {
-                Module1.aoq(m_pLiveViewer);
+                Module1.JoystickPtzStop(m_pLiveViewer);
             }
             else if (nEvent == (int)EJoystickEvent.JOYSTICK_MOVED)
             {
                 if (!bUnidirJoystickMode())
-                    Module1.aop(m_pLiveViewer, nParam1, nParam2, nParam3);
+                    Module1.JoystickPtzMove(m_pLiveViewer, nParam1, nParam2, nParam3);
                 else
                     JoystickUnidirMode(nParam1, nParam2, nParam3);
             }

@@ -81,7 +81,6 @@ public struct ConfigFormRoot { public int m_hHandle; }
 public struct ConfigCamFormRoot { public int m_hHandle; }
 public struct CVersionHelper { public int m_nReserved; }
 public struct HWND__ { public int unused; }
-public struct CZones { public int m_nRectNum; }
 [StructLayout(LayoutKind.Sequential, Size = 52)] public struct CConfigServerValidator { }
 // ushort count at +0, then 20-byte objects from +4 (type byte, then 4 floats).
 [StructLayout(LayoutKind.Sequential, Size = 4 + 20 * 64)] public struct VstObjectArray { public ushort nCount; }

@@ -201,7 +201,7 @@ namespace DorrezoDialogSystemV364
             m_bForceAccess = bForceAccess;
             m_bWizardMode = bWizardMode;
 
-            Module1.apf(m_pSystemConnection, eNetworkType, pAddress, nPort, pUsername, pPassword, false, false);
+            Module1.SetConnectionInfo(m_pSystemConnection, eNetworkType, pAddress, nPort, pUsername, pPassword, false, false);
         }
 
         /// <summary>
@@ -279,19 +279,19 @@ namespace DorrezoDialogSystemV364
             // Any previous session, temporary file and cached server data are dropped first, so a
             // retry after VSTERR_OTHER_CLIENT starts from the reset defaults.
             CloseConnection();
-            nConnectionResult = Module1.apg(m_pSystemConnection);
+            nConnectionResult = Module1.Open(m_pSystemConnection);
             if (nConnectionResult != EErr.VSTERR_NONE)
             {
                 return nConnectionResult;
             }
 
-            nConnectionResult = Module1.apq(m_pSystemConnection, m_pServerInfo);
+            nConnectionResult = Module1.RequestServerInfo(m_pSystemConnection, m_pServerInfo);
             if (nConnectionResult != EErr.VSTERR_NONE)
             {
                 // On each early failure after the link is up, aph is called directly rather than
                 // CloseConnection, because m_bConnectionOpened is still false here and
                 // CloseConnection would skip the teardown.
-                Module1.aph(m_pSystemConnection);
+                Module1.Close(m_pSystemConnection);
                 return nConnectionResult;
             }
 
@@ -302,7 +302,7 @@ namespace DorrezoDialogSystemV364
             var sDorrezoVersionV364 = "3.6.4";
             if (string.Compare(sAppVersion, sDorrezoVersionV364) != 0)
             {
-                Module1.aph(m_pSystemConnection);
+                Module1.Close(m_pSystemConnection);
                 return EErr.VSTERR_SERVER_NOT_COMPATIBLE;
             }
 
@@ -319,7 +319,7 @@ namespace DorrezoDialogSystemV364
             }
             if (nConnectionResult != EErr.VSTERR_NONE)
             {
-                Module1.aph(m_pSystemConnection);
+                Module1.Close(m_pSystemConnection);
                 return nConnectionResult;
             }
             // Set only after access is granted, so CloseConnection calls aqf and aph exactly once
@@ -394,7 +394,7 @@ namespace DorrezoDialogSystemV364
             if (m_bConnectionOpened == true)
             {
                 Module1.aqf(m_pSystemConnection);
-                Module1.aph(m_pSystemConnection);
+                Module1.Close(m_pSystemConnection);
                 m_bConnectionOpened = false;
             }
 
@@ -410,7 +410,7 @@ namespace DorrezoDialogSystemV364
             }
 
             Module1.bbm(m_pUserPermissionManager);
-            Module1.ahq(m_pConfigTemp);
+            Module1.ConfigServerSystemClear(m_pConfigTemp);
 
             // Ports and camera count fall back to fixed defaults until a new configuration is
             // extracted from the server.
