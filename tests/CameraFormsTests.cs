@@ -46,7 +46,7 @@ namespace Tests
             Form oTop = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
             T oDlg = oTop?.Controls.OfType<T>().FirstOrDefault(d => d.Visible);
             if (oDlg == null) return false;
-            oStep(oDlg);
+            try { oStep(oDlg); } catch (TimeoutException) { return false; }
             return true;
         };
 
@@ -57,7 +57,8 @@ namespace Tests
             Timer oTimer = new Timer { Interval = 300 };
             oTimer.Tick += (s, e) =>
             {
-                if (oSteps.Count > 0 && oSteps.Peek()())
+                Console.WriteLine("TICK " + oSteps.Count + " " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "+" : "-"))));
+            if (oSteps.Count > 0 && oSteps.Peek()())
                     oSteps.Dequeue();
             };
             oTimer.Start();
@@ -187,6 +188,7 @@ namespace Tests
         public void Camera_PtzOsdAndWatchdogReachViewerAndServer()
         {
             float[] aPtz = new float[3];
+            int nTries = 0;
             Start("Camera",
                 On<CameraDlg>(d =>
                 {
@@ -195,10 +197,6 @@ namespace Tests
                     Raise(d, "ButtonShow");
                     Raise(d, "ButtonUp");
                     Raise(d, "ButtonFocusFar");
-                    CameraForm oForm = (CameraForm)d.FindForm();
-                    CVstLiveViewer* pViewer = (CVstLiveViewer*)Pointer.Unbox(typeof(CVstConfigCamForm).GetField("m_pLiveViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oForm));
-                    fixed (float* p = aPtz)
-                        Module1.GetPtzPosition(pViewer, p, p + 1, p + 2, false);
                     Click(d, "BtnTestWatchdog");
                 }),
                 () =>
@@ -208,7 +206,15 @@ namespace Tests
                     Click(oBox, "BtnYes");
                     return true;
                 },
-                On<CameraDlg>(d => Raise(d, "ButtonClose")));
+                // The form's timer reads the position back from the viewer.
+                On<CameraDlg>(d =>
+                {
+                    string[] aField = { "m_nCurrentPanPos", "m_nCurrentTiltPos", "m_nCurrentZoomPos" };
+                    for (int i = 0; i < 3; i++)
+                        aPtz[i] = (float)typeof(CVstConfigCamForm).GetField(aField[i], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d.FindForm());
+                    if (aPtz[0] != 30f && ++nTries < 20) throw new TimeoutException();
+                    Raise(d, "ButtonClose");
+                }));
 
             Assert.Equal(new[] { 30f, 10f, 4f }, aPtz);
             Assert.Contains("test watchdog", File.ReadAllText(Path.Combine(m_sServerDir, "requests.log")));
