@@ -34,6 +34,9 @@ namespace Tests
         static void Raise(Control oDlg, string sEvent, EventArgs e = null) =>
             oDlg.GetType().GetMethod("On" + sEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oDlg, new object[] { e ?? EventArgs.Empty });
 
+        // For an action that opens a modal form: it runs after the timer's tick has returned.
+        static void Post(Control oDlg, Action oAction) => oDlg.BeginInvoke(oAction);
+
         static void Click(Control oParent, string sName)
         {
             Control oBtn = oParent.Controls.Find(sName, true)[0];
@@ -57,8 +60,7 @@ namespace Tests
             Timer oTimer = new Timer { Interval = 300 };
             oTimer.Tick += (s, e) =>
             {
-                Console.WriteLine("TICK " + oSteps.Count + " " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "+" : "-"))));
-            if (oSteps.Count > 0 && oSteps.Peek()())
+                if (oSteps.Count > 0 && oSteps.Peek()())
                     oSteps.Dequeue();
             };
             oTimer.Start();
@@ -87,7 +89,7 @@ namespace Tests
                     d.SetCamConnectionTypePtz(1);
                     d.SetCamera(0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0);
                     d.SetLocalVideoSource(1);
-                    Raise(d, "ButtonAdjust");
+                    Post(d, () => Raise(d, "ButtonAdjust"));
                 }),
                 On<VideoAdjustDlg>(d => { d.Brightness = 80; Raise(d, "ButtonAccept"); }),
                 On<GeneralDlg>(d => Raise(d, "ButtonAccept")));
@@ -121,7 +123,7 @@ namespace Tests
                     nBrand = d.GetBrandCurrent();
                     nProtocol = d.GetProtocolCurrent();
                     nSource = d.GetLocalVideoSource();
-                    Raise(d, "ButtonAdjust");
+                    Post(d, () => Raise(d, "ButtonAdjust"));
                 }),
                 On<VideoAdjustDlg>(d => { nBrightness = d.Brightness; Raise(d, "ButtonCancel"); }),
                 On<GeneralDlg>(d => Raise(d, "ButtonCancel")));
@@ -162,7 +164,7 @@ namespace Tests
             List<string> aSeen = new List<string>();
             bool bStillOpen = false;
             EErr nResult = Start("General",
-                On<GeneralDlg>(d => { d.CameraName = "Refused"; Raise(d, "ButtonAccept"); }),
+                On<GeneralDlg>(d => { d.CameraName = "Refused"; Post(d, () => Raise(d, "ButtonAccept")); }),
                 () =>
                 {
                     GalraRo.MsgBox oBox = Application.OpenForms.OfType<GalraRo.MsgBox>().FirstOrDefault();
@@ -197,7 +199,7 @@ namespace Tests
                     Raise(d, "ButtonShow");
                     Raise(d, "ButtonUp");
                     Raise(d, "ButtonFocusFar");
-                    Click(d, "BtnTestWatchdog");
+                    Post(d, () => Click(d, "BtnTestWatchdog"));
                 }),
                 () =>
                 {
