@@ -29,10 +29,11 @@ namespace Tests
             Directory.Delete(m_sServerDir, true);
         }
 
+        // Posted, so a dialog the click opens runs its modal loop outside the timer's tick (Mono holds a busy timer).
         static bool Click(Control oParent, string sName)
         {
             Control oBtn = oParent.Controls.Find(sName, true)[0];
-            oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null);
+            oBtn.BeginInvoke((MethodInvoker)(() => oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null)));
             return true;
         }
 
@@ -66,7 +67,7 @@ namespace Tests
             int nLicenses = -1;
 
             Start(f => f is SystemForm && Shown<SystemDlg>(f) != null && Click(f, "BtnLicense"),
-                f => f is ActivationForm && Click(f, "BtnAdd"),
+                f => f is ActivationForm && Click(Shown<ActivationDlg>(f), "BtnAdd"),
                 f =>
                 {
                     if (!(f is ActivationAddForm)) return false;
