@@ -32,7 +32,7 @@ namespace Tests
         // Posted, so a dialog the click opens runs its modal loop outside the timer's tick (Mono holds a busy timer).
         static bool Click(Control oParent, string sName)
         {
-            Control oBtn = oParent.Controls.Find(sName, true)[0];
+            Control oBtn = oParent.Controls.Find(sName, false).FirstOrDefault() ?? oParent.Controls.Find(sName, true)[0];
             oBtn.BeginInvoke((MethodInvoker)(() => oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null)));
             return true;
         }

@@ -181,6 +181,16 @@ namespace ValroZo
 					systemDlg1.SetAlarmOutputName (i, new string (oAlarm.szOutputName + i * ALARM_NAME_SIZE));
 				}
 			}
+
+			// The accounts are kept in m_pUserAccountList, in the order of the dialog's list.
+			Module1.btj (m_pUserAccountList);
+			systemDlg1.ClearUsers ();
+			for (i = 0; i < Module1.ConfigServerSystemGetUserAccountCount (m_pConfigTemp); i++)
+			{
+				Module1.ConfigServerSystemGetUserAccount (m_pConfigTemp, i, m_pUserAccountTemp);
+				Module1.bsu (m_pUserAccountList, m_pUserAccountTemp);
+				systemDlg1.AddUser (new string (m_pUserAccountTemp->szUserName));
+			}
 		}
 
 		////////////////////////////////////////////////////////////////////////
@@ -247,6 +257,16 @@ namespace ValroZo
 				Module1.CopyStringAnsi (oAlarm.szOutputName + i * ALARM_NAME_SIZE, ALARM_NAME_SIZE, systemDlg1.GetAlarmOutputName (i));
 			}
 			Module1.ConfigServerSystemSetAlarmSettings (m_pConfigTemp, &oAlarm);
+
+			// What the user, e-mail and FTP forms left in the temp records.
+			Module1.ConfigServerSystemClearUserAccounts (m_pConfigTemp);
+			for (i = 0; i < Module1.bsv (m_pUserAccountList); i++)
+			{
+				Module1.bsw (m_pUserAccountList, i, m_pUserAccountTemp);
+				Module1.ConfigServerSystemAddUserAccount (m_pConfigTemp, m_pUserAccountTemp);
+			}
+			Module1.ConfigServerSystemSetEmailSettings (m_pConfigTemp, m_pEmailSettingsTemp);
+			Module1.ConfigServerSystemSetFtpSettings (m_pConfigTemp, m_pFtpSettingsTemp);
 		}
 
 		////////////////////////////////////////////////////////////////////////
@@ -633,6 +653,226 @@ namespace ValroZo
 			// of the base result.
 			m_bSelectedWizard = true;
 			Close ();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		// Edits m_pUserAccountTemp in UserAccountForm; true when accepted.
+		unsafe private bool ShowUserAccountForm ()
+		{
+			UserAccountForm pForm = new UserAccountForm ();
+			stCfgFileUserAccount* pUserAccount;
+			bool bAccepted;
+
+			pForm.SetInstalledPath (m_pInstalledPath);
+			pForm.SetOriginalConfig (m_pUserAccountList, m_pUserAccountTemp);
+			m_pSubForm = pForm;
+			pForm.ShowDialog (this);
+			m_pSubForm = null;
+			bAccepted = pForm.bSelectedAccept ();
+			if (bAccepted)
+			{
+				pForm.GetModifiedConfig (&pUserAccount);
+				*m_pUserAccountTemp = *pUserAccount;
+			}
+			pForm.Dispose ();
+			return bAccepted;
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		// Asks for pOldPassword and a new one, written to pNewPassword (256 bytes); true when accepted.
+		unsafe private bool ShowPasswordForm (string sDescription, sbyte* pOldPassword, sbyte* pNewPassword)
+		{
+			PasswordForm pForm = new PasswordForm ();
+			sbyte* pIniFile = stackalloc sbyte[16];
+			bool bAccepted;
+
+			Module1.CopyStringAnsi (pIniFile, 16, "Password.ini");
+			pForm.SetInstalledPath (m_pInstalledPath);
+			pForm.SetIniFile (pIniFile);
+			if (sDescription != null)
+			{
+				pForm.SetDescription (sDescription);
+			}
+			pForm.SetOriginalConfig (pOldPassword);
+			m_pSubForm = pForm;
+			pForm.ShowDialog (this);
+			m_pSubForm = null;
+			bAccepted = pForm.bSelectedAccept ();
+			if (bAccepted)
+			{
+				pForm.GetModifiedConfig (pNewPassword, 256);
+			}
+			pForm.Dispose ();
+			return bAccepted;
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe private void systemDlg1_ButtonAddUser (object sender, GarneNix.SimpleEventArgs e)
+		{
+			*m_pUserAccountTemp = new stCfgFileUserAccount ();
+			if (ShowUserAccountForm ())
+			{
+				Module1.bsu (m_pUserAccountList, m_pUserAccountTemp);
+				systemDlg1.AddUser (new string (m_pUserAccountTemp->szUserName));
+			}
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe private void systemDlg1_ButtonModifyUser (object sender, GarneNix.SimpleEventArgs e)
+		{
+			int nIndex = (int)e.nParam1;
+			bool bAccepted;
+
+			if (!Module1.bsw (m_pUserAccountList, nIndex, m_pUserAccountTemp))
+			{
+				return;
+			}
+			// Only the password of the administrator account can change.
+			if (string.Compare (new string (m_pUserAccountTemp->szUserName), UserAccountForm.ADMIN_USERNAME, true) == 0)
+			{
+				bAccepted = ShowPasswordForm (null, m_pUserAccountTemp->szPassword, m_pUserAccountTemp->szPassword);
+			}
+			else
+			{
+				bAccepted = ShowUserAccountForm ();
+			}
+			if (bAccepted)
+			{
+				Module1.btk (m_pUserAccountList, nIndex, m_pUserAccountTemp);
+				systemDlg1.ModifyUser (nIndex, new string (m_pUserAccountTemp->szUserName));
+			}
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe private void systemDlg1_ButtonDeleteUser (object sender, GarneNix.SimpleEventArgs e)
+		{
+			int nIndex = (int)e.nParam1;
+
+			if (!Module1.bsw (m_pUserAccountList, nIndex, m_pUserAccountTemp))
+			{
+				return;
+			}
+			if (UserAccountForm.bIsReservedUsername (new string (m_pUserAccountTemp->szUserName)))
+			{
+				systemDlg1.ShowMessageBox (m_sMsgRemoveRefused1, m_sMsgRemoveRefused2, 2L);
+				return;
+			}
+			Module1.btl (m_pUserAccountList, nIndex);
+			systemDlg1.DeleteUser (nIndex);
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe private void systemDlg1_ButtonEmailSettings (object sender, System.EventArgs e)
+		{
+			EmailSettingsForm pForm = new EmailSettingsForm ();
+			stCfgFileEmailSettings* pEmailSettings;
+
+			pForm.SetInstalledPath (m_pInstalledPath);
+			pForm.SetSystemConnection (m_pSystemConnection);
+			pForm.SetOriginalConfig (m_pEmailSettingsTemp);
+			m_pSubForm = pForm;
+			pForm.ShowDialog (this);
+			m_pSubForm = null;
+			if (pForm.bSelectedAccept ())
+			{
+				pForm.GetModifiedConfig (&pEmailSettings);
+				*m_pEmailSettingsTemp = *pEmailSettings;
+			}
+			pForm.Dispose ();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		unsafe private void systemDlg1_ButtonFtpSettings (object sender, System.EventArgs e)
+		{
+			FtpSettingsForm pForm = new FtpSettingsForm ();
+			stCfgFileFtpSettings* pFtpSettings;
+
+			pForm.SetInstalledPath (m_pInstalledPath);
+			pForm.SetOriginalConfig (m_pFtpSettingsTemp);
+			m_pSubForm = pForm;
+			pForm.ShowDialog (this);
+			m_pSubForm = null;
+			if (pForm.bSelectedAccept ())
+			{
+				pForm.GetModifiedConfig (&pFtpSettings);
+				*m_pFtpSettingsTemp = *pFtpSettings;
+			}
+			pForm.Dispose ();
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		// The file holds the configuration as the dialog shows it now, accepted or not.
+		unsafe private void systemDlg1_ButtonExport (object sender, GarneNix.StringEventArgs e)
+		{
+			sbyte* pFileName = stackalloc sbyte[260];
+
+			RefreshFromGUI ();
+			Module1.CopyStringAnsi (pFileName, 260, e.oString);
+			Module1.ConfigServerSystemSetCompressedFilename (m_pConfigTemp, pFileName);
+			if (Module1.ConfigServerSystemExport (m_pConfigTemp))
+			{
+				systemDlg1.ShowMessageBox (m_sMsgExportSucceed, m_sMsgExportSucceed2, 3L);
+			}
+			else
+			{
+				systemDlg1.ShowMessageBox (m_sMsgExportFailed, m_sMsgExportFailed2, 2L);
+			}
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		// The file replaces the configuration shown once its administrator password is given (empty
+		// when it has no administrator account); the new password becomes that account's. Accept
+		// saves it.
+		unsafe private void systemDlg1_ButtonImport (object sender, GarneNix.StringEventArgs e)
+		{
+			CConfigServerSystem* pConfigImport = Module1.CreateConfigServerSystem ();
+			sbyte* pFileName = stackalloc sbyte[260];
+			stCfgFileUserAccount oAdmin;
+			int nAdmin = -1;
+			int i;
+
+			Module1.CopyStringAnsi (pFileName, 260, e.oString);
+			Module1.ConfigServerSystemSetCompressedFilename (pConfigImport, pFileName);
+			if (!Module1.ConfigServerSystemLoadFromCompressedFile (pConfigImport))
+			{
+				systemDlg1.ShowMessageBox (m_sMsgImportFailed, m_sMsgImportFailed2, 2L);
+			}
+			else
+			{
+				*m_pUserAccountTemp = new stCfgFileUserAccount ();
+				for (i = 0; i < Module1.ConfigServerSystemGetUserAccountCount (pConfigImport) && nAdmin < 0; i++)
+				{
+					Module1.ConfigServerSystemGetUserAccount (pConfigImport, i, m_pUserAccountTemp);
+					if (string.Compare (new string (m_pUserAccountTemp->szUserName), UserAccountForm.ADMIN_USERNAME, true) == 0)
+					{
+						nAdmin = i;
+					}
+				}
+				if (nAdmin < 0)
+				{
+					*m_pUserAccountTemp = new stCfgFileUserAccount ();
+				}
+
+				if (!ShowPasswordForm (m_sMsgImportPassword, m_pUserAccountTemp->szPassword, m_pUserAccountTemp->szPassword) ||
+				    !Module1.ConfigServerSystem_CopyConfigTo (pConfigImport, m_pConfigTemp, false))
+				{
+					systemDlg1.ShowMessageBox (m_sMsgImportFailed, m_sMsgImportFailed3, 2L);
+				}
+				else
+				{
+					oAdmin = *m_pUserAccountTemp;
+					Module1.ConfigServerSystemGetEmailSettings (m_pConfigTemp, m_pEmailSettingsTemp);
+					Module1.ConfigServerSystemGetFtpSettings (m_pConfigTemp, m_pFtpSettingsTemp);
+					FillGUI ();
+					if (nAdmin >= 0)
+					{
+						Module1.btk (m_pUserAccountList, nAdmin, &oAdmin);
+					}
+					systemDlg1.ShowMessageBox (m_sMsgImportSucceed, m_sMsgImportSucceed2, 3L);
+				}
+			}
+			Module1.ConfigServerSystemClear (pConfigImport);
+			Marshal.FreeHGlobal ((IntPtr)pConfigImport);
 		}
 
     }
