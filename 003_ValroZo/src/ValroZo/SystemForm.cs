@@ -656,6 +656,27 @@ namespace ValroZo
 		}
 
 		////////////////////////////////////////////////////////////////////////
+		unsafe private void systemDlg1_ButtonLicenseSettings (object sender, System.EventArgs e)
+		{
+			// The licence info is asked again, since it may have changed since the form opened.
+			if (RefreshLicenseInfo () != EErr.ERR_VEC_OK)
+			{
+				return;
+			}
+			Module1.SyncLicenseInfo (m_pSystemConnection, m_pLicenseInfo);
+
+			m_pActivationForm = new ActivationForm (m_bEmbeddedMode);
+			m_pActivationForm.SetInstalledPath (m_pInstalledPath);
+			m_pActivationForm.SetSystemConnection (m_pSystemConnection);
+			m_pActivationForm.SetOriginalConfig (m_pLicenseInfo->szSiteName, m_pLicenseInfo->szMachineID, (sbyte*)m_pLicenseInfo->bRemoval, m_pLicenseInfo->nActivationMode);
+			m_pActivationForm.ShowDialog (this);
+			ActivationForm pActivationForm = m_pActivationForm;
+			// Cleared before Dispose, so a lost connection meanwhile finds no form to close.
+			m_pActivationForm = null;
+			pActivationForm.Dispose ();
+		}
+
+		////////////////////////////////////////////////////////////////////////
 		// Edits m_pUserAccountTemp in UserAccountForm; true when accepted.
 		unsafe private bool ShowUserAccountForm ()
 		{
