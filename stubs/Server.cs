@@ -2,7 +2,8 @@
 // available. The server is a folder on this machine: VALROZO_SERVER_DIR (default: ValroZo under the local
 // application data). It holds config.vcss (created with VALROZO_SERVER_CAMERAS cameras, default 4, named
 // "Camera 1"..., odd ones PTZ, even ones fixed), config.lock (who holds config access), network.bin and
-// requests.log (requests that would act on other machines: test e-mail, stop tour, watchdog).
+// requests.log (requests that would act on other machines: test e-mail, stop tour, watchdog). It reports
+// version VALROZO_SERVER_VERSION (default "3.6.4").
 // The licence server always refuses.
 using System;
 using System.Collections.Generic;
@@ -14,7 +15,10 @@ namespace Stubs
     {
         // Error codes as the project's EErr numbers them.
         public const int ERR_NONE = 0, ERR_OTHER_CLIENT = 3, ERR_PROTOCOL = 8, ERR_NOTCONNECTED = 9, ERR_LICENSE_REFUSED = 11;
-        public const string VERSION = "3.6.4";
+        static string Version
+        {
+            get { string s = Environment.GetEnvironmentVariable("VALROZO_SERVER_VERSION"); return string.IsNullOrEmpty(s) ? "3.6.4" : s; }
+        }
 
         class Conn { public string m_sAddress = "", m_sUser = "", m_sTempFile = ""; public int m_nPort; public bool m_bOpen; public string m_sId = Guid.NewGuid().ToString(); }
 
@@ -95,7 +99,7 @@ namespace Stubs
         {
             Zero(pServerInfo, 444);
             Crt.CopyAnsi((sbyte*)pServerInfo, 256, Environment.MachineName);
-            Crt.CopyAnsi((sbyte*)pServerInfo + 256, 16, VERSION);
+            Crt.CopyAnsi((sbyte*)pServerInfo + 256, 16, Version);
             Crt.GetTimeZoneInformation(pServerInfo + 272);
             return ERR_NONE;
         }
@@ -171,7 +175,7 @@ namespace Stubs
 
         public static int RequestServerDetails(int h, sbyte* pCamPackVersion, int nDim, int* nConfigurableCamCount, bool* bAllowHiResAnalytic, bool* bAllowRecording)
         {
-            Crt.CopyAnsi(pCamPackVersion, nDim, VERSION);
+            Crt.CopyAnsi(pCamPackVersion, nDim, Version);
             *nConfigurableCamCount = 32;
             *bAllowHiResAnalytic = true;
             *bAllowRecording = true;

@@ -89,6 +89,8 @@ namespace Tests
                     d.SetCamConnectionTypePtz(1);
                     d.SetCamera(0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0);
                     d.SetLocalVideoSource(1);
+                    d.Parity = 2;
+                    d.RtspSubUrl = "rtsp://cam/sub";
                     Post(d, () => Raise(d, "ButtonAdjust"));
                 }),
                 On<VideoAdjustDlg>(d => { d.Brightness = 80; Raise(d, "ButtonAccept"); }),
@@ -107,14 +109,15 @@ namespace Tests
             Assert.Equal("Lobby", new string(pName));
             Assert.True(Module1.ConfigServerSystem_GetCommunication(pConfig, 0, &oComm));
             Assert.Equal(1, oComm.nProtocol);
+            Assert.Equal(2, oComm.nParity);
             Assert.True(Module1.ConfigServerSystem_GetVideoSource(pConfig, 0, &oSource));
             Assert.Equal(1, oSource.nSourceType);
             Assert.Equal(1, oSource.nInput);
             Assert.True(Module1.ConfigServerSystem_GetVideoAdjustPattern(pConfig, 0, 0, &oPattern));
             Assert.Equal(80, oPattern.nBrightness);
 
-            string sName = null;
-            int nConnection = 0, nBrand = 0, nProtocol = 0, nSource = 0, nBrightness = 0;
+            string sName = null, sSubUrl = null;
+            int nConnection = 0, nBrand = 0, nProtocol = 0, nSource = 0, nBrightness = 0, nParity = 0;
             Start("General",
                 On<GeneralDlg>(d =>
                 {
@@ -123,6 +126,8 @@ namespace Tests
                     nBrand = d.GetBrandCurrent();
                     nProtocol = d.GetProtocolCurrent();
                     nSource = d.GetLocalVideoSource();
+                    nParity = d.Parity;
+                    sSubUrl = d.RtspSubUrl;
                     Post(d, () => Raise(d, "ButtonAdjust"));
                 }),
                 On<VideoAdjustDlg>(d => { nBrightness = d.Brightness; Raise(d, "ButtonCancel"); }),
@@ -132,6 +137,8 @@ namespace Tests
             Assert.Equal(1, nBrand);
             Assert.Equal(1, nProtocol);
             Assert.Equal(1, nSource);
+            Assert.Equal(2, nParity);
+            Assert.Equal("rtsp://cam/sub", sSubUrl);
             Assert.Equal(80, nBrightness);
         }
 

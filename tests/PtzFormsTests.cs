@@ -207,6 +207,14 @@ namespace Tests
         [Fact]
         public void Profile_NewPatternAndTimingSurviveANewStart()
         {
+            // A server with tour "Round" on camera 1, which the profile makes its active tour.
+            Stubs.Server.Open(Stubs.Server.Create());
+            CConfigServerSystem* pServer = Stored();
+            stCfgFileTour oTour = default;
+            Module1.CopyStringAnsi(oTour.szName, 256, "Round");
+            Module1.ConfigServerSystemAddTour(pServer, 0, &oTour);
+            Module1.ConfigServerSystemSave(pServer, false);
+
             Start(new[] { "Profile", "1" }, f =>
             {
                 ProfileDlg oDlg = Filled<ProfileDlg>(f);
@@ -218,24 +226,28 @@ namespace Tests
                 ProfileDlg oDlg = Filled<ProfileDlg>(f);
                 if (oDlg == null || oDlg.GetPattern() != 0) return false;
                 oDlg.ExternalPtzTime = 45;
+                oDlg.SetPatternCombo(0, 1);
                 Click(oDlg, "BtnAccept");
                 return true;
             });
 
-            int nTime = 0;
+            int nTime = 0, nTour = 0;
             Start(new[] { "Profile", "1" }, f =>
             {
                 ProfileDlg oDlg = Filled<ProfileDlg>(f);
                 if (oDlg == null) return false;
                 nTime = oDlg.ExternalPtzTime;
+                nTour = oDlg.GetPatternCombo(0);
                 Click(oDlg, "BtnCancel");
                 return true;
             });
             Assert.Equal(45, nTime);
+            Assert.Equal(1, nTour);
 
             stCfgFileProfile oProfile;
             Assert.True(Module1.ConfigServerSystem_GetProfile(Stored(), 0, 0, &oProfile));
             Assert.Equal("Day", new string(oProfile.szName));
+            Assert.Equal(1, oProfile.aPattern[0]);
         }
 
         // Alarm records carry their name at +8; the rest of a record moves with it.

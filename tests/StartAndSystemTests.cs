@@ -26,6 +26,7 @@ namespace Tests
         public void Dispose()
         {
             Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
+            Environment.SetEnvironmentVariable("VALROZO_SERVER_VERSION", null);
             Directory.Delete(m_sServerDir, true);
         }
 
@@ -77,8 +78,9 @@ namespace Tests
                 oDlg.ControlPort = 9500;
                 oDlg.BandwidthValue = 750;
                 oDlg.IgnoreHikvision = true;
+                oDlg.MilestoneAddr = "10.1.2.3";
                 oDlg.SetCoordinates(true, "45.5", "-73.25");
-                oDlg.SetAlarmDevice(1, new BriveVan.stAlarmDevice { AlarmDevice = 2, DeviceModel = 1, ComPort = 3 });
+                oDlg.SetAlarmDevice(1, new BriveVan.stAlarmDevice { AlarmDevice = 2, DeviceModel = 1, ComPort = 3, NetworkAddress = "10.4.5.6" });
                 Click(oDlg, "BtnAccept");
                 return true;
             });
@@ -89,7 +91,7 @@ namespace Tests
             ushort nPort = 0;
             int nBandwidth = 0;
             bool bIgnoreHikvision = false, bManual = false;
-            string sLatitude = "", sLongitude = "";
+            string sLatitude = "", sLongitude = "", sMilestoneAddr = "";
             BriveVan.stAlarmDevice oDevice = new BriveVan.stAlarmDevice();
             EErr nClosed = Start(new[] { "System" }, f =>
             {
@@ -98,6 +100,7 @@ namespace Tests
                 nPort = oDlg.ControlPort;
                 nBandwidth = oDlg.BandwidthValue;
                 bIgnoreHikvision = oDlg.IgnoreHikvision;
+                sMilestoneAddr = oDlg.MilestoneAddr;
                 oDlg.GetCoordinates(ref bManual, ref sLatitude, ref sLongitude);
                 oDlg.GetAlarmDevice(1, ref oDevice);
                 Click(oDlg, "BtnCancel");
@@ -107,11 +110,13 @@ namespace Tests
             Assert.Equal((ushort)9500, nPort);
             Assert.Equal(750, nBandwidth);
             Assert.True(bIgnoreHikvision);
+            Assert.Equal("10.1.2.3", sMilestoneAddr);
             Assert.True(bManual);
             Assert.Equal(new[] { "45.5", "-73.25" }, new[] { sLatitude, sLongitude });
             Assert.Equal(2, oDevice.AlarmDevice);
             Assert.Equal(1, oDevice.DeviceModel);
             Assert.Equal(3, oDevice.ComPort);
+            Assert.Equal("10.4.5.6", oDevice.NetworkAddress);
         }
 
         [Fact]
@@ -138,17 +143,21 @@ namespace Tests
             Assert.False(File.Exists(Path.Combine(m_sServerDir, "config.lock")));
         }
 
-        [Fact]
-        public void UnreadableConfig_IsProtocolFailure()
+        // An unreadable configuration is a protocol failure; a server of another version is not compatible.
+        [Theory]
+        [InlineData("not a configuration", "3.6.4", EErr.VSTERR_PROTOCOL)]
+        [InlineData(null, "3.6.3", EErr.VSTERR_SERVER_NOT_COMPATIBLE)]
+        public void ConnectionFailure_IsReported(string sConfig, string sVersion, EErr nExpected)
         {
             Directory.CreateDirectory(m_sServerDir);
-            File.WriteAllText(Path.Combine(m_sServerDir, "config.vcss"), "not a configuration");
+            if (sConfig != null) File.WriteAllText(Path.Combine(m_sServerDir, "config.vcss"), sConfig);
+            Environment.SetEnvironmentVariable("VALROZO_SERVER_VERSION", sVersion);
             List<string> aSeen = new List<string>();
 
             EErr nResult = Start(new[] { "System" }, Answer("BtnOk", aSeen));
 
             Assert.Equal(new[] { "Connection Failed" }, aSeen);
-            Assert.Equal(EErr.VSTERR_PROTOCOL, nResult);
+            Assert.Equal(nExpected, nResult);
             Assert.False(File.Exists(Path.Combine(m_sServerDir, "config.lock")));
         }
     }

@@ -43,6 +43,20 @@ namespace DialogInterface
             this.comboTrackingFixed = new GalraRo.VstComboBoxV03 ();
             this.lbTrackingPtz = new GalraRo.VstLabelV02 (this.components);
             this.comboTrackingPtz = new GalraRo.VstComboBoxV03 ();
+            this.lbTour = new GalraRo.VstLabelV02 (this.components);
+            this.comboTour = new GalraRo.VstComboBoxV03 ();
+            this.lbMask = new GalraRo.VstLabelV02 (this.components);
+            this.comboMask = new GalraRo.VstComboBoxV03 ();
+            this.lbAlarm = new GalraRo.VstLabelV02 (this.components);
+            this.comboAlarm = new GalraRo.VstComboBoxV03 ();
+            this.lbDetection = new GalraRo.VstLabelV02 (this.components);
+            this.comboDetection = new GalraRo.VstComboBoxV03 ();
+            this.lbTransition = new GalraRo.VstLabelV02 (this.components);
+            this.comboTransition = new GalraRo.VstComboBoxV03 ();
+            this.lbMotion = new GalraRo.VstLabelV02 (this.components);
+            this.comboMotion = new GalraRo.VstComboBoxV03 ();
+            this.lbVideoAdjust = new GalraRo.VstLabelV02 (this.components);
+            this.comboVideoAdjust = new GalraRo.VstComboBoxV03 ();
             this.BtnAccept = new GalraRo.VstButtonV04 ();
             this.BtnCancel = new GalraRo.VstButtonV04 ();
             this.panelVideoWnd.SuspendLayout ();
@@ -300,9 +314,114 @@ namespace DialogInterface
             this.comboTrackingPtz.Size = new System.Drawing.Size (180, 24);
             this.comboTrackingPtz.TabIndex = 1;
             // 
+            // lbTour
+            // 
+            this.lbTour.Location = new System.Drawing.Point (9, 439);
+            this.lbTour.Name = "lbTour";
+            this.lbTour.Size = new System.Drawing.Size (170, 22);
+            this.lbTour.Tag = "LB_TOUR";
+            this.lbTour.Text = "Tour:";
+            // 
+            // comboTour
+            // 
+            this.comboTour.Location = new System.Drawing.Point (185, 436);
+            this.comboTour.Name = "comboTour";
+            this.comboTour.Size = new System.Drawing.Size (250, 24);
+            this.comboTour.TabIndex = 10;
+            // 
+            // lbMask
+            // 
+            this.lbMask.Location = new System.Drawing.Point (9, 468);
+            this.lbMask.Name = "lbMask";
+            this.lbMask.Size = new System.Drawing.Size (170, 22);
+            this.lbMask.Tag = "LB_MASK";
+            this.lbMask.Text = "Masking:";
+            // 
+            // comboMask
+            // 
+            this.comboMask.Location = new System.Drawing.Point (185, 465);
+            this.comboMask.Name = "comboMask";
+            this.comboMask.Size = new System.Drawing.Size (250, 24);
+            this.comboMask.TabIndex = 11;
+            // 
+            // lbAlarm
+            // 
+            this.lbAlarm.Location = new System.Drawing.Point (9, 497);
+            this.lbAlarm.Name = "lbAlarm";
+            this.lbAlarm.Size = new System.Drawing.Size (170, 22);
+            this.lbAlarm.Tag = "LB_ALARM";
+            this.lbAlarm.Text = "Alarm:";
+            // 
+            // comboAlarm
+            // 
+            this.comboAlarm.Location = new System.Drawing.Point (185, 494);
+            this.comboAlarm.Name = "comboAlarm";
+            this.comboAlarm.Size = new System.Drawing.Size (250, 24);
+            this.comboAlarm.TabIndex = 12;
+            // 
+            // lbDetection
+            // 
+            this.lbDetection.Location = new System.Drawing.Point (9, 526);
+            this.lbDetection.Name = "lbDetection";
+            this.lbDetection.Size = new System.Drawing.Size (170, 22);
+            this.lbDetection.Tag = "LB_DETECTION";
+            this.lbDetection.Text = "Detection:";
+            // 
+            // comboDetection
+            // 
+            this.comboDetection.Location = new System.Drawing.Point (185, 523);
+            this.comboDetection.Name = "comboDetection";
+            this.comboDetection.Size = new System.Drawing.Size (250, 24);
+            this.comboDetection.TabIndex = 13;
+            // 
+            // lbTransition
+            // 
+            this.lbTransition.Location = new System.Drawing.Point (9, 555);
+            this.lbTransition.Name = "lbTransition";
+            this.lbTransition.Size = new System.Drawing.Size (170, 22);
+            this.lbTransition.Tag = "LB_TRANSITION";
+            this.lbTransition.Text = "Transition:";
+            // 
+            // comboTransition
+            // 
+            this.comboTransition.Location = new System.Drawing.Point (185, 552);
+            this.comboTransition.Name = "comboTransition";
+            this.comboTransition.Size = new System.Drawing.Size (250, 24);
+            this.comboTransition.TabIndex = 14;
+            // 
+            // lbMotion
+            // 
+            this.lbMotion.Location = new System.Drawing.Point (9, 584);
+            this.lbMotion.Name = "lbMotion";
+            this.lbMotion.Size = new System.Drawing.Size (170, 22);
+            this.lbMotion.Tag = "LB_MOTION";
+            this.lbMotion.Text = "Motion zones:";
+            // 
+            // comboMotion
+            // 
+            this.comboMotion.Location = new System.Drawing.Point (185, 581);
+            this.comboMotion.Name = "comboMotion";
+            this.comboMotion.Size = new System.Drawing.Size (250, 24);
+            this.comboMotion.TabIndex = 15;
+            // 
+            // lbVideoAdjust
+            // 
+            this.lbVideoAdjust.Location = new System.Drawing.Point (9, 613);
+            this.lbVideoAdjust.Name = "lbVideoAdjust";
+            this.lbVideoAdjust.Size = new System.Drawing.Size (170, 22);
+            this.lbVideoAdjust.Tag = "LB_VIDEO_ADJUST";
+            this.lbVideoAdjust.Text = "Video adjustment:";
+            // 
+            // comboVideoAdjust
+            // 
+            this.comboVideoAdjust.Location = new System.Drawing.Point (185, 610);
+            this.comboVideoAdjust.Name = "comboVideoAdjust";
+            this.comboVideoAdjust.Size = new System.Drawing.Size (250, 24);
+            this.comboVideoAdjust.TabIndex = 16;
+            // 
             // BtnAccept
             // 
-            this.BtnAccept.Location = new System.Drawing.Point (676, 550);
+            this.BtnAccept.Location = new System.Drawing.Point (676, 598);
             this.BtnAccept.Name = "BtnAccept";
             this.BtnAccept.Size = new System.Drawing.Size (90, 38);
             this.BtnAccept.TabIndex = 8;
@@ -312,7 +431,7 @@ namespace DialogInterface
             // 
             // BtnCancel
             // 
-            this.BtnCancel.Location = new System.Drawing.Point (771, 550);
+            this.BtnCancel.Location = new System.Drawing.Point (771, 598);
             this.BtnCancel.Name = "BtnCancel";
             this.BtnCancel.Size = new System.Drawing.Size (90, 38);
             this.BtnCancel.TabIndex = 9;
@@ -336,11 +455,25 @@ namespace DialogInterface
             this.Controls.Add (this.comboHomePreset);
             this.Controls.Add (this.groupTimings);
             this.Controls.Add (this.groupTracking);
+            this.Controls.Add (this.lbTour);
+            this.Controls.Add (this.comboTour);
+            this.Controls.Add (this.lbMask);
+            this.Controls.Add (this.comboMask);
+            this.Controls.Add (this.lbAlarm);
+            this.Controls.Add (this.comboAlarm);
+            this.Controls.Add (this.lbDetection);
+            this.Controls.Add (this.comboDetection);
+            this.Controls.Add (this.lbTransition);
+            this.Controls.Add (this.comboTransition);
+            this.Controls.Add (this.lbMotion);
+            this.Controls.Add (this.comboMotion);
+            this.Controls.Add (this.lbVideoAdjust);
+            this.Controls.Add (this.comboVideoAdjust);
             this.Controls.Add (this.BtnAccept);
             this.Controls.Add (this.BtnCancel);
             this.Font = new System.Drawing.Font ("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "ProfileDlg";
-            this.Size = new System.Drawing.Size (881, 596);
+            this.Size = new System.Drawing.Size (881, 644);
             this.panelVideoWnd.ResumeLayout (false);
             this.groupTimings.ResumeLayout (false);
             this.groupTracking.ResumeLayout (false);
@@ -374,6 +507,20 @@ namespace DialogInterface
         private GalraRo.VstComboBoxV03 comboTrackingFixed;
         private GalraRo.VstLabelV02 lbTrackingPtz;
         private GalraRo.VstComboBoxV03 comboTrackingPtz;
+        private GalraRo.VstLabelV02 lbTour;
+        private GalraRo.VstComboBoxV03 comboTour;
+        private GalraRo.VstLabelV02 lbMask;
+        private GalraRo.VstComboBoxV03 comboMask;
+        private GalraRo.VstLabelV02 lbAlarm;
+        private GalraRo.VstComboBoxV03 comboAlarm;
+        private GalraRo.VstLabelV02 lbDetection;
+        private GalraRo.VstComboBoxV03 comboDetection;
+        private GalraRo.VstLabelV02 lbTransition;
+        private GalraRo.VstComboBoxV03 comboTransition;
+        private GalraRo.VstLabelV02 lbMotion;
+        private GalraRo.VstComboBoxV03 comboMotion;
+        private GalraRo.VstLabelV02 lbVideoAdjust;
+        private GalraRo.VstComboBoxV03 comboVideoAdjust;
         private GalraRo.VstButtonV04 BtnAccept;
         private GalraRo.VstButtonV04 BtnCancel;
         }

@@ -10,11 +10,13 @@ namespace DialogInterface
         {
         VstTools.CIniFileTools m_oIniFile = new VstTools.CIniFileTools ();
         bool m_bEmbeddedMode = true;
+        VstComboBoxV03 [] m_aPatternCombo;
         //-----------------------------
 
         public ProfileDlg ()
             {
             InitializeComponent ();
+            m_aPatternCombo = new VstComboBoxV03 [] { comboTour, comboMask, comboAlarm, comboDetection, comboTransition, comboMotion, comboVideoAdjust };
 
             // The entry index is the tracking mode value.
             FillTrackingModes ("Disabled", "Enabled");
@@ -245,6 +247,31 @@ namespace DialogInterface
         public int GetHomePreset ()
             {
             return comboHomePreset.SelectedIndex;
+            }
+
+        //------------------------------------
+        // ACTIVE PATTERNS, by kind: 0 tour, 1 masking, 2 alarm, 3 detection, 4 transition, 5 motion
+        // zones, 6 video adjustment. The host adds its "no ..." entry first, so the index is the
+        // 1-based pattern number.
+
+        public void ClearPatternCombo (int nKind)
+            {
+            m_aPatternCombo [nKind].Clear ();
+            }
+
+        public void AddPatternCombo (int nKind, string sName)
+            {
+            m_aPatternCombo [nKind].AddString (sName);
+            }
+
+        public void SetPatternCombo (int nKind, int nIndex)
+            {
+            m_aPatternCombo [nKind].SelectedIndex = nIndex;
+            }
+
+        public int GetPatternCombo (int nKind)
+            {
+            return m_aPatternCombo [nKind].SelectedIndex;
             }
 
         //------------------------------------

@@ -146,23 +146,25 @@ public unsafe struct stCfgFileUserAccount
 }
 public unsafe struct stCfgFileDvrSettings { public fixed sbyte szServerName[256]; public int nControlPort, nStreamPort, nRtspPort, nHttpPort; public int nLanguage; public int nVideoStandard; public fixed byte aReserved[232]; }
 public unsafe struct stCfgFileStreamingSettings { public int nBandwidth; public int nMaxClients; public int nTransmission; public fixed byte aReserved[116]; }
-public unsafe struct stCfgFileAdvancedSettings { public fixed byte aOption[64]; public fixed int aValue[32]; }
+public unsafe struct stCfgFileAdvancedSettings { public fixed byte aOption[64]; public fixed int aValue[32]; public fixed sbyte szMilestoneAddress[256], szMilestoneMipPassword[256], szGenetecAddress[256], szGenetecUsername[256], szGenetecPassword[256], szExacqVisionAddress[256], szExacqVisionUsername[256], szExacqVisionPassword[256]; }
 public unsafe struct stCfgFileGeolocationSettings { public byte bEnable; public double fLatitude; public double fLongitude; public fixed sbyte szCountry[128]; public fixed sbyte szCity[128]; }
 // Device kind int at +0, model byte at +9.
-[StructLayout(LayoutKind.Explicit, Size = 12)]
-public struct stCfgFileAlarmDevice { [FieldOffset(0)] public int nDeviceType; [FieldOffset(4)] public int nComPort; [FieldOffset(8)] public byte nAddress; [FieldOffset(9)] public byte nModel; }
-// aDevice holds nDeviceCount stCfgFileAlarmDevice records of 12 bytes.
-public unsafe struct stCfgFileAlarmSettings { public int nDeviceCount; public fixed byte aDevice[16 * 12]; public fixed sbyte szInputName[64 * 32]; public fixed sbyte szOutputName[64 * 32]; }
+[StructLayout(LayoutKind.Explicit, Size = 1048)]
+public unsafe struct stCfgFileAlarmDevice { [FieldOffset(0)] public int nDeviceType; [FieldOffset(4)] public int nComPort; [FieldOffset(8)] public byte nAddress; [FieldOffset(9)] public byte nModel; [FieldOffset(12)] public int nNetworkPort; [FieldOffset(16)] public int nAdvantechModel; [FieldOffset(20)] public int nAdvantechPort;
+    [FieldOffset(24)] public fixed sbyte szNetworkAddress[256]; [FieldOffset(280)] public fixed sbyte szNetworkUsername[256]; [FieldOffset(536)] public fixed sbyte szNetworkPassword[256]; [FieldOffset(792)] public fixed sbyte szAdvantechAddress[256]; }
+// aDevice holds nDeviceCount stCfgFileAlarmDevice records of 1048 bytes.
+public unsafe struct stCfgFileAlarmSettings { public int nDeviceCount; public fixed byte aDevice[16 * 1048]; public fixed sbyte szInputName[64 * 32]; public fixed sbyte szOutputName[64 * 32]; public fixed int aInputType[64]; public fixed int aOutputType[64]; }
 public unsafe struct stCfgFileSchedule { public byte bEnable; public int nDefaultProfile; public fixed byte aReserved[56]; }
 public unsafe struct stCfgFileMaintenance { public byte bEnable; public int nDay; public int nHour; public int nMinute; public fixed byte aReserved[48]; }
-public unsafe struct stCfgFileCommunication { public int nProtocol; public int nComPort; public int nBaudRate; public int nAddress; public fixed sbyte szAddress[256]; public int nPort; public fixed sbyte szUserName[256]; public fixed sbyte szPassword[256]; public fixed byte aReserved[128]; }
-public unsafe struct stCfgFileVideoSource { public int nSourceType; public int nInput; public fixed sbyte szUrl[512]; public int nStreamProfile; public fixed byte aReserved[124]; }
+public unsafe struct stCfgFileCommunication { public int nProtocol; public int nComPort; public int nBaudRate; public int nAddress; public fixed sbyte szAddress[256]; public int nPort; public fixed sbyte szUserName[256]; public fixed sbyte szPassword[256]; public int nBrand, nModel, nDataBits, nParity, nStopBits, nFlowControl, nDataPort, nPtzMode; public byte bAutoReset; public int nAutoResetMode, nAutoResetDailyHour, nAutoResetEveryHour; public fixed byte aReserved[80]; }
+public unsafe struct stCfgFileVideoSource { public int nSourceType; public int nInput; public fixed sbyte szUrl[512]; public int nStreamProfile; public int nNetServer; public byte bUseSubStream; public fixed sbyte szSubUrl[512]; public fixed byte aReserved[124]; }
 public unsafe struct stCfgFileRecording { public byte bEnable; public int nResolution; public int nFrameRate; public int nQuality; public int nPreAlarm; public int nPostAlarm; public int nKeepDays; public fixed byte aReserved[100]; }
 public unsafe struct stCfgFileSpecialDay { public fixed sbyte szName[256]; public int nYear; public int nMonth; public int nDay; public int nProfile; }
 public unsafe struct stCfgFilePreset { public fixed sbyte szName[256]; public int nPresetNo; public float fPan; public float fTilt; public float fZoom; }
 [StructLayout(LayoutKind.Sequential, Size = 8468)] public unsafe struct stCfgFileTour { public fixed sbyte szName[256]; }
 public unsafe struct stCfgFileTourPreset { public int nPresetNo; public int nDwellTime; public int nSpeed; }
-[StructLayout(LayoutKind.Sequential, Size = 328)] public unsafe struct stCfgFileProfile { public fixed sbyte szName[256]; }
+// Then ints: the home preset, the active patterns by kind (1-based, 0 = none; kinds as ProfileDlg's), timings and tracking modes.
+[StructLayout(LayoutKind.Sequential, Size = 328)] public unsafe struct stCfgFileProfile { public fixed sbyte szName[256]; public int nHomePreset; public fixed int aPattern[7]; }
 [StructLayout(LayoutKind.Sequential, Size = 260)] public unsafe struct stCfgFileVideoAdjustPattern { public fixed sbyte szName[256]; public byte nBrightness, nContrast, nSaturation, nReserved; }
 [StructLayout(LayoutKind.Sequential, Size = 386)] public unsafe struct stCfgFileMotionZonePattern { public fixed sbyte szName[256]; }
 [StructLayout(LayoutKind.Sequential, Size = 260)] public unsafe struct stCfgCameraPattern { public fixed sbyte szName[256]; public int nCamNo; }

@@ -103,7 +103,6 @@ namespace ValroZo
             bool bThermal = false;
             stCfgFileCommunication oComm = new stCfgFileCommunication();
             stCfgFileVideoSource oSource = new stCfgFileVideoSource();
-            int* pIds = (int*)oComm.aReserved;
 
             *pName = 0;
             Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, m_nCamNo, pName, 256, &eCamType, &eLicense, &bThermal, 0);
@@ -116,19 +115,31 @@ namespace ValroZo
             generalDlg1.SetTrackingType((int)eLicense);
             generalDlg1.SetCamConnectionTypePtz(oSource.nSourceType);
             generalDlg1.SetCamConnectionTypeFixed(oSource.nSourceType);
-            // The record has no brand and model fields; their ids ride in its first two reserved ints.
-            generalDlg1.SetCamera(pIds[0], pIds[1], oComm.nProtocol, pIds[0], pIds[1], oComm.nProtocol,
-                pIds[0], pIds[1], oComm.nProtocol, pIds[0], pIds[1], oComm.nProtocol);
+            generalDlg1.SetCamera(oComm.nBrand, oComm.nModel, oComm.nProtocol, oComm.nBrand, oComm.nModel, oComm.nProtocol,
+                oComm.nBrand, oComm.nModel, oComm.nProtocol, oComm.nBrand, oComm.nModel, oComm.nProtocol);
+            generalDlg1.SetPtzMode(oComm.nPtzMode);
             generalDlg1.SetLocalVideoSource(oSource.nInput);
             generalDlg1.RtspUrl = new string(oSource.szUrl);
+            generalDlg1.RtspSubUrl = new string(oSource.szSubUrl);
+            generalDlg1.RtspUseSubStream = oSource.bUseSubStream != 0;
+            generalDlg1.SetNetServer(oSource.nNetServer);
             generalDlg1.SetNetCamStreamProfile(oSource.nStreamProfile);
             generalDlg1.Port = oComm.nComPort;
             generalDlg1.BaudRate = oComm.nBaudRate;
+            generalDlg1.DataBits = oComm.nDataBits;
+            generalDlg1.Parity = oComm.nParity;
+            generalDlg1.StopBits = oComm.nStopBits;
+            generalDlg1.FlowControl = oComm.nFlowControl;
             generalDlg1.CameraID = oComm.nAddress;
             generalDlg1.NetworkAddress = new string(oComm.szAddress);
             generalDlg1.NetworkPort = oComm.nPort;
+            generalDlg1.NetworkDataPort = oComm.nDataPort;
             generalDlg1.NetworkUsername = new string(oComm.szUserName);
             generalDlg1.NetworkPassword = new string(oComm.szPassword);
+            generalDlg1.SetAutoResetCheck(oComm.bAutoReset != 0);
+            generalDlg1.SetAutoResetMode(oComm.nAutoResetMode);
+            generalDlg1.SetAutoResetDailyHour(oComm.nAutoResetDailyHour);
+            generalDlg1.SetAutoResetEveryHour(oComm.nAutoResetEveryHour);
         }
 
         /// <summary>
@@ -140,7 +151,6 @@ namespace ValroZo
             bool bThermal = false;
             stCfgFileCommunication oComm = new stCfgFileCommunication();
             stCfgFileVideoSource oSource = new stCfgFileVideoSource();
-            int* pIds = (int*)oComm.aReserved;
             ECamType eCamType = (ECamType)generalDlg1.GetCameraType(ref bThermal);
 
             Module1.ConfigServerSystem_GetCommunication(m_pConfigTemp, m_nCamNo, &oComm);
@@ -153,19 +163,32 @@ namespace ValroZo
             oSource.nSourceType = generalDlg1.GetConnectionTypeCurrent();
             oSource.nInput = generalDlg1.GetLocalVideoSource();
             Module1.CopyStringAnsi(oSource.szUrl, 512, generalDlg1.RtspUrl);
+            Module1.CopyStringAnsi(oSource.szSubUrl, 512, generalDlg1.RtspSubUrl);
+            oSource.bUseSubStream = (byte)(generalDlg1.RtspUseSubStream ? 1 : 0);
+            oSource.nNetServer = generalDlg1.GetNetServer();
             oSource.nStreamProfile = generalDlg1.GetNetCamStreamProfile();
             Module1.ConfigServerSystem_SetVideoSource(m_pConfigTemp, m_nCamNo, &oSource);
 
-            pIds[0] = generalDlg1.GetBrandCurrent();
-            pIds[1] = generalDlg1.GetModelCurrent();
+            oComm.nBrand = generalDlg1.GetBrandCurrent();
+            oComm.nModel = generalDlg1.GetModelCurrent();
             oComm.nProtocol = generalDlg1.GetProtocolCurrent();
+            oComm.nPtzMode = generalDlg1.GetPtzModeEx();
             oComm.nComPort = generalDlg1.Port;
             oComm.nBaudRate = generalDlg1.BaudRate;
+            oComm.nDataBits = generalDlg1.DataBits;
+            oComm.nParity = generalDlg1.Parity;
+            oComm.nStopBits = generalDlg1.StopBits;
+            oComm.nFlowControl = generalDlg1.FlowControl;
             oComm.nAddress = generalDlg1.CameraID;
             Module1.CopyStringAnsi(oComm.szAddress, 256, generalDlg1.NetworkAddress);
             oComm.nPort = generalDlg1.NetworkPort;
+            oComm.nDataPort = generalDlg1.NetworkDataPort;
             Module1.CopyStringAnsi(oComm.szUserName, 256, generalDlg1.NetworkUsername);
             Module1.CopyStringAnsi(oComm.szPassword, 256, generalDlg1.NetworkPassword);
+            oComm.bAutoReset = (byte)(generalDlg1.GetAutoResetCheck() ? 1 : 0);
+            oComm.nAutoResetMode = generalDlg1.GetAutoResetMode();
+            oComm.nAutoResetDailyHour = generalDlg1.GetAutoResetDailyHour();
+            oComm.nAutoResetEveryHour = generalDlg1.GetAutoResetEveryHour();
             Module1.ConfigServerSystem_SetCommunication(m_pConfigTemp, m_nCamNo, &oComm);
         }
 

@@ -184,7 +184,7 @@ namespace ValroZo
 			this.profileDlg1.Name = "profileDlg1";
 			this.profileDlg1.TourPresetTime = -1;
 			this.profileDlg1.ReturnHomeTime = -1;
-			this.profileDlg1.Size = new System.Drawing.Size(881, 596);
+			this.profileDlg1.Size = new System.Drawing.Size(881, 644);
 			this.profileDlg1.TabIndex = 0;
 			this.profileDlg1.TrackingLimit = -1;
 			this.profileDlg1.TrackingModeFixed = 1;
@@ -203,7 +203,7 @@ namespace ValroZo
 			this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
 			this.BackColor = ValvoLia.SkinColor.Bkg;
-			this.ClientSize = new System.Drawing.Size(881, 600);
+			this.ClientSize = new System.Drawing.Size(881, 648);
 			this.Controls.Add(this.profileDlg1);
 			this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -410,13 +410,56 @@ namespace ValroZo
 		}
 
 		// The values after a profile's name (+256), as ints: 0 home preset (1-based, 0 = none),
-		// 1..7 left for the profile's tour, mask, alarm, detection, transition, motion and video
-		// adjustment patterns (the m_sLabelNo* entries; ProfileDlg does not show them), 8..13 the
-		// timings (-1 = unset), 14..15 the fixed and PTZ tracking modes.
+		// 1..7 the active patterns (aPattern), 8..13 the timings (-1 = unset), 14..15 the fixed and
+		// PTZ tracking modes.
 		private static unsafe int* ProfileValues(stCfgFileProfile* pProfile)
 		{
 
 			return (int*) ((byte*) pProfile + 256);
+
+		}
+
+		// The name of the camera's nIndex-th pattern of a ProfileDlg pattern kind, or null past the
+		// last one. Masking, detection, transition and motion patterns are the store's zone types 0, 1,
+		// 2 and 5.
+		private unsafe string GetPatternName(int nKind, int nIndex)
+		{
+
+			stCfgFileTour oTour;
+
+			stCfgFileAlarm oAlarm;
+
+			stCfgFileVideoAdjustPattern oVideoAdjust;
+
+			stCfgFileZonePattern oZonePattern;
+
+			stCfgFileMotionZonePattern oMotionPattern;
+
+			switch (nKind)
+
+			{
+
+			case 0:
+
+				return Module1.ConfigServerSystemGetTour(m_pConfigTemp, m_nCamNo, nIndex, &oTour) ? new string(oTour.szName) : null;
+
+			case 2:
+
+				return Module1.ConfigServerSystem_GetAlarm(m_pConfigTemp, m_nCamNo, nIndex, &oAlarm) ? new string(oAlarm.szName) : null;
+
+			case 5:
+
+				return Module1.ConfigServerSystem_GetZonePattern(m_pConfigTemp, 5, m_nCamNo, nIndex, null, &oMotionPattern) ? new string(oMotionPattern.szName) : null;
+
+			case 6:
+
+				return Module1.ConfigServerSystem_GetVideoAdjustPattern(m_pConfigTemp, m_nCamNo, nIndex, &oVideoAdjust) ? new string(oVideoAdjust.szName) : null;
+
+			default:
+
+				return Module1.ConfigServerSystem_GetZonePattern(m_pConfigTemp, nKind == 1 ? 0 : nKind - 2, m_nCamNo, nIndex, &oZonePattern, null) ? new string(oZonePattern.szName) : null;
+
+			} // END switch
 
 		}
 
@@ -459,6 +502,24 @@ namespace ValroZo
 
 			} // END for
 
+			string[] aNoLabel = { m_sLabelNoTour, m_sLabelNoMask, m_sLabelNoAlarm, m_sLabelNoDetection, m_sLabelNoTransition, m_sLabelNoMotion, m_sLabelNoVideoAdjust };
+
+			string sName;
+
+			for (int nKind = 0; nKind < 7; nKind++)
+
+			{
+
+				this.profileDlg1.ClearPatternCombo(nKind);
+
+				this.profileDlg1.AddPatternCombo(nKind, aNoLabel[nKind]);
+
+				for (int i = 0; (sName = GetPatternName(nKind, i)) != null; i++)
+
+					this.profileDlg1.AddPatternCombo(nKind, sName);
+
+			} // END for
+
 			// Without a profile the dialog keeps the values it shows.
 			if (Module1.ConfigServerSystem_GetProfile(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oProfile))
 
@@ -466,7 +527,11 @@ namespace ValroZo
 
 				int* pValue = ProfileValues(&oProfile);
 
-				this.profileDlg1.SetHomePreset(pValue[0]);
+				this.profileDlg1.SetHomePreset(oProfile.nHomePreset);
+
+				for (int nKind = 0; nKind < 7; nKind++)
+
+					this.profileDlg1.SetPatternCombo(nKind, oProfile.aPattern[nKind]);
 
 				this.profileDlg1.ExternalPtzTime = pValue[8];
 				this.profileDlg1.ManualPtzTime = pValue[9];
@@ -492,7 +557,11 @@ namespace ValroZo
 
 				int* pValue = ProfileValues(&oProfile);
 
-				pValue[0] = this.profileDlg1.GetHomePreset();
+				oProfile.nHomePreset = this.profileDlg1.GetHomePreset();
+
+				for (int nKind = 0; nKind < 7; nKind++)
+
+					oProfile.aPattern[nKind] = this.profileDlg1.GetPatternCombo(nKind);
 
 				pValue[8] = this.profileDlg1.ExternalPtzTime;
 				pValue[9] = this.profileDlg1.ManualPtzTime;

@@ -109,7 +109,7 @@ namespace ValroZo
 			OPT_MILESTONE = 7, OPT_GENETEC = 8, OPT_EXACQVISION = 9;
 		const int VAL_MILESTONE_PORT = 0, VAL_MILESTONE_MIP_PORT = 1, VAL_GENETEC_PORT = 2, VAL_EXACQVISION_PORT = 3,
 			VAL_EXACQVISION_ONETRACK_ID = 4;
-		const int ALARM_DEVICE_COUNT = 4, ALARM_PIN_COUNT = 64, ALARM_NAME_SIZE = 32;
+		const int ALARM_DEVICE_COUNT = 4, ALARM_PIN_COUNT = 64, ALARM_NAME_SIZE = 32, STRING_SIZE = 256;
 
 		////////////////////////////////////////////////////////////////////////
 		unsafe private void FillGUI ()
@@ -153,6 +153,14 @@ namespace ValroZo
 				systemDlg1.GenetecPort = oAdvanced.aValue[VAL_GENETEC_PORT];
 				systemDlg1.ExacqVisionPort = oAdvanced.aValue[VAL_EXACQVISION_PORT];
 				systemDlg1.ExacqVisionOneTrackId = oAdvanced.aValue[VAL_EXACQVISION_ONETRACK_ID];
+				systemDlg1.MilestoneAddr = new string (oAdvanced.szMilestoneAddress);
+				systemDlg1.MilestoneMipPassword = new string (oAdvanced.szMilestoneMipPassword);
+				systemDlg1.GenetecAddr = new string (oAdvanced.szGenetecAddress);
+				systemDlg1.GenetecUsername = new string (oAdvanced.szGenetecUsername);
+				systemDlg1.GenetecPassword = new string (oAdvanced.szGenetecPassword);
+				systemDlg1.ExacqVisionAddr = new string (oAdvanced.szExacqVisionAddress);
+				systemDlg1.ExacqVisionUsername = new string (oAdvanced.szExacqVisionUsername);
+				systemDlg1.ExacqVisionPassword = new string (oAdvanced.szExacqVisionPassword);
 			}
 
 			// Geolocation: bEnable tells typed-in coordinates from a picked city.
@@ -173,12 +181,21 @@ namespace ValroZo
 					oDevice.ComPort = pDevice->nComPort;
 					oDevice.DeviceId = pDevice->nAddress;
 					oDevice.DeviceModel = pDevice->nModel;
+					oDevice.NetworkAddress = new string (pDevice->szNetworkAddress);
+					oDevice.NetworkPort = pDevice->nNetworkPort;
+					oDevice.NetworkUsername = new string (pDevice->szNetworkUsername);
+					oDevice.NetworkPassword = new string (pDevice->szNetworkPassword);
+					oDevice.AdvantechModel = pDevice->nAdvantechModel;
+					oDevice.AdvantechAddress = new string (pDevice->szAdvantechAddress);
+					oDevice.AdvantechPort = pDevice->nAdvantechPort;
 					systemDlg1.SetAlarmDevice (i, oDevice);
 				}
 				for (i = 0; i < ALARM_PIN_COUNT; i++)
 				{
 					systemDlg1.SetAlarmInputName (i, new string (oAlarm.szInputName + i * ALARM_NAME_SIZE));
 					systemDlg1.SetAlarmOutputName (i, new string (oAlarm.szOutputName + i * ALARM_NAME_SIZE));
+					systemDlg1.SetAlarmInputType (i, oAlarm.aInputType[i]);
+					systemDlg1.SetAlarmOutputType (i, oAlarm.aOutputType[i]);
 				}
 			}
 
@@ -231,6 +248,14 @@ namespace ValroZo
 			oAdvanced.aValue[VAL_GENETEC_PORT] = systemDlg1.GenetecPort;
 			oAdvanced.aValue[VAL_EXACQVISION_PORT] = systemDlg1.ExacqVisionPort;
 			oAdvanced.aValue[VAL_EXACQVISION_ONETRACK_ID] = systemDlg1.ExacqVisionOneTrackId;
+			Module1.CopyStringAnsi (oAdvanced.szMilestoneAddress, STRING_SIZE, systemDlg1.MilestoneAddr);
+			Module1.CopyStringAnsi (oAdvanced.szMilestoneMipPassword, STRING_SIZE, systemDlg1.MilestoneMipPassword);
+			Module1.CopyStringAnsi (oAdvanced.szGenetecAddress, STRING_SIZE, systemDlg1.GenetecAddr);
+			Module1.CopyStringAnsi (oAdvanced.szGenetecUsername, STRING_SIZE, systemDlg1.GenetecUsername);
+			Module1.CopyStringAnsi (oAdvanced.szGenetecPassword, STRING_SIZE, systemDlg1.GenetecPassword);
+			Module1.CopyStringAnsi (oAdvanced.szExacqVisionAddress, STRING_SIZE, systemDlg1.ExacqVisionAddr);
+			Module1.CopyStringAnsi (oAdvanced.szExacqVisionUsername, STRING_SIZE, systemDlg1.ExacqVisionUsername);
+			Module1.CopyStringAnsi (oAdvanced.szExacqVisionPassword, STRING_SIZE, systemDlg1.ExacqVisionPassword);
 			Module1.ConfigServerSystemSetAdvancedSettings (m_pConfigTemp, &oAdvanced);
 
 			Module1.ConfigServerSystemGetGeolocationSettings (m_pConfigTemp, &oGeolocation);
@@ -250,11 +275,20 @@ namespace ValroZo
 				pDevice->nComPort = oDevice.ComPort;
 				pDevice->nAddress = (byte)oDevice.DeviceId;
 				pDevice->nModel = (byte)oDevice.DeviceModel;
+				Module1.CopyStringAnsi (pDevice->szNetworkAddress, STRING_SIZE, oDevice.NetworkAddress);
+				pDevice->nNetworkPort = oDevice.NetworkPort;
+				Module1.CopyStringAnsi (pDevice->szNetworkUsername, STRING_SIZE, oDevice.NetworkUsername);
+				Module1.CopyStringAnsi (pDevice->szNetworkPassword, STRING_SIZE, oDevice.NetworkPassword);
+				pDevice->nAdvantechModel = oDevice.AdvantechModel;
+				Module1.CopyStringAnsi (pDevice->szAdvantechAddress, STRING_SIZE, oDevice.AdvantechAddress);
+				pDevice->nAdvantechPort = oDevice.AdvantechPort;
 			}
 			for (i = 0; i < ALARM_PIN_COUNT; i++)
 			{
 				Module1.CopyStringAnsi (oAlarm.szInputName + i * ALARM_NAME_SIZE, ALARM_NAME_SIZE, systemDlg1.GetAlarmInputName (i));
 				Module1.CopyStringAnsi (oAlarm.szOutputName + i * ALARM_NAME_SIZE, ALARM_NAME_SIZE, systemDlg1.GetAlarmOutputName (i));
+				oAlarm.aInputType[i] = systemDlg1.GetAlarmInputType (i);
+				oAlarm.aOutputType[i] = systemDlg1.GetAlarmOutputType (i);
 			}
 			Module1.ConfigServerSystemSetAlarmSettings (m_pConfigTemp, &oAlarm);
 
