@@ -36,18 +36,7 @@ namespace Tests
         // Runs the start; each step is tried on the open forms from a timer until it acts, then the next one.
         static EErr Start(string sDialog, params Func<Form, bool>[] aSteps)
         {
-            Queue<Func<Form, bool>> oSteps = new Queue<Func<Form, bool>>(aSteps);
-            Timer oTimer = new Timer { Interval = 300 };
-            oTimer.Tick += (s, e) =>
-            {
-                if (oSteps.Count > 0 && Application.OpenForms.Cast<Form>().ToList().Any(f => f.Visible && oSteps.Peek()(f)))
-                    oSteps.Dequeue();
-            };
-            oTimer.Start();
-            EErr nResult = (EErr)Program.Main(new[] { sDialog, "1" });
-            oTimer.Stop();
-            Assert.Empty(oSteps);
-            return nResult;
+            return FormSteps.Run(new[] { sDialog, "1" }, aSteps);
         }
 
         // A step on the dialog of type T once its form has filled and shown it.

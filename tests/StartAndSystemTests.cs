@@ -39,18 +39,7 @@ namespace Tests
         // Runs the start; each step is tried on the open forms from a timer until it acts, then the next one.
         static EErr Start(string[] aArgs, params Func<Form, bool>[] aSteps)
         {
-            Queue<Func<Form, bool>> oSteps = new Queue<Func<Form, bool>>(aSteps);
-            Timer oTimer = new Timer { Interval = 300 };
-            oTimer.Tick += (s, e) =>
-            {
-                if (oSteps.Count > 0 && Application.OpenForms.Cast<Form>().ToList().Any(f => f.Visible && oSteps.Peek()(f)))
-                    oSteps.Dequeue();
-            };
-            oTimer.Start();
-            EErr nResult = (EErr)Program.Main(aArgs);
-            oTimer.Stop();
-            Assert.Empty(oSteps);
-            return nResult;
+            return FormSteps.Run(aArgs, aSteps);
         }
 
         // The system dialog once SystemForm has filled and shown it.

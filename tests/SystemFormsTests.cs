@@ -49,18 +49,7 @@ namespace Tests
 
         static EErr Start(params Func<Form, bool>[] aSteps)
         {
-            Queue<Func<Form, bool>> oSteps = new Queue<Func<Form, bool>>(aSteps);
-            Timer oTimer = new Timer { Interval = 300 };
-            oTimer.Tick += (s, e) =>
-            {
-                if (oSteps.Count > 0 && Application.OpenForms.Cast<Form>().ToList().Any(f => f.Visible && oSteps.Peek()(f)))
-                    oSteps.Dequeue();
-            };
-            oTimer.Start();
-            EErr nResult = (EErr)Program.Main(new[] { "System" });
-            oTimer.Stop();
-            Assert.Empty(oSteps);
-            return nResult;
+            return FormSteps.Run(new[] { "System" }, aSteps);
         }
 
         // A step on the system dialog once it is filled and no other form is open.

@@ -42,18 +42,7 @@ namespace Tests
 
         static EErr Start(string[] aArgs, params Func<Form, bool>[] aSteps)
         {
-            Queue<Func<Form, bool>> oSteps = new Queue<Func<Form, bool>>(aSteps);
-            Timer oTimer = new Timer { Interval = 300 };
-            oTimer.Tick += (s, e) =>
-            {
-                if (oSteps.Count > 0 && Application.OpenForms.Cast<Form>().ToList().Any(f => f.Visible && oSteps.Peek()(f)))
-                    oSteps.Dequeue();
-            };
-            oTimer.Start();
-            EErr nResult = (EErr)Program.Main(aArgs);
-            oTimer.Stop();
-            Assert.Empty(oSteps);
-            return nResult;
+            return FormSteps.Run(aArgs, aSteps);
         }
 
         static T Filled<T>(Form f) where T : Control
