@@ -20,19 +20,10 @@ namespace Tests
             oCtrl.GetType().GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oCtrl, args);
         }
 
-        static T Host<T>(T oDlg) where T : Control
-        {
-            Form oForm = new Form { Width = 900, Height = 650 };
-            oForm.Controls.Add(oDlg);
-            oForm.Show();
-            Application.DoEvents();
-            return oDlg;
-        }
-
         [Fact]
         public void EmailSettingsDlg_EditsReadBack_PortFallsBack_TestRaised()
         {
-            EmailSettingsDlg oDlg = Host(new EmailSettingsDlg());
+            EmailSettingsDlg oDlg = FormSteps.Host(new EmailSettingsDlg(), 900, 650);
 
             oDlg.SmtpServer = "smtp.example";
             oDlg.Resolution = 9;
@@ -55,7 +46,7 @@ namespace Tests
         [Fact]
         public void VideoAdjustDlg_SliderRaisesValue_PatternButtonRaised()
         {
-            VideoAdjustDlg oDlg = Host(new VideoAdjustDlg());
+            VideoAdjustDlg oDlg = FormSteps.Host(new VideoAdjustDlg(), 900, 650);
 
             Assert.Equal(75, oDlg.Saturation);
             oDlg.Contrast = 30;
@@ -81,7 +72,7 @@ namespace Tests
         [Fact]
         public void ProfileDlg_EmptyTimeIsUnset_HomePresetRaised()
         {
-            ProfileDlg oDlg = Host(new ProfileDlg());
+            ProfileDlg oDlg = FormSteps.Host(new ProfileDlg(), 900, 650);
 
             oDlg.ReturnHomeTime = -1;
             Assert.Equal("", Find(oDlg, "tbReturnHome").Text);

@@ -8,15 +8,6 @@ namespace Tests
 {
     public class DialogSelectorsTests
     {
-        static T Shown<T>(T oCtrl) where T : Control
-        {
-            Form oForm = new Form();
-            oForm.Controls.Add(oCtrl);
-            oForm.Show();
-            Application.DoEvents();
-            return oCtrl;
-        }
-
         /// Raises a designer child's protected On* method, as a click or slider move would.
         static void Raise(Control oParent, string sChild, string sMethod, EventArgs e)
         {
@@ -29,7 +20,7 @@ namespace Tests
         {
             // GeneralDlg's Load adds its own brands: Axis (5) network PTZ and fixed, Pelco (1)
             // analog PTZ, Panasonic (2) network PTZ only.
-            GeneralDlg oDlg = Shown(new GeneralDlg());
+            GeneralDlg oDlg = FormSteps.Host(new GeneralDlg());
             oDlg.SetCamera(5, 10, 5, 1, 0, 0, 2, 10, 5, 4, 7, 0);
             oDlg.SetCameraType(1, false);
 
@@ -49,7 +40,7 @@ namespace Tests
         [Fact]
         public void ZoneMotion_LevelsRoundTripAndEvent()
         {
-            ZoneDlg oDlg = Shown(new ZoneDlg());
+            ZoneDlg oDlg = FormSteps.Host(new ZoneDlg());
             oDlg.SetMotionDetectionLevels(30, 70);
             int nSens = 0, nLevel = 0;
             oDlg.GetMotionDetectionLevels(ref nSens, ref nLevel);
@@ -64,7 +55,7 @@ namespace Tests
         [Fact]
         public void CommNetwork_RtspRowsAndConnect()
         {
-            CommNetworkSelector oSel = Shown(new CommNetworkSelector());
+            CommNetworkSelector oSel = FormSteps.Host(new CommNetworkSelector());
             oSel.SetRtspProtocolId(7);
             oSel.SetProtocolId(5);
             int nPlain = oSel.GetDynamicHeight();
@@ -74,7 +65,7 @@ namespace Tests
             Assert.Equal(nPlain, oSel.GetDynamicHeight());
 
             // Connect goes out through GeneralDlg with the stream profile raised to 1.
-            GeneralDlg oDlg = Shown(new GeneralDlg());
+            GeneralDlg oDlg = FormSteps.Host(new GeneralDlg());
             oDlg.SetNetCamStreamProfile(0);
             bool bConnect = false;
             oDlg.ButtonConnectCamera += (s, e) => bConnect = true;

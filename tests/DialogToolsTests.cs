@@ -9,15 +9,6 @@ namespace Tests
 {
     public class DialogToolsTests
     {
-        static T Shown<T>(T oCtrl) where T : Control
-        {
-            Form oForm = new Form();
-            oForm.Controls.Add(oCtrl);
-            oForm.Show();
-            Application.DoEvents();
-            return oCtrl;
-        }
-
         static string TextOf(Control oParent, string sName)
         {
             return oParent.Controls.Find(sName, true)[0].Text;
@@ -60,7 +51,7 @@ namespace Tests
         [Fact]
         public void ScheduleGrid_DragSelectSetAndReadBack()
         {
-            DragGrid oGrid = Shown(new DragGrid { Size = new Size(694, 164) });
+            DragGrid oGrid = FormSteps.Host(new DragGrid { Size = new Size(694, 164) });
             bool bChanged = false;
             oGrid.SelectionChanged += (s, e) => bChanged = true;
 
@@ -71,7 +62,7 @@ namespace Tests
             oGrid.ClearSelection();
             Assert.True(oGrid.IsSelectionEmpty());
 
-            ScheduleDlg oDlg = Shown(new ScheduleDlg());
+            ScheduleDlg oDlg = FormSteps.Host(new ScheduleDlg());
             oDlg.SetSchedule(6, 23, 9);
             Assert.Equal(9, oDlg.GetSchedule(6, 23));
             Assert.Equal(0, oDlg.GetSchedule(0, 0));
@@ -80,7 +71,7 @@ namespace Tests
         [Fact]
         public void AlarmInputGrid_ParameterFollowsAction()
         {
-            AlarmInputGridFixed oGrid = Shown(new AlarmInputGridFixed());
+            AlarmInputGridFixed oGrid = FormSteps.Host(new AlarmInputGridFixed());
             for (int i = 0; i < 4; i++)
             {
                 oGrid.AddPreset("Preset " + i);
@@ -97,7 +88,7 @@ namespace Tests
         [Fact]
         public void AlarmOutputGridFixed_ActionBitsAndPresenceRoundTrip()
         {
-            AlarmOutputGridFixed oGrid = Shown(new AlarmOutputGridFixed());
+            AlarmOutputGridFixed oGrid = FormSteps.Host(new AlarmOutputGridFixed());
             int nCond = 0, nMin = 0, nMax = 0;
             ulong nRelays = 0;
             uint nActions = 0;
@@ -113,7 +104,7 @@ namespace Tests
         [Fact]
         public void AlarmOutputGridVariable_OutOfRangeIndicesHeldToLists()
         {
-            AlarmOutputGridVariable oGrid = Shown(new AlarmOutputGridVariable());
+            AlarmOutputGridVariable oGrid = FormSteps.Host(new AlarmOutputGridVariable());
             oGrid.AddZonePattern(0, "Pattern A");
             oGrid.AddZone(0, 0, "Zone A");
             oGrid.AddLine(0, 5, 5, 1, 0, 0, 0x0C, 0, 0);

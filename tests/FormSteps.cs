@@ -12,6 +12,16 @@ namespace Tests
     // it acts, then the next one.
     static class FormSteps
     {
+        // Puts a control on a shown form, as a dialog or form of the program would hold it.
+        public static T Host<T>(T oCtrl, int nWidth = 300, int nHeight = 300) where T : Control
+        {
+            Form oForm = new Form { Width = nWidth, Height = nHeight };
+            oForm.Controls.Add(oCtrl);
+            oForm.Show();
+            Application.DoEvents();
+            return oCtrl;
+        }
+
         public static EErr Run(string[] aArgs, params Func<Form, bool>[] aSteps)
         {
             Queue<Func<Form, bool>> oSteps = new Queue<Func<Form, bool>>(aSteps);

@@ -10,15 +10,6 @@ namespace Tests
 {
     public class GalraRoControlsTests
     {
-        static T Host<T>(T oCtrl) where T : Control
-        {
-            Form oForm = new Form { Width = 600, Height = 500 };
-            oForm.Controls.Add(oCtrl);
-            oForm.Show();
-            Application.DoEvents();
-            return oCtrl;
-        }
-
         static void Call(Control oCtrl, string sMethod, params object[] args)
         {
             typeof(Control).GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oCtrl, args);
@@ -41,7 +32,7 @@ namespace Tests
         [Fact]
         public void VstButtonV04_PushModeToggles_PushedIgnoresPressUnlessUnpushable()
         {
-            VstButtonV04 oBtn = Host(new VstButtonV04 { PushMode = true, Size = new Size(80, 30) });
+            VstButtonV04 oBtn = FormSteps.Host(new VstButtonV04 { PushMode = true, Size = new Size(80, 30) }, 600, 500);
             var oStates = new System.Collections.Generic.List<bool>();
             oBtn.ButtonClick += (s, e) => oStates.Add(e.bPushed);
 
@@ -57,7 +48,7 @@ namespace Tests
         [Fact]
         public void CameraSelector_ClickSelects_LockDisables()
         {
-            CameraSelector oSel = Host(new CameraSelector { Width = 500 });
+            CameraSelector oSel = FormSteps.Host(new CameraSelector { Width = 500 }, 600, 500);
             oSel.SelectCameraCount(4);
             oSel.SelectCamera(1);
             long nRaised = -1;
@@ -78,7 +69,7 @@ namespace Tests
         [Fact]
         public void PtzControl_PadPressStartsWithDirection_ReleaseStops()
         {
-            PtzControl oPtz = Host(new PtzControl());
+            PtzControl oPtz = FormSteps.Host(new PtzControl(), 600, 500);
             long nDir = -1;
             bool bStop = false;
             oPtz.PtzStart += (s, e) => nDir = e.nParam1;
@@ -117,7 +108,7 @@ namespace Tests
         [Fact]
         public void VstTextBoxV01_NumericOnlyRefusesLetters_EnterRaisesEnterKey()
         {
-            VstTextBoxV01 oBox = Host(new VstTextBoxV01 { NumericOnly = true });
+            VstTextBoxV01 oBox = FormSteps.Host(new VstTextBoxV01 { NumericOnly = true }, 600, 500);
             TextBox oInner = oBox.Controls.OfType<TextBox>().Single();
             bool bEnter = false;
             oBox.EnterKey += (s, e) => bEnter = true;
@@ -135,7 +126,7 @@ namespace Tests
         [Fact]
         public void VideoWnd_LeftDragDrawsSelection_ElsePtzGesture()
         {
-            VideoWnd oWnd = Host(new VideoWnd { Size = new Size(320, 240) });
+            VideoWnd oWnd = FormSteps.Host(new VideoWnd { Size = new Size(320, 240) }, 600, 500);
             oWnd.EnableSelectionRect(true);
             oWnd.EnableMousePtz(true);
             bool bBegin = false, bPtz = false, bClick = false;

@@ -17,19 +17,10 @@ namespace Tests
             oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null);
         }
 
-        static T Host<T>(T oDlg) where T : Control
-        {
-            Form oForm = new Form { Width = 900, Height = 650 };
-            oForm.Controls.Add(oDlg);
-            oForm.Show();
-            Application.DoEvents();
-            return oDlg;
-        }
-
         [Fact]
         public void SystemDlg_SubFormTakesValuesBack_UserListRaisesIndex()
         {
-            SystemDlg oDlg = Host(new SystemDlg());
+            SystemDlg oDlg = FormSteps.Host(new SystemDlg(), 900, 650);
 
             oDlg.ControlPort = 8000;
             Control tbPort = oDlg.Controls.Find("tbControlPort", true)[0];
@@ -74,7 +65,7 @@ namespace Tests
         [Fact]
         public void UserAccountDlg_PasswordFillsConfirmation_EditsReadBack()
         {
-            UserAccountDlg oDlg = Host(new UserAccountDlg());
+            UserAccountDlg oDlg = FormSteps.Host(new UserAccountDlg(), 900, 650);
 
             oDlg.Username = "bob";
             oDlg.Password = "1234";
@@ -92,7 +83,7 @@ namespace Tests
         [Fact]
         public void ActivationDlg_ListsLicences_RemoveRaised()
         {
-            ActivationDlg oDlg = Host(new ActivationDlg());
+            ActivationDlg oDlg = FormSteps.Host(new ActivationDlg(), 900, 650);
 
             oDlg.SiteCode = "SITE-1";
             Assert.Equal("SITE-1", oDlg.Controls.Find("tbSiteCode", true)[0].Text);
