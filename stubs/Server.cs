@@ -41,7 +41,7 @@ namespace Stubs
         static string LockFile => Path.Combine(Folder, "config.lock");
         static string NetworkFile => Path.Combine(Folder, "network.bin");
 
-        static void Log(string s) => File.AppendAllText(Path.Combine(Folder, "requests.log"), DateTime.Now.ToString("s") + " " + s + Environment.NewLine);
+        internal static void Log(string s) => File.AppendAllText(Path.Combine(Folder, "requests.log"), DateTime.Now.ToString("s") + " " + s + Environment.NewLine);
 
         static void Zero(byte* p, int n) { for (int i = 0; i < n; i++) p[i] = 0; }
 
@@ -73,7 +73,7 @@ namespace Stubs
         /// <summary> The server's stored configuration, loaded into a new store. </summary>
         static int s_hServerConfig = -1;
 
-        static int LoadServerConfig()
+        internal static int LoadServerConfig()
         {
             EnsureServer();
             int h = s_hServerConfig < 0 ? (s_hServerConfig = Vcss.Create()) : s_hServerConfig;
@@ -158,8 +158,10 @@ namespace Stubs
         {
             int s = LoadServerConfig();
             bool b = Vcss.GetCameraDetails(s, nCamNo, pName, nDim, eType, null, null);
+            // The PTZ mode General stores, an int at +816 of the communication record: 1 relative, 0 and 2 absolute.
+            byte[] aComm = Vcss.Raw(s, "Cam/" + nCamNo + "/Communication", -1);
             if (bEnabled != null) *bEnabled = b;
-            if (bAbsolute != null) *bAbsolute = false;
+            if (bAbsolute != null) *bAbsolute = aComm != null && BitConverter.ToInt32(aComm, 816) != 1;
             if (bUseCameraPresets != null) *bUseCameraPresets = false;
             return b;
         }

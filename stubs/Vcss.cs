@@ -74,6 +74,14 @@ namespace Stubs
             return true;
         }
 
+        /// <summary> The stored bytes of a block (nIndex -1) or of item nIndex of a list; null when absent. </summary>
+        public static byte[] Raw(int h, string sKey, int nIndex)
+        {
+            var s = S(h);
+            if (nIndex < 0) return s.m_oBlocks.TryGetValue(sKey, out var a) ? a : null;
+            return s.m_oLists.TryGetValue(sKey, out var l) && nIndex < l.Count ? l[nIndex] : null;
+        }
+
         public static int Count(int h, string sKey) => S(h).m_oLists.TryGetValue(sKey, out var l) ? l.Count : 0;
 
         public static bool At<T>(int h, string sKey, int nIndex, T* p) where T : unmanaged

@@ -89,11 +89,12 @@ namespace Tests
                     d.SetCamConnectionTypePtz(1);
                     d.SetCamera(0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0);
                     d.SetLocalVideoSource(1);
+                    d.SetLocalVideoStandard(1);
                     d.Parity = 2;
                     d.RtspSubUrl = "rtsp://cam/sub";
                     Post(d, () => Raise(d, "ButtonAdjust"));
                 }),
-                On<VideoAdjustDlg>(d => { d.Brightness = 80; Raise(d, "ButtonAccept"); }),
+                On<VideoAdjustDlg>(d => { d.Brightness = 80; Raise(d, "BrightnessChanged", new SimpleEventArgs(80, 0)); Raise(d, "ButtonAccept"); }),
                 On<GeneralDlg>(d => Raise(d, "ButtonAccept")));
             Assert.Equal(EErr.VSTERR_NOTCONNECTED, nSaved);
 
@@ -113,11 +114,13 @@ namespace Tests
             Assert.True(Module1.ConfigServerSystem_GetVideoSource(pConfig, 0, &oSource));
             Assert.Equal(1, oSource.nSourceType);
             Assert.Equal(1, oSource.nInput);
+            Assert.Equal(1, oSource.nVideoStandard);
             Assert.True(Module1.ConfigServerSystem_GetVideoAdjustPattern(pConfig, 0, 0, &oPattern));
             Assert.Equal(80, oPattern.nBrightness);
+            Assert.Contains("video adjust brightness 80, camera 0", File.ReadAllText(Path.Combine(m_sServerDir, "requests.log")));
 
             string sName = null, sSubUrl = null;
-            int nConnection = 0, nBrand = 0, nProtocol = 0, nSource = 0, nBrightness = 0, nParity = 0;
+            int nConnection = 0, nBrand = 0, nProtocol = 0, nSource = 0, nBrightness = 0, nParity = 0, nStandard = 0;
             Start("General",
                 On<GeneralDlg>(d =>
                 {
@@ -126,6 +129,7 @@ namespace Tests
                     nBrand = d.GetBrandCurrent();
                     nProtocol = d.GetProtocolCurrent();
                     nSource = d.GetLocalVideoSource();
+                    nStandard = d.GetLocalVideoStandard();
                     nParity = d.Parity;
                     sSubUrl = d.RtspSubUrl;
                     Post(d, () => Raise(d, "ButtonAdjust"));
@@ -137,6 +141,7 @@ namespace Tests
             Assert.Equal(1, nBrand);
             Assert.Equal(1, nProtocol);
             Assert.Equal(1, nSource);
+            Assert.Equal(1, nStandard);
             Assert.Equal(2, nParity);
             Assert.Equal("rtsp://cam/sub", sSubUrl);
             Assert.Equal(80, nBrightness);
@@ -159,7 +164,8 @@ namespace Tests
                 sOther += "," + d.NetworkAddress;
                 Raise(d, "ButtonCancel");
             }));
-            Assert.Equal("Camera 2|,10.0.0.2", sOther);
+            // Camera 2 has no settings yet: the dialog's first defaults, not zeros.
+            Assert.Equal("Camera 2|192.168.1.25,10.0.0.2", sOther);
             Assert.Equal("Gate|10.0.0.1", sBack);
         }
 
@@ -194,14 +200,50 @@ namespace Tests
         }
 
         [Fact]
+        public void General_CameraWithoutProtocolIsRefusedAndNotSaved()
+        {
+            List<string> aSeen = new List<string>();
+            EErr nResult = Start("General",
+                // An analog PTZ camera of brand 3, which has no model and so no protocol.
+                On<GeneralDlg>(d => { d.SetCamConnectionTypePtz(1); d.SetCamera(0, 0, 0, 3, 0, 0, 0, 0, 0, 0, 0, 0); Post(d, () => Raise(d, "ButtonAccept")); }),
+                () =>
+                {
+                    GalraRo.MsgBox oBox = Application.OpenForms.OfType<GalraRo.MsgBox>().FirstOrDefault();
+                    if (oBox == null) return false;
+                    aSeen.Add(oBox.Controls.Find("labelDesc", true)[0].Text);
+                    Click(oBox, "BtnOk");
+                    return true;
+                },
+                On<GeneralDlg>(d => Raise(d, "ButtonCancel")));
+
+            Assert.Equal(new[] { "No protocol is selected for Camera 1." }, aSeen);
+            Assert.Equal(EErr.VSTERR_NONE, nResult);
+            stCfgFileCommunication oComm;
+            Assert.False(Module1.ConfigServerSystem_GetCommunication(ServerConfig(), 0, &oComm));
+        }
+
+        [Fact]
         public void Camera_PtzOsdAndWatchdogReachViewerAndServer()
         {
+            // Camera 1 stored with General's PTZ mode 0, absolute.
+            Stubs.Server.Open(Stubs.Server.Create());
+            CConfigServerSystem* pServer = ServerConfig();
+            stCfgFileCommunication oComm = default;
+            Module1.ConfigServerSystem_SetCommunication(pServer, 0, &oComm);
+            Module1.ConfigServerSystemSave(pServer, false);
+
             float[] aPtz = new float[3];
             int nTries = 0;
+            bool bAbsolute = false;
+            string sPanShown = null;
             Start("Camera",
                 On<CameraDlg>(d =>
                 {
+                    bAbsolute = d.Controls.Find("bullseye1", true)[0].Enabled;
                     Raise(d, "PtzAbsolutePositionning", new SimpleEventArgs(30, 10));
+                    // The pad's right arrow: one step of the stand-in.
+                    Raise(d, "PtzStart", new SimpleEventArgs(2, 0));
+                    Raise(d, "PtzStop");
                     Raise(d, "ZoomSliderChanged", new SimpleEventArgs(4, 0));
                     Raise(d, "ButtonShow");
                     Raise(d, "ButtonUp");
@@ -221,12 +263,18 @@ namespace Tests
                     string[] aField = { "m_nCurrentPanPos", "m_nCurrentTiltPos", "m_nCurrentZoomPos" };
                     for (int i = 0; i < 3; i++)
                         aPtz[i] = (float)typeof(CVstConfigCamForm).GetField(aField[i], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d.FindForm());
-                    if (aPtz[0] != 30f && ++nTries < 20) throw new TimeoutException();
+                    sPanShown = d.Controls.Find("lbPanPos", true)[0].Text;
+                    if (sPanShown != "40" && ++nTries < 20) throw new TimeoutException();
                     Raise(d, "ButtonClose");
                 }));
 
-            Assert.Equal(new[] { 30f, 10f, 4f }, aPtz);
-            Assert.Contains("test watchdog", File.ReadAllText(Path.Combine(m_sServerDir, "requests.log")));
+            Assert.True(bAbsolute);
+            Assert.Equal(new[] { 40f, 10f, 4f }, aPtz);
+            Assert.Equal("40", sPanShown);
+            string sLog = File.ReadAllText(Path.Combine(m_sServerDir, "requests.log"));
+            Assert.Contains("test watchdog", sLog);
+            Assert.Contains("osd menu CAM_OSD_MENU_OPEN, camera 0", sLog);
+            Assert.Contains("lens CAM_LENS_CMD_FOCUS_FAR, camera 0", sLog);
         }
     }
 }

@@ -91,6 +91,8 @@ namespace Tests
                 PresetDlg oDlg = Filled<PresetDlg>(f);
                 if (oDlg == null) return false;
                 Raise(oDlg, "ptzControl1_PtzAbsolutePositionning", 30, -10);
+                // The pad's right arrow moves the camera one step of the stand-in.
+                Raise(oDlg, "ptzControl1_PtzStart", 2);
                 Raise(oDlg, "List1_ButtonAdd");
                 List(oDlg).ModifyLine(0, "Door");
                 Click(oDlg, "BtnAccept");
@@ -119,12 +121,12 @@ namespace Tests
                 return true;
             });
             Assert.Equal("Door", sName);
-            Assert.Equal(new[] { 30f, -10f }, new[] { fPan, fTilt });
+            Assert.Equal(new[] { 40f, -10f }, new[] { fPan, fTilt });
 
             stCfgFilePreset oPreset;
             Assert.True(Module1.ConfigServerSystemGetPreset(Stored(), 0, 0, &oPreset));
             Assert.Equal("Door", new string(oPreset.szName));
-            Assert.Equal(30f, oPreset.fPan);
+            Assert.Equal(40f, oPreset.fPan);
         }
 
         [Fact]
@@ -237,6 +239,9 @@ namespace Tests
             Assert.True(Module1.ConfigServerSystem_GetProfile(Stored(), 0, 0, &oProfile));
             Assert.Equal("Day", new string(oProfile.szName));
             Assert.Equal(1, oProfile.aPattern[0]);
+            // A new profile's other values are those ProfileForm's designer gives.
+            Assert.Equal(-1, oProfile.aTiming[1]);
+            Assert.Equal(1, oProfile.nTrackingModePtz);
         }
 
         // Alarm records carry their name at +8; the rest of a record moves with it.

@@ -67,7 +67,8 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
     private float  m_nUpdateZoomPos = 0.0F;
     private float  m_nLastPanPos = 0.0F;
     private float  m_nLastTiltPos = 0.0F;
-    private float  m_nLastZoomPos = 0.0F;
+    // No zoom position is -1, so the first zoom read, 0 included, is always shown.
+    private float  m_nLastZoomPos = -1.0F;
 
     /// <summary>
     /// Starts at -1 so that no real error code matches it and the first frame is treated as

@@ -167,8 +167,8 @@ unsafe partial class Module1
     internal static void GetReceivedConfigFileName(CVstSystemConnectionWrapper* connection, sbyte* pFileName, int nDim) => Server.GetConfigFileName(connection->m_nIndex, pFileName, nDim);
     /// <summary> Sends the received file (saved by the caller) back to the server, with the network settings unless null. </summary>
     internal static EErr SendConfig(CVstSystemConnectionWrapper* connection, stNetworkSettings* pNetworkSettings) => (EErr)Server.SendConfig(connection->m_nIndex, (byte*)pNetworkSettings, sizeof(stNetworkSettings));
-    /// <summary> Live video adjustment preview; the stand-in shows no video. </summary>
-    internal static void aqv(CVstSystemConnectionWrapper* connection, int nCamNo, bool bBrightness, int nBrightness, bool bContrast, int nContrast, bool bSaturation, int nSaturation) { }
+    /// <summary> Live video adjustment preview: the server applies the flagged values to the camera. </summary>
+    internal static void aqv(CVstSystemConnectionWrapper* connection, int nCamNo, bool bBrightness, int nBrightness, bool bContrast, int nContrast, bool bSaturation, int nSaturation) => Viewer.AdjustVideo(nCamNo, bBrightness, nBrightness, bContrast, nContrast, bSaturation, nSaturation);
     internal static void SyncNetworkSettings(CVstSystemConnectionWrapper* connection, stNetworkSettings* pNetworkSettings) => Server.SyncNetworkSettings(connection->m_nIndex, (byte*)pNetworkSettings, sizeof(stNetworkSettings));
     internal static EErr RequestSupportedRecordRes(CVstSystemConnectionWrapper* connection, int nCamNo, stSupportedRecordRes* p) => (EErr)Server.SupportedRecordRes(connection->m_nIndex, nCamNo, (byte*)p);
     internal static EErr RequestStopTour(CVstSystemConnectionWrapper* connection, int nCamNo) => (EErr)Server.Request(connection->m_nIndex, "stop tour, camera " + nCamNo);

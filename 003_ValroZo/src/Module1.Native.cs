@@ -157,11 +157,21 @@ unsafe partial class Module1
         return Vcss.Set(h, "DvrSettings", &o);
     }
 
-    // Back to one profile named "Default".
+    // A new profile's values as ProfileForm's designer shows them: timings unset (-1), tracking enabled.
+    internal static void SetProfileDefaults(stCfgFileProfile* pProfile)
+    {
+        for (int i = 0; i < 6; i++)
+            pProfile->aTiming[i] = -1;
+        pProfile->nTrackingModeFixed = 1;
+        pProfile->nTrackingModePtz = 1;
+    }
+
+    // Back to one profile named "Default", with the defaults a new profile takes.
     internal static bool VCSSResetProfiles(int h, int nCamNo)
     {
         stCfgFileProfile o = default;
         CopyStringAnsi(o.szName, 256, "Default");
+        SetProfileDefaults(&o);
         return Vcss.ClearKey(h, C(nCamNo, "Profile")) && Vcss.Add(h, C(nCamNo, "Profile"), &o);
     }
 
@@ -212,16 +222,16 @@ unsafe partial class Module1
     internal static bool VLVGetPtzPosition(int h, float* nPanPos, float* nTiltPos, float* nZoomPos, bool bForceRequest) => Viewer.GetPtzPosition(h, nPanPos, nTiltPos, nZoomPos);
     internal static bool VLVGetPtzPositionEx(int h, float* nPanPos, float* nTiltPos, float* nZoomPos, float* nPanDegrees, float* nTiltDegrees, bool bFlag) => Viewer.GetPtzPosition(h, nPanPos, nTiltPos, nZoomPos) && Viewer.GetPtzPosition(h, nPanDegrees, nTiltDegrees, nZoomPos);
     internal static bool VLVGetPtzInfo(int h, int* nProtocolIndex, sbyte* pProtocolName, int nProtocolNameDim, int* nCalibrationIndex, sbyte* pCalibrationName, int nCalibrationNameDim, int* nCalibrationFlags, short* nTiltCorrection) => false;
-    internal static void VLVJoystickPtzMove(int h, int nPanDirSpeed, int nTiltDirSpeed, int nZoomDirSpeed) { }
-    internal static void VLVJoystickPtzStop(int h) { }
-    internal static void VLVManualPtzStart(int h, byte nDirection) { }
-    internal static void VLVManualPtzStop(int h) { }
-    internal static void VLVCallPreset(int h, int nPresetNo) { }
+    internal static void VLVJoystickPtzMove(int h, int nPanDirSpeed, int nTiltDirSpeed, int nZoomDirSpeed) => Viewer.JoystickPtzMove(h, nPanDirSpeed, nTiltDirSpeed, nZoomDirSpeed);
+    internal static void VLVJoystickPtzStop(int h) => Viewer.Command(h, "joystick stop");
+    internal static void VLVManualPtzStart(int h, byte nDirection) => Viewer.ManualPtzStart(h, nDirection);
+    internal static void VLVManualPtzStop(int h) => Viewer.Command(h, "manual stop");
+    internal static void VLVCallPreset(int h, int nPresetNo) => Viewer.CallPreset(h, nPresetNo);
     internal static void VLVPtzAbsoluteMove(int h, float nPanPos, float nTiltPos, float nZoomPos, bool bPan, bool bTilt, bool bZoom) => Viewer.PtzAbsoluteMove(h, nPanPos, nTiltPos, nZoomPos, bPan, bTilt, bZoom);
-    internal static void VLVPtzWindowMove(int h, int nTrackType, int nX1, int nY1, int nX2, int nY2, int nImageWidth, int nImageHeight) { }
-    internal static void VLVPtzFixedWindowMove(int h, int nCamNo, int nCoordType, int nTrackType, float nXC, float nYC, float nZC, float nX1, float nY1, float nZ1, float nX2, float nY2, float nZ2, float nX3, float nY3, float nZ3, float nX4, float nY4, float nZ4, int nImageWidth, int nImageHeight) { }
-    internal static void VLVOsdMenu(int h, ECamOsdMenu eMenuCommand) { }
-    internal static void VLVCameraLens(int h, ELensCmd eLenCommand) { }
+    internal static void VLVPtzWindowMove(int h, int nTrackType, int nX1, int nY1, int nX2, int nY2, int nImageWidth, int nImageHeight) => Viewer.PtzWindowMove(h, nTrackType, nX1, nY1, nX2, nY2, nImageWidth, nImageHeight);
+    internal static void VLVPtzFixedWindowMove(int h, int nCamNo, int nCoordType, int nTrackType, float nXC, float nYC, float nZC, float nX1, float nY1, float nZ1, float nX2, float nY2, float nZ2, float nX3, float nY3, float nZ3, float nX4, float nY4, float nZ4, int nImageWidth, int nImageHeight) => Viewer.PtzFixedWindowMove(h, nCamNo, nCoordType, nTrackType, new[] { nXC, nYC, nZC, nX1, nY1, nZ1, nX2, nY2, nZ2, nX3, nY3, nZ3, nX4, nY4, nZ4 }, nImageWidth, nImageHeight);
+    internal static void VLVOsdMenu(int h, ECamOsdMenu eMenuCommand) => Viewer.Command(h, "osd menu " + eMenuCommand);
+    internal static void VLVCameraLens(int h, ELensCmd eLenCommand) => Viewer.Command(h, "lens " + eLenCommand);
 
     //-----------------------------------------------------------------------
     // VVDS: video display; VJS: joystick

@@ -157,14 +157,14 @@ public unsafe struct stCfgFileAlarmSettings { public int nDeviceCount; public fi
 public unsafe struct stCfgFileSchedule { public byte bEnable; public int nDefaultProfile; public fixed byte aReserved[56]; }
 public unsafe struct stCfgFileMaintenance { public byte bEnable; public int nDay; public int nHour; public int nMinute; public fixed byte aReserved[48]; }
 public unsafe struct stCfgFileCommunication { public int nProtocol; public int nComPort; public int nBaudRate; public int nAddress; public fixed sbyte szAddress[256]; public int nPort; public fixed sbyte szUserName[256]; public fixed sbyte szPassword[256]; public int nBrand, nModel, nDataBits, nParity, nStopBits, nFlowControl, nDataPort, nPtzMode; public byte bAutoReset; public int nAutoResetMode, nAutoResetDailyHour, nAutoResetEveryHour; public fixed byte aReserved[80]; }
-public unsafe struct stCfgFileVideoSource { public int nSourceType; public int nInput; public fixed sbyte szUrl[512]; public int nStreamProfile; public int nNetServer; public byte bUseSubStream; public fixed sbyte szSubUrl[512]; public fixed byte aReserved[124]; }
+public unsafe struct stCfgFileVideoSource { public int nSourceType; public int nInput; public fixed sbyte szUrl[512]; public int nStreamProfile; public int nNetServer; public byte bUseSubStream; public fixed sbyte szSubUrl[512]; public int nVideoStandard, nSubStreamProfile, nStreamID, nNetServerStreamProfile, nNetServerSubStreamProfile, nNetServerStreamID; public byte bRtpOverTcp; public fixed byte aReserved[99]; }
 public unsafe struct stCfgFileRecording { public byte bEnable; public int nResolution; public int nFrameRate; public int nQuality; public int nPreAlarm; public int nPostAlarm; public int nKeepDays; public fixed byte aReserved[100]; }
 public unsafe struct stCfgFileSpecialDay { public fixed sbyte szName[256]; public int nYear; public int nMonth; public int nDay; public int nProfile; }
 public unsafe struct stCfgFilePreset { public fixed sbyte szName[256]; public int nPresetNo; public float fPan; public float fTilt; public float fZoom; }
 [StructLayout(LayoutKind.Sequential, Size = 8468)] public unsafe struct stCfgFileTour { public fixed sbyte szName[256]; }
 public unsafe struct stCfgFileTourPreset { public int nPresetNo; public int nDwellTime; public int nSpeed; }
 // Then ints: the home preset, the active patterns by kind (1-based, 0 = none; kinds as ProfileDlg's), timings and tracking modes.
-[StructLayout(LayoutKind.Sequential, Size = 328)] public unsafe struct stCfgFileProfile { public fixed sbyte szName[256]; public int nHomePreset; public fixed int aPattern[7]; }
+[StructLayout(LayoutKind.Sequential, Size = 328)] public unsafe struct stCfgFileProfile { public fixed sbyte szName[256]; public int nHomePreset; public fixed int aPattern[7]; public fixed int aTiming[6]; public int nTrackingModeFixed, nTrackingModePtz; }
 [StructLayout(LayoutKind.Sequential, Size = 260)] public unsafe struct stCfgFileVideoAdjustPattern { public fixed sbyte szName[256]; public byte nBrightness, nContrast, nSaturation, nReserved; }
 [StructLayout(LayoutKind.Sequential, Size = 386)] public unsafe struct stCfgFileMotionZonePattern { public fixed sbyte szName[256]; }
 [StructLayout(LayoutKind.Sequential, Size = 260)] public unsafe struct stCfgCameraPattern { public fixed sbyte szName[256]; public int nCamNo; }

@@ -190,17 +190,18 @@ namespace ValroZo
 
 
 		/// <summary>
-		/// The camera names and the PTZ controls the selected camera allows.
+		/// The camera names and the PTZ controls the selected camera and the user's rights allow.
 		/// </summary>
 		unsafe private void FillGUI()
 		{
 			bool bAbsolute = false;
 			ECamType eCamType = ECamType.CAM_TYPE_NONE;
+			bool bPtzAllowed = Module1.IsCameraControlAllowed(m_pUserPermissionManager, m_nCamNo);
 
 			cameraDlg1.SetAllCameraNames(m_sCameraNameArray);
 			Module1.GetCamera(m_pSystemConnection, m_nCamNo, null, 0, null, &bAbsolute, &eCamType, null);
 			cameraDlg1.SetAsFixedCamera(eCamType != ECamType.CAM_TYPE_PTZ);
-			cameraDlg1.EnablePtzControls(true, bAbsolute);
+			cameraDlg1.EnablePtzControls(bPtzAllowed, bPtzAllowed && bAbsolute);
 		}
 
 		unsafe private void RefreshFromGUI()

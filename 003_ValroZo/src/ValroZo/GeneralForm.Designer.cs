@@ -18,6 +18,8 @@ namespace ValroZo
         private int m_nMaxPtzCameraCount;
         private int m_nMaxTrackingCameraCount;
         private IntPtr m_pConfigValidator;
+        private stCfgFileCommunication m_oDefaultCommunication;
+        private stCfgFileVideoSource m_oDefaultVideoSource;
 
 
         private string m_sMsgInvalidSource1;

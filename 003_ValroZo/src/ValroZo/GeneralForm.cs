@@ -60,6 +60,7 @@ namespace ValroZo
             DisplayWindowAdd((HWND__*)generalDlg1.GetHeaderVideoWnd().ToPointer(), true, true);
             generalDlg1.Visible = true;
             FillVideoFormats();
+            ReadDefaults();
             EnterCamera();
             StartUpdating();
             return nConnectionResult;
@@ -82,6 +83,19 @@ namespace ValroZo
 
             Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "General Settings", sFolder, "General.ini");
             Text = s;
+            Module1.agv(ref m_sMsgInvalidSource1, "MESSAGES", "MSG_INVALID_SOURCE1", "Invalid Video Source", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgInvalidSource2, "MESSAGES", "MSG_INVALID_SOURCE2", "The camera needs a video source: an analog input or a network address.", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgSameSource1, "MESSAGES", "MSG_SAME_SOURCE1", "Video Source in Use", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgSameSource2, "MESSAGES", "MSG_SAME_SOURCE2", "Two cameras cannot have the same analog input.", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgInvalidPort1, "MESSAGES", "MSG_INVALID_PORT1", "Invalid Port Number", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgInvalidPort2, "MESSAGES", "MSG_INVALID_PORT2", "The camera needs a COM port, or a network port between 1-65535.", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgInvalidProtocol1, "MESSAGES", "MSG_INVALID_PROTOCOL1", "Invalid Protocol", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgInvalidProtocol2, "MESSAGES", "MSG_INVALID_PROTOCOL2", "No protocol is selected for ", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgInvalidProtocol3, "MESSAGES", "MSG_INVALID_PROTOCOL3", ".", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgInvalidCamId1, "MESSAGES", "MSG_INVALID_CAM_ID1", "Invalid Camera ID", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgInvalidCamId2, "MESSAGES", "MSG_INVALID_CAM_ID2", "The camera ID must be 1 or more.", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgSamePortAsAlarm1, "MESSAGES", "MSG_SAME_PORT_AS_ALARM1", "COM Port in use by alarm device", sFolder, "General.ini");
+            Module1.agv(ref m_sMsgSamePortAsAlarm2, "MESSAGES", "MSG_SAME_PORT_AS_ALARM2", "The camera's COM port is already in use by an alarm device.", sFolder, "General.ini");
             Module1.agv(ref m_sLabelMjpeg, "LABELS", "LB_MJPEG", "MJPEG", sFolder, "General.ini");
             Module1.agv(ref m_sMsgTooManyCameras, "MESSAGES", "MSG_TOO_MANY_CAMERAS", "The licence does not allow this many cameras.", sFolder, "General.ini");
             Module1.agv(ref m_sMsgTooManyPtz, "MESSAGES", "MSG_TOO_MANY_PTZ", "The licence does not allow this many PTZ cameras.", sFolder, "General.ini");
@@ -93,7 +107,7 @@ namespace ValroZo
         //------------------------------------------------------------------------
         /// <summary>
         /// Every record is read before the dialog is set, because setting it raises the change
-        /// events that store the dialog again. An absent record reads as zeros.
+        /// events that store the dialog again. An absent record shows the dialog's first defaults.
         /// </summary>
         private void FillGUI()
         {
@@ -106,8 +120,10 @@ namespace ValroZo
 
             *pName = 0;
             Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, m_nCamNo, pName, 256, &eCamType, &eLicense, &bThermal, 0);
-            Module1.ConfigServerSystem_GetCommunication(m_pConfigTemp, m_nCamNo, &oComm);
-            Module1.ConfigServerSystem_GetVideoSource(m_pConfigTemp, m_nCamNo, &oSource);
+            if (Module1.ConfigServerSystem_GetCommunication(m_pConfigTemp, m_nCamNo, &oComm) == false)
+                oComm = m_oDefaultCommunication;
+            if (Module1.ConfigServerSystem_GetVideoSource(m_pConfigTemp, m_nCamNo, &oSource) == false)
+                oSource = m_oDefaultVideoSource;
 
             generalDlg1.SetAllCameraNames(m_sCameraNameArray);
             generalDlg1.CameraName = new string(pName);
@@ -119,11 +135,18 @@ namespace ValroZo
                 oComm.nBrand, oComm.nModel, oComm.nProtocol, oComm.nBrand, oComm.nModel, oComm.nProtocol);
             generalDlg1.SetPtzMode(oComm.nPtzMode);
             generalDlg1.SetLocalVideoSource(oSource.nInput);
+            generalDlg1.SetLocalVideoStandard(oSource.nVideoStandard);
             generalDlg1.RtspUrl = new string(oSource.szUrl);
             generalDlg1.RtspSubUrl = new string(oSource.szSubUrl);
             generalDlg1.RtspUseSubStream = oSource.bUseSubStream != 0;
             generalDlg1.SetNetServer(oSource.nNetServer);
             generalDlg1.SetNetCamStreamProfile(oSource.nStreamProfile);
+            generalDlg1.SetNetCamSubStreamProfile(oSource.nSubStreamProfile);
+            generalDlg1.SetNetCamStreamID(oSource.nStreamID);
+            generalDlg1.SetNetServerStreamProfile(oSource.nNetServerStreamProfile);
+            generalDlg1.SetNetServerSubStreamProfile(oSource.nNetServerSubStreamProfile);
+            generalDlg1.SetNetServerStreamID(oSource.nNetServerStreamID);
+            generalDlg1.ForceRtpOverTcp = oSource.bRtpOverTcp != 0;
             generalDlg1.Port = oComm.nComPort;
             generalDlg1.BaudRate = oComm.nBaudRate;
             generalDlg1.DataBits = oComm.nDataBits;
@@ -160,6 +183,34 @@ namespace ValroZo
             Module1.CopyStringAnsi(pName, 256, generalDlg1.CameraName);
             Module1.ConfigServerSystemSetCameraDetails(m_pConfigTemp, m_nCamNo, pName, eCamType, (ECamLicense)generalDlg1.GetTrackingType(), bThermal, 0);
 
+            ReadVideoSource(&oSource);
+            Module1.ConfigServerSystem_SetVideoSource(m_pConfigTemp, m_nCamNo, &oSource);
+            ReadCommunication(&oComm);
+            Module1.ConfigServerSystem_SetCommunication(m_pConfigTemp, m_nCamNo, &oComm);
+        }
+
+        /// <summary>
+        /// The dialog's first values, shown for a camera without records: read once the dialog's
+        /// own Load has set them.
+        /// </summary>
+        private void ReadDefaults()
+        {
+            stCfgFileCommunication oComm = new stCfgFileCommunication();
+            stCfgFileVideoSource oSource = new stCfgFileVideoSource();
+
+            ReadCommunication(&oComm);
+            ReadVideoSource(&oSource);
+            m_oDefaultCommunication = oComm;
+            m_oDefaultVideoSource = oSource;
+        }
+
+        /// <summary>
+        /// The dialog's video source values into pSource; the rest of the record stays.
+        /// </summary>
+        private void ReadVideoSource(stCfgFileVideoSource* pSource)
+        {
+            stCfgFileVideoSource oSource = *pSource;
+
             oSource.nSourceType = generalDlg1.GetConnectionTypeCurrent();
             oSource.nInput = generalDlg1.GetLocalVideoSource();
             Module1.CopyStringAnsi(oSource.szUrl, 512, generalDlg1.RtspUrl);
@@ -167,7 +218,22 @@ namespace ValroZo
             oSource.bUseSubStream = (byte)(generalDlg1.RtspUseSubStream ? 1 : 0);
             oSource.nNetServer = generalDlg1.GetNetServer();
             oSource.nStreamProfile = generalDlg1.GetNetCamStreamProfile();
-            Module1.ConfigServerSystem_SetVideoSource(m_pConfigTemp, m_nCamNo, &oSource);
+            oSource.nVideoStandard = generalDlg1.GetLocalVideoStandard();
+            oSource.nSubStreamProfile = generalDlg1.GetNetCamSubStreamProfile();
+            oSource.nStreamID = generalDlg1.GetNetCamStreamID();
+            oSource.nNetServerStreamProfile = generalDlg1.GetNetServerStreamProfile();
+            oSource.nNetServerSubStreamProfile = generalDlg1.GetNetServerSubStreamProfile();
+            oSource.nNetServerStreamID = generalDlg1.GetNetServerStreamID();
+            oSource.bRtpOverTcp = (byte)(generalDlg1.ForceRtpOverTcp ? 1 : 0);
+            *pSource = oSource;
+        }
+
+        /// <summary>
+        /// The dialog's communication values into pComm; the rest of the record stays.
+        /// </summary>
+        private void ReadCommunication(stCfgFileCommunication* pComm)
+        {
+            stCfgFileCommunication oComm = *pComm;
 
             oComm.nBrand = generalDlg1.GetBrandCurrent();
             oComm.nModel = generalDlg1.GetModelCurrent();
@@ -189,7 +255,95 @@ namespace ValroZo
             oComm.nAutoResetMode = generalDlg1.GetAutoResetMode();
             oComm.nAutoResetDailyHour = generalDlg1.GetAutoResetDailyHour();
             oComm.nAutoResetEveryHour = generalDlg1.GetAutoResetEveryHour();
-            Module1.ConfigServerSystem_SetCommunication(m_pConfigTemp, m_nCamNo, &oComm);
+            *pComm = oComm;
+        }
+
+        /// <summary>
+        /// Each camera's settings; the first fault found is told and its camera selected.
+        /// </summary>
+        private bool ValidateCameras()
+        {
+            string sTitle = null;
+            string sDesc = null;
+            int i;
+
+            for (i = 0; i < m_nCamCount && sTitle == null; i++)
+                ValidateCamera(i, ref sTitle, ref sDesc);
+            if (sTitle == null)
+                return true;
+            m_nCamNo = i - 1;
+            generalDlg1.SelectCamera(m_nCamNo);
+            generalDlg1.ShowMessageBox(sTitle, sDesc, 2);
+            return false;
+        }
+
+        /// <summary>
+        /// A camera's video source, port, protocol and camera ID, its analog input against the
+        /// other cameras' and its COM port against the serial alarm devices' (device type 2). A
+        /// camera of type none, or without settings, has nothing to check.
+        /// </summary>
+        private void ValidateCamera(int nCamNo, ref string sTitle, ref string sDesc)
+        {
+            stCfgFileCommunication oComm = new stCfgFileCommunication();
+            stCfgFileVideoSource oSource = new stCfgFileVideoSource();
+            stCfgFileVideoSource oOther = new stCfgFileVideoSource();
+            stCfgFileAlarmSettings oAlarm = new stCfgFileAlarmSettings();
+            stCfgFileAlarmDevice* pDevice;
+            ECamType eCamType = ECamType.CAM_TYPE_NONE;
+            ECamType eOtherType = ECamType.CAM_TYPE_NONE;
+            bool bAnalog;
+            bool bPtz;
+            int i;
+
+            Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, nCamNo, null, 0, &eCamType, null, null, 0);
+            if (eCamType == ECamType.CAM_TYPE_NONE || Module1.ConfigServerSystem_GetCommunication(m_pConfigTemp, nCamNo, &oComm) == false || Module1.ConfigServerSystem_GetVideoSource(m_pConfigTemp, nCamNo, &oSource) == false)
+                return;
+            // Connection types: 0 network camera, 1 analog camera, 2 video server.
+            bAnalog = oSource.nSourceType == 1;
+            bPtz = eCamType == ECamType.CAM_TYPE_PTZ;
+            if ((bAnalog == true && oSource.nInput <= 0) || (bAnalog == false && oComm.szAddress[0] == 0))
+            {
+                sTitle = m_sMsgInvalidSource1;
+                sDesc = m_sMsgInvalidSource2;
+                return;
+            }
+            for (i = 0; bAnalog == true && i < m_nCamCount; i++)
+            {
+                Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, i, null, 0, &eOtherType, null, null, 0);
+                if (i != nCamNo && eOtherType != ECamType.CAM_TYPE_NONE && Module1.ConfigServerSystem_GetVideoSource(m_pConfigTemp, i, &oOther) == true && oOther.nSourceType == 1 && oOther.nInput == oSource.nInput)
+                {
+                    sTitle = m_sMsgSameSource1;
+                    sDesc = m_sMsgSameSource2;
+                    return;
+                }
+            }
+            if ((bAnalog == false && oComm.nPort < 1) || (bAnalog == true && bPtz == true && oComm.nComPort < 0))
+            {
+                sTitle = m_sMsgInvalidPort1;
+                sDesc = m_sMsgInvalidPort2;
+            }
+            else if (oComm.nProtocol < 0)
+            {
+                sTitle = m_sMsgInvalidProtocol1;
+                sDesc = m_sMsgInvalidProtocol2 + m_sCameraNameArray[nCamNo] + m_sMsgInvalidProtocol3;
+            }
+            else if (bPtz == true && oSource.nSourceType != 0 && oComm.nAddress < 1)
+            {
+                sTitle = m_sMsgInvalidCamId1;
+                sDesc = m_sMsgInvalidCamId2;
+            }
+            else if (bPtz == true && bAnalog == true && Module1.ConfigServerSystemGetAlarmSettings(m_pConfigTemp, &oAlarm) == true)
+            {
+                for (i = 0; i < oAlarm.nDeviceCount && i < 16; i++)
+                {
+                    pDevice = (stCfgFileAlarmDevice*)oAlarm.aDevice + i;
+                    if (pDevice->nDeviceType == 2 && pDevice->nComPort == oComm.nComPort)
+                    {
+                        sTitle = m_sMsgSamePortAsAlarm1;
+                        sDesc = m_sMsgSamePortAsAlarm2;
+                    }
+                }
+            }
         }
 
         /// <summary>
@@ -365,7 +519,7 @@ namespace ValroZo
         {
             ShowWaitCursor();
             LeaveCamera(true);
-            if (ValidateData() == false)
+            if (ValidateCameras() == false || ValidateData() == false)
             {
                 EnterCamera();
                 HideWaitCursor();

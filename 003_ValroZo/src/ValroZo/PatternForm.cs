@@ -803,8 +803,9 @@ namespace ValroZo
         }
 
         /// <summary>
-        /// Appends a blank record of the list's kind carrying the new name, so that the list stays
-        /// index-aligned with the control's rows (the new row is always the last one).
+        /// Appends a new record of the list's kind carrying the new name, so that the list stays
+        /// index-aligned with the control's rows (the new row is always the last one). A profile
+        /// and a video adjustment start at the defaults their forms give; other kinds start blank.
         /// </summary>
         private unsafe void patternDlg1_PatternAdded(object sender, StringEventArgs e)
         {
@@ -826,6 +827,15 @@ namespace ValroZo
             for (Int32 i = 0; i < m_pPatternList->m_nElemSize; i++)
                 pRecord[i] = 0;
             Module1.CopyStringAnsi((sbyte*)pRecord + nNameOffset, 256, e.oString);
+            if (m_nPatternType == PATTERN_TYPE_PROFILE)
+                Module1.SetProfileDefaults(m_pProfile);
+            else if (m_nPatternType == PATTERN_TYPE_VIDEO_ADJUST)
+            {
+                // As VideoAdjustForm's "Default" pattern.
+                m_pVideoAdjust->nBrightness = 50;
+                m_pVideoAdjust->nContrast = 50;
+                m_pVideoAdjust->nSaturation = 75;
+            }
             Module1.bsu(m_pPatternList, pRecord);
             m_aOriginalIndex.Add(-1);
         }
