@@ -4,7 +4,7 @@
 // "Camera 1"..., odd ones PTZ, even ones fixed), config.lock (who holds config access), network.bin and
 // requests.log (requests that would act on other machines: test e-mail, stop tour, watchdog). It reports
 // version VALROZO_SERVER_VERSION (default "3.6.4").
-// The licence server always refuses.
+// The server has no licence unless a test's own call to GiveLicences gives it some; the licence server always refuses.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -58,7 +58,7 @@ namespace Stubs
                 fixed (sbyte* p = new sbyte[64])
                 {
                     Crt.CopyAnsi(p, 64, "Camera " + (i + 1));
-                    Vcss.SetCameraDetails(h, i, p, i % 2 == 0 ? 1 : 2, 1, false);
+                    Vcss.SetCameraDetails(h, i, p, i % 2 == 0 ? 1 : 2, 0, false);
                 }
             }
             SaveAs(h, ConfigFile);
@@ -177,8 +177,8 @@ namespace Stubs
         {
             Crt.CopyAnsi(pCamPackVersion, nDim, Version);
             *nConfigurableCamCount = 32;
-            *bAllowHiResAnalytic = true;
-            *bAllowRecording = true;
+            *bAllowHiResAnalytic = s_nLicensePtz + s_nLicenseFixed > 0;
+            *bAllowRecording = s_nLicensePtz + s_nLicenseFixed + s_nLicenseRecord > 0;
             return ERR_NONE;
         }
 
@@ -208,7 +208,20 @@ namespace Stubs
         }
 
         //-----------------------------------------------------------------------
-        // Licence server: no licences, and every activation, removal or check is refused.
+        // Licences: none (0 PTZ, fixed and recording cameras) unless a test's own call gives some; every
+        // activation, removal or check is refused.
+        static int s_nLicensePtz, s_nLicenseFixed, s_nLicenseRecord;
+
+        public static void GiveLicences(int nPtz, int nFixed, int nRecord) { s_nLicensePtz = nPtz; s_nLicenseFixed = nFixed; s_nLicenseRecord = nRecord; }
+
+        public static int RequestLicences(int* nPtz, int* nFixed, int* nRecord)
+        {
+            *nPtz = s_nLicensePtz;
+            *nFixed = s_nLicenseFixed;
+            *nRecord = s_nLicenseRecord;
+            return ERR_NONE;
+        }
+
         public static int Activate() => ERR_LICENSE_REFUSED;
     }
 }

@@ -69,13 +69,18 @@ namespace Tests
             Module1.ConfigServerSystemSetAlarmSettings(pConfig, &oSettings);
             Module1.ConfigServerSystemSave(pConfig, false);
 
-            Start("Alarm", On<AlarmDlg>(d => { d.SetAlarmInput(2, true, true, 2, 0); Raise(d, "ButtonAccept"); }));
+            Start("Alarm", On<AlarmDlg>(d => { d.SetAlarmInput(2, true, true, 2, 0); d.SetAlarmOutputSystem(0, 1, 4UL, 2u, 0, 0); Raise(d, "ButtonAccept"); }));
 
             bool bRecord = false, bEmail = false;
-            int nAction = 0, nParameter = 0;
+            int nAction = 0, nParameter = 0, nCondition = 0, nMinPresence = 0, nMaxOccurrence = 0;
+            ulong nRelays = 0;
+            uint nActions = 0;
             Start("Alarm", On<AlarmDlg>(d => { d.GetAlarmInput(2, ref bRecord, ref bEmail, ref nAction, ref nParameter); Raise(d, "ButtonCancel"); }));
             Assert.True(bRecord && bEmail);
             Assert.Equal(2, nAction);
+            // The System page's rule is the server's one rule: camera 2 shows it too.
+            FormSteps.Run(new[] { "Alarm", "2" }, On<AlarmDlg>(d => { d.GetAlarmOutputSystem(0, ref nCondition, ref nRelays, ref nActions, ref nMinPresence, ref nMaxOccurrence); Raise(d, "ButtonCancel"); }));
+            Assert.Equal(new ulong[] { 1, 4, 2 }, new ulong[] { (ulong)nCondition, nRelays, nActions });
             stCfgFileAlarm oAlarm;
             Assert.True(Module1.ConfigServerSystem_GetAlarm(ServerConfig(), 0, 0, &oAlarm));
             Assert.Equal("Default", new string(oAlarm.szName));

@@ -28,6 +28,7 @@ namespace Tests
         {
             Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
             Environment.SetEnvironmentVariable("VALROZO_SERVER_CAMERAS", null);
+            Stubs.Server.GiveLicences(0, 0, 0);
             Directory.Delete(m_sServerDir, true);
         }
 
@@ -82,10 +83,13 @@ namespace Tests
         [Fact]
         public void General_NameSourceProtocolAndBrightnessSurviveAcceptAndNextStart()
         {
+            // PTZ Analytics (licence 3) on the PTZ camera takes one PTZ licence.
+            Stubs.Server.GiveLicences(1, 0, 0);
             EErr nSaved = Start("General",
                 On<GeneralDlg>(d =>
                 {
                     d.CameraName = "Lobby";
+                    d.SetTrackingType(3);
                     d.SetCamConnectionTypePtz(1);
                     d.SetCamera(0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0);
                     d.SetLocalVideoSource(1);
@@ -107,6 +111,7 @@ namespace Tests
             stCfgFileVideoAdjustPattern oPattern;
             Module1.ConfigServerSystemGetCameraDetails(pConfig, 0, pName, 256, &eType, &eLicense, &bThermal, 0);
             Assert.Equal("Lobby", new string(pName));
+            Assert.Equal((ECamLicense)3, eLicense);
             Assert.True(Module1.ConfigServerSystem_GetCommunication(pConfig, 0, &oComm));
             Assert.Equal(1, oComm.nProtocol);
             Assert.Equal(2, oComm.nParity);
@@ -163,34 +168,40 @@ namespace Tests
             Assert.Equal("Gate|10.0.0.1", sBack);
         }
 
+        // The server has no licence: a PTZ Analytics camera is refused. Then a configuration of 32 cameras
+        // leaves no room, the server details allowing 32 configurable cameras.
         [Fact]
         public void General_OverLicenceLimitIsRefusedAndNotSaved()
         {
-            // The server details allow 32 configurable cameras; a configuration of 32 leaves no room.
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_CAMERAS", "32");
             List<string> aSeen = new List<string>();
-            bool bStillOpen = false;
-            EErr nResult = Start("General",
-                On<GeneralDlg>(d => { d.CameraName = "Refused"; Post(d, () => Raise(d, "ButtonAccept")); }),
-                () =>
-                {
-                    GalraRo.MsgBox oBox = Application.OpenForms.OfType<GalraRo.MsgBox>().FirstOrDefault();
-                    if (oBox == null) return false;
-                    aSeen.Add(oBox.Controls.Find("labelDesc", true)[0].Text);
-                    Click(oBox, "BtnOk");
-                    return true;
-                },
-                On<GeneralDlg>(d => { bStillOpen = true; Raise(d, "ButtonCancel"); }));
-
-            Assert.Equal(new[] { "The licence does not allow this many cameras." }, aSeen);
-            Assert.True(bStillOpen);
-            Assert.Equal(EErr.VSTERR_NONE, nResult);
+            int nStillOpen = 0;
             sbyte* pName = stackalloc sbyte[256];
             ECamType eType;
             ECamLicense eLicense;
             bool bThermal;
-            Module1.ConfigServerSystemGetCameraDetails(ServerConfig(), 0, pName, 256, &eType, &eLicense, &bThermal, 0);
-            Assert.Equal("Camera 1", new string(pName));
+            Directory.CreateDirectory(m_sServerDir);
+            foreach (string sCameras in new[] { "4", "32" })
+            {
+                Environment.SetEnvironmentVariable("VALROZO_SERVER_CAMERAS", sCameras);
+                File.Delete(Path.Combine(m_sServerDir, "config.vcss"));
+                EErr nResult = Start("General",
+                    On<GeneralDlg>(d => { d.CameraName = "Refused"; d.SetTrackingType(3); Post(d, () => Raise(d, "ButtonAccept")); }),
+                    () =>
+                    {
+                        GalraRo.MsgBox oBox = Application.OpenForms.OfType<GalraRo.MsgBox>().FirstOrDefault();
+                        if (oBox == null) return false;
+                        aSeen.Add(oBox.Controls.Find("labelDesc", true)[0].Text);
+                        Click(oBox, "BtnOk");
+                        return true;
+                    },
+                    On<GeneralDlg>(d => { nStillOpen++; Raise(d, "ButtonCancel"); }));
+                Assert.Equal(EErr.VSTERR_NONE, nResult);
+                Module1.ConfigServerSystemGetCameraDetails(ServerConfig(), 0, pName, 256, &eType, &eLicense, &bThermal, 0);
+                Assert.Equal("Camera 1", new string(pName));
+            }
+
+            Assert.Equal(new[] { "The licence does not allow this many PTZ cameras.", "The licence does not allow this many cameras." }, aSeen);
+            Assert.Equal(2, nStillOpen);
         }
 
         [Fact]

@@ -123,6 +123,31 @@ namespace Tests
             Assert.True(bEnter);
         }
 
+        // J18: two controls no dialog uses yet. Each wind press doubles the speed (2, 4, 8, then 2 again), a
+        // change of direction starts at 2 and play reports 1; each down-arrow click raises the new value once.
+        [Fact]
+        public void PlayerButtons_WindSpeedCycles_ScrollbarRaisesEachNewValueOnce()
+        {
+            PlayerButtons oPlayer = FormSteps.Host(new PlayerButtons(), 700, 300);
+            var aCommands = new System.Collections.Generic.List<string>();
+            oPlayer.PlayerButton += (s, e) => aCommands.Add(e.nParam1 + "x" + e.nParam2);
+            foreach (string sButton in new[] { "BtnFfwd2", "BtnFfwd2", "BtnFfwd2", "BtnFfwd2", "BtnRew2", "BtnPlay2" })
+                Press(oPlayer.Controls.Find(sButton, true)[0]);
+            Assert.Equal(new[] { "2x2", "2x4", "2x8", "2x2", "3x2", "0x1" }, aCommands);
+
+            VstScrollbarV01 oBar = FormSteps.Host(new VstScrollbarV01 { Height = 200 }, 300, 300);
+            var aValues = new System.Collections.Generic.List<long>();
+            oBar.Scroll += (s, e) => aValues.Add(e.nParam1);
+            ScrollBar oInner = oBar.Controls.OfType<ScrollBarEx>().Single().Controls.OfType<ScrollBar>().Single();
+            for (int i = 0; i < 2; i++)
+            {
+                Call(oInner, "OnMouseDown", Mouse(oInner.Width / 2, oInner.Height - 4));
+                Call(oInner, "OnMouseUp", Mouse(oInner.Width / 2, oInner.Height - 4));
+            }
+            Assert.Equal(new long[] { 1, 2 }, aValues);
+            Assert.Equal(2, oBar.Value);
+        }
+
         [Fact]
         public void VideoWnd_LeftDragDrawsSelection_ElsePtzGesture()
         {

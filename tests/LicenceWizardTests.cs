@@ -26,6 +26,7 @@ namespace Tests
         public void Dispose()
         {
             Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
+            Stubs.Server.GiveLicences(0, 0, 0);
             Directory.Delete(m_sServerDir, true);
         }
 
@@ -54,6 +55,13 @@ namespace Tests
         {
             List<string> aSeen = new List<string>();
             int nLicenses = -1;
+            // A step that notes the message box's title and text and answers it with sButton.
+            Func<string, Func<Form, bool>> Answer = sButton => f =>
+            {
+                if (!(f is MsgBox)) return false;
+                aSeen.Add(f.Text + ": " + f.Controls.Find("labelDesc", true)[0].Text);
+                return Click(f, sButton);
+            };
 
             Start(f => f is SystemForm && Shown<SystemDlg>(f) != null && Click(f, "BtnLicense"),
                 f => f is ActivationForm && Click(Shown<ActivationDlg>(f), "BtnAdd"),
@@ -63,13 +71,11 @@ namespace Tests
                     Shown<ActivationAddDlg>(f).CertificateCode = "ABCDEFGH12345678";
                     return Click(f, "BtnActivate");
                 },
-                f =>
-                {
-                    if (!(f is MsgBox)) return false;
-                    aSeen.Add(f.Text + ": " + f.Controls.Find("labelDesc", true)[0].Text);
-                    return Click(f, "BtnOk");
-                },
+                Answer("BtnOk"),
                 f => f is ActivationAddForm && Click(f, "BtnCancel"),
+                f => f is ActivationForm && Click(Shown<ActivationDlg>(f), "BtnRemoveAll"),
+                Answer("BtnYes"),
+                Answer("BtnOk"),
                 f =>
                 {
                     if (!(f is ActivationForm)) return false;
@@ -78,19 +84,35 @@ namespace Tests
                 },
                 f => f is SystemForm && Click(f, "BtnCancel"));
 
-            Assert.Equal(new[] { "Activation Failed: The license server refused the request." }, aSeen);
+            Assert.Equal(new[] { "Activation Failed: The license server refused the request.",
+                "Remove License: Are you sure you want to completely remove the license from this system?",
+                "License Removal Failed: The system failed to remove the license." }, aSeen);
             Assert.Equal(0, nLicenses);
         }
 
+        // The server's users stay; a PTZ Tracking camera (licence 3) is refused until the test gives the
+        // server a PTZ licence; each camera records in the record page's mode.
         [Fact]
         public unsafe void Wizard_CreatesCamerasHomePositionAndDrivesOnTheServer()
         {
+            CConfigServerSystem* pConfig = Module1.CreateConfigServerSystem();
+            sbyte* pName = stackalloc sbyte[256];
+            stCfgFileUserAccount oUser = new stCfgFileUserAccount();
+            List<string> aSeen = new List<string>();
+            Stubs.Server.Open(Stubs.Server.Create());
+            Module1.CopyStringAnsi(pName, 256, Path.Combine(m_sServerDir, "config.vcss"));
+            Module1.ConfigServerSystemSetFilename(pConfig, pName);
+            Assert.True(Module1.ConfigServerSystemLoad(pConfig));
+            Module1.ConfigServerSystemAddUserAccount(pConfig, &oUser);
+            Module1.ConfigServerSystemSave(pConfig, false);
+
             EErr nResult = Start(f => f is SystemForm && Shown<SystemDlg>(f) != null && Click(f, "BtnWizard"),
                 f =>
                 {
                     WizardPanelCamera oPanel = f is WizardForm ? Shown<WizardPanelCamera>(f) : null;
                     if (oPanel == null) return false;
                     oPanel.CameraName = "Gate";
+                    oPanel.SetTrackingType(3);
                     return Click(f, "BtnNext");
                 },
                 f =>
@@ -105,26 +127,43 @@ namespace Tests
                     WizardPanelRecord oPanel = Shown<WizardPanelRecord>(f);
                     if (oPanel == null) return false;
                     oPanel.SetLocalDrive(3, true, true, "[D:]");
+                    oPanel.SetEnableMode(2);
+                    return Click(f, "BtnFinish");
+                },
+                f =>
+                {
+                    if (!(f is MsgBox)) return false;
+                    aSeen.Add(f.Controls.Find("labelDesc", true)[0].Text);
+                    return Click(f, "BtnOk");
+                },
+                f =>
+                {
+                    if (!(f is WizardForm) || Application.OpenForms.OfType<MsgBox>().Any()) return false;
+                    Stubs.Server.GiveLicences(1, 0, 0);
                     return Click(f, "BtnFinish");
                 });
+            Assert.Equal(new[] { "The licence does not allow this many PTZ cameras." }, aSeen);
             // Saved (CDorrezoConfigForm.ShowDialog reports a save as VSTERR_NOTCONNECTED).
             Assert.Equal(EErr.VSTERR_NOTCONNECTED, nResult);
 
             // The server's configuration, as the next start receives it.
-            CConfigServerSystem* pConfig = Module1.CreateConfigServerSystem();
-            sbyte* pName = stackalloc sbyte[256];
             ECamType eType;
             ECamLicense eLicense;
             bool bThermal;
             stCfgFilePreset oPreset;
             stCfgFileRecordingDrives oDrives;
+            stCfgFileRecording oRecording;
             Module1.CopyStringAnsi(pName, 256, Path.Combine(m_sServerDir, "config.vcss"));
             Module1.ConfigServerSystemSetFilename(pConfig, pName);
             Assert.True(Module1.ConfigServerSystemLoad(pConfig));
             Assert.Equal(4, Module1.ConfigServerSystemGetCameraCount(pConfig));
+            Assert.Equal(1, Module1.ConfigServerSystemGetUserAccountCount(pConfig));
             Module1.ConfigServerSystemGetCameraDetails(pConfig, 0, pName, 256, &eType, &eLicense, &bThermal, 0);
             Assert.Equal("Gate", new string(pName));
             Assert.Equal(ECamType.CAM_TYPE_PTZ, eType);
+            Assert.Equal((ECamLicense)3, eLicense);
+            Assert.True(Module1.ConfigServerSystem_GetRecording(pConfig, 3, &oRecording));
+            Assert.Equal(2, oRecording.bEnable);
             Assert.True(Module1.ConfigServerSystemGetPreset(pConfig, 0, 0, &oPreset));
             Assert.Equal("Door", new string(oPreset.szName));
             // Only PTZ cameras get a home position.

@@ -24,10 +24,22 @@ namespace GalraRo
             oHost.Padding = Padding.Empty;
             oHost.Margin = Padding.Empty;
             oHost.AutoSize = false;
+            oHost.ControlAlign = System.Drawing.ContentAlignment.TopLeft;
             Items.Add(oHost);
             // Mono's host disposes the hosted control even from its finalizer, which crashes
             // once the display is gone; the hosted control lives as long as its owner anyway.
             GC.SuppressFinalize(oHost);
+            oPopedControl.SizeChanged += m_oPopedControl_SizeChanged;
+        }
+
+        /// <summary>
+        /// A hosted control that grows as it is shown (a calendar taking its font) gives the drop-down
+        /// its new size; it stays at the top left (ControlAlign), not centred on the old size.
+        /// </summary>
+        private void m_oPopedControl_SizeChanged(object sender, EventArgs e)
+        {
+            Items[0].Size = m_oPopedControl.Size;
+            Size = m_oPopedControl.Size;
         }
 
         /// <summary>

@@ -37,7 +37,15 @@ namespace GalraRo
             }
             m_oBar = (m_nOrientation == ScrollBarOrientation.Vertical) ? (ScrollBar)new VScrollBar() : new HScrollBar();
             m_oBar.Dock = DockStyle.Fill;
-            m_oBar.Scroll += delegate (object sender, ScrollEventArgs e) { if (Scroll != null) Scroll(this, e); };
+            // The bar tells a move before its Value changes, then again as the move ends (ThumbPosition
+            // after a drag, EndScroll): the move alone is passed on, with the bar already at the new value.
+            m_oBar.Scroll += delegate (object sender, ScrollEventArgs e)
+            {
+                if (Scroll == null || e.Type == ScrollEventType.EndScroll || e.Type == ScrollEventType.ThumbPosition)
+                    return;
+                m_oBar.Value = e.NewValue;
+                Scroll(this, e);
+            };
             m_oBar.MouseLeave += delegate (object sender, EventArgs e) { if (ScrollMouseLeave != null) ScrollMouseLeave(this, e); };
             Controls.Add(m_oBar);
             UpdateBar();

@@ -27,9 +27,23 @@ namespace GalraRo
         public VstCalendar()
         {
             m_oCalendar.MaxSelectionCount = 1;
-            m_oCalendar.Dock = DockStyle.Fill;
             m_oCalendar.DateSelected += m_oCalendar_DateSelected;
+            m_oCalendar.SizeChanged += m_oCalendar_SizeChanged;
             Controls.Add(m_oCalendar);
+        }
+
+        /// <summary>
+        /// The month calendar keeps its own size (from its font); the pop-up takes that size,
+        /// whatever size its host asks for, so every day and both month arrows show.
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, m_oCalendar.Width, m_oCalendar.Height, specified);
+        }
+
+        private void m_oCalendar_SizeChanged(object sender, EventArgs e)
+        {
+            Size = m_oCalendar.Size;
         }
 
         private void m_oCalendar_DateSelected(object sender, DateRangeEventArgs e)

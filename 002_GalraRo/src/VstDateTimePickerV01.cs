@@ -52,9 +52,8 @@ namespace GalraRo
         {
             m_bLoaded = true;
 
-            // The calendar takes its size from panelCalendarSize, whose only use here is its Size.
-            // It is re-read here and in ResizeInternal so the calendar follows any size the panel
-            // gets after construction.
+            // The calendar is given panelCalendarSize's size, here and in ResizeInternal; VstCalendar
+            // keeps its month calendar's own size instead.
             m_popedControl.Size = panelCalendarSize.Size;
             
             m_oDateTimePicker = new DateTimePickerEx();

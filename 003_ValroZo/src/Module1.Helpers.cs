@@ -174,9 +174,13 @@ unsafe partial class Module1
     internal static EErr RequestStopTour(CVstSystemConnectionWrapper* connection, int nCamNo) => (EErr)Server.Request(connection->m_nIndex, "stop tour, camera " + nCamNo);
     internal static EErr RequestTestWatchdog(CVstSystemConnectionWrapper* connection) => (EErr)Server.Request(connection->m_nIndex, "test watchdog");
 
-    // Licence server: no licences are installed, and every activation, removal or check code is refused.
-    internal static EErr RequestLicenseInfo(CVstSystemConnectionWrapper* connection, stLicenseInfo* pLicenseInfo, stRegInfo* pRegInfo) => (EErr)Server.Answer((byte*)pLicenseInfo, sizeof(stLicenseInfo), (byte*)pRegInfo, sizeof(stRegInfo));
-    internal static void SyncLicenseInfo(CVstSystemConnectionWrapper* connection, stLicenseInfo* pLicenseInfo) => Server.Answer((byte*)pLicenseInfo, sizeof(stLicenseInfo), null, 0);
+    // Licence server: no licence list, the server's licensed camera counts, and every activation, removal or check code is refused.
+    internal static EErr RequestLicenseInfo(CVstSystemConnectionWrapper* connection, stLicenseInfo* pLicenseInfo, stRegInfo* pRegInfo)
+    {
+        Server.Answer((byte*)pLicenseInfo, sizeof(stLicenseInfo), (byte*)pRegInfo, sizeof(stRegInfo));
+        return (EErr)Server.RequestLicences(&pLicenseInfo->nLicensePtz, &pLicenseInfo->nLicenseFixed, &pLicenseInfo->nLicenseRecord);
+    }
+    internal static void SyncLicenseInfo(CVstSystemConnectionWrapper* connection, stLicenseInfo* pLicenseInfo) => RequestLicenseInfo(connection, pLicenseInfo, null);
     internal static EErr RequestLicenseServer(string sRequest) => (EErr)Server.Activate();
 
     //-----------------------------------------------------------------------
@@ -273,7 +277,11 @@ unsafe partial class Module1
 
     internal static void bjf(cf* a, cf* b) { cf t = *a; *a = *b; *b = t; }
 
-    /// <summary> Counts the cameras of the configuration by kind for CheckLicenses. </summary>
+    /// <summary>
+    /// Counts the licensed cameras of the configuration by kind for CheckLicenses: a recording licence (1)
+    /// makes a recording camera, an analytics licence (2 to 4) a PTZ or fixed one by the camera's type; a
+    /// camera without licence (0) takes none.
+    /// </summary>
     internal static void azy(CConfigServerValidator* e, CConfigServerSystem* pConfig)
     {
         int* v = (int*)e;
@@ -281,10 +289,11 @@ unsafe partial class Module1
         v[7] = ConfigServerSystemGetCameraCount(pConfig);
         for (int i = 0; i < v[7]; i++)
         {
-            ECamType eType; ECamLicense eLicense; bool bThermal; stCfgFileRecording oRecording = default;
+            ECamType eType; ECamLicense eLicense; bool bThermal;
             ConfigServerSystemGetCameraDetails(pConfig, i, null, 0, &eType, &eLicense, &bThermal, 0);
-            if (eType == ECamType.CAM_TYPE_PTZ) v[4]++; else v[5]++;
-            if (ConfigServerSystem_GetRecording(pConfig, i, &oRecording) && oRecording.bEnable != 0) v[6]++;
+            if (eLicense == ECamLicense.CAM_LICENSE_STANDARD) v[6]++;
+            else if (eLicense != ECamLicense.CAM_LICENSE_NONE && eType == ECamType.CAM_TYPE_PTZ) v[4]++;
+            else if (eLicense != ECamLicense.CAM_LICENSE_NONE) v[5]++;
         }
     }
 

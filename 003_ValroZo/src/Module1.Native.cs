@@ -165,16 +165,29 @@ unsafe partial class Module1
         return Vcss.ClearKey(h, C(nCamNo, "Profile")) && Vcss.Add(h, C(nCamNo, "Profile"), &o);
     }
 
-    // A new store: the wizard's system block, and one camera per wizard camera record.
+    // The wizard's cameras replace the cameras and all that belonged to them (bridges too), each with a
+    // recording record in the wizard's mode; its system values go to the DVR settings (where the wizard
+    // read them, with the ports). The rest stays.
     internal static bool VCSSCreateFromWizard(int h, int nCamCount, stCfgFileWizardSystem* pWizardSystem, stCfgFileWizardCamera* pWizardCameraArray)
     {
-        Vcss.Clear(h);
-        Vcss.Set(h, "WizardSystem", pWizardSystem);
+        stCfgFileDvrSettings oDvrSettings;
+        stCfgFileRecording oRecording = NewRecording();
+
+        VCSSClearCameras(h);
+        Vcss.ClearKey(h, "Bridge");
+        if (Vcss.Get(h, "DvrSettings", &oDvrSettings))
+        {
+            Buffer.MemoryCopy(pWizardSystem->szServerName, oDvrSettings.szServerName, 256, 256);
+            oDvrSettings.nLanguage = pWizardSystem->nLanguage;
+            oDvrSettings.nVideoStandard = pWizardSystem->nVideoStandard;
+            Vcss.Set(h, "DvrSettings", &oDvrSettings);
+        }
         for (int i = 0; i < nCamCount; i++)
         {
             Vcss.AddCamera(h);
-            Vcss.Set(h, C(i, "Wizard"), pWizardCameraArray + i);
             Vcss.SetCameraDetails(h, i, pWizardCameraArray[i].szName, (int)pWizardCameraArray[i].eCamType, (int)pWizardCameraArray[i].eCamLicense, false);
+            oRecording.bEnable = (byte)pWizardCameraArray[i].nRecordMode;
+            Vcss.Set(h, C(i, "Recording"), &oRecording);
         }
         return true;
     }

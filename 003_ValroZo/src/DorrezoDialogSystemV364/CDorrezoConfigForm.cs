@@ -506,6 +506,17 @@ namespace DorrezoDialogSystemV364
         }
 
         //=============================================================================
+        // The validator's limits: the server's licensed PTZ, fixed and recording cameras (none without a
+        // licence) and its configurable camera count (RefreshServerDetails).
+        protected unsafe void SetLicenseLimits(CConfigServerValidator* pValidator)
+        {
+            stLicenseInfo oLicenseInfo;
+
+            Module1.SyncLicenseInfo(m_pSystemConnection, &oLicenseInfo);
+            Module1.SetLicenseLimits(pValidator, oLicenseInfo.nLicensePtz, oLicenseInfo.nLicenseFixed, oLicenseInfo.nLicenseRecord, m_nConfigurableCamCount);
+        }
+
+        //=============================================================================
         private unsafe void UpdatingThread(object oParam)
         {
             bool bConnectionLost = false;

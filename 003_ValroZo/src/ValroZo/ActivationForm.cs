@@ -93,6 +93,15 @@ namespace ValroZo
 			m_nMode = nMode;
 		}
 
+		// The remove-licence messages, as the system form loads them.
+		public void SetRemoveLicenseMessages(string sConfirm1, string sConfirm2, string sFailed1, string sFailed2)
+		{
+			m_sMsgRemoveLicenseConfirm1 = sConfirm1;
+			m_sMsgRemoveLicenseConfirm2 = sConfirm2;
+			m_sMsgRemoveLicenseFailed1 = sFailed1;
+			m_sMsgRemoveLicenseFailed2 = sFailed2;
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool bSelectedAccept()
 		{
@@ -233,8 +242,24 @@ namespace ValroZo
 			activationAddForm.Dispose();
 		}
 
+		/// <summary>
+		/// Once confirmed, asks the licence server to remove every licence of this site; a refusal is
+		/// told. The list is asked again either way.
+		/// </summary>
 		private void activationDlg1_ButtonRemoveAll(object sender, EventArgs e)
 		{
+			if (m_pSystemConnection == null || !activationDlg1.ShowMessageBox(m_sMsgRemoveLicenseConfirm1, m_sMsgRemoveLicenseConfirm2, 1L))
+			{
+				return;
+			}
+			ShowWaitCursor();
+			EErr nResult = Module1.RequestLicenseServer("remove all " + new string(m_pSiteCode));
+			HideWaitCursor();
+			if (nResult != EErr.VSTERR_NONE)
+			{
+				activationDlg1.ShowMessageBox(m_sMsgRemoveLicenseFailed1, m_sMsgRemoveLicenseFailed2, 2L);
+			}
+			FillGUI();
 		}
 
 		/// <summary>

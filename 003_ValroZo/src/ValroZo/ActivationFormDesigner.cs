@@ -52,6 +52,8 @@ namespace ValroZo
 
 		protected string m_sMsgValidateOnlineFailed2;
 
+		protected string m_sMsgRemoveLicenseConfirm1, m_sMsgRemoveLicenseConfirm2, m_sMsgRemoveLicenseFailed1, m_sMsgRemoveLicenseFailed2;
+
 		private void InitializeComponent()
 		{
 			this.activationDlg1 = new DialogInterface.ActivationDlg();

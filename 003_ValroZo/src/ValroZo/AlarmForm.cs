@@ -32,8 +32,8 @@ namespace ValroZo
             DisplayWindowPaintAllBlack();
         }
 
-        // Pins and names of the alarm settings; the alarm record (one per pattern) holds the inputs and
-        // the fixed and system rules; the variable grid's zone types 0 and 1 are the store's 1 and 2.
+        // Pins, names and the system rule of the alarm settings; the alarm record (one per pattern) holds the
+        // inputs and the fixed rules; the variable grid's zone types 0 and 1 are the store's 1 and 2.
         private const int ALARM_PIN_COUNT = 64, ALARM_NAME_SIZE = 32, ALARM_FIXED_COUNT = 8, ALARM_INPUT_OFFSET = 264, ALARM_RULE_OFFSET = 1032;
 
         private unsafe void FillGUI()
@@ -103,7 +103,7 @@ namespace ValroZo
             pRule = (stCfgFileAlarmRule*)((byte*)&oAlarm + ALARM_RULE_OFFSET);
             for (i = 0; i < ALARM_FIXED_COUNT; i++)
                 alarmDlg1.SetAlarmOutputFixed(i, pRule[i].nInputCondition, pRule[i].nRelays, pRule[i].nActions, pRule[i].nMinPresence, MaxOccurrenceSecondsToIndex(pRule[i].nMaxOccurrenceSeconds));
-            pRule += ALARM_FIXED_COUNT;
+            pRule = &oSettings.oSystemRule;
             alarmDlg1.SetAlarmOutputSystem(0, pRule->nInputCondition, pRule->nRelays, pRule->nActions, pRule->nMinPresence, MaxOccurrenceSecondsToIndex(pRule->nMaxOccurrenceSeconds));
 
             // The zones first, so that the lines can name them.
@@ -129,6 +129,7 @@ namespace ValroZo
 
         private unsafe void RefreshFromGUI()
         {
+            stCfgFileAlarmSettings oSettings;
             stCfgFileAlarm oAlarm;
             stCfgFileAlarmOutput oOutput;
             stCfgFileAlarmRule* pRule;
@@ -154,10 +155,14 @@ namespace ValroZo
                 alarmDlg1.GetAlarmOutputFixed(i, ref pRule[i].nInputCondition, ref pRule[i].nRelays, ref pRule[i].nActions, ref pRule[i].nMinPresence, ref nMaxOccurrence);
                 pRule[i].nMaxOccurrenceSeconds = MaxOccurrenceIndexToSeconds(nMaxOccurrence);
             }
-            pRule += ALARM_FIXED_COUNT;
+            Module1.ConfigServerSystem_ReplaceAlarm(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oAlarm);
+
+            // The System page's rule is the server's one rule.
+            Module1.ConfigServerSystemGetAlarmSettings(m_pConfigTemp, &oSettings);
+            pRule = &oSettings.oSystemRule;
             alarmDlg1.GetAlarmOutputSystem(0, ref pRule->nInputCondition, ref pRule->nRelays, ref pRule->nActions, ref pRule->nMinPresence, ref nMaxOccurrence);
             pRule->nMaxOccurrenceSeconds = MaxOccurrenceIndexToSeconds(nMaxOccurrence);
-            Module1.ConfigServerSystem_ReplaceAlarm(m_pConfigTemp, m_nCamNo, m_nPatternNo, &oAlarm);
+            Module1.ConfigServerSystemSetAlarmSettings(m_pConfigTemp, &oSettings);
 
             Module1.ConfigServerSystem_ClearCustomAlarmOutputList(m_pConfigTemp, m_nCamNo, m_nPatternNo);
             for (i = 0; i < alarmDlg1.GetAlarmOutputVariableCount(); i++)

@@ -45,7 +45,7 @@ namespace ValroZo
         }
 
         /// <summary>
-        /// Limits come from the server details; the dialog is shown before the camera is entered
+        /// The camera count comes from the server details; the dialog is shown before the camera is entered
         /// so that its own Load has filled its lists when FillGUI selects in them.
         /// </summary>
         protected override EErr OnFormOpened(EErr nConnectionResult)
@@ -53,8 +53,6 @@ namespace ValroZo
             EErr eErr = RefreshServerDetails();
             if (eErr != EErr.ERR_NONE)
                 return eErr;
-            m_nMaxPtzCameraCount = m_nConfigurableCamCount;
-            m_nMaxTrackingCameraCount = m_bAllowRecording ? m_nConfigurableCamCount : 0;
 
             LockUnavailableCameras();
             DisplayWindowAdd((HWND__*)generalDlg1.GetHeaderVideoWnd().ToPointer(), true, true);
@@ -202,7 +200,7 @@ namespace ValroZo
             bool bTooManyPtz, bTooManyFixed, bTooManyRecord, bTooManyCameras;
             string sMsg;
 
-            Module1.SetLicenseLimits(pValidator, m_nMaxPtzCameraCount, m_nConfigurableCamCount, m_nMaxTrackingCameraCount, m_nConfigurableCamCount);
+            SetLicenseLimits(pValidator);
             if (Module1.CheckLicenses(pValidator, m_pConfigTemp, &bTooManyPtz, &bTooManyFixed, &bTooManyRecord, &bTooManyCameras) == true)
                 return true;
 

@@ -160,9 +160,7 @@ namespace ValroZo
 			}
 			if (!Module1.ConfigServerSystem_GetRecording(this.m_pConfigTemp, this.m_nCamNo, &oRecording))
 			{
-				oRecording = new stCfgFileRecording { nResolution = (int)EResolutionLevel.RES_LOW, nFrameRate = 10, nQuality = 50, nPreAlarm = 3, nPostAlarm = 3 };
-				oRecording.aReserved[0] = 5;
-				oRecording.aReserved[1] = 3;
+				oRecording = Module1.NewRecording();
 			}
 			// The resolution goes first: it limits the fps lists.
 			this.recordingDlg1.SetResolution(this.ResolutionLevelToIndex((EResolutionLevel)oRecording.nResolution));

@@ -702,7 +702,8 @@ namespace ValroZo
 			m_pActivationForm = new ActivationForm (m_bEmbeddedMode);
 			m_pActivationForm.SetInstalledPath (m_pInstalledPath);
 			m_pActivationForm.SetSystemConnection (m_pSystemConnection);
-			m_pActivationForm.SetOriginalConfig (m_pLicenseInfo->szSiteName, m_pLicenseInfo->szMachineID, (sbyte*)m_pLicenseInfo->bRemoval, m_pLicenseInfo->nActivationMode);
+			m_pActivationForm.SetOriginalConfig (m_pLicenseInfo->szSiteName, m_pLicenseInfo->szMachineID, m_pLicenseInfo->szRemovalCode, m_pLicenseInfo->nActivationMode);
+			m_pActivationForm.SetRemoveLicenseMessages (m_sMsgRemoveLicenseConfirm1, m_sMsgRemoveLicenseConfirm2, m_sMsgRemoveLicenseFailed1, m_sMsgRemoveLicenseFailed2);
 			m_pActivationForm.ShowDialog (this);
 			ActivationForm pActivationForm = m_pActivationForm;
 			// Cleared before Dispose, so a lost connection meanwhile finds no form to close.

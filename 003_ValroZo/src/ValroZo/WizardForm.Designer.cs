@@ -32,7 +32,7 @@ namespace ValroZo
 			this.wizardPanelCamera1.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.wizardPanelCamera1.Location = new Point(6, 6);
 			this.wizardPanelCamera1.Name = "wizardPanelCamera1";
-			this.wizardPanelCamera1.Size = new Size(1169, 619);
+			this.wizardPanelCamera1.Size = new Size(958, 619);
 			this.wizardPanelCamera1.TabIndex = 0;
 			this.wizardPanelCamera1.ButtonCamera += new GarneNix.SimpleEventHandler(this.wizardPanel_ButtonCamera);
 			// 
@@ -60,7 +60,7 @@ namespace ValroZo
 			this.BtnBack.BackColor = SkinColor.Bkg;
 			this.BtnBack.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.BtnBack.ForeColor = SkinColor.Text;
-			this.BtnBack.Location = new Point(790, 634);
+			this.BtnBack.Location = new Point(574, 634);
 			this.BtnBack.Name = "BtnBack";
 			this.BtnBack.Size = new Size(93, 38);
 			this.BtnBack.TabIndex = 3;
@@ -74,7 +74,7 @@ namespace ValroZo
 			this.BtnNext.BackColor = SkinColor.Bkg;
 			this.BtnNext.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.BtnNext.ForeColor = SkinColor.Text;
-			this.BtnNext.Location = new Point(889, 634);
+			this.BtnNext.Location = new Point(673, 634);
 			this.BtnNext.Name = "BtnNext";
 			this.BtnNext.Size = new Size(93, 38);
 			this.BtnNext.TabIndex = 4;
@@ -88,7 +88,7 @@ namespace ValroZo
 			this.BtnFinish.BackColor = SkinColor.Bkg;
 			this.BtnFinish.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.BtnFinish.ForeColor = SkinColor.Text;
-			this.BtnFinish.Location = new Point(988, 634);
+			this.BtnFinish.Location = new Point(772, 634);
 			this.BtnFinish.Name = "BtnFinish";
 			this.BtnFinish.Size = new Size(93, 38);
 			this.BtnFinish.TabIndex = 5;
@@ -102,7 +102,7 @@ namespace ValroZo
 			this.BtnCancel.BackColor = SkinColor.Bkg;
 			this.BtnCancel.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.BtnCancel.ForeColor = SkinColor.Text;
-			this.BtnCancel.Location = new Point(1087, 634);
+			this.BtnCancel.Location = new Point(871, 634);
 			this.BtnCancel.Name = "BtnCancel";
 			this.BtnCancel.Size = new Size(93, 38);
 			this.BtnCancel.TabIndex = 6;
@@ -116,7 +116,7 @@ namespace ValroZo
 			this.AutoScaleDimensions = new SizeF(96F, 96F);
 			this.AutoScaleMode = AutoScaleMode.Dpi;
 			this.BackColor = SkinColor.Bkg;
-			this.ClientSize = new Size(1186, 680);
+			this.ClientSize = new Size(970, 680);
 			this.Controls.Add(this.wizardPanelCamera1);
 			this.Controls.Add(this.wizardPanelHomePos1);
 			this.Controls.Add(this.wizardPanelRecord1);

@@ -18,6 +18,7 @@ namespace ValroZo
 		private string[] m_sHomeNameArray;
 		private stDrivesInfo* m_pDrivesInfo;
 		private CVstLiveViewer* m_pLiveViewer;
+		private string m_sMsgTooManyCameras, m_sMsgTooManyPtz, m_sMsgTooManyFixed, m_sMsgTooManyRecord;
 
 		////////////////////////////////////////////////////////////////////////
 		public WizardForm()
@@ -62,6 +63,11 @@ namespace ValroZo
 
 			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Setup Wizard", sPath + "\\Captions", "Wizard.ini");
 			Text = sTitle;
+			// The General form's licence messages.
+			Module1.agv(ref m_sMsgTooManyCameras, "MESSAGES", "MSG_TOO_MANY_CAMERAS", "The licence does not allow this many cameras.", sPath + "\\Captions", "General.ini");
+			Module1.agv(ref m_sMsgTooManyPtz, "MESSAGES", "MSG_TOO_MANY_PTZ", "The licence does not allow this many PTZ cameras.", sPath + "\\Captions", "General.ini");
+			Module1.agv(ref m_sMsgTooManyFixed, "MESSAGES", "MSG_TOO_MANY_FIXED", "The licence does not allow this many fixed cameras.", sPath + "\\Captions", "General.ini");
+			Module1.agv(ref m_sMsgTooManyRecord, "MESSAGES", "MSG_TOO_MANY_RECORD", "The licence does not allow this many recording cameras.", sPath + "\\Captions", "General.ini");
 			if (oIniFile.SetNewPathAndFileName(sPath, "\\Captions\\", "Wizard.ini"))
 			{
 				oIniFile.LoadOemStringsFromTag(Controls);
@@ -73,7 +79,7 @@ namespace ValroZo
 
 		////////////////////////////////////////////////////////////////////////
 		// The wizard records start from the server's cameras; the home preset name and the record
-		// mode from the panels' defaults.
+		// mode from the panels' defaults. The server details give the licence check its camera count.
 		protected override EErr OnFormOpened(EErr nConnectionResult)
 		{
 			stCfgFileDvrSettings oDvrSettings;
@@ -82,6 +88,9 @@ namespace ValroZo
 			bool bThermal;
 			int i;
 
+			EErr eErr = RefreshServerDetails();
+			if (eErr != EErr.ERR_NONE)
+				return eErr;
 			if (Module1.ConfigServerSystemGetDvrSettings(m_pConfigTemp, &oDvrSettings))
 			{
 				Module1.strcpy_s(m_pWizardSystem->szServerName, 256u, oDvrSettings.szServerName);
@@ -129,7 +138,7 @@ namespace ValroZo
 			wizardPanelCamera1.SelectCamera(nCamNo);
 			wizardPanelCamera1.CameraName = new string(pCamera->szName);
 			wizardPanelCamera1.SetCameraType(Math.Min((int)pCamera->eCamType, 2), false);
-			wizardPanelCamera1.SetTrackingType(pCamera->eCamLicense == ECamLicense.CAM_LICENSE_NONE ? 0 : 1);
+			wizardPanelCamera1.SetTrackingType((int)pCamera->eCamLicense);
 			wizardPanelHomePos1.SelectCamera(nCamNo);
 			wizardPanelHomePos1.HomePosition = m_sHomeNameArray[nCamNo];
 		}
@@ -142,7 +151,7 @@ namespace ValroZo
 
 			Module1.CopyStringAnsi(pCamera->szName, 256u, wizardPanelCamera1.CameraName);
 			pCamera->eCamType = (ECamType)wizardPanelCamera1.GetCameraType(ref bThermal);
-			pCamera->eCamLicense = wizardPanelCamera1.GetTrackingType() == 0 ? ECamLicense.CAM_LICENSE_NONE : ECamLicense.CAM_LICENSE_STANDARD;
+			pCamera->eCamLicense = (ECamLicense)wizardPanelCamera1.GetTrackingType();
 			m_sHomeNameArray[m_nCamNo] = wizardPanelHomePos1.HomePosition;
 			wizardPanelHomePos1.SetCameraType(m_nCamNo, (int)pCamera->eCamType);
 		}
@@ -197,11 +206,15 @@ namespace ValroZo
 
 		////////////////////////////////////////////////////////////////////////
 		// The home position of a PTZ camera is where the camera stands now, kept as its first
-		// preset under the name given; the recording drives follow the new configuration.
+		// preset under the name given; the recording drives follow the new configuration. The
+		// cameras go through the General form's licence check: when refused, nothing is saved and
+		// the wizard stays open.
 		private void BtnFinish_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
 		{
 			stCfgFileRecordingDrives oDrives = new stCfgFileRecordingDrives();
 			stCfgFilePreset oPreset;
+			CConfigServerValidator oValidator;
+			bool bTooManyPtz, bTooManyFixed, bTooManyRecord, bTooManyCameras;
 			int i;
 
 			ShowWaitCursor();
@@ -222,6 +235,13 @@ namespace ValroZo
 			}
 
 			Module1.CreateFromWizard(m_pConfigTemp, m_nCamCount, m_pWizardSystem, m_pWizardCameraArray);
+			SetLicenseLimits(&oValidator);
+			if (Module1.CheckLicenses(&oValidator, m_pConfigTemp, &bTooManyPtz, &bTooManyFixed, &bTooManyRecord, &bTooManyCameras) == false)
+			{
+				ShowMessageBox(m_sMsgSavingFailed1, bTooManyPtz ? m_sMsgTooManyPtz : bTooManyFixed ? m_sMsgTooManyFixed : bTooManyRecord ? m_sMsgTooManyRecord : m_sMsgTooManyCameras, 2);
+				HideWaitCursor();
+				return;
+			}
 
 			for (i = 0; i < m_nCamCount; i++)
 			{
