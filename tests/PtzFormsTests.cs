@@ -128,7 +128,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Tour_TwoPresetsStayWithTheirTourWhenANewTourGoesFirst()
+        public void Tour_StepsStayWithTheirTourAndPresetThroughMovesAndDeletes()
         {
             // A server with presets P1 and P2 and an empty tour "Round" on camera 1.
             Stubs.Server.Open(Stubs.Server.Create());
@@ -164,8 +164,20 @@ namespace Tests
                 Click(oDlg, "BtnAccept");
                 return true;
             });
+            // P2 moved above P1, then P1 deleted: the step on P2 keeps it, the one on P1 goes, and a new
+            // preset takes a number neither had.
+            Start(new[] { "Preset", "1" }, f =>
+            {
+                PresetDlg oDlg = Filled<PresetDlg>(f);
+                if (oDlg == null) return false;
+                Raise(oDlg, "List1_ButtonUp", 1, 0);
+                Raise(oDlg, "List1_ButtonDelete", 1);
+                Raise(oDlg, "List1_ButtonAdd");
+                Click(oDlg, "BtnAccept");
+                return true;
+            });
 
-            int nCount = 0, nSecond = 0;
+            int nCount = 0, nFirst = -1;
             bool bIntermediate = false;
             Start(new[] { "Tour", "1" }, f =>
             {
@@ -173,13 +185,13 @@ namespace Tests
                 if (oDlg == null) return false;
                 Raise(oDlg, "comboPattern_SelectedIndexChanged", 1);
                 nCount = oDlg.GetTourPresetCount();
-                nSecond = oDlg.GetTourPresetNumber(1);
+                nFirst = oDlg.GetTourPresetNumber(0);
                 bIntermediate = oDlg.GetIntermediateStepsCheck();
                 Click(oDlg, "BtnCancel");
                 return true;
             });
-            Assert.Equal(2, nCount);
-            Assert.Equal(1, nSecond);
+            Assert.Equal(1, nCount);
+            Assert.Equal(0, nFirst);
             Assert.True(bIntermediate);
 
             pServer = Stored();
@@ -187,18 +199,32 @@ namespace Tests
             Assert.True(Module1.ConfigServerSystemGetTour(pServer, 0, 0, &oTour));
             Assert.Equal("Night", new string(oTour.szName));
             Assert.Equal(0, Module1.ConfigServerSystemGetTourPresetCount(pServer, 0, 0));
+            Assert.Equal(1, Module1.ConfigServerSystemGetTourPresetCount(pServer, 0, 1));
             stCfgFileTourPreset oStep;
-            Assert.True(Module1.ConfigServerSystemGetTourPreset(pServer, 0, 1, 1, &oStep));
+            Assert.True(Module1.ConfigServerSystemGetTourPreset(pServer, 0, 1, 0, &oStep));
             Assert.Equal(1, oStep.nPresetNo);
+            stCfgFilePreset oFirst, oNew;
+            Assert.True(Module1.ConfigServerSystemGetPreset(pServer, 0, 0, &oFirst));
+            Assert.True(Module1.ConfigServerSystemGetPreset(pServer, 0, 1, &oNew));
+            Assert.Equal("P2", new string(oFirst.szName));
+            Assert.Equal(new[] { 1, 2 }, new[] { oFirst.nPresetNo, oNew.nPresetNo });
             Assert.Contains("test tour 1, camera 0", File.ReadAllText(Path.Combine(m_sServerDir, "requests.log")));
         }
 
         [Fact]
-        public void Profile_NewPatternAndTimingSurviveANewStart()
+        public void Profile_NewPatternAndTimingSurviveANewStartAndFollowTourAndPresetMoves()
         {
-            // A server with tour "Round" on camera 1, which the profile makes its active tour.
+            // A server with tour "Round" and presets P1, P2 on camera 1; the profile makes Round its
+            // active tour and P2 its home.
             Stubs.Server.Open(Stubs.Server.Create());
             CConfigServerSystem* pServer = Stored();
+            stCfgFilePreset oPreset = default;
+            for (int i = 0; i < 2; i++)
+            {
+                Module1.CopyStringAnsi(oPreset.szName, 256, "P" + (i + 1));
+                oPreset.nPresetNo = i;
+                Module1.ConfigServerSystemAddPreset(pServer, 0, &oPreset);
+            }
             stCfgFileTour oTour = default;
             Module1.CopyStringAnsi(oTour.szName, 256, "Round");
             Module1.ConfigServerSystemAddTour(pServer, 0, &oTour);
@@ -216,27 +242,53 @@ namespace Tests
                 if (oDlg == null || oDlg.GetPattern() != 0) return false;
                 oDlg.ExternalPtzTime = 45;
                 oDlg.SetPatternCombo(0, 1);
+                oDlg.SetHomePreset(2);
+                Click(oDlg, "BtnAccept");
+                return true;
+            });
+            // A new tour goes above Round, and P2 above P1.
+            Start(new[] { "Tour", "1" }, f =>
+            {
+                TourDlg oDlg = Filled<TourDlg>(f);
+                if (oDlg == null) return false;
+                ClickLater(oDlg, "BtnPattern");
+                return true;
+            }, AddPatternOnTop("Night"), f =>
+            {
+                TourDlg oDlg = Filled<TourDlg>(f);
+                if (oDlg == null) return false;
+                Click(oDlg, "BtnAccept");
+                return true;
+            });
+            Start(new[] { "Preset", "1" }, f =>
+            {
+                PresetDlg oDlg = Filled<PresetDlg>(f);
+                if (oDlg == null) return false;
+                Raise(oDlg, "List1_ButtonUp", 1, 0);
                 Click(oDlg, "BtnAccept");
                 return true;
             });
 
-            int nTime = 0, nTour = 0;
+            int nTime = 0, nTour = 0, nHome = 0;
             Start(new[] { "Profile", "1" }, f =>
             {
                 ProfileDlg oDlg = Filled<ProfileDlg>(f);
                 if (oDlg == null) return false;
                 nTime = oDlg.ExternalPtzTime;
                 nTour = oDlg.GetPatternCombo(0);
+                nHome = oDlg.GetHomePreset();
                 Click(oDlg, "BtnCancel");
                 return true;
             });
             Assert.Equal(45, nTime);
-            Assert.Equal(1, nTour);
+            Assert.Equal(2, nTour);
+            Assert.Equal(1, nHome);
 
             stCfgFileProfile oProfile;
             Assert.True(Module1.ConfigServerSystem_GetProfile(Stored(), 0, 0, &oProfile));
             Assert.Equal("Day", new string(oProfile.szName));
-            Assert.Equal(1, oProfile.aPattern[0]);
+            Assert.Equal(2, oProfile.aPattern[0]);
+            Assert.Equal(2, oProfile.nHomePreset);
         }
 
         // Alarm records carry their name at +8; the rest of a record moves with it.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -70,13 +71,19 @@ namespace Tests
             Assert.False(oDlg.GetZoneName(1, ref sName));
         }
 
-        // The points of zone 0, pattern 0, camera 0 of a zone type in the server's stored config.
-        int StoredPoints(int nZoneType)
+        CConfigServerSystem* Stored()
         {
             CConfigServerSystem* pSystem = Module1.CreateConfigServerSystem();
             IntPtr pFile = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(Path.Combine(m_sServerDir, "config.vcss"));
             Module1.ConfigServerSystemSetFilename(pSystem, (sbyte*)pFile);
             Assert.True(Module1.ConfigServerSystemLoad(pSystem));
+            return pSystem;
+        }
+
+        // The points of zone 0, pattern 0, camera 0 of a zone type in the server's stored config.
+        int StoredPoints(int nZoneType)
+        {
+            CConfigServerSystem* pSystem = Stored();
             sbyte* pName = stackalloc sbyte[256];
             ECamType eCamType;
             ECamLicense eLicense;
@@ -87,20 +94,49 @@ namespace Tests
         }
 
         [Fact]
-        public void Zone_MaskAndDetectionDrawnWithMouseSurviveAccept()
+        public void Zone_MaskDetectionAndDimensionDrawnWithMouseSurviveAccept()
         {
+            int nMotionList = -1, nTransitionList = -1;
             Start(new[] { "Zone", "1" }, f =>
             {
                 ZoneDlg oDlg = Filled<ZoneDlg>(f);
                 if (oDlg == null) return false;
+                Action<string, string, EventArgs> Raise = (sPanel, sHandler, e) =>
+                {
+                    Control oPanel = oDlg.Controls.Find(sPanel, true)[0];
+                    oPanel.GetType().GetMethod(sHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oPanel, new object[] { null, e });
+                };
                 DrawTriangle(oDlg, "panelMask1");
                 Click(oDlg, "BtnDetection");
                 DrawTriangle(oDlg, "panelDetection1");
+                // Transition is only looked at; motion gets levels.
+                Click(oDlg, "BtnTransition");
+                Click(oDlg, "BtnMotion");
+                Raise("panelMotion1", "SliderLevels_ValueChanged", new GarneNix.SimpleEventArgs(0, 0));
+                // In manual mode a new pedestrian (300,200 40x80) is dragged from its middle by (+100,-100).
+                Click(oDlg, "BtnDimension");
+                Raise("panelDimension1", "radioManual_CheckedChanged", EventArgs.Empty);
+                Raise("panelDimension1", "List1_ButtonAdd", new GarneNix.SimpleEventArgs(0, 0));
+                Control oWnd = oDlg.Controls.Find("videoWnd1", true)[0];
+                Mouse(oWnd, "OnMouseDown", 320, 240);
+                Mouse(oWnd, "OnMouseMove", 420, 140);
+                Mouse(oWnd, "OnMouseUp", 420, 140);
+                Click(oDlg, "BtnAll");
+                nMotionList = ((GalraRo.VstComboBoxV03)oDlg.Controls.Find("comboMotion", true)[0]).SelectedIndex;
+                nTransitionList = ((GalraRo.VstComboBoxV03)oDlg.Controls.Find("comboTransition", true)[0]).SelectedIndex;
                 Click(oDlg, "BtnAccept");
                 return true;
             });
             Assert.Equal(3, StoredPoints(0));
             Assert.Equal(3, StoredPoints(1));
+            // The All view shows the motion pattern and "#00 - None" for transition, which has none.
+            Assert.Equal(new[] { 1, 0 }, new[] { nMotionList, nTransitionList });
+            CConfigServerSystem* pSystem = Stored();
+            Assert.Equal(0, Module1.ConfigServerSystem_GetZonePatternCount(pSystem, 2, 0));
+            Assert.Equal(1, Module1.ConfigServerSystem_GetZonePatternCount(pSystem, 5, 0));
+            stCfgFileDimensionObject oObject;
+            Assert.True(Module1.GetDimensionObject(pSystem, 0, 0, 0, &oObject));
+            Assert.Equal(new[] { 0.625, 0.2083, 0.0625, 0.1667 }, new double[] { oObject.fX, oObject.fY, oObject.fW, oObject.fH }.Select(d => Math.Round(d, 4)));
             Start(new[] { "Zone", "1" }, f =>
             {
                 ZoneDlg oDlg = Filled<ZoneDlg>(f);
@@ -114,26 +150,44 @@ namespace Tests
         }
 
         [Fact]
-        public void Bridge_TwoPointsSurviveAccept()
+        public void Bridge_PointsOffOneLineAllowTestModeWhichSavesThem()
         {
             MethodInfo oAdd = typeof(BridgeDlg).GetMethod("List1_ButtonAdd", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo oFixedDown = typeof(BridgeDlg).GetMethod("bridgeWnd1_FixedWndMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            bool bOnOneLine = true, bOffOneLine = false;
+            Size oFormSize = Size.Empty;
             Start(new[] { "Bridge", "1" }, f =>
             {
                 BridgeDlg oDlg = Filled<BridgeDlg>(f);
                 if (oDlg == null) return false;
+                oFormSize = f.ClientSize;
+                GalraRo.VstButtonV04 oTest = (GalraRo.VstButtonV04)oDlg.Controls.Find("BtnTestMode", true)[0];
                 oDlg.SetCheckEnableBridge(true);
-                oAdd.Invoke(oDlg, new object[] { null, null });
-                oAdd.Invoke(oDlg, new object[] { null, null });
-                Click(oDlg, "BtnAccept");
+                for (int i = 0; i < 3; i++)
+                    oAdd.Invoke(oDlg, new object[] { null, null });
+                // Three points at one place, the third then clicked elsewhere in the fixed image, and the
+                // second at a third place.
+                oFixedDown.Invoke(oDlg, new object[] { null, new GarneNix.PositionEventArgs(0, 0, 100, 50, 100, 50, 400, 300) });
+                bOnOneLine = oTest.Enabled;
+                typeof(BridgeDlg).GetMethod("List1_LineSelected", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oDlg, new object[] { null, new GarneNix.SimpleEventArgs(1, 0) });
+                oFixedDown.Invoke(oDlg, new object[] { null, new GarneNix.PositionEventArgs(0, 0, 300, 50, 300, 50, 400, 300) });
+                bOffOneLine = oTest.Enabled;
+                oTest.Pushed = true;
+                Click(oDlg, "BtnTestMode");
+                Click(oDlg, "BtnCancel");
                 return true;
             });
+            Assert.False(bOnOneLine);
+            Assert.True(bOffOneLine);
+            // The form takes its dialog's size, less than the 1039x824 the dialog was designed at 128 DPI.
+            Assert.True(oFormSize.Width < 1039 && oFormSize.Height < 824);
             Start(new[] { "Bridge", "1" }, f =>
             {
                 BridgeDlg oDlg = Filled<BridgeDlg>(f);
                 if (oDlg == null) return false;
                 Assert.True(oDlg.GetCheckEnableBridge());
-                Assert.Equal(2, ((List<stCfgFileBridgePoint>)Field(f, "m_oPoints")).Count);
-                Assert.Equal("Point 2", oDlg.GetPointName(1));
+                Assert.Equal(0.25f, ((List<stCfgFileBridgePoint>)Field(f, "m_oPoints"))[2].fFixedX);
+                Assert.Equal("Point 3", oDlg.GetPointName(2));
                 Click(oDlg, "BtnCancel");
                 return true;
             });

@@ -81,14 +81,15 @@ namespace DialogInterface
 			BtnMotion.Enabled = m_bMotionEnabled;
 			BtnAll.Enabled = m_bAllEnabled;
 
-			// Zone type indexes run from 0 (Mask) to 5 (All). This matches the values the click
-			// handlers send and the range SetZoneType passes through Clamp.
+			// Zone type indexes run from 0 to 5: 0 Mask, 1 Detection, 2 Transition, 3 All,
+			// 4 Dimension, 5 Motion. This matches the values the click handlers send and the range
+			// SetZoneType passes through Clamp.
 			BtnMask.Pushed = (m_nZoneType == 0);
 			BtnDetection.Pushed = (m_nZoneType == 1);
 			BtnTransition.Pushed = (m_nZoneType == 2);
-			BtnDimension.Pushed = (m_nZoneType == 3);
-			BtnMotion.Pushed = (m_nZoneType == 4);
-			BtnAll.Pushed = (m_nZoneType == 5);
+			BtnDimension.Pushed = (m_nZoneType == 4);
+			BtnMotion.Pushed = (m_nZoneType == 5);
+			BtnAll.Pushed = (m_nZoneType == 3);
 
 			// The editing mode and draw button are read back from zonePanel1 on every call, not
 			// cached here, so the cursor follows the panel's current state.
@@ -158,7 +159,7 @@ namespace DialogInterface
 
 		private void BtnDimension_ButtonClick(object sender, ButtonEventArgs e)
 		{
-			SimpleEventArgs ep = new SimpleEventArgs(3, 0);
+			SimpleEventArgs ep = new SimpleEventArgs(4, 0);
 			OnButtonZoneType(ep);
 			if (m_bTestMode)
 				SetZoneType((int)ep.nParam1);
@@ -166,7 +167,7 @@ namespace DialogInterface
 
 		private void BtnMotion_ButtonClick(object sender, ButtonEventArgs e)
 		{
-			SimpleEventArgs ep = new SimpleEventArgs(4, 0);
+			SimpleEventArgs ep = new SimpleEventArgs(5, 0);
 			OnButtonZoneType(ep);
 			if (m_bTestMode)
 				SetZoneType((int)ep.nParam1);
@@ -174,7 +175,7 @@ namespace DialogInterface
 
 		private void BtnAll_ButtonClick(object sender, ButtonEventArgs e)
 		{
-			SimpleEventArgs ep = new SimpleEventArgs(5, 0);
+			SimpleEventArgs ep = new SimpleEventArgs(3, 0);
 			OnButtonZoneType(ep);
 			if (m_bTestMode)
 				SetZoneType((int)ep.nParam1);

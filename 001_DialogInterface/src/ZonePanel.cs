@@ -219,7 +219,7 @@ namespace DialogInterface
 		}
 
 		/// <summary>
-		/// Zone types are 0 mask, 1 detection, 2 transition, 3 dimension, 4 motion, 5 combined. The
+		/// Zone types are 0 mask, 1 detection, 2 transition, 3 combined, 4 dimension, 5 motion. The
 		/// chosen editor is shown before the others are hidden. A type outside 0..5 leaves all six
 		/// hidden.
 		/// </summary>
@@ -231,11 +231,11 @@ namespace DialogInterface
 				panelDetection1.Visible = true;
 			if (m_nZoneType == 2)
 				panelTransition1.Visible = true;
-			if (m_nZoneType == 3)
-				panelDimension1.Visible = true;
 			if (m_nZoneType == 4)
-				panelMotion1.Visible = true;
+				panelDimension1.Visible = true;
 			if (m_nZoneType == 5)
+				panelMotion1.Visible = true;
+			if (m_nZoneType == 3)
 				panelAll1.Visible = true;
 
 			if (m_nZoneType != 0)
@@ -244,11 +244,11 @@ namespace DialogInterface
 				panelDetection1.Visible = false;
 			if (m_nZoneType != 2)
 				panelTransition1.Visible = false;
-			if (m_nZoneType != 3)
-				panelDimension1.Visible = false;
 			if (m_nZoneType != 4)
-				panelMotion1.Visible = false;
+				panelDimension1.Visible = false;
 			if (m_nZoneType != 5)
+				panelMotion1.Visible = false;
+			if (m_nZoneType != 3)
 				panelAll1.Visible = false;
 
 		}
@@ -279,17 +279,17 @@ namespace DialogInterface
 					bEditing = panelTransition1.GetEditingMode();
 					bBullseye = panelTransition1.GetBullseyeMode();
 				}
-				if (m_nZoneType == 3)
+				if (m_nZoneType == 4)
 				{
 					bEditing = panelDimension1.GetEditingMode();
 					bBullseye = panelDimension1.GetBullseyeMode();
 				}
-				if (m_nZoneType == 4)
+				if (m_nZoneType == 5)
 				{
 					bEditing = panelMotion1.GetEditingMode();
 					bBullseye = panelMotion1.GetBullseyeMode();
 				}
-				if (m_nZoneType == 5)
+				if (m_nZoneType == 3)
 				{
 					bEditing = panelAll1.GetEditingMode();
 					bBullseye = panelAll1.GetBullseyeMode();
@@ -310,17 +310,17 @@ namespace DialogInterface
 					panelTransition1.SetEditingMode(bEditing);
 					panelTransition1.SetBullseyeMode(bBullseye);
 				}
-				if (nZoneType == 3)
+				if (nZoneType == 4)
 				{
 					panelDimension1.SetEditingMode(bEditing);
 					panelDimension1.SetBullseyeMode(bBullseye);
 				}
-				if (nZoneType == 4)
+				if (nZoneType == 5)
 				{
 					panelMotion1.SetEditingMode(bEditing);
 					panelMotion1.SetBullseyeMode(bBullseye);
 				}
-				if (nZoneType == 5)
+				if (nZoneType == 3)
 				{
 					panelAll1.SetEditingMode(bEditing);
 					panelAll1.SetBullseyeMode(bBullseye);
@@ -380,11 +380,11 @@ namespace DialogInterface
 				return panelDetection1.GetEditingMode();
 			if (m_nZoneType == 2)
 				return panelTransition1.GetEditingMode();
-			if (m_nZoneType == 3)
-				return panelDimension1.GetEditingMode();
 			if (m_nZoneType == 4)
-				return panelMotion1.GetEditingMode();
+				return panelDimension1.GetEditingMode();
 			if (m_nZoneType == 5)
+				return panelMotion1.GetEditingMode();
+			if (m_nZoneType == 3)
 				return panelAll1.GetEditingMode();
 
 			return false;
@@ -453,7 +453,7 @@ namespace DialogInterface
 		}
 
 		/// <summary>
-		/// Dimension zones (type 3) have no pattern list. nZoneType is used only when the combined
+		/// Dimension zones (type 4) have no pattern list. nZoneType is used only when the combined
 		/// editor is active, to pick which of its lists to use; the other editors ignore it.
 		/// </summary>
 		public void ClearPatternList(int nZoneType)
@@ -464,9 +464,9 @@ namespace DialogInterface
 				panelDetection1.ClearPatternList();
 			if (m_nZoneType == 2)
 				panelTransition1.ClearPatternList();
-			if (m_nZoneType == 4)
-				panelMotion1.ClearPatternList();
 			if (m_nZoneType == 5)
+				panelMotion1.ClearPatternList();
+			if (m_nZoneType == 3)
 				panelAll1.ClearPatternList(nZoneType);
 		}
 
@@ -478,9 +478,9 @@ namespace DialogInterface
 				panelDetection1.AddPattern(sName);
 			if (m_nZoneType == 2)
 				panelTransition1.AddPattern(sName);
-			if (m_nZoneType == 4)
-				panelMotion1.AddPattern(sName);
 			if (m_nZoneType == 5)
+				panelMotion1.AddPattern(sName);
+			if (m_nZoneType == 3)
 				panelAll1.AddPattern(sName, nZoneType);
 		}
 
@@ -492,9 +492,9 @@ namespace DialogInterface
 				panelDetection1.SetPattern(nIndex);
 			if (m_nZoneType == 2)
 				panelTransition1.SetPattern(nIndex);
-			if (m_nZoneType == 4)
-				panelMotion1.SetPattern(nIndex);
 			if (m_nZoneType == 5)
+				panelMotion1.SetPattern(nIndex);
+			if (m_nZoneType == 3)
 				panelAll1.SetPattern(nIndex, nZoneType);
 		}
 
@@ -510,15 +510,15 @@ namespace DialogInterface
 				return panelDetection1.GetPattern();
 			if (m_nZoneType == 2)
 				return panelTransition1.GetPattern();
-			if (m_nZoneType == 4)
-				return panelMotion1.GetPattern();
 			if (m_nZoneType == 5)
+				return panelMotion1.GetPattern();
+			if (m_nZoneType == 3)
 				return panelAll1.GetPattern(nZoneType);
 
 			return 0;
 		}
 		/// <summary>
-		/// Only types 0 to 3 keep a selectable zone list; motion and combined types ignore the
+		/// Only types 0, 1, 2 and 4 keep a selectable zone list; motion and combined types ignore the
 		/// call.
 		/// </summary>
 		public void SelectZone(int nIndex)
@@ -529,7 +529,7 @@ namespace DialogInterface
 				panelDetection1.SelectZone(nIndex);
 			if (m_nZoneType == 2)
 				panelTransition1.SelectZone(nIndex);
-			if (m_nZoneType == 3)
+			if (m_nZoneType == 4)
 				panelDimension1.SelectZone(nIndex);
 		}
 		/// <summary>
@@ -558,7 +558,7 @@ namespace DialogInterface
 				panelDetection1.ClearZoneList();
 			if (m_nZoneType == 2)
 				panelTransition1.ClearZoneList();
-			if (m_nZoneType == 3)
+			if (m_nZoneType == 4)
 				panelDimension1.ClearZoneList();
 		}
 		/// <summary>
@@ -573,7 +573,7 @@ namespace DialogInterface
 				return panelDetection1.AddZone();
 			if (m_nZoneType == 2)
 				return panelTransition1.AddZone();
-			if (m_nZoneType == 3)
+			if (m_nZoneType == 4)
 				return panelDimension1.AddZone();
 
 			return false;
@@ -587,7 +587,7 @@ namespace DialogInterface
 				return panelDetection1.AddZone(sName);
 			if (m_nZoneType == 2)
 				return panelTransition1.AddZone(sName);
-			if (m_nZoneType == 3)
+			if (m_nZoneType == 4)
 				return panelDimension1.AddZone();
 
 			return false;
@@ -626,7 +626,7 @@ namespace DialogInterface
 												bCallPreset, 
 												nPresetNo, 
 												nDuring);
-			if (m_nZoneType == 3)
+			if (m_nZoneType == 4)
 				return panelDimension1.AddZone();
 
 			return false;

@@ -51,6 +51,7 @@ public partial class BridgeForm : CVstConfigCamForm
         bridgeDlg1.TabIndex = 0;
         bridgeDlg1.ButtonAccept += bridgeDlg1_ButtonAccept;
         bridgeDlg1.ButtonCancel += bridgeDlg1_ButtonCancel;
+        bridgeDlg1.ButtonTestMode += bridgeDlg1_ButtonTestMode;
         bridgeDlg1.ButtonCameraFixed += bridgeDlg1_ButtonCameraFixed;
         bridgeDlg1.ButtonCameraPtz += bridgeDlg1_ButtonCameraPtz;
         bridgeDlg1.PointAdded += bridgeDlg1_PointAdded;
@@ -60,6 +61,7 @@ public partial class BridgeForm : CVstConfigCamForm
         bridgeDlg1.PointCall += bridgeDlg1_PointCall;
         bridgeDlg1.FixedWndMouseDown += bridgeDlg1_FixedWndMouseDown;
         bridgeDlg1.FixedWndRectDrawn += bridgeDlg1_FixedWndRectDrawn;
+        bridgeDlg1.FixedWndRightClick += bridgeDlg1_FixedWndRightClick;
         bridgeDlg1.PtzWndRectDrawn += bridgeDlg1_PtzWndRectDrawn;
         bridgeDlg1.PtzWndRightClick += bridgeDlg1_PtzWndRightClick;
         bridgeDlg1.PtzStart += bridgeDlg1_PtzStart;
@@ -247,6 +249,52 @@ public partial class BridgeForm : CVstConfigCamForm
         }
 
         m_nSelectedPoint = -1;
+        UpdateValidPoints();
+    }
+
+    /// <summary>
+    /// The bridge maps the fixed image onto the PTZ camera, which takes 3 points that do not all lie
+    /// on one line in the fixed image; until then the dialog asks for another point.
+    /// </summary>
+    private void UpdateValidPoints()
+    {
+        bool bValid = false;
+        for (int i = 0; i < m_oPoints.Count; i++)
+        {
+            for (int j = i + 1; j < m_oPoints.Count; j++)
+            {
+                for (int k = j + 1; k < m_oPoints.Count; k++)
+                {
+                    stCfgFileBridgePoint oA = m_oPoints[i], oB = m_oPoints[j], oC = m_oPoints[k];
+                    bValid |= Math.Abs((oB.fFixedX - oA.fFixedX) * (oC.fFixedY - oA.fFixedY) - (oB.fFixedY - oA.fFixedY) * (oC.fFixedX - oA.fFixedX)) > 0.0001f;
+                }
+            }
+        }
+
+        bridgeDlg1.SetStateValidPoints(bValid);
+    }
+
+    /// <summary>
+    /// The dialog is laid out at 128 DPI and its controls are scaled to the screen when it is
+    /// created, so the form takes the size they cover; a control holding others covers what they
+    /// cover within it.
+    /// </summary>
+    private Size DialogSize()
+    {
+        Size oSize = Size.Empty;
+        foreach (Control oControl in bridgeDlg1.Controls)
+        {
+            Size oInner = oControl.Controls.Count > 0 ? Size.Empty : oControl.Size;
+            foreach (Control oChild in oControl.Controls)
+            {
+                oInner = new Size(Math.Max(oInner.Width, oChild.Right), Math.Max(oInner.Height, oChild.Bottom));
+            }
+
+            oSize.Width = Math.Max(oSize.Width, oControl.Left + Math.Min(oInner.Width, oControl.Width));
+            oSize.Height = Math.Max(oSize.Height, oControl.Top + Math.Min(oInner.Height, oControl.Height));
+        }
+
+        return oSize;
     }
 
     private unsafe void RefreshFromGUI()
@@ -273,6 +321,8 @@ public partial class BridgeForm : CVstConfigCamForm
     private unsafe void BridgeForm_Load(object sender, EventArgs e)
     {
         bridgeDlg1.Visible = false;
+        bridgeDlg1.Size = DialogSize();
+        ClientSize = bridgeDlg1.Size;
         string sTitle = null!;
         agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Bridge Configuration", new string(m_pInstalledPath) + "\\Captions", "Bridge.ini");
         Text = sTitle;
@@ -338,6 +388,7 @@ public partial class BridgeForm : CVstConfigCamForm
     private void bridgeDlg1_PointAdded(object sender, StringEventArgs e)
     {
         m_oPoints.Insert(Math.Min((int)e.nParam1, m_oPoints.Count), CurrentPoint());
+        UpdateValidPoints();
     }
 
     private void bridgeDlg1_PointDeleted(object sender, SimpleEventArgs e)
@@ -346,6 +397,8 @@ public partial class BridgeForm : CVstConfigCamForm
         {
             m_oPoints.RemoveAt((int)e.nParam1);
         }
+
+        UpdateValidPoints();
     }
 
     private void bridgeDlg1_PointSelected(object sender, SimpleEventArgs e)
@@ -359,6 +412,8 @@ public partial class BridgeForm : CVstConfigCamForm
         {
             m_oPoints[(int)e.nParam1] = CurrentPoint();
         }
+
+        UpdateValidPoints();
     }
 
     private unsafe void bridgeDlg1_PointCall(object sender, SimpleEventArgs e)
@@ -391,6 +446,27 @@ public partial class BridgeForm : CVstConfigCamForm
             oPoint.fFixedY = m_fFixedY;
             m_oPoints[m_nSelectedPoint] = oPoint;
         }
+
+        UpdateValidPoints();
+    }
+
+    /// <summary>
+    /// The server moves the PTZ camera by the points it holds, so turning test mode on sends it
+    /// the points as shown; test mode ends when they cannot be saved.
+    /// </summary>
+    private void bridgeDlg1_ButtonTestMode(object sender, SimpleEventArgs e)
+    {
+        if (e.nParam1 == 0)
+        {
+            return;
+        }
+
+        RefreshFromGUI();
+        if (SaveConfigToServer() != 0)
+        {
+            bridgeDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+            bridgeDlg1.PushTestButton(false);
+        }
     }
 
     /// <summary>
@@ -401,6 +477,16 @@ public partial class BridgeForm : CVstConfigCamForm
     {
         float x1 = e.nX1, y1 = e.nY1, x2 = e.nX2, y2 = e.nY2;
         PtzFixedWindowMove(m_pLiveViewer, m_nFixedCamNo, 0, 5, (x1 + x2) / 2, (y1 + y2) / 2, 0f, x1, y1, 0f, x2, y1, 0f, x2, y2, 0f, x1, y2, 0f, (int)e.nWidth, (int)e.nHeight);
+    }
+
+    /// <summary>
+    /// In test mode a right click in the fixed image sends the PTZ camera, zoomed out, onto that
+    /// place.
+    /// </summary>
+    private unsafe void bridgeDlg1_FixedWndRightClick(object sender, PositionEventArgs e)
+    {
+        float x = e.nX1, y = e.nY1;
+        PtzFixedWindowMove(m_pLiveViewer, m_nFixedCamNo, 0, 3, x, y, 0f, x, y, 0f, x + 1, y, 0f, x + 1, y + 1, 0f, x, y + 1, 0f, (int)e.nWidth, (int)e.nHeight);
     }
 
     private unsafe void bridgeDlg1_PtzWndRectDrawn(object sender, PositionEventArgs e)

@@ -2,9 +2,10 @@ using System;
 
 /// <summary>
 /// ZoneForm's zone editor: the zones of the shown type and pattern, each a polygon of up to
-/// MAX_POINTS vertices in video-window pixels (a dimension object is a rectangle of 2 corners).
-/// The mode decides what the mouse does: 0 positioning (nothing), 1 draw (a click adds a vertex to
-/// the selected zone; a click near its first vertex closes it), 2 erase (a click removes the nearest
+/// MAX_POINTS vertices in video-window pixels (a dimension object, type 4, is a rectangle of 2
+/// corners). The mode decides what the mouse does: 0 positioning (nothing), 1 draw (a click adds a
+/// vertex to the selected zone; a click near its first vertex closes it; a dimension object is
+/// dragged from inside it or drawn anew from elsewhere), 2 erase (a click removes the nearest
 /// vertex), 3 edit (a vertex is dragged). ZoneForm calls these under its zones mutex.
 /// </summary>
 public unsafe struct CZones
@@ -22,6 +23,7 @@ public unsafe struct CZones
     public int m_nDragPoint;
     public int m_nMouseX;
     public int m_nMouseY;
+    public int m_bMoving;
     public fixed int m_aPointNum[MAX_ZONES];
     public fixed byte m_aClosed[MAX_ZONES];
     public fixed byte m_aArrow[MAX_ZONES];
@@ -39,7 +41,7 @@ public unsafe struct CZones
         return z;
     }
 
-    static int PointsNeeded(CZones* z) => z->m_nType == 3 ? 2 : 3;
+    static int PointsNeeded(CZones* z) => z->m_nType == 4 ? 2 : 3;
 
     public static void ZonesSetPositioningMode(CZones* z, int nType) => SetMode(z, nType, 0);
     public static void ZonesSetDrawMode(CZones* z, int nType) => SetMode(z, nType, 1);
@@ -51,6 +53,7 @@ public unsafe struct CZones
         z->m_nType = nType;
         z->m_nMode = nMode;
         z->m_nDragPoint = -1;
+        z->m_bMoving = 0;
     }
 
     public static void ZonesClear(CZones* z)
@@ -102,7 +105,7 @@ public unsafe struct CZones
         z->m_aArrow[nIndex] = 0;
         z->m_nSelected = nIndex;
         z->m_nDragPoint = -1;
-        if (nType == 3)
+        if (nType == 4)
         {
             int x = z->m_nWidth / 2, y = z->m_nHeight / 2;
             AddPoint(z, nIndex, x - 20, y - 40);
@@ -169,18 +172,21 @@ public unsafe struct CZones
         int n = z->m_nSelected;
         if (n < 0)
             return;
+        int* x = &z->m_aX[n * MAX_POINTS], y = &z->m_aY[n * MAX_POINTS];
         switch (z->m_nMode)
         {
         case 1:
-            if (z->m_aClosed[n] != 0)
-                break;
-            if (z->m_nType == 3)
+            if (z->m_nType == 4 && z->m_aPointNum[n] == 2 && Math.Min(x[0], x[1]) <= nX && nX <= Math.Max(x[0], x[1]) && Math.Min(y[0], y[1]) <= nY && nY <= Math.Max(y[0], y[1]))
+                z->m_bMoving = 1;
+            else if (z->m_nType == 4)
             {
                 z->m_aPointNum[n] = 0;
                 AddPoint(z, n, nX, nY);
                 AddPoint(z, n, nX, nY);
                 z->m_nDragPoint = 1;
             }
+            else if (z->m_aClosed[n] != 0)
+                break;
             else if (z->m_aPointNum[n] >= 3 && Distance(z, n, 0, nX, nY) <= PICK_DISTANCE)
                 z->m_aClosed[n] = 1;
             else
@@ -213,6 +219,11 @@ public unsafe struct CZones
 
     public static void ZonesMouseMove(CZones* z, int nX, int nY)
     {
+        for (int i = 0; z->m_bMoving != 0 && z->m_nSelected >= 0 && i < z->m_aPointNum[z->m_nSelected]; i++)
+        {
+            z->m_aX[z->m_nSelected * MAX_POINTS + i] += nX - z->m_nMouseX;
+            z->m_aY[z->m_nSelected * MAX_POINTS + i] += nY - z->m_nMouseY;
+        }
         z->m_nMouseX = nX;
         z->m_nMouseY = nY;
         if (z->m_nSelected >= 0 && z->m_nDragPoint >= 0)
@@ -229,7 +240,7 @@ public unsafe struct CZones
     {
         ZonesMouseMove(z, nX, nY);
         int n = z->m_nSelected;
-        if (n >= 0 && z->m_nMode == 1 && z->m_nType == 3 && z->m_nDragPoint >= 0)
+        if (n >= 0 && z->m_nMode == 1 && z->m_nType == 4 && z->m_nDragPoint >= 0)
         {
             int* x = &z->m_aX[n * MAX_POINTS], y = &z->m_aY[n * MAX_POINTS];
             if (x[0] != x[1] && y[0] != y[1])
@@ -238,6 +249,7 @@ public unsafe struct CZones
                 z->m_aPointNum[n] = 0;
         }
         z->m_nDragPoint = -1;
+        z->m_bMoving = 0;
     }
 
     /// <summary>

@@ -336,8 +336,12 @@ namespace ValroZo
 
 			string sName = null;
 
-			// The list is written back in the dialog's order; a preset's number is its line, the
-			// number tours and the home preset of profiles refer to.
+			stCfgFileTourPreset oTourPreset;
+
+			stCfgFileProfile oProfile;
+
+			// The list is written back in the dialog's order; a preset keeps its number, the
+			// number tours and the home preset of profiles (number + 1) refer to.
 			Module1.ConfigServerSystemClearPresets(m_pConfigTemp, m_nCamNo);
 
 			for (int i = 0; i < presetDlg1.GetPresetCount(); i++)
@@ -350,13 +354,95 @@ namespace ValroZo
 
 					Module1.CopyStringAnsi(oPreset.szName, 256, sName);
 
-					oPreset.nPresetNo = i;
-
 					Module1.ConfigServerSystemAddPreset(m_pConfigTemp, m_nCamNo, &oPreset);
 
 				} // END if
 
 			} // END for
+
+			// Tour steps and home presets of a deleted preset are dropped, so that a new preset
+			// taking its number does not stand in for it.
+			for (int nTourNo = 0; nTourNo < Module1.ConfigServerSystemGetTourCount(m_pConfigTemp, m_nCamNo); nTourNo++)
+
+			{
+
+				int nStepCount = Module1.ConfigServerSystemGetTourPresetCount(m_pConfigTemp, m_nCamNo, nTourNo);
+
+				stCfgFileTourPreset[] aStep = new stCfgFileTourPreset[nStepCount];
+
+				for (int i = 0; i < nStepCount; i++)
+
+				{
+
+					Module1.ConfigServerSystemGetTourPreset(m_pConfigTemp, m_nCamNo, nTourNo, i, &oTourPreset);
+
+					aStep[i] = oTourPreset;
+
+				} // END for
+
+				Module1.ConfigServerSystemClearTourPresets(m_pConfigTemp, m_nCamNo, nTourNo);
+
+				for (int i = 0; i < nStepCount; i++)
+
+				{
+
+					oTourPreset = aStep[i];
+
+					if (IsPresetNumberUsed(oTourPreset.nPresetNo))
+
+						Module1.ConfigServerSystemAddTourPreset(m_pConfigTemp, m_nCamNo, nTourNo, &oTourPreset);
+
+				} // END for
+
+			} // END for
+
+			for (int i = 0; Module1.ConfigServerSystem_GetProfile(m_pConfigTemp, m_nCamNo, i, &oProfile); i++)
+
+			{
+
+				if (oProfile.nHomePreset > 0 && !IsPresetNumberUsed(oProfile.nHomePreset - 1))
+
+				{
+
+					oProfile.nHomePreset = 0;
+
+					Module1.ConfigServerSystem_ReplaceProfile(m_pConfigTemp, m_nCamNo, i, &oProfile);
+
+				} // END if
+
+			} // END for
+
+		}
+
+		// Whether a preset of the working copy, or of the camera as it was shown, has this number. A
+		// new preset takes neither, so it does not stand in for one deleted before the tours and
+		// profiles were mended.
+		private unsafe bool IsPresetNumberUsed(int nPresetNo)
+		{
+
+			stCfgFilePreset oPreset;
+
+			for (int i = 0; Module1.bsw(m_pPresetList, i, &oPreset); i++)
+
+			{
+
+				if (oPreset.nPresetNo == nPresetNo)
+
+					return true;
+
+			} // END for
+
+			for (int i = 0; Module1.ConfigServerSystemGetPreset(m_pConfigTemp, m_nCamNo, i, &oPreset); i++)
+
+			{
+
+				if (oPreset.nPresetNo == nPresetNo)
+
+					return true;
+
+			} // END for
+
+			return false;
 
 		}
 
@@ -615,12 +701,15 @@ namespace ValroZo
 		private unsafe void presetDlg1_PresetAdded(object sender, StringEventArgs e)
 		{
 
-			// The new line is the last one, so the record is appended at the same index.
+			// The new line is the last one, so the record is appended at the same index. It takes
+			// the lowest number no other preset has.
 			stCfgFilePreset oPreset = new stCfgFilePreset();
 
 			Module1.CopyStringAnsi(oPreset.szName, 256, e.oString);
 
-			oPreset.nPresetNo = (int) e.nParam1;
+			while (IsPresetNumberUsed(oPreset.nPresetNo))
+
+				oPreset.nPresetNo++;
 
 			ReadPtzPosition(&oPreset);
 

@@ -527,7 +527,20 @@ namespace ValroZo
 
 				int* pValue = ProfileValues(&oProfile);
 
-				this.profileDlg1.SetHomePreset(oProfile.nHomePreset);
+				// The profile holds the home preset's number + 1; the combo lists presets by line.
+				int nHomeEntry = 0;
+
+				for (int i = 0; Module1.ConfigServerSystemGetPreset(m_pConfigTemp, m_nCamNo, i, &oPreset); i++)
+
+				{
+
+					if (oPreset.nPresetNo + 1 == oProfile.nHomePreset)
+
+						nHomeEntry = i + 1;
+
+				} // END for
+
+				this.profileDlg1.SetHomePreset(nHomeEntry);
 
 				for (int nKind = 0; nKind < 7; nKind++)
 
@@ -557,7 +570,7 @@ namespace ValroZo
 
 				int* pValue = ProfileValues(&oProfile);
 
-				oProfile.nHomePreset = this.profileDlg1.GetHomePreset();
+				oProfile.nHomePreset = GetHomePresetNumber(this.profileDlg1.GetHomePreset());
 
 				for (int nKind = 0; nKind < 7; nKind++)
 
@@ -578,11 +591,25 @@ namespace ValroZo
 
 		}
 
+		// The number + 1 of the preset on a line of the home preset combo, 0 for "No home".
+		private unsafe int GetHomePresetNumber(int nEntry)
+		{
+
+			stCfgFilePreset oPreset;
+
+			if (nEntry > 0 && Module1.ConfigServerSystemGetPreset(m_pConfigTemp, m_nCamNo, nEntry - 1, &oPreset))
+
+				return oPreset.nPresetNo + 1;
+
+			return 0;
+
+		}
+
 		private unsafe void CallHomePreset(int nPresetNo)
 		{
 
-			// Preset numbers from the dialog start at 1, and the value sent to PtzGotoPreset is
-			// one lower. 0 or less moves nothing.
+			// Home preset numbers start at 1, and the value sent to PtzGotoPreset is one lower.
+			// 0 or less moves nothing.
 			if (nPresetNo > 0)
 
 				Module1.CallPreset(this.m_pLiveViewer, nPresetNo - 1);
@@ -688,7 +715,7 @@ namespace ValroZo
 		private void profileDlg1_HomePresetChanged(object sender, SimpleEventArgs e)
 		{
 
-			this.CallHomePreset((int) e.nParam1);
+			this.CallHomePreset(GetHomePresetNumber((int) e.nParam1));
 
 		}
 

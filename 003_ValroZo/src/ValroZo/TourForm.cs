@@ -448,14 +448,15 @@ namespace ValroZo
 		}
 
 		/// <summary>
-		/// Edits the camera's tour list. Each tour keeps its steps through renames, reorders and
-		/// deletes: they are read from a copy of the configuration taken before the list is
-		/// rewritten, at the index the tour had when the editor opened.
+		/// Edits the camera's tour list. Each tour keeps its steps and the profiles choosing it
+		/// through renames, reorders and deletes: they are read from a copy of the configuration
+		/// taken before the list is rewritten, at the index the tour had when the editor opened.
 		/// </summary>
 		private unsafe void tourDlg1_ButtonPattern(object sender, EventArgs e)
 		{
 			stCfgFileTour oTour;
 			stCfgFileTourPreset oTourPreset;
+			stCfgFileProfile oProfile;
 			CLinkedList* pModifiedList;
 			this.TourStopInternal();
 			this.tourDlg1.SetTestTourButtonState(0);
@@ -494,6 +495,20 @@ namespace ValroZo
 							}
 						}
 					}
+				}
+				// A profile's tour choice (1-based, 0 = none) follows its tour; a deleted tour leaves none.
+				for (int i = 0; Module1.ConfigServerSystem_GetProfile(pOriginal, this.m_nCamNo, i, &oProfile); i++)
+				{
+					int nTour = 0;
+					for (int j = 0; j < Module1.bsv(pModifiedList); j++)
+					{
+						if (oProfile.aPattern[0] > 0 && oPatternForm.GetOriginalIndex(j) == oProfile.aPattern[0] - 1)
+						{
+							nTour = j + 1;
+						}
+					}
+					oProfile.aPattern[0] = nTour;
+					Module1.ConfigServerSystem_ReplaceProfile(this.m_pConfigTemp, this.m_nCamNo, i, &oProfile);
 				}
 				Module1.ConfigServerSystemClear(pOriginal);
 				Module1.bso(null, pOriginal);

@@ -772,10 +772,8 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     }
 
     //-----------------------------------------------------------------------
-    // The dialog numbers zone types 0 mask, 1 detection, 2 transition, 3 dimension, 4 motion and
-    // 5 all; the store numbers dimension 4 and motion 5.
-    private static int StoreZoneType(int nZoneType) => nZoneType < 3 ? nZoneType : nZoneType + 1;
-
+    // Zone types, in the dialog as in the store: 0 mask, 1 detection, 2 transition, 3 all (the
+    // dialog only), 4 dimension and 5 motion.
     private unsafe void GetCameraDetails(ECamType* eCamType, ECamLicense* eLicense)
     {
         sbyte* pName = stackalloc sbyte[256];
@@ -798,13 +796,13 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         GetCameraDetails(&eCamType, &eLicense);
         bool bPtz = GetCameraType(m_pSystemConnection, m_nCamNo) == ECamType.CAM_TYPE_PTZ;
         zoneDlg1.EnablePtzControls(bPtz, bPtz, bPtz);
-        if (m_nZoneType == 5)
+        if (m_nZoneType == 3)
         {
             AllZonesLoadSelectedPatterns();
             return;
         }
 
-        int nType = StoreZoneType(m_nZoneType);
+        int nType = m_nZoneType;
         stCfgFileZonePattern oPattern;
         stCfgFileMotionZonePattern oMotion;
         zoneDlg1.ClearPatternList();
@@ -872,7 +870,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
                 zoneDlg1.AddZone();
                 int nZone = m_pZones->m_nRectNum;
-                ZonesAdd(m_pZones, 3, nZone);
+                ZonesAdd(m_pZones, 4, nZone);
                 m_pZones->m_aPointNum[nZone] = 0;
                 ZonesLoadPoint(m_pZones, nZone, oObject.fX, oObject.fY);
                 ZonesLoadPoint(m_pZones, nZone, oObject.fX + oObject.fW, oObject.fY + oObject.fH);
@@ -902,11 +900,11 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
     /// <summary>
     /// Writes the shown zones back over the current pattern's zones. A type with no pattern yet
-    /// gets one, so zones drawn on a new camera have a pattern to go into.
+    /// gets one when zones are drawn, so zones drawn on a new camera have a pattern to go into.
     /// </summary>
     private unsafe void RefreshFromGUI()
     {
-        if (m_nZoneType == 5)
+        if (m_nZoneType == 3)
         {
             return;
         }
@@ -914,15 +912,12 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         ECamType eCamType;
         ECamLicense eLicense;
         GetCameraDetails(&eCamType, &eLicense);
-        int nType = StoreZoneType(m_nZoneType);
+        int nType = m_nZoneType;
         stCfgFileZonePattern oPattern = default;
         stCfgFileMotionZonePattern oMotion = default;
-        if (nType != 4 && ConfigServerSystem_GetZonePatternCount(m_pConfigTemp, nType, m_nCamNo) == 0)
+        if (nType != 4 && m_pZones->m_nRectNum > 0)
         {
-            CopyStringAnsi((sbyte*)oPattern.szName, 256, "Pattern 1");
-            CopyStringAnsi((sbyte*)oMotion.szName, 256, "Pattern 1");
-            ConfigServerSystem_AddZonePattern(m_pConfigTemp, nType, m_nCamNo, &oPattern, &oMotion);
-            m_nPatternNo = 0;
+            AddFirstPattern(nType);
         }
 
         if (ConfigServerSystem_GetZonePattern(m_pConfigTemp, nType, m_nCamNo, m_nPatternNo, &oPattern, &oMotion))
@@ -1013,15 +1008,37 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     }
 
     /// <summary>
-    /// The combined view lists the patterns of the mask, detection, transition and motion types,
-    /// keeping each list's selection.
+    /// The first pattern of a type without one, made when something is to be stored in it.
+    /// </summary>
+    private unsafe void AddFirstPattern(int nType)
+    {
+        stCfgFileZonePattern oPattern = default;
+        stCfgFileMotionZonePattern oMotion = default;
+        if (ConfigServerSystem_GetZonePatternCount(m_pConfigTemp, nType, m_nCamNo) == 0)
+        {
+            CopyStringAnsi((sbyte*)oPattern.szName, 256, "Pattern 1");
+            CopyStringAnsi((sbyte*)oMotion.szName, 256, "Pattern 1");
+            ConfigServerSystem_AddZonePattern(m_pConfigTemp, nType, m_nCamNo, &oPattern, &oMotion);
+            m_nPatternNo = 0;
+        }
+    }
+
+    /// <summary>
+    /// The combined view lists the patterns of the mask, detection, transition and motion types
+    /// (its lists 0, 1, 2 and 4), keeping each list's selection; a list without patterns shows
+    /// its none entry.
     /// </summary>
     private unsafe void AllZonesLoadSelectedPatterns()
     {
         stCfgFileZonePattern oPattern;
         stCfgFileMotionZonePattern oMotion;
-        for (int nList = 0; nList < 4; nList++)
+        for (int nList = 0; nList < 5; nList++)
         {
+            if (nList == 3)
+            {
+                continue;
+            }
+
             int nType = nList < 3 ? nList : 5;
             int nSelected = zoneDlg1.GetPattern(nList);
             zoneDlg1.ClearPatternList(nList);
@@ -1034,7 +1051,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
                 }
             }
 
-            zoneDlg1.SetPattern((nSelected >= 0 && nSelected < nCount) ? nSelected : 0, nList);
+            zoneDlg1.SetPattern((nSelected >= 0 && nSelected < nCount) ? nSelected : nCount > 0 ? 0 : -1, nList);
         }
     }
 
@@ -1044,7 +1061,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     /// </summary>
     private unsafe void zoneDlg1_ButtonPattern(object sender, EventArgs e)
     {
-        if (m_nZoneType == 3 || m_nZoneType == 5)
+        if (m_nZoneType == 3 || m_nZoneType == 4)
         {
             return;
         }
@@ -1053,7 +1070,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         ECamType eCamType;
         ECamLicense eLicense;
         GetCameraDetails(&eCamType, &eLicense);
-        int nType = StoreZoneType(m_nZoneType);
+        int nType = m_nZoneType;
         int nSize = nType == 5 ? sizeof(stCfgFileMotionZonePattern) : sizeof(stCfgFileZonePattern);
         byte* pRecord = stackalloc byte[sizeof(stCfgFileMotionZonePattern)];
         CLinkedList* pList = (CLinkedList*)AllocateZeroed(sizeof(CLinkedList));
@@ -1125,6 +1142,8 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
     private void zoneDlg1_MotionLevelsChanged(object sender, SimpleEventArgs e)
     {
+        // Levels set by the user are stored, in a first pattern if the camera has none.
+        AddFirstPattern(5);
         RefreshFromGUI();
     }
 
