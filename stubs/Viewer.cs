@@ -101,12 +101,14 @@ namespace Stubs
             Step(h, Math.Sign(2 * aPoint[0] - nWidth), Math.Sign(nHeight - 2 * aPoint[1]), nTrackType == 5 ? 1 : 0);
         }
 
-        /// <summary> Preset nPresetNo (0-based) of the server's stored list: pan, tilt and zoom floats at +260 of the record. </summary>
+        /// <summary> The server's stored preset numbered nPresetNo (int at +256): pan, tilt and zoom floats at +260 of the record. </summary>
         public static void CallPreset(int h, int nPresetNo)
         {
             View v = V(h);
+            byte[] a;
+            int i = 0, s = Server.LoadServerConfig();
             Command(h, "call preset " + nPresetNo);
-            byte[] a = Vcss.Raw(Server.LoadServerConfig(), "Cam/" + v.m_nCamNo + "/Preset", nPresetNo);
+            while ((a = Vcss.Raw(s, "Cam/" + v.m_nCamNo + "/Preset", i++)) != null && BitConverter.ToInt32(a, 256) != nPresetNo) { }
             if (a == null) return;
             v.m_fPan = BitConverter.ToSingle(a, 260);
             v.m_fTilt = BitConverter.ToSingle(a, 264);
