@@ -1,9 +1,9 @@
 // Stand-ins for the live viewer (VLV*), video display (VVDS*) and joystick (VJS*) libraries, which are not
-// available. Each command to a camera (PTZ moves and stops, preset calls, OSD menu, lens, video adjustment)
-// is a line in the server folder's requests.log with its arguments and camera. The last PTZ position is kept
-// and read back: an absolute move sets it, a manual, joystick or window move steps it in the direction asked,
-// a preset call goes to the preset as the server stores it. No video frames arrive, nothing is drawn, and no
-// joystick is present.
+// available. Each command to a camera (opening a live view, PTZ moves and stops, preset calls, OSD menu, lens,
+// video adjustment) is a line in the server folder's requests.log with its arguments and camera. The last PTZ
+// position is kept and read back: an absolute move sets it, a manual, joystick or window move steps it in the
+// direction asked, a preset call goes to the preset as the server stores it. No video frames arrive, nothing
+// is drawn, and no joystick is present.
 using System;
 using System.Collections.Generic;
 
@@ -11,7 +11,7 @@ namespace Stubs
 {
     public static unsafe class Viewer
     {
-        class View { public int m_nCamNo; public float m_fPan, m_fTilt, m_fZoom; }
+        class View { public int m_nCamNo; public float m_fPan, m_fTilt, m_fZoom; public string m_sAddress = "", m_sUser = ""; public int m_nPort; }
 
         static readonly List<View> s_aViews = new List<View>();
 
@@ -19,9 +19,22 @@ namespace Stubs
 
         public static int Create() { lock (s_aViews) { s_aViews.Add(new View()); return s_aViews.Count - 1; } }
 
-        public static void SetConnectionInfo(int h, int nCamNo) => V(h).m_nCamNo = nCamNo;
+        public static void SetConnectionInfo(int h, sbyte* pAddress, int nPort, int nCamNo, sbyte* pUsername)
+        {
+            View v = V(h);
+            v.m_nCamNo = nCamNo;
+            v.m_sAddress = new string(pAddress);
+            v.m_nPort = nPort;
+            v.m_sUser = new string(pUsername);
+        }
 
-        public static int Open(int h) => Server.ERR_NONE;
+        /// <summary> The view's connection, as SetConnectionInfo gave it (the password stays out of the log). </summary>
+        public static int Open(int h)
+        {
+            View v = V(h);
+            Command(h, "live view " + v.m_sAddress + ":" + v.m_nPort + " user " + v.m_sUser);
+            return Server.ERR_NONE;
+        }
 
         public static int GetCameraType(int h) => Server.GetCameraType(0, V(h).m_nCamNo);
 

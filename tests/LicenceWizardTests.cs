@@ -91,7 +91,8 @@ namespace Tests
         }
 
         // The server's users stay; a PTZ Tracking camera (licence 3) is refused until the test gives the
-        // server a PTZ licence; each camera records in the record page's mode.
+        // server a PTZ licence; each camera records in the record page's mode and keeps the camera page's
+        // communication and video source (Connect opens the live view with them).
         [Fact]
         public unsafe void Wizard_CreatesCamerasHomePositionAndDrivesOnTheServer()
         {
@@ -113,7 +114,13 @@ namespace Tests
                     if (oPanel == null) return false;
                     oPanel.CameraName = "Gate";
                     oPanel.SetTrackingType(3);
-                    return Click(f, "BtnNext");
+                    oPanel.SetCamera(2, 4, 3);
+                    oPanel.NetworkAddress = "10.0.0.7";
+                    oPanel.NetworkPort = 8080;
+                    oPanel.NetworkUsername = "admin";
+                    oPanel.NetworkPassword = "secret";
+                    oPanel.SetNetCamStreamProfile(1);
+                    return Click(oPanel, "BtnConnect") && Click(f, "BtnNext");
                 },
                 f =>
                 {
@@ -153,6 +160,8 @@ namespace Tests
             stCfgFilePreset oPreset;
             stCfgFileRecordingDrives oDrives;
             stCfgFileRecording oRecording;
+            stCfgFileCommunication oComm;
+            stCfgFileVideoSource oSource;
             Module1.CopyStringAnsi(pName, 256, Path.Combine(m_sServerDir, "config.vcss"));
             Module1.ConfigServerSystemSetFilename(pConfig, pName);
             Assert.True(Module1.ConfigServerSystemLoad(pConfig));
@@ -162,6 +171,11 @@ namespace Tests
             Assert.Equal("Gate", new string(pName));
             Assert.Equal(ECamType.CAM_TYPE_PTZ, eType);
             Assert.Equal((ECamLicense)3, eLicense);
+            Assert.True(Module1.ConfigServerSystem_GetCommunication(pConfig, 0, &oComm));
+            Assert.Equal("10.0.0.7 8080 admin secret 2 4 3", new string(oComm.szAddress) + " " + oComm.nPort + " " + new string(oComm.szUserName) + " " + new string(oComm.szPassword) + " " + oComm.nBrand + " " + oComm.nModel + " " + oComm.nProtocol);
+            Assert.True(Module1.ConfigServerSystem_GetVideoSource(pConfig, 0, &oSource));
+            Assert.Equal(1, oSource.nStreamProfile);
+            Assert.Contains("live view 10.0.0.7:8080 user admin, camera 0", File.ReadAllText(Path.Combine(m_sServerDir, "requests.log")));
             Assert.True(Module1.ConfigServerSystem_GetRecording(pConfig, 3, &oRecording));
             Assert.Equal(2, oRecording.bEnable);
             Assert.True(Module1.ConfigServerSystemGetPreset(pConfig, 0, 0, &oPreset));

@@ -11,7 +11,7 @@ namespace DialogInterface
     /// reset group. Most public members forward to camSettingsSelector1 or commSettingsSelector1,
     /// and this control keeps no copy of those values.
     /// </summary>
-    public class GeneralDlg : System.Windows.Forms.UserControl
+    public class GeneralDlg : System.Windows.Forms.UserControl, ICameraSettingsDlg
     {
         #region Class Member Declarations
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DialogInterface
 {
-	public class WizardPanelCamera : System.Windows.Forms.UserControl
+	public class WizardPanelCamera : System.Windows.Forms.UserControl, ICameraSettingsDlg
 	{
 		private System.Windows.Forms.Label lbIntro;
         private System.Windows.Forms.Label lbTitleVideo;
@@ -164,6 +164,7 @@ namespace DialogInterface
 		{
             m_bLoaded = true;
             cameraSelector1.SetLightBkg(false);
+            FillTestProtocolInfos();
             EnableControls();
             ApplyProtocolSelectionChanged();
 		}
@@ -600,7 +601,7 @@ namespace DialogInterface
         }
 
         /// <summary>
-        /// Returns the model index from the current selection, not the model id.
+        /// Returns the model id from the current selection (the third value of GetSelectionCurrent).
         /// </summary>
         public int GetModel()
         {
@@ -624,8 +625,8 @@ namespace DialogInterface
         }
 
         /// <summary>
-        /// Returns the model id from the current selection, the value ApplyProtocolSelectionChanged
-        /// passes on as the protocol id.
+        /// Returns the protocol id from the current selection (the fourth value of
+        /// GetSelectionCurrent), the value ApplyProtocolSelectionChanged passes on.
         /// </summary>
         public int GetProtocol()
         {
@@ -994,7 +995,7 @@ namespace DialogInterface
 
         /// <summary>
         /// Pushes the current brand/model selection into the comm selector. The first out value is
-        /// used as the connection type and the model id as the protocol id. It runs on load, after
+        /// used as the connection type and the fourth as the protocol id. It runs on load, after
         /// every layout pass, after SetCamera and after video source changes, so the comm selector
         /// always follows the cam selector.
         /// </summary>

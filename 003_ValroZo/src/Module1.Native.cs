@@ -222,7 +222,7 @@ unsafe partial class Module1
 
     //-----------------------------------------------------------------------
     // VLV: live viewer
-    internal static void VLVSetConnectionInfo(int h, ENetworkType eNetworkType, sbyte* pAddress, int nPort, int nCamNo, sbyte* pUsername, sbyte* pPassword, ERtspTunneling eRtspTunneling) => Viewer.SetConnectionInfo(h, nCamNo);
+    internal static void VLVSetConnectionInfo(int h, ENetworkType eNetworkType, sbyte* pAddress, int nPort, int nCamNo, sbyte* pUsername, sbyte* pPassword, ERtspTunneling eRtspTunneling) => Viewer.SetConnectionInfo(h, pAddress, nPort, nCamNo, pUsername);
     internal static void VLVSelectPreferedResolution(int h, EDisplayResolution eResolution) { }
     internal static void VLVSetGeneralWizardMode(int h, bool bGeneralWizardMode) { }
     internal static EErr VLVOpen(int h) => (EErr)Viewer.Open(h);

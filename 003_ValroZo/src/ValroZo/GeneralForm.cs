@@ -57,7 +57,7 @@ namespace ValroZo
             LockUnavailableCameras();
             DisplayWindowAdd((HWND__*)generalDlg1.GetHeaderVideoWnd().ToPointer(), true, true);
             generalDlg1.Visible = true;
-            FillVideoFormats();
+            FillVideoFormats(generalDlg1, m_sLabelMjpeg);
             ReadDefaults();
             EnterCamera();
             StartUpdating();
@@ -95,10 +95,6 @@ namespace ValroZo
             Module1.agv(ref m_sMsgSamePortAsAlarm1, "MESSAGES", "MSG_SAME_PORT_AS_ALARM1", "COM Port in use by alarm device", sFolder, "General.ini");
             Module1.agv(ref m_sMsgSamePortAsAlarm2, "MESSAGES", "MSG_SAME_PORT_AS_ALARM2", "The camera's COM port is already in use by an alarm device.", sFolder, "General.ini");
             Module1.agv(ref m_sLabelMjpeg, "LABELS", "LB_MJPEG", "MJPEG", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgTooManyCameras, "MESSAGES", "MSG_TOO_MANY_CAMERAS", "The licence does not allow this many cameras.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgTooManyPtz, "MESSAGES", "MSG_TOO_MANY_PTZ", "The licence does not allow this many PTZ cameras.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgTooManyFixed, "MESSAGES", "MSG_TOO_MANY_FIXED", "The licence does not allow this many fixed cameras.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgTooManyRecord, "MESSAGES", "MSG_TOO_MANY_RECORD", "The licence does not allow this many recording cameras.", sFolder, "General.ini");
             generalDlg1.LoadOemSkin(new string(m_pInstalledPath));
         }
 
@@ -131,32 +127,12 @@ namespace ValroZo
             generalDlg1.SetCamConnectionTypeFixed(oSource.nSourceType);
             generalDlg1.SetCamera(oComm.nBrand, oComm.nModel, oComm.nProtocol, oComm.nBrand, oComm.nModel, oComm.nProtocol,
                 oComm.nBrand, oComm.nModel, oComm.nProtocol, oComm.nBrand, oComm.nModel, oComm.nProtocol);
-            generalDlg1.SetPtzMode(oComm.nPtzMode);
-            generalDlg1.SetLocalVideoSource(oSource.nInput);
-            generalDlg1.SetLocalVideoStandard(oSource.nVideoStandard);
-            generalDlg1.RtspUrl = new string(oSource.szUrl);
-            generalDlg1.RtspSubUrl = new string(oSource.szSubUrl);
-            generalDlg1.RtspUseSubStream = oSource.bUseSubStream != 0;
-            generalDlg1.SetNetServer(oSource.nNetServer);
-            generalDlg1.SetNetCamStreamProfile(oSource.nStreamProfile);
-            generalDlg1.SetNetCamSubStreamProfile(oSource.nSubStreamProfile);
-            generalDlg1.SetNetCamStreamID(oSource.nStreamID);
-            generalDlg1.SetNetServerStreamProfile(oSource.nNetServerStreamProfile);
-            generalDlg1.SetNetServerSubStreamProfile(oSource.nNetServerSubStreamProfile);
-            generalDlg1.SetNetServerStreamID(oSource.nNetServerStreamID);
+            FillSettings(generalDlg1, &oComm, &oSource);
             generalDlg1.ForceRtpOverTcp = oSource.bRtpOverTcp != 0;
-            generalDlg1.Port = oComm.nComPort;
-            generalDlg1.BaudRate = oComm.nBaudRate;
             generalDlg1.DataBits = oComm.nDataBits;
             generalDlg1.Parity = oComm.nParity;
             generalDlg1.StopBits = oComm.nStopBits;
             generalDlg1.FlowControl = oComm.nFlowControl;
-            generalDlg1.CameraID = oComm.nAddress;
-            generalDlg1.NetworkAddress = new string(oComm.szAddress);
-            generalDlg1.NetworkPort = oComm.nPort;
-            generalDlg1.NetworkDataPort = oComm.nDataPort;
-            generalDlg1.NetworkUsername = new string(oComm.szUserName);
-            generalDlg1.NetworkPassword = new string(oComm.szPassword);
             generalDlg1.SetAutoResetCheck(oComm.bAutoReset != 0);
             generalDlg1.SetAutoResetMode(oComm.nAutoResetMode);
             generalDlg1.SetAutoResetDailyHour(oComm.nAutoResetDailyHour);
@@ -181,9 +157,8 @@ namespace ValroZo
             Module1.CopyStringAnsi(pName, 256, generalDlg1.CameraName);
             Module1.ConfigServerSystemSetCameraDetails(m_pConfigTemp, m_nCamNo, pName, eCamType, (ECamLicense)generalDlg1.GetTrackingType(), bThermal, 0);
 
-            ReadVideoSource(&oSource);
+            ReadDialog(&oComm, &oSource);
             Module1.ConfigServerSystem_SetVideoSource(m_pConfigTemp, m_nCamNo, &oSource);
-            ReadCommunication(&oComm);
             Module1.ConfigServerSystem_SetCommunication(m_pConfigTemp, m_nCamNo, &oComm);
         }
 
@@ -196,64 +171,128 @@ namespace ValroZo
             stCfgFileCommunication oComm = new stCfgFileCommunication();
             stCfgFileVideoSource oSource = new stCfgFileVideoSource();
 
-            ReadCommunication(&oComm);
-            ReadVideoSource(&oSource);
+            ReadDialog(&oComm, &oSource);
             m_oDefaultCommunication = oComm;
             m_oDefaultVideoSource = oSource;
         }
 
         /// <summary>
-        /// The dialog's video source values into pSource; the rest of the record stays.
+        /// The dialog's values into pComm and pSource: those it shares with the wizard's camera
+        /// page, then its own. The rest of the records stays.
         /// </summary>
-        private void ReadVideoSource(stCfgFileVideoSource* pSource)
+        private void ReadDialog(stCfgFileCommunication* pComm, stCfgFileVideoSource* pSource)
+        {
+            ReadCommunication(generalDlg1, pComm);
+            ReadVideoSource(generalDlg1, pSource);
+            pSource->nSourceType = generalDlg1.GetConnectionTypeCurrent();
+            pSource->bRtpOverTcp = (byte)(generalDlg1.ForceRtpOverTcp ? 1 : 0);
+            pComm->nBrand = generalDlg1.GetBrandCurrent();
+            pComm->nModel = generalDlg1.GetModelCurrent();
+            pComm->nProtocol = generalDlg1.GetProtocolCurrent();
+            pComm->nPtzMode = generalDlg1.GetPtzModeEx();
+            pComm->nDataBits = generalDlg1.DataBits;
+            pComm->nParity = generalDlg1.Parity;
+            pComm->nStopBits = generalDlg1.StopBits;
+            pComm->nFlowControl = generalDlg1.FlowControl;
+            pComm->bAutoReset = (byte)(generalDlg1.GetAutoResetCheck() ? 1 : 0);
+            pComm->nAutoResetMode = generalDlg1.GetAutoResetMode();
+            pComm->nAutoResetDailyHour = generalDlg1.GetAutoResetDailyHour();
+            pComm->nAutoResetEveryHour = generalDlg1.GetAutoResetEveryHour();
+        }
+
+        //------------------------------------------------------------------------
+        // The camera settings of GeneralDlg and the wizard's camera page (ICameraSettingsDlg), filled
+        // and read by the General form and the wizard alike.
+
+        /// <summary>
+        /// The records' video source and communication values into the dialog, but for the
+        /// connection type and the brand, model and protocol, which each dialog sets in its own way.
+        /// </summary>
+        internal static void FillSettings(DialogInterface.ICameraSettingsDlg pDlg, stCfgFileCommunication* pComm, stCfgFileVideoSource* pSource)
+        {
+            pDlg.SetPtzMode(pComm->nPtzMode);
+            pDlg.SetLocalVideoSource(pSource->nInput);
+            pDlg.SetLocalVideoStandard(pSource->nVideoStandard);
+            pDlg.RtspUrl = new string(pSource->szUrl);
+            pDlg.RtspSubUrl = new string(pSource->szSubUrl);
+            pDlg.RtspUseSubStream = pSource->bUseSubStream != 0;
+            pDlg.SetNetServer(pSource->nNetServer);
+            pDlg.SetNetCamStreamProfile(pSource->nStreamProfile);
+            pDlg.SetNetCamSubStreamProfile(pSource->nSubStreamProfile);
+            pDlg.SetNetCamStreamID(pSource->nStreamID);
+            pDlg.SetNetServerStreamProfile(pSource->nNetServerStreamProfile);
+            pDlg.SetNetServerSubStreamProfile(pSource->nNetServerSubStreamProfile);
+            pDlg.SetNetServerStreamID(pSource->nNetServerStreamID);
+            pDlg.Port = pComm->nComPort;
+            pDlg.BaudRate = pComm->nBaudRate;
+            pDlg.CameraID = pComm->nAddress;
+            pDlg.NetworkAddress = new string(pComm->szAddress);
+            pDlg.NetworkPort = pComm->nPort;
+            pDlg.NetworkDataPort = pComm->nDataPort;
+            pDlg.NetworkUsername = new string(pComm->szUserName);
+            pDlg.NetworkPassword = new string(pComm->szPassword);
+        }
+
+        /// <summary>
+        /// The dialog's video source values into pSource, but for the connection type; the rest of
+        /// the record stays.
+        /// </summary>
+        internal static void ReadVideoSource(DialogInterface.ICameraSettingsDlg pDlg, stCfgFileVideoSource* pSource)
         {
             stCfgFileVideoSource oSource = *pSource;
 
-            oSource.nSourceType = generalDlg1.GetConnectionTypeCurrent();
-            oSource.nInput = generalDlg1.GetLocalVideoSource();
-            Module1.CopyStringAnsi(oSource.szUrl, 512, generalDlg1.RtspUrl);
-            Module1.CopyStringAnsi(oSource.szSubUrl, 512, generalDlg1.RtspSubUrl);
-            oSource.bUseSubStream = (byte)(generalDlg1.RtspUseSubStream ? 1 : 0);
-            oSource.nNetServer = generalDlg1.GetNetServer();
-            oSource.nStreamProfile = generalDlg1.GetNetCamStreamProfile();
-            oSource.nVideoStandard = generalDlg1.GetLocalVideoStandard();
-            oSource.nSubStreamProfile = generalDlg1.GetNetCamSubStreamProfile();
-            oSource.nStreamID = generalDlg1.GetNetCamStreamID();
-            oSource.nNetServerStreamProfile = generalDlg1.GetNetServerStreamProfile();
-            oSource.nNetServerSubStreamProfile = generalDlg1.GetNetServerSubStreamProfile();
-            oSource.nNetServerStreamID = generalDlg1.GetNetServerStreamID();
-            oSource.bRtpOverTcp = (byte)(generalDlg1.ForceRtpOverTcp ? 1 : 0);
+            oSource.nInput = pDlg.GetLocalVideoSource();
+            Module1.CopyStringAnsi(oSource.szUrl, 512, pDlg.RtspUrl);
+            Module1.CopyStringAnsi(oSource.szSubUrl, 512, pDlg.RtspSubUrl);
+            oSource.bUseSubStream = (byte)(pDlg.RtspUseSubStream ? 1 : 0);
+            oSource.nNetServer = pDlg.GetNetServer();
+            oSource.nStreamProfile = pDlg.GetNetCamStreamProfile();
+            oSource.nVideoStandard = pDlg.GetLocalVideoStandard();
+            oSource.nSubStreamProfile = pDlg.GetNetCamSubStreamProfile();
+            oSource.nStreamID = pDlg.GetNetCamStreamID();
+            oSource.nNetServerStreamProfile = pDlg.GetNetServerStreamProfile();
+            oSource.nNetServerSubStreamProfile = pDlg.GetNetServerSubStreamProfile();
+            oSource.nNetServerStreamID = pDlg.GetNetServerStreamID();
             *pSource = oSource;
         }
 
         /// <summary>
-        /// The dialog's communication values into pComm; the rest of the record stays.
+        /// The dialog's communication values into pComm, but for the brand, model, protocol and PTZ
+        /// mode; the rest of the record stays.
         /// </summary>
-        private void ReadCommunication(stCfgFileCommunication* pComm)
+        internal static void ReadCommunication(DialogInterface.ICameraSettingsDlg pDlg, stCfgFileCommunication* pComm)
         {
             stCfgFileCommunication oComm = *pComm;
 
-            oComm.nBrand = generalDlg1.GetBrandCurrent();
-            oComm.nModel = generalDlg1.GetModelCurrent();
-            oComm.nProtocol = generalDlg1.GetProtocolCurrent();
-            oComm.nPtzMode = generalDlg1.GetPtzModeEx();
-            oComm.nComPort = generalDlg1.Port;
-            oComm.nBaudRate = generalDlg1.BaudRate;
-            oComm.nDataBits = generalDlg1.DataBits;
-            oComm.nParity = generalDlg1.Parity;
-            oComm.nStopBits = generalDlg1.StopBits;
-            oComm.nFlowControl = generalDlg1.FlowControl;
-            oComm.nAddress = generalDlg1.CameraID;
-            Module1.CopyStringAnsi(oComm.szAddress, 256, generalDlg1.NetworkAddress);
-            oComm.nPort = generalDlg1.NetworkPort;
-            oComm.nDataPort = generalDlg1.NetworkDataPort;
-            Module1.CopyStringAnsi(oComm.szUserName, 256, generalDlg1.NetworkUsername);
-            Module1.CopyStringAnsi(oComm.szPassword, 256, generalDlg1.NetworkPassword);
-            oComm.bAutoReset = (byte)(generalDlg1.GetAutoResetCheck() ? 1 : 0);
-            oComm.nAutoResetMode = generalDlg1.GetAutoResetMode();
-            oComm.nAutoResetDailyHour = generalDlg1.GetAutoResetDailyHour();
-            oComm.nAutoResetEveryHour = generalDlg1.GetAutoResetEveryHour();
+            oComm.nComPort = pDlg.Port;
+            oComm.nBaudRate = pDlg.BaudRate;
+            oComm.nAddress = pDlg.CameraID;
+            Module1.CopyStringAnsi(oComm.szAddress, 256, pDlg.NetworkAddress);
+            oComm.nPort = pDlg.NetworkPort;
+            oComm.nDataPort = pDlg.NetworkDataPort;
+            Module1.CopyStringAnsi(oComm.szUserName, 256, pDlg.NetworkUsername);
+            Module1.CopyStringAnsi(oComm.szPassword, 256, pDlg.NetworkPassword);
             *pComm = oComm;
+        }
+
+        /// <summary>
+        /// The message of the first licence limit exceeded: PTZ, fixed, recording, else the camera
+        /// count (General.ini under sInstalledPath).
+        /// </summary>
+        internal static string TooManyMessage(string sInstalledPath, bool bTooManyPtz, bool bTooManyFixed, bool bTooManyRecord)
+        {
+            string sFolder = sInstalledPath + "\\Captions";
+            string sMsg = null;
+
+            if (bTooManyPtz == true)
+                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_PTZ", "The licence does not allow this many PTZ cameras.", sFolder, "General.ini");
+            else if (bTooManyFixed == true)
+                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_FIXED", "The licence does not allow this many fixed cameras.", sFolder, "General.ini");
+            else if (bTooManyRecord == true)
+                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_RECORD", "The licence does not allow this many recording cameras.", sFolder, "General.ini");
+            else
+                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_CAMERAS", "The licence does not allow this many cameras.", sFolder, "General.ini");
+            return sMsg;
         }
 
         /// <summary>
@@ -352,20 +391,12 @@ namespace ValroZo
         {
             CConfigServerValidator* pValidator = (CConfigServerValidator*)m_pConfigValidator;
             bool bTooManyPtz, bTooManyFixed, bTooManyRecord, bTooManyCameras;
-            string sMsg;
 
             SetLicenseLimits(pValidator);
             if (Module1.CheckLicenses(pValidator, m_pConfigTemp, &bTooManyPtz, &bTooManyFixed, &bTooManyRecord, &bTooManyCameras) == true)
                 return true;
 
-            sMsg = m_sMsgTooManyCameras;
-            if (bTooManyPtz == true)
-                sMsg = m_sMsgTooManyPtz;
-            else if (bTooManyFixed == true)
-                sMsg = m_sMsgTooManyFixed;
-            else if (bTooManyRecord == true)
-                sMsg = m_sMsgTooManyRecord;
-            generalDlg1.ShowMessageBox(m_sMsgSavingFailed1, sMsg, 2);
+            generalDlg1.ShowMessageBox(m_sMsgSavingFailed1, TooManyMessage(new string(m_pInstalledPath), bTooManyPtz, bTooManyFixed, bTooManyRecord), 2);
             return false;
         }
 
@@ -456,27 +487,31 @@ namespace ValroZo
                 generalDlg1.LockCamera(i, !(Module1.IsCameraAllowed(m_pUserPermissionManager, i)) == true);
         }
 
-        private void FillVideoFormats()
+        /// <summary>
+        /// The stream profiles and the RTSP and ONVIF protocols, of the General dialog and the
+        /// wizard's camera page alike.
+        /// </summary>
+        internal static void FillVideoFormats(DialogInterface.ICameraSettingsDlg pDlg, string sLabelMjpeg)
         {
             int i;
             string t;
 
-            generalDlg1.ClearStreamProfileList();
-            generalDlg1.AddStreamProfile(12, m_sLabelMjpeg);
-            generalDlg1.AddStreamProfile(14, m_sLabelMjpeg);
-            generalDlg1.AddStreamProfile(15, m_sLabelMjpeg);
+            pDlg.ClearStreamProfileList();
+            pDlg.AddStreamProfile(12, sLabelMjpeg);
+            pDlg.AddStreamProfile(14, sLabelMjpeg);
+            pDlg.AddStreamProfile(15, sLabelMjpeg);
             // Adds sixteen ONVIF profile entries named "#01" to "#16", the same 16 slots that
             // OnStreamProfilesReceived fills in.
             for (i = 1; i <= 16; i++)
             {
                 t = "#" + i.ToString("d2");
-                generalDlg1.AddStreamProfile(23, t);
+                pDlg.AddStreamProfile(23, t);
             }
 
-            generalDlg1.SetProtocolSupportStreamID(23, false);
-            generalDlg1.SetRtspProtocolId(21);
-            generalDlg1.SetOnvifProtocolId(23);
-            generalDlg1.SetProtocolSupportStreamID(21, false);
+            pDlg.SetProtocolSupportStreamID(23, false);
+            pDlg.SetRtspProtocolId(21);
+            pDlg.SetOnvifProtocolId(23);
+            pDlg.SetProtocolSupportStreamID(21, false);
 
         }
 

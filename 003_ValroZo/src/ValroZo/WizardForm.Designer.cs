@@ -35,6 +35,7 @@ namespace ValroZo
 			this.wizardPanelCamera1.Size = new Size(958, 619);
 			this.wizardPanelCamera1.TabIndex = 0;
 			this.wizardPanelCamera1.ButtonCamera += new GarneNix.SimpleEventHandler(this.wizardPanel_ButtonCamera);
+			this.wizardPanelCamera1.ButtonConnectCamera += new System.EventHandler(this.wizardPanelCamera1_ButtonConnectCamera);
 			// 
 			// wizardPanelHomePos1
 			// 

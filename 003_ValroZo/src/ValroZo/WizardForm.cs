@@ -15,10 +15,12 @@ namespace ValroZo
 		private int m_nCamNo;
 		private stCfgFileWizardSystem* m_pWizardSystem;
 		private stCfgFileWizardCamera* m_pWizardCameraArray;
+		private stCfgFileCommunication* m_pCommArray;
+		private stCfgFileVideoSource* m_pSourceArray;
 		private string[] m_sHomeNameArray;
 		private stDrivesInfo* m_pDrivesInfo;
 		private CVstLiveViewer* m_pLiveViewer;
-		private string m_sMsgTooManyCameras, m_sMsgTooManyPtz, m_sMsgTooManyFixed, m_sMsgTooManyRecord;
+		private string m_sLabelMjpeg;
 
 		////////////////////////////////////////////////////////////////////////
 		public WizardForm()
@@ -32,6 +34,8 @@ namespace ValroZo
 
 			m_pWizardSystem = (stCfgFileWizardSystem*)Module1.AllocateZeroed(sizeof(stCfgFileWizardSystem));
 			m_pWizardCameraArray = (stCfgFileWizardCamera*)Module1.AllocateZeroed(32 * sizeof(stCfgFileWizardCamera));
+			m_pCommArray = (stCfgFileCommunication*)Module1.AllocateZeroed(32 * sizeof(stCfgFileCommunication));
+			m_pSourceArray = (stCfgFileVideoSource*)Module1.AllocateZeroed(32 * sizeof(stCfgFileVideoSource));
 			m_sHomeNameArray = new string[32];
 			m_pDrivesInfo = (stDrivesInfo*)Module1.AllocateZeroed(sizeof(stDrivesInfo));
 			m_pLiveViewer = Module1.CreateLiveViewer();
@@ -42,12 +46,17 @@ namespace ValroZo
 		{
 			if (m_pWizardSystem != null)
 			{
+				Module1.Close(m_pLiveViewer);
 				Marshal.FreeHGlobal((IntPtr)m_pWizardSystem);
 				Marshal.FreeHGlobal((IntPtr)m_pWizardCameraArray);
+				Marshal.FreeHGlobal((IntPtr)m_pCommArray);
+				Marshal.FreeHGlobal((IntPtr)m_pSourceArray);
 				Marshal.FreeHGlobal((IntPtr)m_pDrivesInfo);
 				Marshal.FreeHGlobal((IntPtr)m_pLiveViewer);
 				m_pWizardSystem = null;
 				m_pWizardCameraArray = null;
+				m_pCommArray = null;
+				m_pSourceArray = null;
 				m_pDrivesInfo = null;
 				m_pLiveViewer = null;
 			}
@@ -63,11 +72,8 @@ namespace ValroZo
 
 			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Setup Wizard", sPath + "\\Captions", "Wizard.ini");
 			Text = sTitle;
-			// The General form's licence messages.
-			Module1.agv(ref m_sMsgTooManyCameras, "MESSAGES", "MSG_TOO_MANY_CAMERAS", "The licence does not allow this many cameras.", sPath + "\\Captions", "General.ini");
-			Module1.agv(ref m_sMsgTooManyPtz, "MESSAGES", "MSG_TOO_MANY_PTZ", "The licence does not allow this many PTZ cameras.", sPath + "\\Captions", "General.ini");
-			Module1.agv(ref m_sMsgTooManyFixed, "MESSAGES", "MSG_TOO_MANY_FIXED", "The licence does not allow this many fixed cameras.", sPath + "\\Captions", "General.ini");
-			Module1.agv(ref m_sMsgTooManyRecord, "MESSAGES", "MSG_TOO_MANY_RECORD", "The licence does not allow this many recording cameras.", sPath + "\\Captions", "General.ini");
+			// The General form's stream profile label.
+			Module1.agv(ref m_sLabelMjpeg, "LABELS", "LB_MJPEG", "MJPEG", sPath + "\\Captions", "General.ini");
 			if (oIniFile.SetNewPathAndFileName(sPath, "\\Captions\\", "Wizard.ini"))
 			{
 				oIniFile.LoadOemStringsFromTag(Controls);
@@ -78,12 +84,16 @@ namespace ValroZo
 		}
 
 		////////////////////////////////////////////////////////////////////////
-		// The wizard records start from the server's cameras; the home preset name and the record
-		// mode from the panels' defaults. The server details give the licence check its camera count.
+		// The wizard records start from the server's cameras, with their communication and video
+		// source records (else the camera page's first values, read once its own Load has filled its
+		// lists); the home preset name and the record mode from the panels' defaults. The server
+		// details give the licence check its camera count.
 		protected override EErr OnFormOpened(EErr nConnectionResult)
 		{
 			stCfgFileDvrSettings oDvrSettings;
 			stCfgFileRecordingDrives oDrives = new stCfgFileRecordingDrives();
+			stCfgFileCommunication oDefaultComm = new stCfgFileCommunication();
+			stCfgFileVideoSource oDefaultSource = new stCfgFileVideoSource();
 			stRecordingAvailableDates oDates;
 			bool bThermal;
 			int i;
@@ -99,12 +109,19 @@ namespace ValroZo
 			}
 
 			m_nCamCount = Math.Min(m_nCamCount, 32);
+			ShowStep(STEP_CAMERA);
+			GeneralForm.FillVideoFormats(wizardPanelCamera1, m_sLabelMjpeg);
+			ReadCameraPage(&oDefaultComm, &oDefaultSource);
 			wizardPanelCamera1.SelectCameraCount(m_nCamCount, 0);
 			wizardPanelHomePos1.SelectCameraCount(m_nCamCount, 0);
 			for (i = 0; i < m_nCamCount; i++)
 			{
 				stCfgFileWizardCamera* pCamera = m_pWizardCameraArray + i;
 				Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, i, pCamera->szName, 256, &pCamera->eCamType, &pCamera->eCamLicense, &bThermal, 0);
+				if (Module1.ConfigServerSystem_GetCommunication(m_pConfigTemp, i, m_pCommArray + i) == false)
+					m_pCommArray[i] = oDefaultComm;
+				if (Module1.ConfigServerSystem_GetVideoSource(m_pConfigTemp, i, m_pSourceArray + i) == false)
+					m_pSourceArray[i] = oDefaultSource;
 				pCamera->nRecordMode = wizardPanelRecord1.GetEnableMode();
 				m_sHomeNameArray[i] = wizardPanelHomePos1.HomePosition;
 				wizardPanelCamera1.SetCameraType(i, (int)pCamera->eCamType);
@@ -125,7 +142,6 @@ namespace ValroZo
 			}
 
 			EnterCamera(0);
-			ShowStep(STEP_CAMERA);
 			return nConnectionResult;
 		}
 
@@ -139,6 +155,9 @@ namespace ValroZo
 			wizardPanelCamera1.CameraName = new string(pCamera->szName);
 			wizardPanelCamera1.SetCameraType(Math.Min((int)pCamera->eCamType, 2), false);
 			wizardPanelCamera1.SetTrackingType((int)pCamera->eCamLicense);
+			wizardPanelCamera1.CamConnectionType = m_pSourceArray[nCamNo].nSourceType;
+			wizardPanelCamera1.SetCamera(m_pCommArray[nCamNo].nBrand, m_pCommArray[nCamNo].nModel, m_pCommArray[nCamNo].nProtocol);
+			GeneralForm.FillSettings(wizardPanelCamera1, m_pCommArray + nCamNo, m_pSourceArray + nCamNo);
 			wizardPanelHomePos1.SelectCamera(nCamNo);
 			wizardPanelHomePos1.HomePosition = m_sHomeNameArray[nCamNo];
 		}
@@ -152,8 +171,23 @@ namespace ValroZo
 			Module1.CopyStringAnsi(pCamera->szName, 256u, wizardPanelCamera1.CameraName);
 			pCamera->eCamType = (ECamType)wizardPanelCamera1.GetCameraType(ref bThermal);
 			pCamera->eCamLicense = (ECamLicense)wizardPanelCamera1.GetTrackingType();
+			ReadCameraPage(m_pCommArray + m_nCamNo, m_pSourceArray + m_nCamNo);
 			m_sHomeNameArray[m_nCamNo] = wizardPanelHomePos1.HomePosition;
 			wizardPanelHomePos1.SetCameraType(m_nCamNo, (int)pCamera->eCamType);
+		}
+
+		////////////////////////////////////////////////////////////////////////
+		// The camera page's values into pComm and pSource, as the General form reads its dialog; the
+		// rest of the records stays.
+		private void ReadCameraPage(stCfgFileCommunication* pComm, stCfgFileVideoSource* pSource)
+		{
+			GeneralForm.ReadCommunication(wizardPanelCamera1, pComm);
+			GeneralForm.ReadVideoSource(wizardPanelCamera1, pSource);
+			pSource->nSourceType = wizardPanelCamera1.CamConnectionType;
+			pComm->nBrand = wizardPanelCamera1.GetBrand();
+			pComm->nModel = wizardPanelCamera1.GetModel();
+			pComm->nProtocol = wizardPanelCamera1.GetProtocol();
+			pComm->nPtzMode = wizardPanelCamera1.GetPtzMode();
 		}
 
 		////////////////////////////////////////////////////////////////////////
@@ -199,16 +233,29 @@ namespace ValroZo
 		}
 
 		////////////////////////////////////////////////////////////////////////
+		// The page's settings are kept, and the live view is opened again on the camera at the page's
+		// address, port and user, as the General form's view follows its dialog.
+		private void wizardPanelCamera1_ButtonConnectCamera(object sender, EventArgs e)
+		{
+			stCfgFileCommunication* pComm = m_pCommArray + m_nCamNo;
+
+			LeaveCamera();
+			Module1.Close(m_pLiveViewer);
+			Module1.SetConnectionInfo(m_pLiveViewer, m_eNetworkType, pComm->szAddress, pComm->nPort, m_nCamNo, pComm->szUserName, pComm->szPassword, m_eRtspTunneling);
+			Module1.Open(m_pLiveViewer);
+		}
+
+		////////////////////////////////////////////////////////////////////////
 		private void BtnCancel_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
 		{
 			Close();
 		}
 
 		////////////////////////////////////////////////////////////////////////
-		// The home position of a PTZ camera is where the camera stands now, kept as its first
-		// preset under the name given; the recording drives follow the new configuration. The
-		// cameras go through the General form's licence check: when refused, nothing is saved and
-		// the wizard stays open.
+		// Each new camera gets the camera page's communication and video source records. The home
+		// position of a PTZ camera is where the camera stands now, kept as its first preset under
+		// the name given; the recording drives follow the new configuration. The cameras go through
+		// the General form's licence check: when refused, nothing is saved and the wizard stays open.
 		private void BtnFinish_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
 		{
 			stCfgFileRecordingDrives oDrives = new stCfgFileRecordingDrives();
@@ -238,7 +285,7 @@ namespace ValroZo
 			SetLicenseLimits(&oValidator);
 			if (Module1.CheckLicenses(&oValidator, m_pConfigTemp, &bTooManyPtz, &bTooManyFixed, &bTooManyRecord, &bTooManyCameras) == false)
 			{
-				ShowMessageBox(m_sMsgSavingFailed1, bTooManyPtz ? m_sMsgTooManyPtz : bTooManyFixed ? m_sMsgTooManyFixed : bTooManyRecord ? m_sMsgTooManyRecord : m_sMsgTooManyCameras, 2);
+				ShowMessageBox(m_sMsgSavingFailed1, GeneralForm.TooManyMessage(new string(m_pInstalledPath), bTooManyPtz, bTooManyFixed, bTooManyRecord), 2);
 				HideWaitCursor();
 				return;
 			}
@@ -246,6 +293,8 @@ namespace ValroZo
 			for (i = 0; i < m_nCamCount; i++)
 			{
 				stCfgFileWizardCamera* pCamera = m_pWizardCameraArray + i;
+				Module1.ConfigServerSystem_SetCommunication(m_pConfigTemp, i, m_pCommArray + i);
+				Module1.ConfigServerSystem_SetVideoSource(m_pConfigTemp, i, m_pSourceArray + i);
 				if (pCamera->eCamType == ECamType.CAM_TYPE_PTZ)
 				{
 					oPreset = new stCfgFilePreset();
