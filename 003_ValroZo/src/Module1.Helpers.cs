@@ -27,12 +27,16 @@ unsafe partial class Module1
     }
 
     /// <summary> Sets the record size of the list. </summary>
-    internal static void bsr(CLinkedList* l, int nElemSize) { ListOf(l); l->m_nElemSize = nElemSize; }
+    internal static void bsr(CLinkedList* l, int nElemSize)
+    {
+        ListOf(l);
+        l->m_nElemSize = nElemSize;
+    }
 
     /// <summary> Appends a copy of the record at p. </summary>
     internal static void bsu(CLinkedList* l, void* p)
     {
-        var a = new byte[l->m_nElemSize];
+        byte[] a = new byte[l->m_nElemSize];
         Marshal.Copy((IntPtr)p, a, 0, a.Length);
         ListOf(l).Add(a);
     }
@@ -68,7 +72,9 @@ unsafe partial class Module1
     {
         List<byte[]> o = ListOf(l);
         if (nIndex1 < 0 || nIndex2 < 0 || nIndex1 >= o.Count || nIndex2 >= o.Count) return;
-        byte[] a = o[nIndex1]; o[nIndex1] = o[nIndex2]; o[nIndex2] = a;
+        byte[] a = o[nIndex1];
+        o[nIndex1] = o[nIndex2];
+        o[nIndex2] = a;
     }
 
     //-----------------------------------------------------------------------
@@ -114,8 +120,13 @@ unsafe partial class Module1
         for (int i = 0; i < 40; i++) p[i] = 0;
         System.Drawing.Rectangle r = Control.FromHandle((IntPtr)hWnd)?.ClientRectangle ?? System.Drawing.Rectangle.Empty;
         *(int*)p = 1;
-        *(int*)(p + 4) = r.Left; *(int*)(p + 8) = r.Top; *(int*)(p + 12) = r.Right; *(int*)(p + 16) = r.Bottom;
-        p[20] = bKeepRatio ? (byte)1 : (byte)0; p[21] = 1; p[22] = bEnableTextOverlay ? (byte)1 : (byte)0;
+        *(int*)(p + 4) = r.Left;
+        *(int*)(p + 8) = r.Top;
+        *(int*)(p + 12) = r.Right;
+        *(int*)(p + 16) = r.Bottom;
+        p[20] = bKeepRatio ? (byte)1 : (byte)0;
+        p[21] = 1;
+        p[22] = bEnableTextOverlay ? (byte)1 : (byte)0;
         *(int*)(p + 24) = (int)GetTickCount();
         *(int*)(p + 28) = VVDSCreateWindow(0, hWnd, 0, 0, r.Width, r.Height);
         *(int*)(p + 36) = (int)hWnd;
@@ -151,11 +162,36 @@ unsafe partial class Module1
 
     //-----------------------------------------------------------------------
     // Wrapper objects: 12 zeroed bytes, loaded flag set, and a new instance of the library behind them.
-    internal static CConfigServerSystem* CreateConfigServerSystem() { var p = (CConfigServerSystem*)AllocateZeroed(12); p->m_bLoaded = 1; p->m_nIndex = Vcss.Create(); return p; }
-    internal static CVstSystemConnectionWrapper* CreateSystemConnection() { var p = (CVstSystemConnectionWrapper*)AllocateZeroed(12); p->m_bLoaded = 1; p->m_nIndex = Server.Create(); return p; }
-    internal static CVstLiveViewer* CreateLiveViewer() { var p = (CVstLiveViewer*)AllocateZeroed(12); p->m_bLoaded = 1; p->m_nIndex = Viewer.Create(); return p; }
-    internal static CVideoDisplaySystem* CreateVideoDisplaySystem() { var p = (CVideoDisplaySystem*)AllocateZeroed(12); p->m_bLoaded = 1; return p; }
-    internal static CVstJoystickWrapper* CreateJoystick() { var p = (CVstJoystickWrapper*)AllocateZeroed(12); p->m_bLoaded = 1; return p; }
+    internal static CConfigServerSystem* CreateConfigServerSystem()
+    {
+        CConfigServerSystem* p = (CConfigServerSystem*)AllocateZeroed(12);
+        p->m_bLoaded = 1;
+        p->m_nIndex = Vcss.Create();
+        return p;
+    }
+
+    internal static CVstSystemConnectionWrapper* CreateSystemConnection()
+    {
+        CVstSystemConnectionWrapper* p = (CVstSystemConnectionWrapper*)AllocateZeroed(12);
+        p->m_bLoaded = 1;
+        p->m_nIndex = Server.Create();
+        return p;
+    }
+
+    internal static CVstLiveViewer* CreateLiveViewer()
+    {
+        CVstLiveViewer* p = (CVstLiveViewer*)AllocateZeroed(12);
+        p->m_bLoaded = 1;
+        p->m_nIndex = Viewer.Create();
+        return p;
+    }
+
+    internal static CVstJoystickWrapper* CreateJoystick()
+    {
+        CVstJoystickWrapper* p = (CVstJoystickWrapper*)AllocateZeroed(12);
+        p->m_bLoaded = 1;
+        return p;
+    }
 
     //-----------------------------------------------------------------------
     // Config access and transfer on the connection.
@@ -207,7 +243,9 @@ unsafe partial class Module1
             {
                 if (x - x1 >= nThickness && x2 - x >= nThickness && y - y1 >= nThickness && y2 - y >= nThickness) continue;
                 byte* p = pFrame + (y * nWidth + x) * 3;
-                p[0] = c[2]; p[1] = c[1]; p[2] = c[0];
+                p[0] = c[2];
+                p[1] = c[1];
+                p[2] = c[0];
             }
     }
 
@@ -226,7 +264,12 @@ unsafe partial class Module1
     internal static void _invalid_parameter_noinfo_noreturn() => throw new ArgumentException();
 
     /// <summary> A list's head node, linked to itself. </summary>
-    internal static int bfh(std.hu* e, int pNext, int pPrev) { int* p = (int*)AllocateZeroed(24); p[0] = p[1] = (int)p; return (int)p; }
+    internal static int bfh(std.hu* e, int pNext, int pPrev)
+    {
+        int* p = (int*)AllocateZeroed(24);
+        p[0] = p[1] = (int)p;
+        return (int)p;
+    }
 
     // Stream buffer pointers: begin at +8, current at +16.
     internal static sbyte* bur(std.al* e) => *(sbyte**)((byte*)e + 8);
@@ -239,12 +282,26 @@ unsafe partial class Module1
     internal static float arj(cl* e) => (float)Math.Sqrt(*(float*)((byte*)e + 4) * *(float*)((byte*)e + 4) + *(float*)((byte*)e + 8) * *(float*)((byte*)e + 8));
 
     // Polygon: points (cf: x at +4, y at +8) in the list at +4; +24 and +44 hold no built data here.
-    internal static void auh(std.cr* e, cf* oP) { if (((CLinkedList*)e)->m_nElemSize == 0) bsr((CLinkedList*)e, sizeof(cf)); bsu((CLinkedList*)e, oP); }
+    internal static void auh(std.cr* e, cf* oP)
+    {
+        if (((CLinkedList*)e)->m_nElemSize == 0)
+            bsr((CLinkedList*)e, sizeof(cf));
+        bsu((CLinkedList*)e, oP);
+    }
     internal static void auq(std.cr* e) => btj((CLinkedList*)e);
     internal static void auo(std.cq* e) { }
     internal static void auu(std.cs* e) { }
-    internal static bool bef(std.cr* pPoints, std.cq* e1, std.cs* e2, bool* bConvex) { *bConvex = false; return bsv((CLinkedList*)pPoints) >= 3; }
-    internal static void bea(hn* e, int nNodeIndex) { btl((CLinkedList*)((byte*)e + 4), nNodeIndex); ((byte*)e)[65] = 0; }
+    internal static bool bef(std.cr* pPoints, std.cq* e1, std.cs* e2, bool* bConvex)
+    {
+        *bConvex = false;
+        return bsv((CLinkedList*)pPoints) >= 3;
+    }
+
+    internal static void bea(hn* e, int nNodeIndex)
+    {
+        btl((CLinkedList*)((byte*)e + 4), nNodeIndex);
+        ((byte*)e)[65] = 0;
+    }
 
     /// <summary> Whether oP lies inside the built polygon (even-odd rule). </summary>
     internal static bool bec(hn* e, cf* oP)
@@ -256,7 +313,8 @@ unsafe partial class Module1
         bool bInside = false;
         for (int i = 0, n = bsv(l); i < n; i++)
         {
-            bsw(l, i, &a); bsw(l, (i + 1) % n, &b);
+            bsw(l, i, &a);
+            bsw(l, (i + 1) % n, &b);
             float x1 = *(float*)((byte*)&a + 4), y1 = *(float*)((byte*)&a + 8), x2 = *(float*)((byte*)&b + 4), y2 = *(float*)((byte*)&b + 8);
             if ((y1 > y) != (y2 > y) && x < x1 + (y - y1) * (x2 - x1) / (y2 - y1)) bInside = !bInside;
         }
@@ -275,7 +333,12 @@ unsafe partial class Module1
         *(float*)(d + 40) = len > 0 ? dx / len : 0;
     }
 
-    internal static void bjf(cf* a, cf* b) { cf t = *a; *a = *b; *b = t; }
+    internal static void bjf(cf* a, cf* b)
+    {
+        cf t = *a;
+        *a = *b;
+        *b = t;
+    }
 
     /// <summary>
     /// Counts the licensed cameras of the configuration by kind for CheckLicenses: a recording licence (1)
@@ -289,7 +352,9 @@ unsafe partial class Module1
         v[7] = ConfigServerSystemGetCameraCount(pConfig);
         for (int i = 0; i < v[7]; i++)
         {
-            ECamType eType; ECamLicense eLicense; bool bThermal;
+            ECamType eType;
+            ECamLicense eLicense;
+            bool bThermal;
             ConfigServerSystemGetCameraDetails(pConfig, i, null, 0, &eType, &eLicense, &bThermal, 0);
             if (eLicense == ECamLicense.CAM_LICENSE_STANDARD) v[6]++;
             else if (eLicense != ECamLicense.CAM_LICENSE_NONE && eType == ECamType.CAM_TYPE_PTZ) v[4]++;
@@ -300,8 +365,8 @@ unsafe partial class Module1
     /// <summary> Writes the friendly name of alarm pin nPinNo into the settings, cut to 8 characters for a short name. </summary>
     static void SetAlarmSettingsCore(CConfigServerSystem* system, bool bUseShortName, stCfgFileAlarmSettings* pAlarmSettings, int nPinNo, sbyte* pFriendlyName, int nDim, bool bShortName)
     {
-        if (nPinNo < 0 || nPinNo >= 32) return;
-        strcpy_s(pAlarmSettings->szInputName + nPinNo * 64, bUseShortName && bShortName ? 9u : 64u, pFriendlyName);
+        if (nPinNo < 0 || nPinNo >= stCfgFileAlarmSettings.PIN_COUNT) return;
+        strcpy_s(pAlarmSettings->szInputName + nPinNo * stCfgFileAlarmSettings.NAME_SIZE, bUseShortName && bShortName ? 9u : stCfgFileAlarmSettings.NAME_SIZE, pFriendlyName);
     }
 
     /// <summary> Interlaced sources (as wide as at least twice their height) show every other line. </summary>
@@ -349,7 +414,9 @@ unsafe partial class Module1
             {
                 int c = pYV12[y * nWidth + x] - 16, i = (y / 2) * (nWidth / 2) + x / 2, u = pU[i] - 128, v = pV[i] - 128;
                 byte* p = pRgb + ((nHeight - 1 - y) * nWidth + x) * 3;
-                p[0] = Clamp(c + 2.018 * u); p[1] = Clamp(c - 0.391 * u - 0.813 * v); p[2] = Clamp(c + 1.596 * v);
+                p[0] = Clamp(c + 2.018 * u);
+                p[1] = Clamp(c - 0.391 * u - 0.813 * v);
+                p[2] = Clamp(c + 1.596 * v);
             }
     }
 

@@ -288,7 +288,7 @@ namespace DorrezoDialogSystemV364
             nConnectionResult = Module1.RequestServerInfo(m_pSystemConnection, m_pServerInfo);
             if (nConnectionResult != EErr.VSTERR_NONE)
             {
-                // On each early failure after the link is up, aph is called directly rather than
+                // On each early failure after the link is up, Close is called directly rather than
                 // CloseConnection, because m_bConnectionOpened is still false here and
                 // CloseConnection would skip the teardown.
                 Module1.Close(m_pSystemConnection);
@@ -322,7 +322,7 @@ namespace DorrezoDialogSystemV364
                 Module1.Close(m_pSystemConnection);
                 return nConnectionResult;
             }
-            // Set only after access is granted, so CloseConnection calls aqf and aph exactly once
+            // Set only after access is granted, so CloseConnection calls aqf and Close exactly once
             // for an open session and nothing for a half-open one.
             m_bConnectionOpened = true;
 

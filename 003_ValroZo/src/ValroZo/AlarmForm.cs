@@ -34,7 +34,7 @@ namespace ValroZo
 
         // Pins, names and the system rule of the alarm settings; the alarm record (one per pattern) holds the
         // inputs and the fixed rules; the variable grid's zone types 0 and 1 are the store's 1 and 2.
-        private const int ALARM_PIN_COUNT = 64, ALARM_NAME_SIZE = 32, ALARM_FIXED_COUNT = 8, ALARM_INPUT_OFFSET = 264, ALARM_RULE_OFFSET = 1032;
+        private const int ALARM_PIN_COUNT = stCfgFileAlarmSettings.PIN_COUNT, ALARM_NAME_SIZE = stCfgFileAlarmSettings.NAME_SIZE, ALARM_FIXED_COUNT = 8, ALARM_INPUT_OFFSET = 264, ALARM_RULE_OFFSET = 1032;
 
         private unsafe void FillGUI()
         {
@@ -188,7 +188,7 @@ namespace ValroZo
 
         /// <summary>
         /// Applies the permission manager's camera mapping to m_nCamNo, locks cameras with no
-        /// access, and trims the visible count to the last camera that bbq accepts. If none is
+        /// access, and trims the visible count to the last camera that IsCameraEnabled accepts. If none is
         /// accepted, the count becomes 1.
         /// </summary>
         private unsafe void LockUnavailableCameras()

@@ -1,6 +1,7 @@
 namespace ValroZo;
 
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.ExceptionServices;
@@ -1075,17 +1076,19 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         byte* pRecord = stackalloc byte[sizeof(stCfgFileMotionZonePattern)];
         CLinkedList* pList = (CLinkedList*)AllocateZeroed(sizeof(CLinkedList));
         bsr(pList, nSize);
-        var oZonesByName = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<(stCfgFileZone, stCfgFileZonePoint[])>>();
+        Dictionary<string, List<stCfgFileZone>> oZonesByName = new Dictionary<string, List<stCfgFileZone>>();
+        Dictionary<string, List<stCfgFileZonePoint[]>> oPointsByName = new Dictionary<string, List<stCfgFileZonePoint[]>>();
         int nCount = ConfigServerSystem_GetZonePatternCount(m_pConfigTemp, nType, m_nCamNo);
         for (int i = 0; i < nCount; i++)
         {
             ConfigServerSystem_GetZonePattern(m_pConfigTemp, nType, m_nCamNo, i, (stCfgFileZonePattern*)pRecord, (stCfgFileMotionZonePattern*)pRecord);
             bsu(pList, pRecord);
-            var oZones = new System.Collections.Generic.List<(stCfgFileZone, stCfgFileZonePoint[])>();
+            List<stCfgFileZone> oZones = new List<stCfgFileZone>();
+            List<stCfgFileZonePoint[]> oPoints = new List<stCfgFileZonePoint[]>();
             stCfgFileZone oZone;
             for (int j = 0; GetZone(m_pConfigTemp, nType, m_nCamNo, i, eCamType, eLicense, j, &oZone, 0); j++)
             {
-                var aPoints = new stCfgFileZonePoint[GetZonePointCount(m_pConfigTemp, nType, m_nCamNo, i, eCamType, j)];
+                stCfgFileZonePoint[] aPoints = new stCfgFileZonePoint[GetZonePointCount(m_pConfigTemp, nType, m_nCamNo, i, eCamType, j)];
                 for (int k = 0; k < aPoints.Length; k++)
                 {
                     fixed (stCfgFileZonePoint* pPoint = &aPoints[k])
@@ -1094,10 +1097,12 @@ public partial class ZoneForm : CDorrezoConfigCamForm
                     }
                 }
 
-                oZones.Add((oZone, aPoints));
+                oZones.Add(oZone);
+                oPoints.Add(aPoints);
             }
 
             oZonesByName[new string((sbyte*)pRecord)] = oZones;
+            oPointsByName[new string((sbyte*)pRecord)] = oPoints;
         }
 
         PatternForm oForm = new PatternForm();
@@ -1115,16 +1120,17 @@ public partial class ZoneForm : CDorrezoConfigCamForm
             for (int i = 0; bsw(pModified, i, pRecord); i++)
             {
                 ConfigServerSystem_AddZonePattern(m_pConfigTemp, nType, m_nCamNo, (stCfgFileZonePattern*)pRecord, (stCfgFileMotionZonePattern*)pRecord);
-                if (!oZonesByName.TryGetValue(new string((sbyte*)pRecord), out var oZones))
+                List<stCfgFileZone> oZones;
+                if (!oZonesByName.TryGetValue(new string((sbyte*)pRecord), out oZones))
                 {
                     continue;
                 }
 
                 for (int j = 0; j < oZones.Count; j++)
                 {
-                    stCfgFileZone oZone = oZones[j].Item1;
+                    stCfgFileZone oZone = oZones[j];
                     ConfigServerSystem_AddZone(m_pConfigTemp, nType, m_nCamNo, i, eCamType, eLicense, &oZone, 0);
-                    foreach (stCfgFileZonePoint oPoint in oZones[j].Item2)
+                    foreach (stCfgFileZonePoint oPoint in oPointsByName[new string((sbyte*)pRecord)][j])
                     {
                         stCfgFileZonePoint oCopy = oPoint;
                         AddZonePoint(m_pConfigTemp, nType, m_nCamNo, i, eCamType, j, &oCopy);
