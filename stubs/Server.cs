@@ -14,7 +14,7 @@ namespace Stubs
     public static unsafe class Server
     {
         // Error codes as the project's EErr numbers them.
-        public const int ERR_NONE = 0, ERR_OTHER_CLIENT = 3, ERR_PROTOCOL = 8, ERR_NOTCONNECTED = 9, ERR_LICENSE_REFUSED = 11;
+        public const int ERR_NONE = 0, ERR_OTHER_CLIENT = 3, ERR_TIMEOUT = 7, ERR_PROTOCOL = 8, ERR_NOTCONNECTED = 9, ERR_LICENSE_REFUSED = 11;
         static string Version
         {
             get { string s = Environment.GetEnvironmentVariable("VALROZO_SERVER_VERSION"); return string.IsNullOrEmpty(s) ? "3.6.4" : s; }
@@ -89,7 +89,14 @@ namespace Stubs
             c.m_sAddress = new string(pAddress); c.m_nPort = nPort; c.m_sUser = new string(pUsername);
         }
 
-        public static int Open(int h) { EnsureServer(); C(h).m_bOpen = true; return ERR_NONE; }
+        /// <summary> A server folder that cannot be reached (or made) answers as a server that does not: VSTERR_TIMEOUT. </summary>
+        public static int Open(int h)
+        {
+            try { EnsureServer(); }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) { return ERR_TIMEOUT; }
+            C(h).m_bOpen = true;
+            return ERR_NONE;
+        }
 
         public static void Close(int h) { ReleaseAccess(h); C(h).m_bOpen = false; }
 
@@ -117,14 +124,13 @@ namespace Stubs
 
         public static void ReleaseAccess(int h) { if (HasAccess(h)) File.Delete(LockFile); }
 
-        /// <summary> Copies the server's configuration to a temporary file (see GetConfigFileName); 0 on success. </summary>
+        /// <summary> Copies the server's configuration to a temporary file (see GetConfigFileName); 0 on success, VSTERR_TIMEOUT when it cannot be read. </summary>
         public static int ReceiveConfig(int h)
         {
             Conn c = C(h);
             if (!c.m_bOpen) return ERR_NOTCONNECTED;
-            EnsureServer();
-            c.m_sTempFile = Path.GetTempFileName();
-            File.Copy(ConfigFile, c.m_sTempFile, true);
+            try { EnsureServer(); c.m_sTempFile = Path.GetTempFileName(); File.Copy(ConfigFile, c.m_sTempFile, true); }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) { return ERR_TIMEOUT; }
             return ERR_NONE;
         }
 
@@ -190,9 +196,9 @@ namespace Stubs
             return ERR_NONE;
         }
 
-        public static int RequestTestEmail(int h, sbyte* pSubject, short* nSmtpErrorCode)
+        public static int RequestTestEmail(int h, sbyte* pServer, int nPort, sbyte* pFrom, sbyte* pTo, sbyte* pSubject, short* nSmtpErrorCode)
         {
-            Log("test e-mail: " + new string(pSubject));
+            Log("test e-mail: server " + new string(pServer) + ":" + nPort + ", from " + new string(pFrom) + ", to " + new string(pTo) + ", subject " + new string(pSubject));
             if (nSmtpErrorCode != null) *nSmtpErrorCode = 0;
             return ERR_NONE;
         }

@@ -97,7 +97,7 @@ namespace Tests
                 return true;
             }));
 
-            string sName = null;
+            string sName = null, sHeader = null;
             float fPan = 0, fTilt = 0;
             int nTicks = 0;
             Start(new[] { "Preset", "1" }, f =>
@@ -105,6 +105,7 @@ namespace Tests
                 PresetDlg oDlg = Filled<PresetDlg>(f);
                 if (oDlg == null) return false;
                 oDlg.GetPresetName(0, ref sName);
+                sHeader = List(oDlg).Header;
                 Raise(oDlg, "ptzControl1_PtzAbsolutePositionning", 0, 0);
                 Raise(oDlg, "List1_ButtonCustom2", 0);
                 return true;
@@ -119,6 +120,8 @@ namespace Tests
                 return true;
             });
             Assert.Equal("Door", sName);
+            // No caption file ships: the header is the English default the dialog gives.
+            Assert.Equal("Preset Name", sHeader);
             Assert.Equal(new[] { 30f, -10f }, new[] { fPan, fTilt });
 
             stCfgFilePreset oPreset;

@@ -68,7 +68,7 @@ namespace Tests
                 oDlg.BandwidthValue = 750;
                 oDlg.IgnoreHikvision = true;
                 oDlg.MilestoneAddr = "10.1.2.3";
-                oDlg.SetCoordinates(true, "45.5", "-73.25");
+                oDlg.SetCoordinates(true, "45N30", "73W35");
                 oDlg.SetAlarmDevice(1, new BriveVan.stAlarmDevice { AlarmDevice = 2, DeviceModel = 1, ComPort = 3, NetworkAddress = "10.4.5.6" });
                 Click(oDlg, "BtnAccept");
                 return true;
@@ -101,7 +101,7 @@ namespace Tests
             Assert.True(bIgnoreHikvision);
             Assert.Equal("10.1.2.3", sMilestoneAddr);
             Assert.True(bManual);
-            Assert.Equal(new[] { "45.5", "-73.25" }, new[] { sLatitude, sLongitude });
+            Assert.Equal(new[] { "45N30", "73W35" }, new[] { sLatitude, sLongitude });
             Assert.Equal(2, oDevice.AlarmDevice);
             Assert.Equal(1, oDevice.DeviceModel);
             Assert.Equal(3, oDevice.ComPort);
@@ -132,14 +132,23 @@ namespace Tests
             Assert.False(File.Exists(Path.Combine(m_sServerDir, "config.lock")));
         }
 
-        // An unreadable configuration is a protocol failure; a server of another version is not compatible.
+        // An unreadable configuration is a protocol failure; a server of another version is not compatible; a server
+        // folder that cannot be reached (its config.vcss a folder, or itself under a file) fails as well.
         [Theory]
-        [InlineData("not a configuration", "3.6.4", EErr.VSTERR_PROTOCOL)]
-        [InlineData(null, "3.6.3", EErr.VSTERR_SERVER_NOT_COMPATIBLE)]
-        public void ConnectionFailure_IsReported(string sConfig, string sVersion, EErr nExpected)
+        [InlineData("not a configuration", "3.6.4", EErr.VSTERR_PROTOCOL, null)]
+        [InlineData(null, "3.6.3", EErr.VSTERR_SERVER_NOT_COMPATIBLE, null)]
+        [InlineData(null, "3.6.4", EErr.VSTERR_PROTOCOL, "config.vcss")]
+        [InlineData(null, "3.6.4", EErr.VSTERR_TIMEOUT, "file")]
+        public void ConnectionFailure_IsReported(string sConfig, string sVersion, EErr nExpected, string sBlocked)
         {
             Directory.CreateDirectory(m_sServerDir);
             if (sConfig != null) File.WriteAllText(Path.Combine(m_sServerDir, "config.vcss"), sConfig);
+            if (sBlocked == "config.vcss") Directory.CreateDirectory(Path.Combine(m_sServerDir, sBlocked));
+            if (sBlocked == "file")
+            {
+                File.WriteAllText(Path.Combine(m_sServerDir, sBlocked), "");
+                Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", Path.Combine(m_sServerDir, sBlocked, "server"));
+            }
             Environment.SetEnvironmentVariable("VALROZO_SERVER_VERSION", sVersion);
             List<string> aSeen = new List<string>();
 

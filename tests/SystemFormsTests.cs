@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -120,8 +121,10 @@ namespace Tests
         [Fact]
         public void Users_AddedModifiedDeleted()
         {
+            Size oFormSize = Size.Empty, oAround = Size.Empty;
             EErr nResult = Start(
-                OnSystem(UserButton("BtnAdd", 0)), On<UserAccountForm, UserAccountDlg>(Account("bob", "pw1")),
+                OnSystem(UserButton("BtnAdd", 0)),
+                On<UserAccountForm, UserAccountDlg>(d => { oFormSize = d.Parent.ClientSize; oAround = new Size(d.Right + d.Left, d.Bottom + d.Top); Account("bob", "pw1")(d); }),
                 OnSystem(UserButton("BtnAdd", 0)), On<UserAccountForm, UserAccountDlg>(Account("carol", "pw2")),
                 OnSystem(UserButton("BtnModify", 0)), On<UserAccountForm, UserAccountDlg>(Account("bobby", "pw3")),
                 OnSystem(UserButton("BtnDelete", 1)),
@@ -129,6 +132,8 @@ namespace Tests
 
             Assert.Equal(EErr.VSTERR_NOTCONNECTED, nResult);
             Assert.Equal(new[] { "bobby/pw3" }, Users(Stored()));
+            // The form is its dialog with an even margin.
+            Assert.Equal(oAround, oFormSize);
         }
 
         [Fact]
@@ -154,6 +159,8 @@ namespace Tests
                     d.EnableEmailNotifications = true;
                     d.SmtpServer = "smtp.example.org";
                     d.SmtpPort = 40025;
+                    d.SendFrom = "cam@example.org";
+                    d.SendTo = "me@example.org";
                     Click(d, "BtnTest");
                 }),
                 Answer(),
@@ -166,7 +173,7 @@ namespace Tests
             Assert.Equal(40025, (ushort)oEmail.nPort);
             Assert.Equal(1, oEmail.bEnable);
             Assert.StartsWith("Test E-mail Sent", m_aSeen.Single());
-            Assert.Contains("test e-mail", File.ReadAllText(Path.Combine(m_sServerDir, "requests.log")));
+            Assert.Contains("test e-mail: server smtp.example.org:40025, from cam@example.org, to me@example.org, subject ", File.ReadAllText(Path.Combine(m_sServerDir, "requests.log")));
         }
 
         [Fact]
@@ -196,7 +203,7 @@ namespace Tests
             string sFile = Path.Combine(m_sServerDir, "export.cfg");
             Start(
                 OnSystem(UserButton("BtnAdd", 0)), On<UserAccountForm, UserAccountDlg>(Account("bob", "pw1")),
-                OnSystem(d => RaiseFile(d, "ButtonExport", sFile)), Answer(),
+                OnSystem(d => { d.ControlPort = 9500; RaiseFile(d, "ButtonExport", sFile); }), Answer(),
                 OnSystem(d => Click(d, "BtnCancel")));
             Assert.Empty(Users(Stored()));
 
@@ -208,6 +215,38 @@ namespace Tests
 
             Assert.Equal(new[] { "Export Succeed: The configuration file has been saved.", "Import Succeed: The importation of the configuration file succeeded." }, m_aSeen);
             Assert.Equal(new[] { "bob/pw1" }, Users(Stored()));
+            // The ports come with the file too.
+            stCfgFileDvrSettings oDvr;
+            Assert.True(Module1.ConfigServerSystemGetDvrSettings(Stored(), &oDvr));
+            Assert.Equal(9500, oDvr.nControlPort);
+        }
+
+        // A serial alarm device may not take the COM port of a PTZ camera on a serial line.
+        [Fact]
+        public void AlarmDevice_OnTheComPortOfAnAnalogPtzCameraIsRefused()
+        {
+            Start(OnSystem(d => Click(d, "BtnCancel")));
+            CConfigServerSystem* p = Stored();
+            stCfgFileVideoSource oSource = new stCfgFileVideoSource { nSourceType = 1 };
+            stCfgFileCommunication oComm = new stCfgFileCommunication { nComPort = 2 };
+            Module1.ConfigServerSystem_SetVideoSource(p, 0, &oSource);
+            Module1.ConfigServerSystem_SetCommunication(p, 0, &oComm);
+            Assert.True(Module1.ConfigServerSystemSave(p, false));
+
+            Start(
+                OnSystem(d => Click(d, "BtnAlarmDevices")),
+                f =>
+                {
+                    if (!(f is AlarmSettingsForm o)) return false;
+                    o.SetDevice1(new BriveVan.stAlarmDevice { AlarmDevice = 2, ComPort = 2 });
+                    Click(o, "BtnAccept");
+                    return true;
+                },
+                Answer(),
+                f => { if (f is AlarmSettingsForm) Click(f, "BtnCancel"); return f is AlarmSettingsForm; },
+                OnSystem(d => Click(d, "BtnCancel")));
+
+            Assert.Equal(new[] { "COM Port in use by camera: The following port cannot be selected because it's already in use by a camera: COM3" }, m_aSeen);
         }
 
         [Fact]

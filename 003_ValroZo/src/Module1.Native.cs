@@ -194,7 +194,7 @@ unsafe partial class Module1
     internal static bool VSCGetStreamProfiles(int h, stStreamProfilesDesc* pStreamProfilesDesc) => false;
     internal static EErr VSCRequestServerInfo(int h, stServerInfo* pServerInfo) => (EErr)Server.RequestServerInfo(h, (byte*)pServerInfo);
     internal static EErr VSCRequestServerDetails(int h, sbyte* pCamPackVersion, int nDim, int* nConfigurableCamCount, bool* bAllowHiResAnalytic, bool* bAllowRecording) => (EErr)Server.RequestServerDetails(h, pCamPackVersion, nDim, nConfigurableCamCount, bAllowHiResAnalytic, bAllowRecording);
-    internal static EErr VSCRequestTestEmail(int h, stSmtpSettings* pSmtpSettings, sbyte* pSubject, sbyte* pBody, short* nSmtpErrorCode) => (EErr)Server.RequestTestEmail(h, pSubject, nSmtpErrorCode);
+    internal static EErr VSCRequestTestEmail(int h, stSmtpSettings* pSmtpSettings, sbyte* pSubject, sbyte* pBody, short* nSmtpErrorCode) => (EErr)Server.RequestTestEmail(h, pSmtpSettings->szServer, pSmtpSettings->nPort, pSmtpSettings->szFrom, pSmtpSettings->szTo, pSubject, nSmtpErrorCode);
     internal static EErr VSCRequestDrivesInfo(int h, stDrivesInfo* pDrivesInfo, stRecordingAvailableDates* pRecordingAvailableDates) => (EErr)Server.Answer((byte*)pDrivesInfo, sizeof(stDrivesInfo), (byte*)pRecordingAvailableDates, sizeof(stRecordingAvailableDates));
 
     //-----------------------------------------------------------------------

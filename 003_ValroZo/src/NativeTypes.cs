@@ -147,7 +147,7 @@ public unsafe struct stCfgFileUserAccount
 public unsafe struct stCfgFileDvrSettings { public fixed sbyte szServerName[256]; public int nControlPort, nStreamPort, nRtspPort, nHttpPort; public int nLanguage; public int nVideoStandard; public fixed byte aReserved[232]; }
 public unsafe struct stCfgFileStreamingSettings { public int nBandwidth; public int nMaxClients; public int nTransmission; public fixed byte aReserved[116]; }
 public unsafe struct stCfgFileAdvancedSettings { public fixed byte aOption[64]; public fixed int aValue[32]; public fixed sbyte szMilestoneAddress[256], szMilestoneMipPassword[256], szGenetecAddress[256], szGenetecUsername[256], szGenetecPassword[256], szExacqVisionAddress[256], szExacqVisionUsername[256], szExacqVisionPassword[256]; }
-public unsafe struct stCfgFileGeolocationSettings { public byte bEnable; public double fLatitude; public double fLongitude; public fixed sbyte szCountry[128]; public fixed sbyte szCity[128]; }
+public unsafe struct stCfgFileGeolocationSettings { public byte bEnable; public fixed sbyte szLatitude[32]; public fixed sbyte szLongitude[32]; public fixed sbyte szCountry[128]; public fixed sbyte szCity[128]; }
 // Device kind int at +0, model byte at +9.
 [StructLayout(LayoutKind.Explicit, Size = 1048)]
 public unsafe struct stCfgFileAlarmDevice { [FieldOffset(0)] public int nDeviceType; [FieldOffset(4)] public int nComPort; [FieldOffset(8)] public byte nAddress; [FieldOffset(9)] public byte nModel; [FieldOffset(12)] public int nNetworkPort; [FieldOffset(16)] public int nAdvantechModel; [FieldOffset(20)] public int nAdvantechPort;

@@ -29,8 +29,8 @@ namespace VstTools
         //------------------------------------------------------------------------------------------
         /// <summary>
         /// Loads sRoot + sSub + sFile. Backslashes and slashes both separate folders, doubled
-        /// separators count once, and the file name matches in any case. Returns false, with
-        /// nothing loaded, when the file cannot be read.
+        /// separators count once, and the file name matches in any case. As an INI reader does,
+        /// a file that cannot be read loads nothing, so each Read gives its default; returns true.
         /// </summary>
         public bool SetNewPathAndFileName(string sRoot, string sSub, string sFile)
         {
@@ -48,7 +48,7 @@ namespace VstTools
                     sPath = Array.Find(Directory.GetFiles(sDir), s => string.Equals(Path.GetFileName(s), sName, StringComparison.OrdinalIgnoreCase));
                 }
                 if (sPath == null) {
-                    return false;
+                    return true;
                 }
 
                 Dictionary<string, string> oSection = null;
@@ -80,7 +80,7 @@ namespace VstTools
                 return true;
             }
             catch (Exception) {
-                return false;
+                return true;
             }
         }
 

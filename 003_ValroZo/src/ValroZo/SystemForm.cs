@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using System.Globalization;
 using ValvoLia;
 using ValroZo;
 
@@ -109,7 +108,24 @@ namespace ValroZo
 			OPT_MILESTONE = 7, OPT_GENETEC = 8, OPT_EXACQVISION = 9;
 		const int VAL_MILESTONE_PORT = 0, VAL_MILESTONE_MIP_PORT = 1, VAL_GENETEC_PORT = 2, VAL_EXACQVISION_PORT = 3,
 			VAL_EXACQVISION_ONETRACK_ID = 4;
-		const int ALARM_DEVICE_COUNT = 4, ALARM_PIN_COUNT = 64, ALARM_NAME_SIZE = 32, STRING_SIZE = 256;
+		const int ALARM_DEVICE_COUNT = 4, ALARM_PIN_COUNT = 64, ALARM_NAME_SIZE = 32, STRING_SIZE = 256, COORDINATE_SIZE = 32;
+
+		////////////////////////////////////////////////////////////////////////
+		// The ports of the configuration being edited (an imported one brings its own); those
+		// read at connection where it holds none.
+		unsafe private stCfgFileDvrSettings ServerPorts ()
+		{
+			stCfgFileDvrSettings oDvr = new stCfgFileDvrSettings ();
+
+			if (!Module1.ConfigServerSystemGetDvrSettings (m_pConfigTemp, &oDvr))
+			{
+				oDvr.nControlPort = m_nControlPort;
+				oDvr.nStreamPort = m_nStreamPort;
+				oDvr.nRtspPort = m_nRtspPort;
+				oDvr.nHttpPort = m_nHttpPort;
+			}
+			return oDvr;
+		}
 
 		////////////////////////////////////////////////////////////////////////
 		unsafe private void FillGUI ()
@@ -120,10 +136,16 @@ namespace ValroZo
 			stCfgFileAlarmSettings oAlarm;
 			BriveVan.stAlarmDevice oDevice = new BriveVan.stAlarmDevice ();
 			stCfgFileAlarmDevice* pDevice;
+			stCfgFileDvrSettings oDvr = ServerPorts ();
+			stCfgFileVideoSource oSource;
+			stCfgFileCommunication oComm;
+			ECamType eCamType;
+			ECamLicense eLicense;
+			bool bThermal;
 			int i;
 
-			systemDlg1.ControlPort = (ushort)m_nControlPort;
-			systemDlg1.StreamPort = (ushort)m_nStreamPort;
+			systemDlg1.ControlPort = (ushort)oDvr.nControlPort;
+			systemDlg1.StreamPort = (ushort)oDvr.nStreamPort;
 
 			// Absent blocks leave the dialog's defaults; a bandwidth of 0 means unlimited.
 			if (Module1.ConfigServerSystemGetStreamingSettings (m_pConfigTemp, &oStreaming))
@@ -166,9 +188,7 @@ namespace ValroZo
 			// Geolocation: bEnable tells typed-in coordinates from a picked city.
 			if (Module1.ConfigServerSystemGetGeolocationSettings (m_pConfigTemp, &oGeolocation))
 			{
-				systemDlg1.SetCoordinates (oGeolocation.bEnable != 0,
-				                           oGeolocation.fLatitude.ToString (CultureInfo.InvariantCulture),
-				                           oGeolocation.fLongitude.ToString (CultureInfo.InvariantCulture));
+				systemDlg1.SetCoordinates (oGeolocation.bEnable != 0, new string (oGeolocation.szLatitude), new string (oGeolocation.szLongitude));
 			}
 
 			if (Module1.ConfigServerSystemGetAlarmSettings (m_pConfigTemp, &oAlarm))
@@ -199,6 +219,24 @@ namespace ValroZo
 				}
 			}
 
+			// The COM ports of the PTZ cameras driven over a serial line (analog, or a video server
+			// with serial control), which the alarm devices may not take.
+			for (i = 0; i < 256; i++)
+			{
+				systemDlg1.SetInUseCamPorts (i, false);
+			}
+			for (i = 0; i < Module1.ConfigServerSystemGetCameraCount (m_pConfigTemp); i++)
+			{
+				if (Module1.ConfigServerSystem_GetVideoSource (m_pConfigTemp, i, &oSource) &&
+				    Module1.ConfigServerSystem_GetCommunication (m_pConfigTemp, i, &oComm) &&
+				    (oSource.nSourceType == 1 || (oSource.nSourceType == 2 && oSource.nNetServer == 1)) &&
+				    Module1.ConfigServerSystemGetCameraDetails (m_pConfigTemp, i, null, 0, &eCamType, &eLicense, &bThermal, 0) &&
+				    eCamType == ECamType.CAM_TYPE_PTZ)
+				{
+					systemDlg1.SetInUseCamPorts (oComm.nComPort, true);
+				}
+			}
+
 			// The accounts are kept in m_pUserAccountList, in the order of the dialog's list.
 			Module1.btj (m_pUserAccountList);
 			systemDlg1.ClearUsers ();
@@ -223,9 +261,10 @@ namespace ValroZo
 			bool bManual = false;
 			string sLatitude = "";
 			string sLongitude = "";
+			stCfgFileDvrSettings oDvr = ServerPorts ();
 			int i;
 
-			Module1.ConfigServerSystem_SetServerPorts (m_pConfigTemp, systemDlg1.ControlPort, systemDlg1.StreamPort, m_nRtspPort, m_nHttpPort);
+			Module1.ConfigServerSystem_SetServerPorts (m_pConfigTemp, systemDlg1.ControlPort, systemDlg1.StreamPort, oDvr.nRtspPort, oDvr.nHttpPort);
 
 			Module1.ConfigServerSystemGetStreamingSettings (m_pConfigTemp, &oStreaming);
 			oStreaming.nTransmission = systemDlg1.VideoCodec;
@@ -261,8 +300,9 @@ namespace ValroZo
 			Module1.ConfigServerSystemGetGeolocationSettings (m_pConfigTemp, &oGeolocation);
 			systemDlg1.GetCoordinates (ref bManual, ref sLatitude, ref sLongitude);
 			oGeolocation.bEnable = (byte)(bManual ? 1 : 0);
-			double.TryParse (sLatitude, NumberStyles.Float, CultureInfo.InvariantCulture, out oGeolocation.fLatitude);
-			double.TryParse (sLongitude, NumberStyles.Float, CultureInfo.InvariantCulture, out oGeolocation.fLongitude);
+			// Kept as the dialog gives them ("45N30"), which is the form Geolocation checks.
+			Module1.CopyStringAnsi (oGeolocation.szLatitude, COORDINATE_SIZE, sLatitude);
+			Module1.CopyStringAnsi (oGeolocation.szLongitude, COORDINATE_SIZE, sLongitude);
 			Module1.ConfigServerSystemSetGeolocationSettings (m_pConfigTemp, &oGeolocation);
 
 			Module1.ConfigServerSystemGetAlarmSettings (m_pConfigTemp, &oAlarm);

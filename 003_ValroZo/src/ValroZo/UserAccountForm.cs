@@ -149,7 +149,7 @@ namespace ValroZo
             this.userAccountDlg1.Location = new System.Drawing.Point(12, 12);
             this.userAccountDlg1.Name = "userAccountDlg1";
             this.userAccountDlg1.Password = "1234";
-            this.userAccountDlg1.Size = new System.Drawing.Size(886, 525);
+            this.userAccountDlg1.Size = new System.Drawing.Size(400, 182);
             this.userAccountDlg1.TabIndex = 0;
             this.userAccountDlg1.Username = "username";
             this.userAccountDlg1.ButtonAccept += new System.EventHandler(this.userAccountDlg1_ButtonAccept);
@@ -160,7 +160,7 @@ namespace ValroZo
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = ValvoLia.SkinColor.Bkg;
-            this.ClientSize = new System.Drawing.Size(900, 531);
+            this.ClientSize = new System.Drawing.Size(424, 206);
             this.Controls.Add(this.userAccountDlg1);
             this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
