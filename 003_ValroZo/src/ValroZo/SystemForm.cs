@@ -108,7 +108,7 @@ namespace ValroZo
 			OPT_MILESTONE = 7, OPT_GENETEC = 8, OPT_EXACQVISION = 9;
 		const int VAL_MILESTONE_PORT = 0, VAL_MILESTONE_MIP_PORT = 1, VAL_GENETEC_PORT = 2, VAL_EXACQVISION_PORT = 3,
 			VAL_EXACQVISION_ONETRACK_ID = 4;
-		const int ALARM_DEVICE_COUNT = 4, ALARM_PIN_COUNT = 64, ALARM_NAME_SIZE = 32, STRING_SIZE = 256, COORDINATE_SIZE = 32;
+		const int ALARM_DEVICE_COUNT = 4, ALARM_PIN_COUNT = stCfgFileAlarmSettings.PIN_COUNT, ALARM_NAME_SIZE = stCfgFileAlarmSettings.NAME_SIZE, STRING_SIZE = 256, COORDINATE_SIZE = 32;
 
 		////////////////////////////////////////////////////////////////////////
 		// The ports of the configuration being edited (an imported one brings its own); those
