@@ -14,7 +14,7 @@ namespace Stubs
     public static unsafe class Server
     {
         // Error codes as the project's EErr numbers them.
-        public const int ERR_NONE = 0, ERR_OTHER_CLIENT = 3, ERR_TIMEOUT = 7, ERR_PROTOCOL = 8, ERR_NOTCONNECTED = 9, ERR_LICENSE_REFUSED = 11;
+        public const int ERR_NONE = 0, ERR_OTHER_CLIENT = 3, ERR_TIMEOUT = 7, ERR_NOTCONNECTED = 9, ERR_LICENSE_REFUSED = 11;
         static string Version
         {
             get { string s = Environment.GetEnvironmentVariable("VALROZO_SERVER_VERSION"); return string.IsNullOrEmpty(s) ? "3.6.4" : s; }

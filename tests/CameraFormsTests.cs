@@ -3,89 +3,28 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DialogInterface;
 using GarneNix;
-using ValroZo;
 using Xunit;
+using static Tests.FormSteps;
 
 namespace Tests
 {
     // Camera general settings and video adjustment (J8), live camera control (J9) through Program.Main
     // against a server folder of their own.
     [Collection("Server")]
-    public unsafe class CameraFormsTests : IDisposable
+    public unsafe class CameraFormsTests : ServerFolder
     {
-        readonly string m_sServerDir = Path.Combine(Path.GetTempPath(), "valrozo_" + Guid.NewGuid().ToString("N"));
-
-        public CameraFormsTests()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", m_sServerDir);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_CAMERAS", null);
-            Stubs.Server.GiveLicences(0, 0, 0);
-            Directory.Delete(m_sServerDir, true);
-        }
-
-        static void Raise(Control oDlg, string sEvent, EventArgs e = null) =>
-            oDlg.GetType().GetMethod("On" + sEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oDlg, new object[] { e ?? EventArgs.Empty });
-
         // For an action that opens a modal form: it runs after the timer's tick has returned.
         static void Post(Control oDlg, Action oAction) => oDlg.BeginInvoke(oAction);
-
-        static void Click(Control oParent, string sName)
-        {
-            Control oBtn = oParent.Controls.Find(sName, true)[0];
-            oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null);
-        }
-
-        // A step for the visible dialog of type T on the topmost open form.
-        static Func<bool> On<T>(Action<T> oStep) where T : Control => () =>
-        {
-            Form oTop = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-            T oDlg = oTop?.Controls.OfType<T>().FirstOrDefault(d => d.Visible);
-            if (oDlg == null) return false;
-            try { oStep(oDlg); } catch (TimeoutException) { return false; }
-            return true;
-        };
-
-        // Runs the start; each step is tried from a timer until it acts, then the next one.
-        static EErr Start(string sDialog, params Func<bool>[] aSteps)
-        {
-            Queue<Func<bool>> oSteps = new Queue<Func<bool>>(aSteps);
-            Timer oTimer = new Timer { Interval = 300 };
-            oTimer.Tick += (s, e) =>
-            {
-                if (oSteps.Count > 0 && oSteps.Peek()())
-                    oSteps.Dequeue();
-            };
-            oTimer.Start();
-            EErr nResult = (EErr)Program.Main(new[] { sDialog, "1" });
-            oTimer.Stop();
-            Assert.Empty(oSteps);
-            return nResult;
-        }
-
-        CConfigServerSystem* ServerConfig()
-        {
-            CConfigServerSystem* pConfig = Module1.CreateConfigServerSystem();
-            IntPtr pFile = Marshal.StringToHGlobalAnsi(Path.Combine(m_sServerDir, "config.vcss"));
-            Module1.ConfigServerSystemSetFilename(pConfig, (sbyte*)pFile);
-            Assert.True(Module1.ConfigServerSystemLoad(pConfig));
-            return pConfig;
-        }
 
         [Fact]
         public void General_NameSourceProtocolAndBrightnessSurviveAcceptAndNextStart()
         {
             // PTZ Analytics (licence 3) on the PTZ camera takes one PTZ licence.
             Stubs.Server.GiveLicences(1, 0, 0);
-            EErr nSaved = Start("General",
+            EErr nSaved = Run(new[] { "General", "1" },
                 On<GeneralDlg>(d =>
                 {
                     d.CameraName = "Lobby";
@@ -98,11 +37,18 @@ namespace Tests
                     d.RtspSubUrl = "rtsp://cam/sub";
                     Post(d, () => Raise(d, "ButtonAdjust"));
                 }),
-                On<VideoAdjustDlg>(d => { d.Brightness = 80; Raise(d, "BrightnessChanged", new SimpleEventArgs(80, 0)); Raise(d, "ButtonAccept"); }),
+                // The brightness slider moved: the dialog hands its value on.
+                On<VideoAdjustDlg>(d =>
+                {
+                    Control oSlider = d.Controls.Find("SliderBrightness", true)[0];
+                    ((GalraRo.VstSliderV01)oSlider).Value = 80;
+                    Raise(oSlider, "ValueChanged", new SimpleEventArgs(80, 0));
+                    Raise(d, "ButtonAccept");
+                }),
                 On<GeneralDlg>(d => Raise(d, "ButtonAccept")));
             Assert.Equal(EErr.VSTERR_NOTCONNECTED, nSaved);
 
-            CConfigServerSystem* pConfig = ServerConfig();
+            CConfigServerSystem* pConfig = Stored();
             sbyte* pName = stackalloc sbyte[256];
             ECamType eType;
             ECamLicense eLicense;
@@ -126,7 +72,7 @@ namespace Tests
 
             string sName = null, sSubUrl = null;
             int nConnection = 0, nBrand = 0, nProtocol = 0, nSource = 0, nBrightness = 0, nParity = 0, nStandard = 0;
-            Start("General",
+            Run(new[] { "General", "1" },
                 On<GeneralDlg>(d =>
                 {
                     sName = d.CameraName;
@@ -156,7 +102,7 @@ namespace Tests
         public void General_CameraSwitchKeepsEachCamerasValues()
         {
             string sBack = null, sOther = null;
-            Start("General", On<GeneralDlg>(d =>
+            Run(new[] { "General", "1" }, On<GeneralDlg>(d =>
             {
                 d.CameraName = "Gate";
                 d.NetworkAddress = "10.0.0.1";
@@ -190,23 +136,16 @@ namespace Tests
             {
                 Environment.SetEnvironmentVariable("VALROZO_SERVER_CAMERAS", sCameras);
                 File.Delete(Path.Combine(m_sServerDir, "config.vcss"));
-                EErr nResult = Start("General",
+                EErr nResult = Run(new[] { "General", "1" },
                     On<GeneralDlg>(d => { d.CameraName = "Refused"; d.SetTrackingType(3); Post(d, () => Raise(d, "ButtonAccept")); }),
-                    () =>
-                    {
-                        GalraRo.MsgBox oBox = Application.OpenForms.OfType<GalraRo.MsgBox>().FirstOrDefault();
-                        if (oBox == null) return false;
-                        aSeen.Add(oBox.Controls.Find("labelDesc", true)[0].Text);
-                        Click(oBox, "BtnOk");
-                        return true;
-                    },
+                    Answer(aSeen),
                     On<GeneralDlg>(d => { nStillOpen++; Raise(d, "ButtonCancel"); }));
                 Assert.Equal(EErr.VSTERR_NONE, nResult);
-                Module1.ConfigServerSystemGetCameraDetails(ServerConfig(), 0, pName, 256, &eType, &eLicense, &bThermal, 0);
+                Module1.ConfigServerSystemGetCameraDetails(Stored(), 0, pName, 256, &eType, &eLicense, &bThermal, 0);
                 Assert.Equal("Camera 1", new string(pName));
             }
 
-            Assert.Equal(new[] { "The licence does not allow this many PTZ cameras.", "The licence does not allow this many cameras." }, aSeen);
+            Assert.Equal(new[] { "Saving Failed: The licence does not allow this many PTZ cameras.", "Saving Failed: The licence does not allow this many cameras." }, aSeen);
             Assert.Equal(2, nStillOpen);
         }
 
@@ -214,31 +153,23 @@ namespace Tests
         public void General_CameraWithoutProtocolIsRefusedAndNotSaved()
         {
             List<string> aSeen = new List<string>();
-            EErr nResult = Start("General",
+            EErr nResult = Run(new[] { "General", "1" },
                 // An analog PTZ camera of brand 3, which has no model and so no protocol.
                 On<GeneralDlg>(d => { d.SetCamConnectionTypePtz(1); d.SetCamera(0, 0, 0, 3, 0, 0, 0, 0, 0, 0, 0, 0); Post(d, () => Raise(d, "ButtonAccept")); }),
-                () =>
-                {
-                    GalraRo.MsgBox oBox = Application.OpenForms.OfType<GalraRo.MsgBox>().FirstOrDefault();
-                    if (oBox == null) return false;
-                    aSeen.Add(oBox.Controls.Find("labelDesc", true)[0].Text);
-                    Click(oBox, "BtnOk");
-                    return true;
-                },
+                Answer(aSeen),
                 On<GeneralDlg>(d => Raise(d, "ButtonCancel")));
 
-            Assert.Equal(new[] { "No protocol is selected for Camera 1." }, aSeen);
+            Assert.Equal(new[] { "Invalid Protocol: No protocol is selected for Camera 1." }, aSeen);
             Assert.Equal(EErr.VSTERR_NONE, nResult);
             stCfgFileCommunication oComm;
-            Assert.False(Module1.ConfigServerSystem_GetCommunication(ServerConfig(), 0, &oComm));
+            Assert.False(Module1.ConfigServerSystem_GetCommunication(Stored(), 0, &oComm));
         }
 
         [Fact]
         public void Camera_PtzOsdAndWatchdogReachViewerAndServer()
         {
             // Camera 1 stored with General's PTZ mode 0, absolute.
-            Stubs.Server.Open(Stubs.Server.Create());
-            CConfigServerSystem* pServer = ServerConfig();
+            CConfigServerSystem* pServer = Stored();
             stCfgFileCommunication oComm = default;
             Module1.ConfigServerSystem_SetCommunication(pServer, 0, &oComm);
             Module1.ConfigServerSystemSave(pServer, false);
@@ -247,7 +178,7 @@ namespace Tests
             int nTries = 0;
             bool bAbsolute = false;
             string sPanShown = null;
-            Start("Camera",
+            Run(new[] { "Camera", "1" },
                 On<CameraDlg>(d =>
                 {
                     bAbsolute = d.Controls.Find("bullseye1", true)[0].Enabled;
@@ -259,25 +190,22 @@ namespace Tests
                     Raise(d, "ButtonShow");
                     Raise(d, "ButtonUp");
                     Raise(d, "ButtonFocusFar");
-                    Post(d, () => Click(d, "BtnTestWatchdog"));
+                    Click(d, "BtnTestWatchdog", true);
                 }),
-                () =>
-                {
-                    GalraRo.MsgBox oBox = Application.OpenForms.OfType<GalraRo.MsgBox>().FirstOrDefault();
-                    if (oBox == null) return false;
-                    Click(oBox, "BtnYes");
-                    return true;
-                },
+                Answer(new List<string>(), "BtnYes"),
                 // The form's timer reads the position back from the viewer.
-                On<CameraDlg>(d =>
+                f =>
                 {
+                    CameraDlg d = f.Controls.OfType<CameraDlg>().FirstOrDefault();
+                    if (d == null || Application.OpenForms.OfType<GalraRo.MsgBox>().Any()) return false;
                     string[] aField = { "m_nCurrentPanPos", "m_nCurrentTiltPos", "m_nCurrentZoomPos" };
                     for (int i = 0; i < 3; i++)
-                        aPtz[i] = (float)typeof(CVstConfigCamForm).GetField(aField[i], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d.FindForm());
+                        aPtz[i] = (float)typeof(CVstConfigCamForm).GetField(aField[i], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                     sPanShown = d.Controls.Find("lbPanPos", true)[0].Text;
-                    if (sPanShown != "40" && ++nTries < 20) throw new TimeoutException();
+                    if (sPanShown != "40" && ++nTries < 20) return false;
                     Raise(d, "ButtonClose");
-                }));
+                    return true;
+                });
 
             Assert.True(bAbsolute);
             Assert.Equal(new[] { 40f, 10f, 4f }, aPtz);

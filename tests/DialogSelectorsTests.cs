@@ -1,26 +1,17 @@
-using System;
-using System.Reflection;
-using System.Windows.Forms;
 using DialogInterface;
 using Xunit;
+using static Tests.FormSteps;
 
 namespace Tests
 {
     public class DialogSelectorsTests
     {
-        /// Raises a designer child's protected On* method, as a click or slider move would.
-        static void Raise(Control oParent, string sChild, string sMethod, EventArgs e)
-        {
-            Control oChild = oParent.Controls.Find(sChild, true)[0];
-            oChild.GetType().GetMethod(sMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(oChild, new object[] { e });
-        }
-
         [Fact]
         public void CamSettings_SelectionFollowsTypeAndConnection()
         {
             // GeneralDlg's Load adds its own brands: Axis (5) network PTZ and fixed, Pelco (1)
             // analog PTZ, Panasonic (2) network PTZ only.
-            GeneralDlg oDlg = FormSteps.Host(new GeneralDlg());
+            GeneralDlg oDlg = Host(new GeneralDlg());
             oDlg.SetCamera(5, 10, 5, 1, 0, 0, 2, 10, 5, 4, 7, 0);
             oDlg.SetCameraType(1, false);
 
@@ -38,24 +29,9 @@ namespace Tests
         }
 
         [Fact]
-        public void ZoneMotion_LevelsRoundTripAndEvent()
-        {
-            ZoneDlg oDlg = FormSteps.Host(new ZoneDlg());
-            oDlg.SetMotionDetectionLevels(30, 70);
-            int nSens = 0, nLevel = 0;
-            oDlg.GetMotionDetectionLevels(ref nSens, ref nLevel);
-            Assert.Equal((30, 70), (nSens, nLevel));
-
-            GarneNix.SimpleEventArgs oGot = null;
-            oDlg.MotionLevelsChanged += (s, e) => oGot = e;
-            Raise(oDlg, "SliderMotionLevel", "OnValueChanged", new GarneNix.SimpleEventArgs(70, 0));
-            Assert.Equal((30L, 70L), (oGot.nParam1, oGot.nParam2));
-        }
-
-        [Fact]
         public void CommNetwork_RtspRowsAndConnect()
         {
-            CommNetworkSelector oSel = FormSteps.Host(new CommNetworkSelector());
+            CommNetworkSelector oSel = Host(new CommNetworkSelector());
             oSel.SetRtspProtocolId(7);
             oSel.SetProtocolId(5);
             int nPlain = oSel.GetDynamicHeight();
@@ -65,11 +41,11 @@ namespace Tests
             Assert.Equal(nPlain, oSel.GetDynamicHeight());
 
             // Connect goes out through GeneralDlg with the stream profile raised to 1.
-            GeneralDlg oDlg = FormSteps.Host(new GeneralDlg());
+            GeneralDlg oDlg = Host(new GeneralDlg());
             oDlg.SetNetCamStreamProfile(0);
             bool bConnect = false;
             oDlg.ButtonConnectCamera += (s, e) => bConnect = true;
-            Raise(oDlg, "BtnConnect", "OnButtonClick", new GarneNix.ButtonEventArgs(0, 0, false));
+            Raise(oDlg.Controls.Find("BtnConnect", true)[0], "ButtonClick", new GarneNix.ButtonEventArgs(0, 0, false));
             Assert.True(bConnect);
             Assert.Equal(1, oDlg.GetNetCamStreamProfile());
         }

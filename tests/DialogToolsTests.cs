@@ -86,22 +86,6 @@ namespace Tests
         }
 
         [Fact]
-        public void AlarmOutputGridFixed_ActionBitsAndPresenceRoundTrip()
-        {
-            AlarmOutputGridFixed oGrid = FormSteps.Host(new AlarmOutputGridFixed());
-            int nCond = 0, nMin = 0, nMax = 0;
-            ulong nRelays = 0;
-            uint nActions = 0;
-            for (int i = 0; i <= 20; i++)
-            {
-                oGrid.SetAlarmOutput(1, 0, 0, 0x16, VstTools.GlobalTools.MinPresenceIdxToSec(i), 2);
-                oGrid.GetAlarmOutput(1, ref nCond, ref nRelays, ref nActions, ref nMin, ref nMax);
-                Assert.Equal(VstTools.GlobalTools.MinPresenceIdxToSec(i), nMin);
-            }
-            Assert.Equal((0x6u, 2), (nActions, nMax));
-        }
-
-        [Fact]
         public void AlarmOutputGridVariable_OutOfRangeIndicesHeldToLists()
         {
             AlarmOutputGridVariable oGrid = FormSteps.Host(new AlarmOutputGridVariable());

@@ -5,16 +5,12 @@ using System.Windows.Forms;
 using GalraRo;
 using GarneNix;
 using Xunit;
+using static Tests.FormSteps;
 
 namespace Tests
 {
     public class GalraRoControlsTests
     {
-        static void Call(Control oCtrl, string sMethod, params object[] args)
-        {
-            typeof(Control).GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oCtrl, args);
-        }
-
         static MouseEventArgs Mouse(int x, int y, MouseButtons nButton = MouseButtons.Left, int nDelta = 0)
         {
             return new MouseEventArgs(nButton, 1, x, y, nDelta);
@@ -24,15 +20,15 @@ namespace Tests
         static void Press(Control oBtn, bool bDown = true, bool bUp = true)
         {
             Cursor.Position = oBtn.PointToScreen(new Point(oBtn.Width / 2, oBtn.Height / 2));
-            if (bDown) Call(oBtn, "OnMouseDown", Mouse(oBtn.Width / 2, oBtn.Height / 2));
-            if (bUp) Call(oBtn, "OnMouseUp", Mouse(oBtn.Width / 2, oBtn.Height / 2));
+            if (bDown) Raise(oBtn, "MouseDown", Mouse(oBtn.Width / 2, oBtn.Height / 2));
+            if (bUp) Raise(oBtn, "MouseUp", Mouse(oBtn.Width / 2, oBtn.Height / 2));
             Application.DoEvents();
         }
 
         [Fact]
         public void VstButtonV04_PushModeToggles_PushedIgnoresPressUnlessUnpushable()
         {
-            VstButtonV04 oBtn = FormSteps.Host(new VstButtonV04 { PushMode = true, Size = new Size(80, 30) }, 600, 500);
+            VstButtonV04 oBtn = Host(new VstButtonV04 { PushMode = true, Size = new Size(80, 30) }, 600, 500);
             var oStates = new System.Collections.Generic.List<bool>();
             oBtn.ButtonClick += (s, e) => oStates.Add(e.bPushed);
 
@@ -48,7 +44,7 @@ namespace Tests
         [Fact]
         public void CameraSelector_ClickSelects_LockDisables()
         {
-            CameraSelector oSel = FormSteps.Host(new CameraSelector { Width = 500 }, 600, 500);
+            CameraSelector oSel = Host(new CameraSelector { Width = 500 }, 600, 500);
             oSel.SelectCameraCount(4);
             oSel.SelectCamera(1);
             long nRaised = -1;
@@ -69,7 +65,7 @@ namespace Tests
         [Fact]
         public void PtzControl_PadPressStartsWithDirection_ReleaseStops()
         {
-            PtzControl oPtz = FormSteps.Host(new PtzControl(), 600, 500);
+            PtzControl oPtz = Host(new PtzControl(), 600, 500);
             long nDir = -1;
             bool bStop = false;
             oPtz.PtzStart += (s, e) => nDir = e.nParam1;
@@ -108,7 +104,7 @@ namespace Tests
         [Fact]
         public void VstTextBoxV01_NumericOnlyRefusesLetters_EnterRaisesEnterKey()
         {
-            VstTextBoxV01 oBox = FormSteps.Host(new VstTextBoxV01 { NumericOnly = true }, 600, 500);
+            VstTextBoxV01 oBox = Host(new VstTextBoxV01 { NumericOnly = true }, 600, 500);
             TextBox oInner = oBox.Controls.OfType<TextBox>().Single();
             bool bEnter = false;
             oBox.EnterKey += (s, e) => bEnter = true;
@@ -128,21 +124,21 @@ namespace Tests
         [Fact]
         public void PlayerButtons_WindSpeedCycles_ScrollbarRaisesEachNewValueOnce()
         {
-            PlayerButtons oPlayer = FormSteps.Host(new PlayerButtons(), 700, 300);
+            PlayerButtons oPlayer = Host(new PlayerButtons(), 700, 300);
             var aCommands = new System.Collections.Generic.List<string>();
             oPlayer.PlayerButton += (s, e) => aCommands.Add(e.nParam1 + "x" + e.nParam2);
             foreach (string sButton in new[] { "BtnFfwd2", "BtnFfwd2", "BtnFfwd2", "BtnFfwd2", "BtnRew2", "BtnPlay2" })
                 Press(oPlayer.Controls.Find(sButton, true)[0]);
             Assert.Equal(new[] { "2x2", "2x4", "2x8", "2x2", "3x2", "0x1" }, aCommands);
 
-            VstScrollbarV01 oBar = FormSteps.Host(new VstScrollbarV01 { Height = 200 }, 300, 300);
+            VstScrollbarV01 oBar = Host(new VstScrollbarV01 { Height = 200 }, 300, 300);
             var aValues = new System.Collections.Generic.List<long>();
             oBar.Scroll += (s, e) => aValues.Add(e.nParam1);
             ScrollBar oInner = oBar.Controls.OfType<ScrollBarEx>().Single().Controls.OfType<ScrollBar>().Single();
             for (int i = 0; i < 2; i++)
             {
-                Call(oInner, "OnMouseDown", Mouse(oInner.Width / 2, oInner.Height - 4));
-                Call(oInner, "OnMouseUp", Mouse(oInner.Width / 2, oInner.Height - 4));
+                Raise(oInner, "MouseDown", Mouse(oInner.Width / 2, oInner.Height - 4));
+                Raise(oInner, "MouseUp", Mouse(oInner.Width / 2, oInner.Height - 4));
             }
             Assert.Equal(new long[] { 1, 2 }, aValues);
             Assert.Equal(2, oBar.Value);
@@ -151,7 +147,7 @@ namespace Tests
         [Fact]
         public void VideoWnd_LeftDragDrawsSelection_ElsePtzGesture()
         {
-            VideoWnd oWnd = FormSteps.Host(new VideoWnd { Size = new Size(320, 240) }, 600, 500);
+            VideoWnd oWnd = Host(new VideoWnd { Size = new Size(320, 240) }, 600, 500);
             oWnd.EnableSelectionRect(true);
             oWnd.EnableMousePtz(true);
             bool bBegin = false, bPtz = false, bClick = false;
@@ -161,9 +157,9 @@ namespace Tests
             oWnd.MousePtzBegin += (s, e) => bPtz = true;
             oWnd.VideoWndClick += (s, e) => bClick = true;
 
-            Call(oWnd, "OnMouseDown", Mouse(10, 20));
-            Call(oWnd, "OnMouseMove", Mouse(60, 80));
-            Call(oWnd, "OnMouseUp", Mouse(60, 80));
+            Raise(oWnd, "MouseDown", Mouse(10, 20));
+            Raise(oWnd, "MouseMove", Mouse(60, 80));
+            Raise(oWnd, "MouseUp", Mouse(60, 80));
             Assert.True(bBegin);
             Assert.Equal(new long[] { 10, 20, 60, 80, 320, 240 }, new[] { oDone.nX1, oDone.nY1, oDone.nX2, oDone.nY2, oDone.nWidth, oDone.nHeight });
             Assert.False(bPtz || bClick);
@@ -173,9 +169,9 @@ namespace Tests
             bool bPtzDone = false;
             oWnd.MousePtzMove += (s, e) => oMove = e;
             oWnd.MousePtzDone += (s, e) => bPtzDone = true;
-            Call(oWnd, "OnMouseDown", Mouse(100, 100));
-            Call(oWnd, "OnMouseMove", Mouse(120, 90));
-            Call(oWnd, "OnMouseUp", Mouse(120, 90));
+            Raise(oWnd, "MouseDown", Mouse(100, 100));
+            Raise(oWnd, "MouseMove", Mouse(120, 90));
+            Raise(oWnd, "MouseUp", Mouse(120, 90));
             Assert.True(bPtz && bPtzDone);
             Assert.Equal(120, oMove.nX1);
         }

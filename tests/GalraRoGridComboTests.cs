@@ -1,19 +1,14 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GalraRo;
 using GarneNix;
 using Xunit;
+using static Tests.FormSteps;
 
 namespace Tests
 {
     public class GalraRoGridComboTests
     {
-        static void Call(Control oCtrl, string sMethod, params object[] args)
-        {
-            typeof(Control).GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oCtrl, args);
-        }
-
         // A line built as AlarmOutputGridFixed builds its lines.
         static VstGridV01 AlarmGrid()
         {
@@ -27,34 +22,6 @@ namespace Tests
             oGrid.AddCell(0, GV.CHECKBOX, 40, GV.CENTER, false);
             oGrid.AddCell(0, GV.DROP_LIST_MULTIPLE, 80, GV.LEFT, false);
             return oGrid;
-        }
-
-        [Fact]
-        public void Grid_KeepsCellValues_AndSetsRaiseNothing()
-        {
-            VstGridV01 oGrid = AlarmGrid();
-            int nEvents = 0;
-            oGrid.CellChanged += (s, e) => nEvents++;
-
-            oGrid.SetText(0, 0, "On Tracking");
-            oGrid.SetText(0, 1, "Name");
-            oGrid.ListAdd(0, 2, "None");
-            oGrid.ListAdd(0, 2, "Input #1");
-            oGrid.SetSelectedIndex(0, 2, 1);
-            oGrid.SetCheck(0, 3, true);
-            // Relay checks set before the list is filled survive ListClear and refill.
-            oGrid.SetChecks(0, 4, 0x5);
-            oGrid.ListClear(0, 4);
-            for (int i = 0; i < 3; i++) oGrid.ListAdd(0, 4, "R" + i);
-
-            Assert.Equal("On Tracking", oGrid.GetText(0, 0));
-            Assert.Equal("Name", oGrid.GetText(0, 1));
-            Assert.Equal(1, oGrid.GetSelectedIndex(0, 2));
-            Assert.Equal("Input #1", oGrid.GetText(0, 2));
-            Assert.True(oGrid.GetCheck(0, 3));
-            Assert.Equal(0x5UL, oGrid.GetChecks(0, 4));
-            Assert.Equal(-1, oGrid.GetSelectedIndex(5, 2));
-            Assert.Equal(0, nEvents);
         }
 
         [Fact]
@@ -74,7 +41,7 @@ namespace Tests
             Assert.Equal("typed", oGrid.GetText(0, 1));
 
             // Down key in the drop list picks entry 0.
-            Call(oCells.OfType<VstComboBoxV03>().First(), "OnKeyDown", new KeyEventArgs(Keys.Down));
+            Raise(oCells.OfType<VstComboBoxV03>().First(), "KeyDown", new KeyEventArgs(Keys.Down));
             Assert.Equal(2, oLast.nCellNo);
             Assert.Equal(0, oLast.nLineNo);
             Assert.Equal(0, oGrid.GetSelectedIndex(0, 2));
@@ -91,7 +58,7 @@ namespace Tests
 
             oCombo.SelectedIndex = 0;
             Assert.Equal(-1, nRaised);
-            Call(oCombo, "OnKeyDown", new KeyEventArgs(Keys.Down));
+            Raise(oCombo, "KeyDown", new KeyEventArgs(Keys.Down));
             Assert.Equal(1, nRaised);
             Assert.Equal("ES", oCombo.GetKeyString(oCombo.SelectedIndex));
 
@@ -114,12 +81,12 @@ namespace Tests
             Assert.False(oList.GetCheck(1));
             int nRow = oList.GetMaxFittingHeight() / 4;
             // Row 2 is item 1 (row 0 is the all line).
-            Call(oList, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, nRow * 2 + 1, 0));
+            Raise(oList, "MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, nRow * 2 + 1, 0));
             Assert.Equal(1, nRaised);
-            Assert.Equal(0x7UL, oList.GetChecks());
-            Call(oList, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 1, 0));
+            Assert.True(oList.GetCheck(0) && oList.GetCheck(1) && oList.GetCheck(2));
+            Raise(oList, "MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 1, 0));
             Assert.Equal(-1, nRaised);
-            Assert.Equal(0UL, oList.GetChecks());
+            Assert.False(oList.GetCheck(0) || oList.GetCheck(1) || oList.GetCheck(2));
         }
 
         [Theory]

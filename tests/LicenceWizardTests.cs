@@ -1,88 +1,41 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
 using CommonInterface;
 using DialogInterface;
 using GalraRo;
-using ValroZo;
 using Xunit;
+using static Tests.FormSteps;
 
 namespace Tests
 {
     // J6 (licence list and activation) and J7 (setup wizard) from `ValroZo.exe System`, against a server folder of their own.
     [Collection("Server")]
-    public class LicenceWizardTests : IDisposable
+    public class LicenceWizardTests : ServerFolder
     {
-        readonly string m_sServerDir = Path.Combine(Path.GetTempPath(), "valrozo_" + Guid.NewGuid().ToString("N"));
-
-        public LicenceWizardTests()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", m_sServerDir);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
-            Stubs.Server.GiveLicences(0, 0, 0);
-            Directory.Delete(m_sServerDir, true);
-        }
-
-        // Posted, so a dialog the click opens runs its modal loop outside the timer's tick (Mono holds a busy timer).
-        static bool Click(Control oParent, string sName)
-        {
-            Control oBtn = oParent.Controls.Find(sName, false).FirstOrDefault() ?? oParent.Controls.Find(sName, true)[0];
-            oBtn.BeginInvoke((MethodInvoker)(() => oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null)));
-            return true;
-        }
-
-        // Runs the start; each step is tried on the open forms from a timer until it acts, then the next one.
-        static EErr Start(params Func<Form, bool>[] aSteps)
-        {
-            return FormSteps.Run(new[] { "System" }, aSteps);
-        }
-
-        static T Shown<T>(Form f) where T : Control
-        {
-            T o = f.Controls.OfType<T>().FirstOrDefault();
-            return o != null && o.Visible ? o : null;
-        }
-
         [Fact]
         public void Licence_ActivationIsRefusedAndNothingBecomesLicensed()
         {
             List<string> aSeen = new List<string>();
             int nLicenses = -1;
-            // A step that notes the message box's title and text and answers it with sButton.
-            Func<string, Func<Form, bool>> Answer = sButton => f =>
-            {
-                if (!(f is MsgBox)) return false;
-                aSeen.Add(f.Text + ": " + f.Controls.Find("labelDesc", true)[0].Text);
-                return Click(f, sButton);
-            };
-
-            Start(f => f is SystemForm && Shown<SystemDlg>(f) != null && Click(f, "BtnLicense"),
-                f => f is ActivationForm && Click(Shown<ActivationDlg>(f), "BtnAdd"),
-                f =>
+            Run(new[] { "System" },
+                On<SystemDlg>(d => Click(d.Parent, "BtnLicense", true)),
+                On<ActivationDlg>(d => Click(d, "BtnAdd", true)),
+                On<ActivationAddDlg>(d =>
                 {
-                    if (!(f is ActivationAddForm)) return false;
-                    Shown<ActivationAddDlg>(f).CertificateCode = "ABCDEFGH12345678";
-                    return Click(f, "BtnActivate");
-                },
-                Answer("BtnOk"),
-                f => f is ActivationAddForm && Click(f, "BtnCancel"),
-                f => f is ActivationForm && Click(Shown<ActivationDlg>(f), "BtnRemoveAll"),
-                Answer("BtnYes"),
-                Answer("BtnOk"),
-                f =>
+                    d.CertificateCode = "ABCDEFGH12345678";
+                    Click(d.Parent, "BtnActivate", true);
+                }),
+                Answer(aSeen),
+                On<ActivationAddDlg>(d => Click(d.Parent, "BtnCancel", true)),
+                On<ActivationDlg>(d => Click(d, "BtnRemoveAll", true)),
+                Answer(aSeen, "BtnYes"),
+                Answer(aSeen),
+                On<ActivationDlg>(d =>
                 {
-                    if (!(f is ActivationForm)) return false;
-                    nLicenses = Shown<ActivationDlg>(f).GetLicenseCount();
-                    return Click(f, "BtnClose");
-                },
-                f => f is SystemForm && Click(f, "BtnCancel"));
+                    nLicenses = ((ConfigurableList)d.Controls.Find("listLicenses", true)[0]).GetLineCount();
+                    Click(d.Parent, "BtnClose", true);
+                }),
+                On<SystemDlg>(d => Click(d.Parent, "BtnCancel", true)));
 
             Assert.Equal(new[] { "Activation Failed: The license server refused the request.",
                 "Remove License: Are you sure you want to completely remove the license from this system?",
@@ -96,60 +49,46 @@ namespace Tests
         [Fact]
         public unsafe void Wizard_CreatesCamerasHomePositionAndDrivesOnTheServer()
         {
-            CConfigServerSystem* pConfig = Module1.CreateConfigServerSystem();
+            CConfigServerSystem* pConfig = Stored();
             sbyte* pName = stackalloc sbyte[256];
             stCfgFileUserAccount oUser = new stCfgFileUserAccount();
             List<string> aSeen = new List<string>();
-            Stubs.Server.Open(Stubs.Server.Create());
-            Module1.CopyStringAnsi(pName, 256, Path.Combine(m_sServerDir, "config.vcss"));
-            Module1.ConfigServerSystemSetFilename(pConfig, pName);
-            Assert.True(Module1.ConfigServerSystemLoad(pConfig));
             Module1.ConfigServerSystemAddUserAccount(pConfig, &oUser);
             Module1.ConfigServerSystemSave(pConfig, false);
 
-            EErr nResult = Start(f => f is SystemForm && Shown<SystemDlg>(f) != null && Click(f, "BtnWizard"),
-                f =>
+            EErr nResult = Run(new[] { "System" },
+                On<SystemDlg>(d => Click(d.Parent, "BtnWizard", true)),
+                On<WizardPanelCamera>(p =>
                 {
-                    WizardPanelCamera oPanel = f is WizardForm ? Shown<WizardPanelCamera>(f) : null;
-                    if (oPanel == null) return false;
-                    oPanel.CameraName = "Gate";
-                    oPanel.SetTrackingType(3);
-                    oPanel.SetCamera(2, 4, 3);
-                    oPanel.NetworkAddress = "10.0.0.7";
-                    oPanel.NetworkPort = 8080;
-                    oPanel.NetworkUsername = "admin";
-                    oPanel.NetworkPassword = "secret";
-                    oPanel.SetNetCamStreamProfile(1);
-                    return Click(oPanel, "BtnConnect") && Click(f, "BtnNext");
-                },
-                f =>
+                    p.CameraName = "Gate";
+                    p.SetTrackingType(3);
+                    p.SetCamera(2, 4, 3);
+                    p.NetworkAddress = "10.0.0.7";
+                    p.NetworkPort = 8080;
+                    p.NetworkUsername = "admin";
+                    p.NetworkPassword = "secret";
+                    p.SetNetCamStreamProfile(1);
+                    Click(p, "BtnConnect", true);
+                    Click(p.Parent, "BtnNext", true);
+                }),
+                On<WizardPanelHomePos>(p =>
                 {
-                    WizardPanelHomePos oPanel = Shown<WizardPanelHomePos>(f);
-                    if (oPanel == null) return false;
-                    oPanel.HomePosition = "Door";
-                    return Click(f, "BtnNext");
-                },
-                f =>
+                    p.HomePosition = "Door";
+                    Click(p.Parent, "BtnNext", true);
+                }),
+                On<WizardPanelRecord>(p =>
                 {
-                    WizardPanelRecord oPanel = Shown<WizardPanelRecord>(f);
-                    if (oPanel == null) return false;
-                    oPanel.SetLocalDrive(3, true, true, "[D:]");
-                    oPanel.SetEnableMode(2);
-                    return Click(f, "BtnFinish");
-                },
-                f =>
+                    p.SetLocalDrive(3, true, true, "[D:]");
+                    p.SetEnableMode(2);
+                    Click(p.Parent, "BtnFinish", true);
+                }),
+                Answer(aSeen),
+                On<WizardPanelRecord>(p =>
                 {
-                    if (!(f is MsgBox)) return false;
-                    aSeen.Add(f.Controls.Find("labelDesc", true)[0].Text);
-                    return Click(f, "BtnOk");
-                },
-                f =>
-                {
-                    if (!(f is WizardForm) || Application.OpenForms.OfType<MsgBox>().Any()) return false;
                     Stubs.Server.GiveLicences(1, 0, 0);
-                    return Click(f, "BtnFinish");
-                });
-            Assert.Equal(new[] { "The licence does not allow this many PTZ cameras." }, aSeen);
+                    Click(p.Parent, "BtnFinish", true);
+                }));
+            Assert.Equal(new[] { "Saving Failed: The licence does not allow this many PTZ cameras." }, aSeen);
             // Saved (CDorrezoConfigForm.ShowDialog reports a save as VSTERR_NOTCONNECTED).
             Assert.Equal(EErr.VSTERR_NOTCONNECTED, nResult);
 
@@ -162,9 +101,7 @@ namespace Tests
             stCfgFileRecording oRecording;
             stCfgFileCommunication oComm;
             stCfgFileVideoSource oSource;
-            Module1.CopyStringAnsi(pName, 256, Path.Combine(m_sServerDir, "config.vcss"));
-            Module1.ConfigServerSystemSetFilename(pConfig, pName);
-            Assert.True(Module1.ConfigServerSystemLoad(pConfig));
+            pConfig = Stored();
             Assert.Equal(4, Module1.ConfigServerSystemGetCameraCount(pConfig));
             Assert.Equal(1, Module1.ConfigServerSystemGetUserAccountCount(pConfig));
             Module1.ConfigServerSystemGetCameraDetails(pConfig, 0, pName, 256, &eType, &eLicense, &bThermal, 0);

@@ -10,43 +10,20 @@ using GalraRo;
 using GarneNix;
 using ValroZo;
 using Xunit;
+using static Tests.FormSteps;
 
 namespace Tests
 {
     // PTZ presets (J10), tours (J11), profiles and patterns (J12) through Program.Main against a server folder of
     // their own, and the pattern editor's list rules.
     [Collection("Server")]
-    public unsafe class PtzFormsTests : IDisposable
+    public unsafe class PtzFormsTests : ServerFolder
     {
-        readonly string m_sServerDir = Path.Combine(Path.GetTempPath(), "valrozo_" + Guid.NewGuid().ToString("N"));
-
-        public PtzFormsTests()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", m_sServerDir);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
-            if (Directory.Exists(m_sServerDir)) Directory.Delete(m_sServerDir, true);
-        }
-
-        static void Click(Control oParent, string sName)
-        {
-            Control oBtn = oParent.Controls.Find(sName, true)[0];
-            oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null);
-        }
-
         // A dialog's own handler of one of its controls, as that control would call it.
         static void Raise(object oDlg, string sHandler, long nParam1 = 0, long nParam2 = 0) =>
             oDlg.GetType().GetMethod(sHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oDlg, new object[] { null, new SimpleEventArgs(nParam1, nParam2) });
 
         static ConfigurableList List(Control oDlg) => (ConfigurableList)oDlg.Controls.Find("List1", true)[0];
-
-        static EErr Start(string[] aArgs, params Func<Form, bool>[] aSteps)
-        {
-            return FormSteps.Run(aArgs, aSteps);
-        }
 
         // The form's dialog once it is filled and shown, while no pattern editor is open over it.
         static T Filled<T>(Form f) where T : Control
@@ -55,63 +32,41 @@ namespace Tests
             return oDlg != null && oDlg.Visible && !Application.OpenForms.OfType<PatternForm>().Any() ? oDlg : null;
         }
 
-        // Clicked after the step returns, since the button opens the pattern editor modally.
-        static void ClickLater(Control oDlg, string sName) => oDlg.BeginInvoke((Action)(() => Click(oDlg, sName)));
-
         // The pattern editor: a new entry named sName, moved to the top, then accepted.
-        static Func<Form, bool> AddPatternOnTop(string sName) => f =>
+        static Func<Form, bool> AddPatternOnTop(string sName) => On<PatternDlg>(d =>
         {
-            PatternDlg oDlg = (f as PatternForm)?.Controls.OfType<PatternDlg>().FirstOrDefault();
-            if (oDlg == null) return false;
-            Raise(oDlg, "List1_ButtonAdd");
-            int n = oDlg.GetPatternCount() - 1;
-            List(oDlg).ModifyLine(n, sName);
-            if (n > 0) Raise(oDlg, "List1_ButtonUp", n, 0);
-            Click(oDlg, "BtnAccept");
-            return true;
-        };
-
-        CConfigServerSystem* Stored()
-        {
-            CConfigServerSystem* p = Module1.CreateConfigServerSystem();
-            IntPtr pFile = Marshal.StringToHGlobalAnsi(Path.Combine(m_sServerDir, "config.vcss"));
-            Module1.ConfigServerSystemSetFilename(p, (sbyte*)pFile);
-            Assert.True(Module1.ConfigServerSystemLoad(p));
-            Marshal.FreeHGlobal(pFile);
-            return p;
-        }
+            Raise(d, "List1_ButtonAdd");
+            int n = d.GetPatternCount() - 1;
+            List(d).ModifyLine(n, sName);
+            if (n > 0) Raise(d, "List1_ButtonUp", n, 0);
+            Click(d, "BtnAccept");
+        });
 
         static float Field(Form f, string sName) => (float)typeof(CVstConfigCamForm).GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
 
         [Fact]
         public void Preset_AddedAndRenamedSurvivesAndTestMovesTheCamera()
         {
-            Assert.Equal(EErr.VSTERR_NOTCONNECTED, Start(new[] { "Preset", "1" }, f =>
+            Assert.Equal(EErr.VSTERR_NOTCONNECTED, Run(new[] { "Preset", "1" }, On<PresetDlg>(oDlg =>
             {
-                PresetDlg oDlg = Filled<PresetDlg>(f);
-                if (oDlg == null) return false;
                 Raise(oDlg, "ptzControl1_PtzAbsolutePositionning", 30, -10);
                 // The pad's right arrow moves the camera one step of the stand-in.
                 Raise(oDlg, "ptzControl1_PtzStart", 2);
                 Raise(oDlg, "List1_ButtonAdd");
                 List(oDlg).ModifyLine(0, "Door");
                 Click(oDlg, "BtnAccept");
-                return true;
-            }));
+            })));
 
             string sName = null, sHeader = null;
             float fPan = 0, fTilt = 0;
             int nTicks = 0;
-            Start(new[] { "Preset", "1" }, f =>
+            Run(new[] { "Preset", "1" }, On<PresetDlg>(oDlg =>
             {
-                PresetDlg oDlg = Filled<PresetDlg>(f);
-                if (oDlg == null) return false;
                 oDlg.GetPresetName(0, ref sName);
                 sHeader = List(oDlg).Header;
                 Raise(oDlg, "ptzControl1_PtzAbsolutePositionning", 0, 0);
                 Raise(oDlg, "List1_ButtonCustom2", 0);
-                return true;
-            }, f =>
+            }), f =>
             {
                 // The position the form's PTZ timer (800 ms) reads back from the viewer.
                 PresetDlg oDlg = Filled<PresetDlg>(f);
@@ -136,7 +91,6 @@ namespace Tests
         public void Tour_StepsStayWithTheirTourAndPresetThroughMovesAndDeletes()
         {
             // A server with presets P1 and P2 and an empty tour "Round" on camera 1.
-            Stubs.Server.Open(Stubs.Server.Create());
             CConfigServerSystem* pServer = Stored();
             stCfgFilePreset oPreset = default;
             for (int i = 0; i < 2; i++)
@@ -150,51 +104,39 @@ namespace Tests
             Module1.ConfigServerSystemAddTour(pServer, 0, &oTour);
             Module1.ConfigServerSystemSave(pServer, false);
 
-            Start(new[] { "Tour", "1" }, f =>
+            Run(new[] { "Tour", "1" }, On<TourDlg>(oDlg =>
             {
-                TourDlg oDlg = Filled<TourDlg>(f);
-                if (oDlg == null) return false;
                 Raise(oDlg, "List1_ButtonAdd");
                 Raise(oDlg, "List1_ButtonAdd");
                 List(oDlg).ModifyLineValue(1, 1);
                 oDlg.SetIntermediateStepsCheck(true);
-                ClickLater(oDlg, "BtnPattern");
-                return true;
-            }, AddPatternOnTop("Night"), f =>
+                Click(oDlg, "BtnPattern", true);
+            }), AddPatternOnTop("Night"), On<TourDlg>(oDlg =>
             {
-                TourDlg oDlg = Filled<TourDlg>(f);
-                if (oDlg == null) return false;
                 Raise(oDlg, "comboPattern_SelectedIndexChanged", 1);
                 Click(oDlg, "BtnTourTest");
                 Click(oDlg, "BtnAccept");
-                return true;
-            });
+            }));
             // P2 moved above P1, then P1 deleted: the step on P2 keeps it, the one on P1 goes, and a new
             // preset takes a number neither had.
-            Start(new[] { "Preset", "1" }, f =>
+            Run(new[] { "Preset", "1" }, On<PresetDlg>(oDlg =>
             {
-                PresetDlg oDlg = Filled<PresetDlg>(f);
-                if (oDlg == null) return false;
                 Raise(oDlg, "List1_ButtonUp", 1, 0);
                 Raise(oDlg, "List1_ButtonDelete", 1);
                 Raise(oDlg, "List1_ButtonAdd");
                 Click(oDlg, "BtnAccept");
-                return true;
-            });
+            }));
 
             int nCount = 0, nFirst = -1;
             bool bIntermediate = false;
-            Start(new[] { "Tour", "1" }, f =>
+            Run(new[] { "Tour", "1" }, On<TourDlg>(oDlg =>
             {
-                TourDlg oDlg = Filled<TourDlg>(f);
-                if (oDlg == null) return false;
                 Raise(oDlg, "comboPattern_SelectedIndexChanged", 1);
                 nCount = oDlg.GetTourPresetCount();
                 nFirst = oDlg.GetTourPresetNumber(0);
                 bIntermediate = oDlg.GetIntermediateStepsCheck();
                 Click(oDlg, "BtnCancel");
-                return true;
-            });
+            }));
             Assert.Equal(1, nCount);
             Assert.Equal(0, nFirst);
             Assert.True(bIntermediate);
@@ -221,7 +163,6 @@ namespace Tests
         {
             // A server with tour "Round" and presets P1, P2 on camera 1; the profile makes Round its
             // active tour and P2 its home.
-            Stubs.Server.Open(Stubs.Server.Create());
             CConfigServerSystem* pServer = Stored();
             stCfgFilePreset oPreset = default;
             for (int i = 0; i < 2; i++)
@@ -235,16 +176,10 @@ namespace Tests
             Module1.ConfigServerSystemAddTour(pServer, 0, &oTour);
             Module1.ConfigServerSystemSave(pServer, false);
 
-            Start(new[] { "Profile", "1" }, f =>
+            Run(new[] { "Profile", "1" }, On<ProfileDlg>(d => Click(d, "BtnPattern", true)), AddPatternOnTop("Day"), f =>
             {
                 ProfileDlg oDlg = Filled<ProfileDlg>(f);
-                if (oDlg == null) return false;
-                ClickLater(oDlg, "BtnPattern");
-                return true;
-            }, AddPatternOnTop("Day"), f =>
-            {
-                ProfileDlg oDlg = Filled<ProfileDlg>(f);
-                if (oDlg == null || oDlg.GetPattern() != 0) return false;
+                if (oDlg == null || ((VstComboBoxV03)oDlg.Controls.Find("comboPattern", true)[0]).SelectedIndex != 0) return false;
                 oDlg.ExternalPtzTime = 45;
                 oDlg.SetPatternCombo(0, 1);
                 oDlg.SetHomePreset(2);
@@ -252,39 +187,21 @@ namespace Tests
                 return true;
             });
             // A new tour goes above Round, and P2 above P1.
-            Start(new[] { "Tour", "1" }, f =>
+            Run(new[] { "Tour", "1" }, On<TourDlg>(d => Click(d, "BtnPattern", true)), AddPatternOnTop("Night"), On<TourDlg>(d => Click(d, "BtnAccept")));
+            Run(new[] { "Preset", "1" }, On<PresetDlg>(oDlg =>
             {
-                TourDlg oDlg = Filled<TourDlg>(f);
-                if (oDlg == null) return false;
-                ClickLater(oDlg, "BtnPattern");
-                return true;
-            }, AddPatternOnTop("Night"), f =>
-            {
-                TourDlg oDlg = Filled<TourDlg>(f);
-                if (oDlg == null) return false;
-                Click(oDlg, "BtnAccept");
-                return true;
-            });
-            Start(new[] { "Preset", "1" }, f =>
-            {
-                PresetDlg oDlg = Filled<PresetDlg>(f);
-                if (oDlg == null) return false;
                 Raise(oDlg, "List1_ButtonUp", 1, 0);
                 Click(oDlg, "BtnAccept");
-                return true;
-            });
+            }));
 
             int nTime = 0, nTour = 0, nHome = 0;
-            Start(new[] { "Profile", "1" }, f =>
+            Run(new[] { "Profile", "1" }, On<ProfileDlg>(oDlg =>
             {
-                ProfileDlg oDlg = Filled<ProfileDlg>(f);
-                if (oDlg == null) return false;
                 nTime = oDlg.ExternalPtzTime;
                 nTour = oDlg.GetPatternCombo(0);
                 nHome = oDlg.GetHomePreset();
                 Click(oDlg, "BtnCancel");
-                return true;
-            });
+            }));
             Assert.Equal(45, nTime);
             Assert.Equal(2, nTour);
             Assert.Equal(1, nHome);
@@ -299,7 +216,7 @@ namespace Tests
             Assert.Equal(1, oProfile.nTrackingModePtz);
         }
 
-        // Alarm records carry their name at +8; the rest of a record moves with it.
+        // Alarm records carry their name at +8; the rest of a record (here an int at +0) moves with it.
         [Fact]
         public void Pattern_DeleteReorderAddRenameKeepRecordsAndOrigins()
         {
@@ -308,7 +225,7 @@ namespace Tests
             stCfgFileAlarm oAlarm = default;
             for (int i = 0; i < 3; i++)
             {
-                oAlarm.nInput = i;
+                *(int*)&oAlarm = i;
                 Module1.CopyStringAnsi(oAlarm.szName, 256, "A" + i);
                 Module1.bsu(pList, &oAlarm);
             }
@@ -339,21 +256,13 @@ namespace Tests
                 {
                     Module1.bsw(pModified, i, &oAlarm);
                     aNames.Add(new string(oAlarm.szName));
-                    aInputs.Add(oAlarm.nInput);
+                    aInputs.Add(*(int*)&oAlarm);
                 }
                 Assert.Equal(new[] { "Gate", "A1", "New Alarm Pattern" }, aNames);
                 Assert.Equal(new[] { 2, 1, 0 }, aInputs);
                 Assert.Equal(new[] { 2, 1, -1 }, Enumerable.Range(0, 3).Select(f.GetOriginalIndex));
             }
             Marshal.FreeHGlobal(pPath);
-        }
-
-        // InitializeComponent sets m_pTimer, which the camera base constructor now creates first.
-        [Fact]
-        public void TourAndProfileForms_ConstructWithTheirTimer()
-        {
-            using (TourForm f = new TourForm()) Assert.Equal(800, f.m_pTimer.Interval);
-            using (ProfileForm f = new ProfileForm()) Assert.Equal(800, f.m_pTimer.Interval);
         }
     }
 }

@@ -2,77 +2,35 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
 using DialogInterface;
-using GalraRo;
-using ValroZo;
 using Xunit;
+using static Tests.FormSteps;
 
 namespace Tests
 {
     // The start (J0) and the system settings (J1) through Program.Main against a server folder of their own.
     // The server stand-in reads VALROZO_SERVER_DIR, so every test class that starts forms shares this collection.
     [Collection("Server")]
-    public class StartAndSystemTests : IDisposable
+    public class StartAndSystemTests : ServerFolder
     {
-        readonly string m_sServerDir = Path.Combine(Path.GetTempPath(), "valrozo_" + Guid.NewGuid().ToString("N"));
-
-        public StartAndSystemTests()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", m_sServerDir);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_VERSION", null);
-            Directory.Delete(m_sServerDir, true);
-        }
-
-        static void Click(Control oParent, string sName)
-        {
-            Control oBtn = oParent.Controls.Find(sName, true)[0];
-            oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null);
-        }
-
-        // Runs the start; each step is tried on the open forms from a timer until it acts, then the next one.
-        static EErr Start(string[] aArgs, params Func<Form, bool>[] aSteps)
-        {
-            return FormSteps.Run(aArgs, aSteps);
-        }
-
-        // The system dialog once SystemForm has filled and shown it.
-        static SystemDlg Filled(Form f)
-        {
-            SystemDlg oDlg = (f as SystemForm)?.Controls.OfType<SystemDlg>().FirstOrDefault();
-            return oDlg != null && oDlg.Visible ? oDlg : null;
-        }
-
-        static Func<Form, bool> Answer(string sButton, List<string> aSeen) => f =>
-        {
-            if (!(f is MsgBox)) return false;
-            aSeen.Add(f.Text);
-            Click(f, sButton);
-            return true;
-        };
-
         [Fact]
         public void System_ChangesSurviveAcceptAndShowOnNextStart()
         {
-            EErr nSaved = Start(new[] { "System" }, f =>
+            // The bandwidth goes through the transmission sub-form, which gets the current value and hands back the accepted one.
+            EErr nSaved = Run(new[] { "System" }, On<SystemDlg>(d =>
             {
-                SystemDlg oDlg = Filled(f);
-                if (oDlg == null) return false;
-                oDlg.ControlPort = 9500;
-                oDlg.BandwidthValue = 750;
-                oDlg.IgnoreHikvision = true;
-                oDlg.MilestoneAddr = "10.1.2.3";
-                oDlg.SetCoordinates(true, "45N30", "73W35");
-                oDlg.SetAlarmDevice(1, new BriveVan.stAlarmDevice { AlarmDevice = 2, DeviceModel = 1, ComPort = 3, NetworkAddress = "10.4.5.6" });
-                Click(oDlg, "BtnAccept");
-                return true;
-            });
+                d.ControlPort = 9500;
+                d.IgnoreHikvision = true;
+                d.MilestoneAddr = "10.1.2.3";
+                d.SetCoordinates(true, "45N30", "73W35");
+                d.SetAlarmDevice(1, new BriveVan.stAlarmDevice { AlarmDevice = 2, DeviceModel = 1, ComPort = 3, NetworkAddress = "10.4.5.6" });
+                Click(d, "BtnTransmission", true);
+            }), f =>
+            {
+                if (!(f is TransmissionForm oSub)) return false;
+                oSub.BandwidthValue = 750;
+                return Click(oSub, "BtnAccept");
+            }, On<SystemDlg>(d => Click(d, "BtnAccept")));
             // A saved configuration is reported as VSTERR_NOTCONNECTED (CDorrezoConfigForm.ShowDialog).
             Assert.Equal(EErr.VSTERR_NOTCONNECTED, nSaved);
             Assert.False(File.Exists(Path.Combine(m_sServerDir, "config.lock")));
@@ -82,19 +40,20 @@ namespace Tests
             bool bIgnoreHikvision = false, bManual = false;
             string sLatitude = "", sLongitude = "", sMilestoneAddr = "";
             BriveVan.stAlarmDevice oDevice = new BriveVan.stAlarmDevice();
-            EErr nClosed = Start(new[] { "System" }, f =>
+            EErr nClosed = Run(new[] { "System" }, On<SystemDlg>(d =>
             {
-                SystemDlg oDlg = Filled(f);
-                if (oDlg == null) return false;
-                nPort = oDlg.ControlPort;
-                nBandwidth = oDlg.BandwidthValue;
-                bIgnoreHikvision = oDlg.IgnoreHikvision;
-                sMilestoneAddr = oDlg.MilestoneAddr;
-                oDlg.GetCoordinates(ref bManual, ref sLatitude, ref sLongitude);
-                oDlg.GetAlarmDevice(1, ref oDevice);
-                Click(oDlg, "BtnCancel");
-                return true;
-            });
+                nPort = d.ControlPort;
+                bIgnoreHikvision = d.IgnoreHikvision;
+                sMilestoneAddr = d.MilestoneAddr;
+                d.GetCoordinates(ref bManual, ref sLatitude, ref sLongitude);
+                d.GetAlarmDevice(1, ref oDevice);
+                Click(d, "BtnTransmission", true);
+            }), f =>
+            {
+                if (!(f is TransmissionForm oSub)) return false;
+                nBandwidth = oSub.BandwidthValue;
+                return Click(oSub, "BtnCancel");
+            }, On<SystemDlg>(d => Click(d, "BtnCancel")));
             Assert.Equal(EErr.VSTERR_NONE, nClosed);
             Assert.Equal((ushort)9500, nPort);
             Assert.Equal(750, nBandwidth);
@@ -116,16 +75,13 @@ namespace Tests
             List<string> aSeen = new List<string>();
             bool bOpened = false;
 
-            EErr nResult = Start(new[] { "System" }, Answer("BtnYes", aSeen), f =>
+            EErr nResult = Run(new[] { "System" }, Answer(aSeen, "BtnYes"), On<SystemDlg>(d =>
             {
-                SystemDlg oDlg = Filled(f);
-                if (oDlg == null) return false;
                 bOpened = true;
-                Click(oDlg, "BtnCancel");
-                return true;
-            });
+                Click(d, "BtnCancel");
+            }));
 
-            Assert.Equal(new[] { "Configuration in use" }, aSeen);
+            Assert.StartsWith("Configuration in use: ", aSeen.Single());
             Assert.True(bOpened);
             Assert.Equal(EErr.VSTERR_NONE, nResult);
             // Taken over, then released on close.
@@ -152,9 +108,9 @@ namespace Tests
             Environment.SetEnvironmentVariable("VALROZO_SERVER_VERSION", sVersion);
             List<string> aSeen = new List<string>();
 
-            EErr nResult = Start(new[] { "System" }, Answer("BtnOk", aSeen));
+            EErr nResult = Run(new[] { "System" }, Answer(aSeen));
 
-            Assert.Equal(new[] { "Connection Failed" }, aSeen);
+            Assert.StartsWith("Connection Failed: ", aSeen.Single());
             Assert.Equal(nExpected, nResult);
             Assert.False(File.Exists(Path.Combine(m_sServerDir, "config.lock")));
         }

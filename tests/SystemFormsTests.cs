@@ -8,36 +8,16 @@ using System.Windows.Forms;
 using DialogInterface;
 using GalraRo;
 using GarneNix;
-using ValroZo;
 using Xunit;
+using static Tests.FormSteps;
 
 namespace Tests
 {
     // Jobs J2-J5 from the system page (users, e-mail, FTP, import/export) through Program.Main and the child forms.
     [Collection("Server")]
-    public unsafe class SystemFormsTests : IDisposable
+    public unsafe class SystemFormsTests : ServerFolder
     {
-        readonly string m_sServerDir = Path.Combine(Path.GetTempPath(), "valrozo_" + Guid.NewGuid().ToString("N"));
         readonly List<string> m_aSeen = new List<string>();
-
-        public SystemFormsTests()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", m_sServerDir);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
-            Directory.Delete(m_sServerDir, true);
-        }
-
-        // Clicks are posted, so a modal form they open does not run inside the timer's tick.
-        static void Click(Control oParent, string sName)
-        {
-            Control oBtn = oParent.Controls.Find(sName, true)[0];
-            MethodInfo oRaise = oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance);
-            oBtn.BeginInvoke((MethodInvoker)(() => oRaise.Invoke(oBtn, null)));
-        }
 
         static void SetText(Control oParent, string sName, string sText) => oParent.Controls.Find(sName, true)[0].Text = sText;
 
@@ -50,54 +30,15 @@ namespace Tests
 
         static EErr Start(params Func<Form, bool>[] aSteps)
         {
-            return FormSteps.Run(new[] { "System" }, aSteps);
+            return Run(new[] { "System" }, aSteps);
         }
-
-        // A step on the system dialog once it is filled and no other form is open.
-        static Func<Form, bool> OnSystem(Action<SystemDlg> oAction) => f =>
-        {
-            SystemDlg oDlg = (f as SystemForm)?.Controls.OfType<SystemDlg>().FirstOrDefault();
-            if (oDlg == null || !oDlg.Visible || Application.OpenForms.Cast<Form>().Any(o => o != f && o.Visible)) return false;
-            oAction(oDlg);
-            return true;
-        };
-
-        // A step on the dialog of a child form of type F.
-        static Func<Form, bool> On<F, D>(Action<D> oAction) where F : Form where D : Control => f =>
-        {
-            if (!(f is F)) return false;
-            oAction(f.Controls.OfType<D>().First());
-            return true;
-        };
 
         static Action<SystemDlg> UserButton(string sButton, int nLine) => d =>
         {
             ConfigurableList oList = (ConfigurableList)d.Controls.Find("listUsers", true)[0];
             oList.SelectLine(nLine);
-            Click(oList, sButton);
+            Click(oList, sButton, true);
         };
-
-        // Notes the message box's title and text, then closes it.
-        Func<Form, bool> Answer(string sButton = "BtnOk") => f =>
-        {
-            if (!(f is MsgBox)) return false;
-            m_aSeen.Add(f.Text + ": " + f.Controls.Find("labelDesc", true)[0].Text);
-            Click(f, sButton);
-            return true;
-        };
-
-        // The configuration the server holds.
-        CConfigServerSystem* Stored()
-        {
-            CConfigServerSystem* p = Module1.CreateConfigServerSystem();
-            fixed (sbyte* s = new sbyte[1024])
-            {
-                Module1.CopyStringAnsi(s, 1024, Path.Combine(m_sServerDir, "config.vcss"));
-                Module1.ConfigServerSystemSetFilename(p, s);
-            }
-            Assert.True(Module1.ConfigServerSystemLoad(p));
-            return p;
-        }
 
         static string[] Users(CConfigServerSystem* p)
         {
@@ -115,7 +56,7 @@ namespace Tests
         {
             d.Username = sName;
             d.Password = sPassword;
-            Click(d, "BtnAccept");
+            Click(d, "BtnAccept", true);
         };
 
         [Fact]
@@ -123,12 +64,12 @@ namespace Tests
         {
             Size oFormSize = Size.Empty, oAround = Size.Empty;
             EErr nResult = Start(
-                OnSystem(UserButton("BtnAdd", 0)),
-                On<UserAccountForm, UserAccountDlg>(d => { oFormSize = d.Parent.ClientSize; oAround = new Size(d.Right + d.Left, d.Bottom + d.Top); Account("bob", "pw1")(d); }),
-                OnSystem(UserButton("BtnAdd", 0)), On<UserAccountForm, UserAccountDlg>(Account("carol", "pw2")),
-                OnSystem(UserButton("BtnModify", 0)), On<UserAccountForm, UserAccountDlg>(Account("bobby", "pw3")),
-                OnSystem(UserButton("BtnDelete", 1)),
-                OnSystem(d => Click(d, "BtnAccept")));
+                On(UserButton("BtnAdd", 0)),
+                On<UserAccountDlg>(d => { oFormSize = d.Parent.ClientSize; oAround = new Size(d.Right + d.Left, d.Bottom + d.Top); Account("bob", "pw1")(d); }),
+                On(UserButton("BtnAdd", 0)), On(Account("carol", "pw2")),
+                On(UserButton("BtnModify", 1)), On(Account("bobby", "pw3")),
+                On(UserButton("BtnDelete", 0)),
+                On<SystemDlg>(d => Click(d, "BtnAccept", true)));
 
             Assert.Equal(EErr.VSTERR_NOTCONNECTED, nResult);
             Assert.Equal(new[] { "bobby/pw3" }, Users(Stored()));
@@ -140,10 +81,10 @@ namespace Tests
         public void UserAccount_EmptyNameAndPasswordMismatchAreRefused()
         {
             Start(
-                OnSystem(UserButton("BtnAdd", 0)), On<UserAccountForm, UserAccountDlg>(Account("", "pw")), Answer(),
-                On<UserAccountForm, UserAccountDlg>(d => { d.Username = "dave"; d.PasswordConfirm = "other"; Click(d, "BtnAccept"); }), Answer(),
-                On<UserAccountForm, UserAccountDlg>(d => Click(d, "BtnCancel")),
-                OnSystem(d => Click(d, "BtnAccept")));
+                On(UserButton("BtnAdd", 0)), On(Account("", "pw")), Answer(m_aSeen),
+                On<UserAccountDlg>(d => { d.Username = "dave"; d.PasswordConfirm = "other"; Click(d, "BtnAccept", true); }), Answer(m_aSeen),
+                On<UserAccountDlg>(d => Click(d, "BtnCancel", true)),
+                On<SystemDlg>(d => Click(d, "BtnAccept", true)));
 
             Assert.Equal(new[] { "Invalid Username: The username cannot be empty.", "Invalid Password: The 2 passwords are not the same." }, m_aSeen);
             Assert.Empty(Users(Stored()));
@@ -152,26 +93,38 @@ namespace Tests
         [Fact]
         public void Email_ChangedAndTestAnswered()
         {
+            int nEmptyPort = 0;
+            bool bUserEnabled = true;
             Start(
-                OnSystem(d => Click(d, "BtnEmail")),
-                On<EmailSettingsForm, EmailSettingsDlg>(d =>
+                On<SystemDlg>(d => Click(d, "BtnEmail", true)),
+                On<EmailSettingsDlg>(d =>
                 {
                     d.EnableEmailNotifications = true;
                     d.SmtpServer = "smtp.example.org";
+                    // An empty port reads as the standard SMTP port; without authentication the user name is greyed out.
+                    SetText(d, "tbPort", "");
+                    nEmptyPort = d.SmtpPort;
                     d.SmtpPort = 40025;
+                    d.UseAuthentication = false;
+                    bUserEnabled = d.Controls.Find("tbUsername", true)[0].Enabled;
+                    d.Resolution = 9;
                     d.SendFrom = "cam@example.org";
                     d.SendTo = "me@example.org";
-                    Click(d, "BtnTest");
+                    Click(d, "BtnTest", true);
                 }),
-                Answer(),
-                On<EmailSettingsForm, EmailSettingsDlg>(d => Click(d, "BtnAccept")),
-                OnSystem(d => Click(d, "BtnAccept")));
+                Answer(m_aSeen),
+                On<EmailSettingsDlg>(d => Click(d, "BtnAccept", true)),
+                On<SystemDlg>(d => Click(d, "BtnAccept", true)));
 
-            stCfgFileEmailSettings oEmail;
-            Assert.True(Module1.ConfigServerSystemGetEmailSettings(Stored(), &oEmail));
-            Assert.Equal("smtp.example.org", new string(oEmail.szServer));
-            Assert.Equal(40025, (ushort)oEmail.nPort);
-            Assert.Equal(1, oEmail.bEnable);
+            string sShown = null;
+            Start(
+                On<SystemDlg>(d => Click(d, "BtnEmail", true)),
+                On<EmailSettingsDlg>(d => { sShown = d.EnableEmailNotifications + " " + d.SmtpServer + ":" + d.SmtpPort + " " + d.Resolution; Click(d, "BtnCancel", true); }),
+                On<SystemDlg>(d => Click(d, "BtnCancel", true)));
+            // The resolution is held to the last entry of the list.
+            Assert.Equal("True smtp.example.org:40025 5", sShown);
+            Assert.Equal(25, nEmptyPort);
+            Assert.False(bUserEnabled);
             Assert.StartsWith("Test E-mail Sent", m_aSeen.Single());
             Assert.Contains("test e-mail: server smtp.example.org:40025, from cam@example.org, to me@example.org, subject ", File.ReadAllText(Path.Combine(m_sServerDir, "requests.log")));
         }
@@ -180,21 +133,22 @@ namespace Tests
         public void Ftp_Changed()
         {
             Start(
-                OnSystem(d => Click(d, "BtnFtp")),
-                On<FtpSettingsForm, FtpSettingsDlg>(d =>
+                On<SystemDlg>(d => Click(d, "BtnFtp", true)),
+                On<FtpSettingsDlg>(d =>
                 {
                     d.EnableFtpNotifications = true;
                     d.Address1 = "ftp.example.org";
                     d.Port1 = 2121;
-                    Click(d, "BtnAccept");
+                    Click(d, "BtnAccept", true);
                 }),
-                OnSystem(d => Click(d, "BtnAccept")));
+                On<SystemDlg>(d => Click(d, "BtnAccept", true)));
 
-            stCfgFileFtpSettings oFtp;
-            Assert.True(Module1.ConfigServerSystemGetFtpSettings(Stored(), &oFtp));
-            Assert.Equal("ftp.example.org", new string(oFtp.szAddress1));
-            Assert.Equal(2121, oFtp.nPort1);
-            Assert.Equal(1, oFtp.bEnable);
+            string sShown = null;
+            Start(
+                On<SystemDlg>(d => Click(d, "BtnFtp", true)),
+                On<FtpSettingsDlg>(d => { sShown = d.EnableFtpNotifications + " " + d.Address1 + ":" + d.Port1; Click(d, "BtnCancel", true); }),
+                On<SystemDlg>(d => Click(d, "BtnCancel", true)));
+            Assert.Equal("True ftp.example.org:2121", sShown);
         }
 
         [Fact]
@@ -202,16 +156,16 @@ namespace Tests
         {
             string sFile = Path.Combine(m_sServerDir, "export.cfg");
             Start(
-                OnSystem(UserButton("BtnAdd", 0)), On<UserAccountForm, UserAccountDlg>(Account("bob", "pw1")),
-                OnSystem(d => { d.ControlPort = 9500; RaiseFile(d, "ButtonExport", sFile); }), Answer(),
-                OnSystem(d => Click(d, "BtnCancel")));
+                On(UserButton("BtnAdd", 0)), On(Account("bob", "pw1")),
+                On<SystemDlg>(d => { d.ControlPort = 9500; RaiseFile(d, "ButtonExport", sFile); }), Answer(m_aSeen),
+                On<SystemDlg>(d => Click(d, "BtnCancel", true)));
             Assert.Empty(Users(Stored()));
 
             Start(
-                OnSystem(d => RaiseFile(d, "ButtonImport", sFile)),
-                On<PasswordForm, PasswordDlg>(d => { SetText(d, "tbNewPassword", "new"); SetText(d, "tbConfirmPassword", "new"); Click(d, "BtnAccept"); }),
-                Answer(),
-                OnSystem(d => Click(d, "BtnAccept")));
+                On<SystemDlg>(d => RaiseFile(d, "ButtonImport", sFile)),
+                On<PasswordDlg>(d => { SetText(d, "tbNewPassword", "new"); SetText(d, "tbConfirmPassword", "new"); Click(d, "BtnAccept", true); }),
+                Answer(m_aSeen),
+                On<SystemDlg>(d => Click(d, "BtnAccept", true)));
 
             Assert.Equal(new[] { "Export Succeed: The configuration file has been saved.", "Import Succeed: The importation of the configuration file succeeded." }, m_aSeen);
             Assert.Equal(new[] { "bob/pw1" }, Users(Stored()));
@@ -225,7 +179,7 @@ namespace Tests
         [Fact]
         public void AlarmDevice_OnTheComPortOfAnAnalogPtzCameraIsRefused()
         {
-            Start(OnSystem(d => Click(d, "BtnCancel")));
+            Start(On<SystemDlg>(d => Click(d, "BtnCancel", true)));
             CConfigServerSystem* p = Stored();
             stCfgFileVideoSource oSource = new stCfgFileVideoSource { nSourceType = 1 };
             stCfgFileCommunication oComm = new stCfgFileCommunication { nComPort = 2 };
@@ -234,17 +188,17 @@ namespace Tests
             Assert.True(Module1.ConfigServerSystemSave(p, false));
 
             Start(
-                OnSystem(d => Click(d, "BtnAlarmDevices")),
+                On<SystemDlg>(d => Click(d, "BtnAlarmDevices", true)),
                 f =>
                 {
                     if (!(f is AlarmSettingsForm o)) return false;
                     o.SetDevice1(new BriveVan.stAlarmDevice { AlarmDevice = 2, ComPort = 2 });
-                    Click(o, "BtnAccept");
+                    Click(o, "BtnAccept", true);
                     return true;
                 },
-                Answer(),
-                f => { if (f is AlarmSettingsForm) Click(f, "BtnCancel"); return f is AlarmSettingsForm; },
-                OnSystem(d => Click(d, "BtnCancel")));
+                Answer(m_aSeen),
+                f => { if (f is AlarmSettingsForm) Click(f, "BtnCancel", true); return f is AlarmSettingsForm; },
+                On<SystemDlg>(d => Click(d, "BtnCancel", true)));
 
             Assert.Equal(new[] { "COM Port in use by camera: The following port cannot be selected because it's already in use by a camera: COM3" }, m_aSeen);
         }
@@ -268,13 +222,13 @@ namespace Tests
             Assert.True(Module1.ConfigServerSystemExport(p));
 
             Start(
-                OnSystem(d => RaiseFile(d, "ButtonImport", sBroken)), Answer(),
-                OnSystem(d => RaiseFile(d, "ButtonImport", sFile)),
-                On<PasswordForm, PasswordDlg>(d => { SetText(d, "tbOldPassword", "wrong"); SetText(d, "tbNewPassword", "new"); SetText(d, "tbConfirmPassword", "new"); Click(d, "BtnAccept"); }),
-                Answer(),
-                On<PasswordForm, PasswordDlg>(d => Click(d, "BtnCancel")),
-                Answer(),
-                OnSystem(d => Click(d, "BtnAccept")));
+                On<SystemDlg>(d => RaiseFile(d, "ButtonImport", sBroken)), Answer(m_aSeen),
+                On<SystemDlg>(d => RaiseFile(d, "ButtonImport", sFile)),
+                On<PasswordDlg>(d => { SetText(d, "tbOldPassword", "wrong"); SetText(d, "tbNewPassword", "new"); SetText(d, "tbConfirmPassword", "new"); Click(d, "BtnAccept", true); }),
+                Answer(m_aSeen),
+                On<PasswordDlg>(d => Click(d, "BtnCancel", true)),
+                Answer(m_aSeen),
+                On<SystemDlg>(d => Click(d, "BtnAccept", true)));
 
             Assert.Equal(new[] { "Import Failed: The configuration file is not valid.", "Invalid Password: The old password is not exact.", "Import Failed: The importation failed." }, m_aSeen);
             Assert.Empty(Users(Stored()));

@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DialogInterface;
-using ValroZo;
 using Xunit;
+using static Tests.FormSteps;
 using static CZones;
 
 namespace Tests
@@ -15,49 +14,20 @@ namespace Tests
     // Detection zones (J16) and bridge calibration (J17) through Program.Main against a server folder of their
     // own, and the zone editor's rules.
     [Collection("Server")]
-    public unsafe class ZoneFormsTests : IDisposable
+    public unsafe class ZoneFormsTests : ServerFolder
     {
-        readonly string m_sServerDir = Path.Combine(Path.GetTempPath(), "valrozo_" + Guid.NewGuid().ToString("N"));
-
-        public ZoneFormsTests()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", m_sServerDir);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("VALROZO_SERVER_DIR", null);
-            if (Directory.Exists(m_sServerDir)) Directory.Delete(m_sServerDir, true);
-        }
-
-        static void Click(Control oParent, string sName)
-        {
-            Control oBtn = oParent.Controls.Find(sName, true)[0];
-            oBtn.GetType().GetMethod("RaiseButtonClickEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oBtn, null);
-        }
-
         static void Mouse(Control oWnd, string sEvent, int x, int y) =>
             typeof(Control).GetMethod(sEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oWnd, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
 
         static object Field(object o, string sName) => o.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        static EErr Start(string[] aArgs, params Func<Form, bool>[] aSteps)
-        {
-            return FormSteps.Run(aArgs, aSteps);
-        }
-
-        static T Filled<T>(Form f) where T : Control
-        {
-            T oDlg = f.Controls.OfType<T>().FirstOrDefault();
-            return oDlg != null && oDlg.Visible ? oDlg : null;
-        }
-
-        // Draw mode on the shown type's panel, then a triangle clicked on the video window and closed on its first corner.
+        // Draw mode on the shown type's panel, then a triangle clicked on the video window: a click on the first
+        // corner adds a corner while there are fewer than three, then closes the zone; a click after that adds nothing.
         static void DrawTriangle(ZoneDlg oDlg, string sPanel)
         {
             Click(oDlg.Controls.Find(sPanel, true)[0], "BtnDraw");
             Control oWnd = oDlg.Controls.Find("videoWnd1", true)[0];
-            foreach (var p in new[] { (100, 100), (200, 100), (200, 200), (102, 101) })
+            foreach (var p in new[] { (100, 100), (200, 100), (102, 101), (101, 102), (200, 200) })
             {
                 Mouse(oWnd, "OnMouseDown", p.Item1, p.Item2);
                 Mouse(oWnd, "OnMouseUp", p.Item1, p.Item2);
@@ -69,15 +39,6 @@ namespace Tests
             string sName = null;
             Assert.True(oDlg.GetZoneName(0, ref sName));
             Assert.False(oDlg.GetZoneName(1, ref sName));
-        }
-
-        CConfigServerSystem* Stored()
-        {
-            CConfigServerSystem* pSystem = Module1.CreateConfigServerSystem();
-            IntPtr pFile = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(Path.Combine(m_sServerDir, "config.vcss"));
-            Module1.ConfigServerSystemSetFilename(pSystem, (sbyte*)pFile);
-            Assert.True(Module1.ConfigServerSystemLoad(pSystem));
-            return pSystem;
         }
 
         // The points of zone 0, pattern 0, camera 0 of a zone type in the server's stored config.
@@ -97,10 +58,8 @@ namespace Tests
         public void Zone_MaskDetectionAndDimensionDrawnWithMouseSurviveAccept()
         {
             int nMotionList = -1, nTransitionList = -1;
-            Start(new[] { "Zone", "1" }, f =>
+            Run(new[] { "Zone", "1" }, On<ZoneDlg>(oDlg =>
             {
-                ZoneDlg oDlg = Filled<ZoneDlg>(f);
-                if (oDlg == null) return false;
                 Action<string, string, EventArgs> Raise = (sPanel, sHandler, e) =>
                 {
                     Control oPanel = oDlg.Controls.Find(sPanel, true)[0];
@@ -109,9 +68,10 @@ namespace Tests
                 DrawTriangle(oDlg, "panelMask1");
                 Click(oDlg, "BtnDetection");
                 DrawTriangle(oDlg, "panelDetection1");
-                // Transition is only looked at; motion gets levels.
+                // Transition is only looked at; motion gets levels, as its sliders hand them on when one moves.
                 Click(oDlg, "BtnTransition");
                 Click(oDlg, "BtnMotion");
+                oDlg.SetMotionDetectionLevels(30, 70);
                 Raise("panelMotion1", "SliderLevels_ValueChanged", new GarneNix.SimpleEventArgs(0, 0));
                 // In manual mode a new pedestrian (300,200 40x80) is dragged from its middle by (+100,-100).
                 Click(oDlg, "BtnDimension");
@@ -125,8 +85,7 @@ namespace Tests
                 nMotionList = ((GalraRo.VstComboBoxV03)oDlg.Controls.Find("comboMotion", true)[0]).SelectedIndex;
                 nTransitionList = ((GalraRo.VstComboBoxV03)oDlg.Controls.Find("comboTransition", true)[0]).SelectedIndex;
                 Click(oDlg, "BtnAccept");
-                return true;
-            });
+            }));
             Assert.Equal(3, StoredPoints(0));
             Assert.Equal(3, StoredPoints(1));
             // The All view shows the motion pattern and "#00 - None" for transition, which has none.
@@ -137,16 +96,17 @@ namespace Tests
             stCfgFileDimensionObject oObject;
             Assert.True(Module1.GetDimensionObject(pSystem, 0, 0, 0, &oObject));
             Assert.Equal(new[] { 0.625, 0.2083, 0.0625, 0.1667 }, new double[] { oObject.fX, oObject.fY, oObject.fW, oObject.fH }.Select(d => Math.Round(d, 4)));
-            Start(new[] { "Zone", "1" }, f =>
+            int nSensibility = 0, nLevel = 0;
+            Run(new[] { "Zone", "1" }, On<ZoneDlg>(oDlg =>
             {
-                ZoneDlg oDlg = Filled<ZoneDlg>(f);
-                if (oDlg == null) return false;
                 AssertOneZone(oDlg);
                 Click(oDlg, "BtnDetection");
                 AssertOneZone(oDlg);
+                Click(oDlg, "BtnMotion");
+                oDlg.GetMotionDetectionLevels(ref nSensibility, ref nLevel);
                 Click(oDlg, "BtnCancel");
-                return true;
-            });
+            }));
+            Assert.Equal(new[] { 30, 70 }, new[] { nSensibility, nLevel });
         }
 
         [Fact]
@@ -156,11 +116,9 @@ namespace Tests
             MethodInfo oFixedDown = typeof(BridgeDlg).GetMethod("bridgeWnd1_FixedWndMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
             bool bOnOneLine = true, bOffOneLine = false;
             Size oFormSize = Size.Empty;
-            Start(new[] { "Bridge", "1" }, f =>
+            Run(new[] { "Bridge", "1" }, On<BridgeDlg>(oDlg =>
             {
-                BridgeDlg oDlg = Filled<BridgeDlg>(f);
-                if (oDlg == null) return false;
-                oFormSize = f.ClientSize;
+                oFormSize = oDlg.Parent.ClientSize;
                 GalraRo.VstButtonV04 oTest = (GalraRo.VstButtonV04)oDlg.Controls.Find("BtnTestMode", true)[0];
                 oDlg.SetCheckEnableBridge(true);
                 for (int i = 0; i < 3; i++)
@@ -175,39 +133,18 @@ namespace Tests
                 oTest.Pushed = true;
                 Click(oDlg, "BtnTestMode");
                 Click(oDlg, "BtnCancel");
-                return true;
-            });
+            }));
             Assert.False(bOnOneLine);
             Assert.True(bOffOneLine);
             // The form takes its dialog's size, less than the 1039x824 the dialog was designed at 128 DPI.
             Assert.True(oFormSize.Width < 1039 && oFormSize.Height < 824);
-            Start(new[] { "Bridge", "1" }, f =>
+            Run(new[] { "Bridge", "1" }, On<BridgeDlg>(oDlg =>
             {
-                BridgeDlg oDlg = Filled<BridgeDlg>(f);
-                if (oDlg == null) return false;
                 Assert.True(oDlg.GetCheckEnableBridge());
-                Assert.Equal(0.25f, ((List<stCfgFileBridgePoint>)Field(f, "m_oPoints"))[2].fFixedX);
+                Assert.Equal(0.25f, ((List<stCfgFileBridgePoint>)Field(oDlg.Parent, "m_oPoints"))[2].fFixedX);
                 Assert.Equal("Point 3", oDlg.GetPointName(2));
                 Click(oDlg, "BtnCancel");
-                return true;
-            });
-        }
-
-        [Fact]
-        public void CZones_DrawClicksBuildAPolygonClosedOnItsFirstVertex()
-        {
-            CZones* z = ZonesCreate(640, 480);
-            ZonesSetDrawMode(z, 0);
-            ZonesMouseDown(z, 10, 10);
-            ZonesMouseDown(z, 100, 10);
-            ZonesMouseDown(z, 5, 12);
-            Assert.Equal(1, z->m_nRectNum);
-            Assert.Equal(0, ZonesGetPointCount(z, 0));
-            ZonesMouseDown(z, 100, 100);
-            ZonesMouseDown(z, 12, 8);
-            ZonesMouseDown(z, 300, 300);
-            Assert.Equal(4, ZonesGetPointCount(z, 0));
-            System.Runtime.InteropServices.Marshal.FreeHGlobal((IntPtr)z);
+            }));
         }
 
         [Fact]

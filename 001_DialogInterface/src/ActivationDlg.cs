@@ -54,11 +54,6 @@ namespace DialogInterface
             listLicenses.AddLine(sLicense);
         }
 
-        public int GetLicenseCount()
-        {
-            return listLicenses.GetLineCount();
-        }
-
         /// <summary>
         /// The licence the user picked in the list, or -1 when none is selected.
         /// </summary>

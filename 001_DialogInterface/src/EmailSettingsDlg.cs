@@ -62,20 +62,6 @@ namespace DialogInterface
 
         //-----------------------------
 
-        public bool EmbeddedMode
-            {
-            get
-                {
-                return m_bEmbeddedMode;
-                }
-            set
-                {
-                m_bEmbeddedMode = value;
-                }
-            }
-
-        //-----------------------------
-
         void EnableControls ()
             {
             bool bEnableNotif = CheckEnableEmailNotifications.Checked;

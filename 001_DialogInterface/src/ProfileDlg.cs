@@ -220,11 +220,6 @@ namespace DialogInterface
             comboPattern.SelectedIndex = nIndex;
             }
 
-        public int GetPattern ()
-            {
-            return comboPattern.SelectedIndex;
-            }
-
         //------------------------------------
         // HOME PRESET: the host adds its "no home position" entry first, so the index is the
         // 1-based preset number that HomePresetChanged carries.

@@ -383,11 +383,6 @@ namespace DialogInterface
             listUsers.DeleteLine(nIndex);
         }
 
-        public int GetUserCount()
-        {
-            return listUsers.GetLineCount();
-        }
-
         // The list's own arguments are passed on: nParam1 is the selected user (0 for Add).
         private void listUsers_ButtonAdd(object sender, SimpleEventArgs e)
         {

@@ -23,12 +23,6 @@ namespace DialogInterface
 
         //-----------------------------
 
-        public bool EmbeddedMode
-        {
-            get { return m_bEmbeddedMode; }
-            set { m_bEmbeddedMode = value; }
-        }
-
         public string Username
         {
             get { return tbUsername.Text; }

@@ -140,11 +140,6 @@ namespace DialogInterface
             comboPattern.SelectedIndex = nIndex;
             }
 
-        public int GetPattern ()
-            {
-            return comboPattern.SelectedIndex;
-            }
-
         //------------------------------------
         // IMAGE ADJUSTMENTS (0..100)
 

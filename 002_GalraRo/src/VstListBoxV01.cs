@@ -91,15 +91,6 @@ namespace GalraRo
             Invalidate();
         }
 
-        /// <summary>
-        /// The item's text, or null out of range.
-        /// </summary>
-        public object Get(int nIndex)
-        {
-            if (nIndex < 0 || nIndex >= m_oItems.Count) return null;
-            return m_oItems[nIndex].sText;
-        }
-
         public int GetCount()
         {
             return m_oItems.Count;
@@ -120,16 +111,6 @@ namespace GalraRo
         /// <summary>
         /// Bit n is item n (first 64 items).
         /// </summary>
-        public ulong GetChecks()
-        {
-            ulong nMask = 0;
-            for (int n = 0; n < m_oItems.Count && n < 64; n++)
-            {
-                if (m_oItems[n].bChecked) nMask |= 1UL << n;
-            }
-            return nMask;
-        }
-
         public void SetChecks(ulong nMask)
         {
             for (int n = 0; n < m_oItems.Count && n < 64; n++)

@@ -53,24 +53,18 @@ public enum EMotionTypePtzSdk : byte { PTZ_STOP = 0, PTZ_UP, PTZ_DOWN, PTZ_LEFT,
 [StructLayout(LayoutKind.Explicit, Size = 12)] public struct CConfigServerSystem { [FieldOffset(4)] public byte m_bLoaded; [FieldOffset(8)] public int m_nIndex; }
 [StructLayout(LayoutKind.Explicit, Size = 12)] public struct CVstSystemConnectionWrapper { [FieldOffset(4)] public byte m_bLoaded; [FieldOffset(8)] public int m_nIndex; }
 [StructLayout(LayoutKind.Explicit, Size = 12)] public struct CVstLiveViewer { [FieldOffset(4)] public byte m_bLoaded; [FieldOffset(8)] public int m_nIndex; }
-[StructLayout(LayoutKind.Explicit, Size = 12)] public struct CVideoDisplaySystem { [FieldOffset(4)] public byte m_bLoaded; [FieldOffset(8)] public int m_nIndex; }
-[StructLayout(LayoutKind.Explicit, Size = 12)] public struct CVstJoystickWrapper { [FieldOffset(4)] public byte m_bLoaded; [FieldOffset(8)] public int m_nIndex; }
+[StructLayout(LayoutKind.Explicit, Size = 12)] public struct CVideoDisplaySystem { }
+[StructLayout(LayoutKind.Explicit, Size = 12)] public struct CVstJoystickWrapper { [FieldOffset(4)] public byte m_bLoaded; }
 
 // Global rights at +4, camera rights from +8, camera enabled bytes from +1032.
-[StructLayout(LayoutKind.Explicit, Size = 1288)]
-public unsafe struct CUserPermissionManager
-{
-    [FieldOffset(4)] public uint m_nGlobalPermission;
-    [FieldOffset(8)] public fixed uint m_aCameraPermission[256];
-    [FieldOffset(1032)] public fixed byte m_aCameraEnabled[256];
-}
+[StructLayout(LayoutKind.Explicit, Size = 1288)] public struct CUserPermissionManager { }
 
 // m_nHandle: the list in Module1's list table (0 = not created yet), m_nElemSize: bytes per record.
 [StructLayout(LayoutKind.Explicit, Size = 24)] public struct CLinkedList { [FieldOffset(0)] public int m_nHandle; [FieldOffset(4)] public int m_nElemSize; }
 // CLinkedList at +4, working entry copy at +28 (40 bytes), downsample buffer +68, its size +72, semaphore +76.
 [StructLayout(LayoutKind.Explicit, Size = 80)] public struct CDisplayWindowList { [FieldOffset(4)] public CLinkedList m_oList; [FieldOffset(76)] public int m_hSemaphore; }
 // CLinkedList at +4, entry copy at +28 (int error code, wide text at +544), semaphore +2096.
-[StructLayout(LayoutKind.Explicit, Size = 2100)] public struct CVstErrorMessage { [FieldOffset(4)] public CLinkedList m_oList; [FieldOffset(2096)] public int m_hSemaphore; }
+[StructLayout(LayoutKind.Explicit, Size = 2100)] public struct CVstErrorMessage { [FieldOffset(2096)] public int m_hSemaphore; }
 public struct CDorrezoMutex { public int m_hMutex; }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct CCallbackHelper { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct CVideoCallbackHelper { }
@@ -94,99 +88,57 @@ public unsafe struct _TIME_ZONE_INFORMATION
     public int Bias; public fixed char StandardName[32]; public SYSTEMTIME StandardDate; public int StandardBias;
     public fixed char DaylightName[32]; public SYSTEMTIME DaylightDate; public int DaylightBias;
 }
-[StructLayout(LayoutKind.Explicit, Size = 444)]
-public unsafe struct stServerInfo
-{
-    [FieldOffset(0)] public fixed sbyte szServerName[256];
-    [FieldOffset(256)] public fixed sbyte szVersion[16];
-    [FieldOffset(272)] public _TIME_ZONE_INFORMATION oTimeZone;
-}
-[StructLayout(LayoutKind.Explicit, Size = 2320)]
-public unsafe struct stCfgFileEmailSettings
-{
-    [FieldOffset(0)] public byte bEnable;
-    [FieldOffset(2)] public fixed sbyte szServer[256];
-    [FieldOffset(258)] public short nPort;
-    [FieldOffset(516)] public fixed sbyte szFrom[256];
-    [FieldOffset(1028)] public fixed sbyte szTo[256];
-    [FieldOffset(1540)] public fixed sbyte szCC[256];
-    [FieldOffset(1796)] public byte bSSL;
-    [FieldOffset(1797)] public fixed sbyte szUserName[256];
-    [FieldOffset(2053)] public fixed sbyte szPassword[256];
-    [FieldOffset(2309)] public byte bScreenshot;
-    [FieldOffset(2310)] public byte bBoxes;
-    [FieldOffset(2312)] public short nResolution;
-    [FieldOffset(2314)] public short nCompression;
-    [FieldOffset(2316)] public byte bAuthentication;
-}
-[StructLayout(LayoutKind.Explicit, Size = 2084)]
-public unsafe struct stCfgFileFtpSettings
-{
-    [FieldOffset(0)] public byte bEnable;
-    [FieldOffset(1)] public byte bAlternate;
-    [FieldOffset(2)] public fixed sbyte szAddress1[512];
-    [FieldOffset(516)] public int nPort1;
-    [FieldOffset(520)] public fixed sbyte szUserName1[256];
-    [FieldOffset(776)] public fixed sbyte szPassword1[256];
-    [FieldOffset(1032)] public fixed sbyte szAddress2[512];
-    [FieldOffset(1544)] public int nPort2;
-    [FieldOffset(1548)] public fixed sbyte szUserName2[256];
-    [FieldOffset(1804)] public fixed sbyte szPassword2[256];
-    [FieldOffset(2060)] public int nImageSec;
-    [FieldOffset(2064)] public int nPreAlarm;
-    [FieldOffset(2068)] public int nPostAlarm;
-    [FieldOffset(2072)] public int nResolution;
-    [FieldOffset(2076)] public int nCompression;
-    [FieldOffset(2080)] public byte bBoxes;
-}
-public unsafe struct stCfgFileUserAccount
-{
-    public fixed sbyte szUserName[256]; public fixed sbyte szPassword[256];
-    public uint nGlobalPermission; public fixed uint aCameraPermission[256];
-}
+// Server name at +0 (256 bytes), version at +256 (16 bytes), _TIME_ZONE_INFORMATION at +272.
+[StructLayout(LayoutKind.Explicit, Size = 444)] public struct stServerInfo { }
+// Both read by raw offsets (EmailSettingsForm, FtpSettingsForm).
+[StructLayout(LayoutKind.Explicit, Size = 2320)] public struct stCfgFileEmailSettings { }
+[StructLayout(LayoutKind.Explicit, Size = 2084)] public struct stCfgFileFtpSettings { }
+[StructLayout(LayoutKind.Sequential, Size = 1540)]
+public unsafe struct stCfgFileUserAccount { public fixed sbyte szUserName[256]; public fixed sbyte szPassword[256]; }
 public unsafe struct stCfgFileDvrSettings { public fixed sbyte szServerName[256]; public int nControlPort, nStreamPort, nRtspPort, nHttpPort; public int nLanguage; public int nVideoStandard; public fixed byte aReserved[232]; }
 public unsafe struct stCfgFileStreamingSettings { public int nBandwidth; public int nMaxClients; public int nTransmission; public fixed byte aReserved[116]; }
 public unsafe struct stCfgFileAdvancedSettings { public fixed byte aOption[64]; public fixed int aValue[32]; public fixed sbyte szMilestoneAddress[256], szMilestoneMipPassword[256], szGenetecAddress[256], szGenetecUsername[256], szGenetecPassword[256], szExacqVisionAddress[256], szExacqVisionUsername[256], szExacqVisionPassword[256]; }
-public unsafe struct stCfgFileGeolocationSettings { public byte bEnable; public fixed sbyte szLatitude[32]; public fixed sbyte szLongitude[32]; public fixed sbyte szCountry[128]; public fixed sbyte szCity[128]; }
+[StructLayout(LayoutKind.Sequential, Size = 321)] public unsafe struct stCfgFileGeolocationSettings { public byte bEnable; public fixed sbyte szLatitude[32]; public fixed sbyte szLongitude[32]; }
 // Device kind int at +0, model byte at +9.
 [StructLayout(LayoutKind.Explicit, Size = 1048)]
 public unsafe struct stCfgFileAlarmDevice { [FieldOffset(0)] public int nDeviceType; [FieldOffset(4)] public int nComPort; [FieldOffset(8)] public byte nAddress; [FieldOffset(9)] public byte nModel; [FieldOffset(12)] public int nNetworkPort; [FieldOffset(16)] public int nAdvantechModel; [FieldOffset(20)] public int nAdvantechPort;
     [FieldOffset(24)] public fixed sbyte szNetworkAddress[256]; [FieldOffset(280)] public fixed sbyte szNetworkUsername[256]; [FieldOffset(536)] public fixed sbyte szNetworkPassword[256]; [FieldOffset(792)] public fixed sbyte szAdvantechAddress[256]; }
 // aDevice holds nDeviceCount stCfgFileAlarmDevice records of 1048 bytes; the pin names are NAME_SIZE bytes each; oSystemRule is the server's one System rule of the alarm form.
 public unsafe struct stCfgFileAlarmSettings { public const int PIN_COUNT = 64, NAME_SIZE = 32; public int nDeviceCount; public fixed byte aDevice[16 * 1048]; public fixed sbyte szInputName[PIN_COUNT * NAME_SIZE]; public fixed sbyte szOutputName[PIN_COUNT * NAME_SIZE]; public fixed int aInputType[PIN_COUNT]; public fixed int aOutputType[PIN_COUNT]; public stCfgFileAlarmRule oSystemRule; }
-public unsafe struct stCfgFileSchedule { public byte bEnable; public int nDefaultProfile; public fixed byte aReserved[56]; }
-public unsafe struct stCfgFileMaintenance { public byte bEnable; public int nDay; public int nHour; public int nMinute; public fixed byte aReserved[48]; }
+[StructLayout(LayoutKind.Sequential, Size = 64)] public struct stCfgFileSchedule { }
+[StructLayout(LayoutKind.Sequential, Size = 64)] public struct stCfgFileMaintenance { }
 public unsafe struct stCfgFileCommunication { public int nProtocol; public int nComPort; public int nBaudRate; public int nAddress; public fixed sbyte szAddress[256]; public int nPort; public fixed sbyte szUserName[256]; public fixed sbyte szPassword[256]; public int nBrand, nModel, nDataBits, nParity, nStopBits, nFlowControl, nDataPort, nPtzMode; public byte bAutoReset; public int nAutoResetMode, nAutoResetDailyHour, nAutoResetEveryHour; public fixed byte aReserved[80]; }
 public unsafe struct stCfgFileVideoSource { public int nSourceType; public int nInput; public fixed sbyte szUrl[512]; public int nStreamProfile; public int nNetServer; public byte bUseSubStream; public fixed sbyte szSubUrl[512]; public int nVideoStandard, nSubStreamProfile, nStreamID, nNetServerStreamProfile, nNetServerSubStreamProfile, nNetServerStreamID; public byte bRtpOverTcp; public fixed byte aReserved[99]; }
-public unsafe struct stCfgFileRecording { public byte bEnable; public int nResolution; public int nFrameRate; public int nQuality; public int nPreAlarm; public int nPostAlarm; public int nKeepDays; public fixed byte aReserved[100]; }
+public unsafe struct stCfgFileRecording { public byte bEnable; public int nResolution; public int nFrameRate; public int nQuality; public int nPreAlarm; public int nPostAlarm; public fixed byte aReserved[104]; }
 public unsafe struct stCfgFileSpecialDay { public fixed sbyte szName[256]; public int nYear; public int nMonth; public int nDay; public int nProfile; }
 public unsafe struct stCfgFilePreset { public fixed sbyte szName[256]; public int nPresetNo; public float fPan; public float fTilt; public float fZoom; }
 [StructLayout(LayoutKind.Sequential, Size = 8468)] public unsafe struct stCfgFileTour { public fixed sbyte szName[256]; }
-public unsafe struct stCfgFileTourPreset { public int nPresetNo; public int nDwellTime; public int nSpeed; }
+[StructLayout(LayoutKind.Sequential, Size = 12)] public struct stCfgFileTourPreset { public int nPresetNo; }
 // Then ints: the home preset, the active patterns by kind (1-based, 0 = none; kinds as ProfileDlg's), timings and tracking modes.
 [StructLayout(LayoutKind.Sequential, Size = 328)] public unsafe struct stCfgFileProfile { public fixed sbyte szName[256]; public int nHomePreset; public fixed int aPattern[7]; public fixed int aTiming[6]; public int nTrackingModeFixed, nTrackingModePtz; }
-[StructLayout(LayoutKind.Sequential, Size = 260)] public unsafe struct stCfgFileVideoAdjustPattern { public fixed sbyte szName[256]; public byte nBrightness, nContrast, nSaturation, nReserved; }
+[StructLayout(LayoutKind.Sequential, Size = 260)] public unsafe struct stCfgFileVideoAdjustPattern { public fixed sbyte szName[256]; public byte nBrightness, nContrast, nSaturation; }
 [StructLayout(LayoutKind.Sequential, Size = 386)] public unsafe struct stCfgFileMotionZonePattern { public fixed sbyte szName[256]; }
 [StructLayout(LayoutKind.Sequential, Size = 260)] public unsafe struct stCfgCameraPattern { public fixed sbyte szName[256]; public int nCamNo; }
 // Name at +8.
-[StructLayout(LayoutKind.Explicit, Size = 1272)] public unsafe struct stCfgFileAlarm { [FieldOffset(0)] public int nInput; [FieldOffset(4)] public int nFlags; [FieldOffset(8)] public fixed sbyte szName[256]; }
+[StructLayout(LayoutKind.Explicit, Size = 1272)] public unsafe struct stCfgFileAlarm { [FieldOffset(8)] public fixed sbyte szName[256]; }
 [StructLayout(LayoutKind.Sequential, Size = 276)] public unsafe struct stCfgFileZonePattern { public fixed sbyte szName[256]; }
 // Weights at +260..263, int +264 enabled by the byte at +272, int +268.
 [StructLayout(LayoutKind.Explicit, Size = 276)] public unsafe struct stCfgFileZone { [FieldOffset(0)] public fixed sbyte szName[256]; [FieldOffset(260)] public fixed byte aWeight[4]; [FieldOffset(264)] public int nValue; [FieldOffset(268)] public int nParam; [FieldOffset(272)] public byte bValueEnabled; }
 public struct stCfgFileZonePoint { public float fX; public float fY; public float fZ; }
 public unsafe struct stCfgFileDimensionObject { public int nType; public float fX; public float fY; public float fW; public float fH; public fixed byte aReserved[44]; }
-public unsafe struct stCfgFileAlarmOutput { public int nDevice; public int nOutput; public int nDuration; public fixed byte aReserved[20]; }
+// Zone type, pattern, zone and object bytes at +0..3, then a stCfgFileAlarmRule (AlarmForm).
+[StructLayout(LayoutKind.Sequential, Size = 32)] public struct stCfgFileAlarmOutput { }
 public struct stCfgFileBridgePoint { public float fFixedX, fFixedY, fPan, fTilt, fZoom; }
-public unsafe struct stCfgFileWizardSystem { public fixed sbyte szServerName[256]; public int nLanguage; public int nVideoStandard; public int nRecordResolution; public fixed byte aReserved[52]; }
+public unsafe struct stCfgFileWizardSystem { public fixed sbyte szServerName[256]; public int nLanguage; public int nVideoStandard; public fixed byte aReserved[56]; }
 public unsafe struct stCfgFileWizardCamera { public fixed sbyte szName[256]; public ECamType eCamType; public ECamLicense eCamLicense; public float fHomePan, fHomeTilt, fHomeZoom; public int nRecordMode; }
-public unsafe struct stNetworkSettings { public byte bDhcp; public fixed sbyte szIpAddress[64]; public fixed sbyte szSubnetMask[64]; public fixed sbyte szGateway[64]; public fixed sbyte szDns1[64]; public fixed sbyte szDns2[64]; public fixed sbyte szHostName[256]; }
+[StructLayout(LayoutKind.Sequential, Size = 577)] public struct stNetworkSettings { }
 // szRemovalCode: the code a removal by phone gives; nLicensePtz/Fixed/Record: the licensed camera counts of each kind.
 public unsafe struct stLicenseInfo { public fixed sbyte szSiteName[256]; public fixed sbyte szMachineID[256]; public int nLicenseCount; public int nCameraCount; public int nActivationMode; public fixed sbyte szRemovalCode[256]; public fixed sbyte szLicenses[32 * 64]; public int nLicensePtz, nLicenseFixed, nLicenseRecord; }
-public unsafe struct stRegInfo { public fixed sbyte szFirstName[64], szLastName[64], szEmail[128], szCompany[128], szPhone[64], szAddress[256], szCity[64], szCountry[64], szState[64], szZipCode[32], szPurchasedFrom[128]; }
-public unsafe struct stDrivesInfo { public int nDriveCount; public fixed sbyte szDrive[26 * 4]; public fixed long nTotalMB[26]; public fixed long nFreeMB[26]; public fixed byte bRecording[26]; }
-public unsafe struct stRecordingAvailableDates { public int nCount; public fixed int aDate[366]; }
+[StructLayout(LayoutKind.Sequential, Size = 1056)] public struct stRegInfo { }
+[StructLayout(LayoutKind.Sequential, Size = 560)] public unsafe struct stDrivesInfo { public int nDriveCount; public fixed sbyte szDrive[26 * 4]; }
+[StructLayout(LayoutKind.Sequential, Size = 1468)] public struct stRecordingAvailableDates { }
 // Count byte at +0, int levels from +4.
-[StructLayout(LayoutKind.Explicit, Size = 64)] public unsafe struct stSupportedRecordRes { [FieldOffset(0)] public byte nCount; [FieldOffset(4)] public fixed int aLevel[15]; }
+[StructLayout(LayoutKind.Explicit, Size = 64)] public struct stSupportedRecordRes { }
 public unsafe struct stSmtpSettings { public fixed sbyte szServer[256]; public int nPort; public byte bSSL; public byte bAuthentication; public fixed sbyte szUserName[256]; public fixed sbyte szPassword[256]; public fixed sbyte szFrom[256]; public fixed sbyte szTo[256]; }
 public unsafe struct stStreamProfilesDesc { public int nCount; public fixed sbyte szDesc[16 * 256]; }
 
