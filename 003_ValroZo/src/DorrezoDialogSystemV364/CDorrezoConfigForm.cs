@@ -506,14 +506,30 @@ namespace DorrezoDialogSystemV364
         }
 
         //=============================================================================
-        // The validator's limits: the server's licensed PTZ, fixed and recording cameras (none without a
-        // licence) and its configurable camera count (RefreshServerDetails).
-        protected unsafe void SetLicenseLimits(CConfigServerValidator* pValidator)
+        // The licence check of the configuration being edited, against the server's licensed PTZ, fixed
+        // and recording cameras (none without a licence) and its configurable camera count
+        // (RefreshServerDetails): null when it passes, else the message (General.ini) of the first limit
+        // exceeded: PTZ, fixed, recording, else the camera count.
+        protected unsafe string CheckLicenseLimits(CConfigServerValidator* pValidator)
         {
             stLicenseInfo oLicenseInfo;
+            bool bTooManyPtz, bTooManyFixed, bTooManyRecord, bTooManyCameras;
+            string sFolder = new string(m_pInstalledPath) + "\\Captions";
+            string sMsg = null;
 
             Module1.SyncLicenseInfo(m_pSystemConnection, &oLicenseInfo);
             Module1.SetLicenseLimits(pValidator, oLicenseInfo.nLicensePtz, oLicenseInfo.nLicenseFixed, oLicenseInfo.nLicenseRecord, m_nConfigurableCamCount);
+            if (Module1.CheckLicenses(pValidator, m_pConfigTemp, &bTooManyPtz, &bTooManyFixed, &bTooManyRecord, &bTooManyCameras) == true)
+                return null;
+            if (bTooManyPtz == true)
+                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_PTZ", "The licence does not allow this many PTZ cameras.", sFolder, "General.ini");
+            else if (bTooManyFixed == true)
+                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_FIXED", "The licence does not allow this many fixed cameras.", sFolder, "General.ini");
+            else if (bTooManyRecord == true)
+                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_RECORD", "The licence does not allow this many recording cameras.", sFolder, "General.ini");
+            else
+                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_CAMERAS", "The licence does not allow this many cameras.", sFolder, "General.ini");
+            return sMsg;
         }
 
         //=============================================================================

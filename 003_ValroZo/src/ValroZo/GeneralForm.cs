@@ -276,26 +276,6 @@ namespace ValroZo
         }
 
         /// <summary>
-        /// The message of the first licence limit exceeded: PTZ, fixed, recording, else the camera
-        /// count (General.ini under sInstalledPath).
-        /// </summary>
-        internal static string TooManyMessage(string sInstalledPath, bool bTooManyPtz, bool bTooManyFixed, bool bTooManyRecord)
-        {
-            string sFolder = sInstalledPath + "\\Captions";
-            string sMsg = null;
-
-            if (bTooManyPtz == true)
-                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_PTZ", "The licence does not allow this many PTZ cameras.", sFolder, "General.ini");
-            else if (bTooManyFixed == true)
-                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_FIXED", "The licence does not allow this many fixed cameras.", sFolder, "General.ini");
-            else if (bTooManyRecord == true)
-                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_RECORD", "The licence does not allow this many recording cameras.", sFolder, "General.ini");
-            else
-                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_CAMERAS", "The licence does not allow this many cameras.", sFolder, "General.ini");
-            return sMsg;
-        }
-
-        /// <summary>
         /// Each camera's settings; the first fault found is told and its camera selected.
         /// </summary>
         private bool ValidateCameras()
@@ -389,14 +369,12 @@ namespace ValroZo
         /// </summary>
         private bool ValidateData()
         {
-            CConfigServerValidator* pValidator = (CConfigServerValidator*)m_pConfigValidator;
-            bool bTooManyPtz, bTooManyFixed, bTooManyRecord, bTooManyCameras;
+            string sMsg = CheckLicenseLimits((CConfigServerValidator*)m_pConfigValidator);
 
-            SetLicenseLimits(pValidator);
-            if (Module1.CheckLicenses(pValidator, m_pConfigTemp, &bTooManyPtz, &bTooManyFixed, &bTooManyRecord, &bTooManyCameras) == true)
+            if (sMsg == null)
                 return true;
 
-            generalDlg1.ShowMessageBox(m_sMsgSavingFailed1, TooManyMessage(new string(m_pInstalledPath), bTooManyPtz, bTooManyFixed, bTooManyRecord), 2);
+            generalDlg1.ShowMessageBox(m_sMsgSavingFailed1, sMsg, 2);
             return false;
         }
 

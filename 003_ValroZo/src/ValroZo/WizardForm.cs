@@ -261,7 +261,7 @@ namespace ValroZo
 			stCfgFileRecordingDrives oDrives = new stCfgFileRecordingDrives();
 			stCfgFilePreset oPreset;
 			CConfigServerValidator oValidator;
-			bool bTooManyPtz, bTooManyFixed, bTooManyRecord, bTooManyCameras;
+			string sMsg;
 			int i;
 
 			ShowWaitCursor();
@@ -282,10 +282,10 @@ namespace ValroZo
 			}
 
 			Module1.CreateFromWizard(m_pConfigTemp, m_nCamCount, m_pWizardSystem, m_pWizardCameraArray);
-			SetLicenseLimits(&oValidator);
-			if (Module1.CheckLicenses(&oValidator, m_pConfigTemp, &bTooManyPtz, &bTooManyFixed, &bTooManyRecord, &bTooManyCameras) == false)
+			sMsg = CheckLicenseLimits(&oValidator);
+			if (sMsg != null)
 			{
-				ShowMessageBox(m_sMsgSavingFailed1, GeneralForm.TooManyMessage(new string(m_pInstalledPath), bTooManyPtz, bTooManyFixed, bTooManyRecord), 2);
+				ShowMessageBox(m_sMsgSavingFailed1, sMsg, 2);
 				HideWaitCursor();
 				return;
 			}
