@@ -164,10 +164,11 @@ namespace Stubs
         {
             int s = LoadServerConfig();
             bool b = Vcss.GetCameraDetails(s, nCamNo, pName, nDim, eType, null, null);
-            // The PTZ mode General stores, an int at +816 of the communication record: 1 relative, 0 and 2 absolute.
+            // The PTZ mode General stores, an int at +816 of the communication record: 1 relative, 0 and 2 absolute;
+            // without a record, absolute, as General shows it.
             byte[] aComm = Vcss.Raw(s, "Cam/" + nCamNo + "/Communication", -1);
             if (bEnabled != null) *bEnabled = b;
-            if (bAbsolute != null) *bAbsolute = aComm != null && BitConverter.ToInt32(aComm, 816) != 1;
+            if (bAbsolute != null) *bAbsolute = aComm == null || BitConverter.ToInt32(aComm, 816) != 1;
             if (bUseCameraPresets != null) *bUseCameraPresets = false;
             return b;
         }

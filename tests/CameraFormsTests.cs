@@ -168,12 +168,7 @@ namespace Tests
         [Fact]
         public void Camera_PtzOsdAndWatchdogReachViewerAndServer()
         {
-            // Camera 1 stored with General's PTZ mode 0, absolute.
-            CConfigServerSystem* pServer = Stored();
-            stCfgFileCommunication oComm = default;
-            Module1.ConfigServerSystem_SetCommunication(pServer, 0, &oComm);
-            Module1.ConfigServerSystemSave(pServer, false);
-
+            // Camera 1 has no records yet: absolute, as General shows it.
             float[] aPtz = new float[3];
             int nTries = 0;
             bool bAbsolute = false;

@@ -42,11 +42,11 @@ namespace Tests
                     nIdle = 0;
                 }
                 // Under Mono a modal form now and then misses the Close that its last step asked for, and a
-                // step that never acts would wait for ever: the forms are closed again, and the test fails
-                // on the steps left.
+                // step that never acts, or a message box no step answers, would wait for ever: the forms are
+                // closed again, and the test fails on the steps left or the result.
                 else if (++nIdle % (oSteps.Count == 0 ? 30 : 300) == 0)
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is CDorrezoConfigForm || oSteps.Count > 0).ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is CDorrezoConfigForm || f is MsgBox || oSteps.Count > 0).ToList())
                         f.BeginInvoke(new MethodInvoker(f.Close));
                 }
             };

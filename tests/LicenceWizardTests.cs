@@ -45,7 +45,7 @@ namespace Tests
 
         // The server's users stay; a PTZ Tracking camera (licence 3) is refused until the test gives the
         // server a PTZ licence; each camera records in the record page's mode and keeps the camera page's
-        // communication and video source (Connect opens the live view with them).
+        // communication and video source (Connect opens the live view with them), and so does a camera never clicked.
         [Fact]
         public unsafe void Wizard_CreatesCamerasHomePositionAndDrivesOnTheServer()
         {
@@ -121,6 +121,12 @@ namespace Tests
             Assert.Equal(0, Module1.ConfigServerSystemGetPresetCount(pConfig, 1));
             Assert.True(Module1.ConfigServerSystemGetRecordingDrives(pConfig, &oDrives));
             Assert.Equal(1, oDrives.bLocalDrive[3]);
+
+            // Camera 3, never clicked, is stored as its page showed it: General accepts it untouched and keeps it.
+            string sFile = Path.Combine(m_sServerDir, "config.vcss");
+            byte[] aWizard = File.ReadAllBytes(sFile);
+            Assert.Equal(EErr.VSTERR_NOTCONNECTED, Run(new[] { "General", "3" }, On<GeneralDlg>(d => d.BeginInvoke((System.Action)(() => Raise(d, "ButtonAccept"))))));
+            Assert.Equal(aWizard, File.ReadAllBytes(sFile));
         }
     }
 }

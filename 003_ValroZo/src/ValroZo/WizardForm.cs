@@ -112,20 +112,36 @@ namespace ValroZo
 			ShowStep(STEP_CAMERA);
 			GeneralForm.FillVideoFormats(wizardPanelCamera1, m_sLabelMjpeg);
 			ReadCameraPage(&oDefaultComm, &oDefaultSource);
+			// The auto reset the page doesn't have, as General's dialog starts it: 02:00 AM, every 24 hours.
+			oDefaultComm.nAutoResetDailyHour = 2;
+			oDefaultComm.nAutoResetEveryHour = 24;
 			wizardPanelCamera1.SelectCameraCount(m_nCamCount, 0);
 			wizardPanelHomePos1.SelectCameraCount(m_nCamCount, 0);
 			for (i = 0; i < m_nCamCount; i++)
 			{
 				stCfgFileWizardCamera* pCamera = m_pWizardCameraArray + i;
 				Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, i, pCamera->szName, 256, &pCamera->eCamType, &pCamera->eCamLicense, &bThermal, 0);
+				bool bNew = false;
 				if (Module1.ConfigServerSystem_GetCommunication(m_pConfigTemp, i, m_pCommArray + i) == false)
+				{
 					m_pCommArray[i] = oDefaultComm;
+					bNew = true;
+				}
 				if (Module1.ConfigServerSystem_GetVideoSource(m_pConfigTemp, i, m_pSourceArray + i) == false)
+				{
 					m_pSourceArray[i] = oDefaultSource;
+					bNew = true;
+				}
 				pCamera->nRecordMode = wizardPanelRecord1.GetEnableMode();
 				m_sHomeNameArray[i] = wizardPanelHomePos1.HomePosition;
 				wizardPanelCamera1.SetCameraType(i, (int)pCamera->eCamType);
 				wizardPanelHomePos1.SetCameraType(i, (int)pCamera->eCamType);
+				// A camera without records takes what its page shows, also when the user never clicks it.
+				if (bNew)
+				{
+					EnterCamera(i);
+					LeaveCamera();
+				}
 			}
 
 			// Drives the server has, and those the configuration records on.
