@@ -53,7 +53,7 @@ namespace Tests
                 On<AlarmDlg>(d =>
                 {
                     d.AddAlarmOutputVariable(0, 0, 0, 0, 1, 1UL, 1u, 0, 0);
-                    d.BeginInvoke((MethodInvoker)(() => Raise(d, "ButtonPattern")));
+                    Post(d, () => Raise(d, "ButtonPattern"));
                 }),
                 On<PatternDlg>(d =>
                 {

@@ -16,9 +16,6 @@ namespace Tests
     [Collection("Server")]
     public unsafe class CameraFormsTests : ServerFolder
     {
-        // For an action that opens a modal form: it runs after the timer's tick has returned.
-        static void Post(Control oDlg, Action oAction) => oDlg.BeginInvoke(oAction);
-
         [Fact]
         public void General_NameSourceProtocolAndBrightnessSurviveAcceptAndNextStart()
         {

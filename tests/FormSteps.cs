@@ -83,6 +83,9 @@ namespace Tests
             return true;
         }
 
+        // For an action that opens a modal form: it runs after the timer's tick has returned.
+        public static void Post(Control oDlg, Action oAction) => oDlg.BeginInvoke(oAction);
+
         // A step that notes a message box's title and text, then answers it with sButton.
         public static Func<Form, bool> Answer(List<string> aSeen, string sButton = "BtnOk") => f =>
         {

@@ -125,7 +125,7 @@ namespace Tests
             // Camera 3, never clicked, is stored as its page showed it: General accepts it untouched and keeps it.
             string sFile = Path.Combine(m_sServerDir, "config.vcss");
             byte[] aWizard = File.ReadAllBytes(sFile);
-            Assert.Equal(EErr.VSTERR_NOTCONNECTED, Run(new[] { "General", "3" }, On<GeneralDlg>(d => d.BeginInvoke((System.Action)(() => Raise(d, "ButtonAccept"))))));
+            Assert.Equal(EErr.VSTERR_NOTCONNECTED, Run(new[] { "General", "3" }, On<GeneralDlg>(d => Post(d, () => Raise(d, "ButtonAccept")))));
             Assert.Equal(aWizard, File.ReadAllBytes(sFile));
         }
     }

@@ -25,7 +25,7 @@ namespace Tests
         static void RaiseFile(SystemDlg oDlg, string sEvent, string sFile)
         {
             var oHandler = (StringEventHandler)typeof(SystemDlg).GetField(sEvent, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oDlg);
-            oDlg.BeginInvoke((MethodInvoker)(() => oHandler(oDlg, new StringEventArgs(0, 0, sFile))));
+            Post(oDlg, () => oHandler(oDlg, new StringEventArgs(0, 0, sFile)));
         }
 
         static EErr Start(params Func<Form, bool>[] aSteps)
