@@ -175,6 +175,7 @@ namespace DialogInterface
 
 		public void DoneAddModel()
 		{
+			FillSublistModel();
 			FillSublistProtocol();
 		}
 
