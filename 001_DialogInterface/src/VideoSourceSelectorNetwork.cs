@@ -355,6 +355,7 @@ namespace DialogInterface {
             // The combo holds None plus the profiles, so index nIndex needs nIndex profiles once
             // the list is rebuilt.
             ExpandProfileList(m_nCurrentProtocolId, nIndex);
+            EnableControls();
             comboStreamProfile.SelectedIndex = nIndex;
         }
 
