@@ -968,7 +968,7 @@ namespace DialogInterface
 
             if (nIndexSelected == 0)
             {
-                this.DualComboTrackingType.SetSelectedItem(1, nIndexToUse);
+                this.DualComboTrackingType.SetSelectedItem(1, Math.Min(nIndexToUse, 2));
             }
             else
             {
