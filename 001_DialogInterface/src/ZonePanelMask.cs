@@ -153,9 +153,6 @@ public partial class ZonePanelMask : UserControl {
         // at a time, so they never overlap.
         panelEdit.Top = ptzControl1.Top;
 
-        List1.AddLine("Premier", 0, 1);
-        List1.AddLine("Deuxième", 0, 1);
-
         EnableControls();
     }
 
