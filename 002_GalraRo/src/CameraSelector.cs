@@ -544,7 +544,7 @@ namespace GalraRo
         private void PerformButtonClicked(int nIndex)
         {
             //前に押したボタン
-            if (m_nCurrentButton != -1)
+            if (m_nCurrentButton != -1 && m_nCurrentButton != nIndex)
             {
                 // Only the old button is released here, because the clicked button sets its own
                 // pushed state through PushMode.
