@@ -326,20 +326,15 @@ namespace GalraRo
             else
                 BtnDelete.Width = BtnCustom2.Width;
 
-            // Calulate grid column width
-            m_nColWidth = Width;
-
-            if (m_bIndiceColVisible)
-                m_nColWidth -= m_nIndiceColWidth;
-
-            if (m_nColWidth < 1)
-                m_nColWidth = 1;
-
             // Calculate buttons X position
             int nX = Width - BtnAdd.Width;
 
             if (BtnDelete.Width > BtnAdd.Width)
                 nX = Width - BtnDelete.Width;
+
+            if ((m_bBtnModifyVisible || m_bBtnCustom1Visible || m_bBtnCustom2Visible)
+                && BtnModify.Width > Width - nX)
+                nX = Width - BtnModify.Width;
 
             // Position buttons
             int nY = 0;
@@ -403,6 +398,15 @@ namespace GalraRo
 
             if (nGridWidth < 1)
                 nGridWidth = 1;
+
+            // Calulate grid column width
+            m_nColWidth = nGridWidth;
+
+            if (m_bIndiceColVisible)
+                m_nColWidth -= m_nIndiceColWidth;
+
+            if (m_nColWidth < 1)
+                m_nColWidth = 1;
 
             // The grid always spans the full control height. Existing lines are widened one by one
             // because the header width alone does not change lines already added.
