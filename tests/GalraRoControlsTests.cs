@@ -101,6 +101,31 @@ namespace Tests
             Assert.False(Answer(2, "BtnOk"));
         }
 
+        // The shared password prompt, answered with sText and OK, or closed from its title bar when sText is null.
+        static bool AnswerPassword(string sText)
+        {
+            Timer oTimer = new Timer { Interval = 50 };
+            oTimer.Tick += (s, e) =>
+            {
+                PasswordBox oBox = Application.OpenForms.OfType<PasswordBox>().FirstOrDefault(f => f.Visible);
+                if (oBox == null) return;
+                oTimer.Stop();
+                if (sText == null) { oBox.Close(); return; }
+                oBox.Controls.Find("tbPassword", true)[0].Text = sText;
+                Press(oBox.Controls.Find("BtnOk", true)[0]);
+            };
+            oTimer.Start();
+            return PasswordBox.ShowModal("secret", false);
+        }
+
+        [Fact]
+        public void PasswordBox_TrueOnlyForTheRightPassword()
+        {
+            PasswordBox.Init("OK", "Cancel", "Title", "Password", "Refused");
+            Assert.True(AnswerPassword("secret"));
+            Assert.False(AnswerPassword(null));
+        }
+
         [Fact]
         public void VstTextBoxV01_NumericOnlyRefusesLetters_EnterRaisesEnterKey()
         {

@@ -118,6 +118,7 @@ namespace GalraRo
 				oPasswordBox.m_sRefused = m_oPasswordBox.m_sRefused;
 			}
 			oPasswordBox.m_bInUse = true;
+			oPasswordBox.m_bSelectedAccept = false;
 
 			// Embedded mode hides the title-bar buttons, leaving OK, Cancel and Escape to close
 			// the dialog.
