@@ -81,13 +81,18 @@ namespace GalraRo
 				if (dfSegments <= 0)
 					dfSegments = 1;
 				nRed = (int) dfSegments;
-				nYellow -= nRed;
-				// Keeps one yellow stripe when red takes all of it, and takes that stripe from
-				// green so the lit total is unchanged.
 				if (nYellow <= 0)
+					nSegments -= nRed;
+				else
 				{
-					nYellow = 1;
-					nSegments--;
+					nYellow -= nRed;
+					// Keeps one yellow stripe when red takes all of it, and takes that stripe from
+					// green so the lit total is unchanged.
+					if (nYellow <= 0)
+					{
+						nYellow = 1;
+						nSegments--;
+					}
 				}
 			}
 
