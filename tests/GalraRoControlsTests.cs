@@ -63,7 +63,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PtzControl_PadPressStartsWithDirection_ReleaseStops()
+        public void PtzControl_PadPressStartsWithDirection_ReleaseOrLeaveStops()
         {
             PtzControl oPtz = Host(new PtzControl(), 600, 500);
             long nDir = -1;
@@ -76,6 +76,13 @@ namespace Tests
             Assert.Equal(2, nDir);
             Assert.False(bStop);
             Press(oRight, false, true);
+            Assert.True(bStop);
+
+            // Leaving the pad while it is held stops the camera too.
+            bStop = false;
+            Press(oRight, true, false);
+            Raise(oRight, "MouseLeave");
+            Application.DoEvents();
             Assert.True(bStop);
         }
 

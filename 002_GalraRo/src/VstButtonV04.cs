@@ -748,7 +748,7 @@ namespace GalraRo
                     UpdateVisibility();
                 }
 
-                if (bEvaluate && (m_bPressureMode && m_bPressureModeUpDownType))
+                if (m_bPressureMode && m_bPressureModeUpDownType)
                 {
                     this.BeginInvoke((MethodInvoker)delegate { RaiseButtonPressureUpEvent(); });
                     m_bMouseHover = false;
@@ -790,6 +790,10 @@ namespace GalraRo
             m_bMouseDown = false;
             m_bButtonUp = true;
             UpdateVisibility();
+            if (m_bPressureMode && m_bPressureModeUpDownType)
+            {
+                this.BeginInvoke((MethodInvoker)delegate { RaiseButtonPressureUpEvent(); });
+            }
         }
 
         private void pictureBox_MouseDown(object sender, MouseEventArgs e)
