@@ -198,6 +198,8 @@ namespace GalraRo
             pictureBox1.Size = oRect.Size;
 
             pictureButton.Location = new Point(this.Width - pictureButton.Width, 0);
+            pictureButtonUp.Location = new Point(this.Width - pictureButton.Width, 0);
+            pictureButtonDown.Location = new Point(this.Width - pictureButton.Width, pictureButtonUp.Height);
 
             m_popedControl.Size = panelCalendarSize.Size;
         }
@@ -570,6 +572,10 @@ namespace GalraRo
                     {
                         m_oDateTimePicker.Format = DateTimePickerFormat.Short;
                     }
+
+                    pictureButton.Visible = !m_bTimeMode;
+                    pictureButtonUp.Visible = m_bTimeMode;
+                    pictureButtonDown.Visible = m_bTimeMode;
 
                     //Se podria poner "dirty" pero es mas facil asi
                     Invalidate();
