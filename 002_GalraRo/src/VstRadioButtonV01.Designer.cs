@@ -71,7 +71,7 @@ namespace GalraRo
 
 		[Description("The check state")]
 		[Category("Values")]
-		[DefaultValue(false)]
+		[DefaultValue(true)]
 		[Browsable(true)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		public bool Checked
