@@ -161,7 +161,7 @@ namespace GalraRo
 		/// </summary>
 		[Description("The value of the slider")]
 		[Category("Values")]
-		[DefaultValue(100)]
+		[DefaultValue(50)]
 		[Browsable(true)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		public int Value
