@@ -589,6 +589,10 @@ namespace DialogInterface
         public void SetBullseyeMode(bool bBullseye)
         {
             ptzControl1.BullseyeMode = bBullseye;
+            if (m_bLoaded)
+            {
+                EnableControls();
+            }
         }
 
         public bool GetEditingMode()

@@ -206,6 +206,7 @@ namespace DialogInterface {
       }
       public void SetBullseyeMode(bool bBullseye) {
          ptzControl1.BullseyeMode = bBullseye;
+         if (m_bLoaded) EnableControls();
       }
       public bool GetEditingMode() {
          return m_bEditingMode;

@@ -368,8 +368,8 @@ public partial class ZonePanelMask : UserControl {
     }
 
     public void SetBullseyeMode(bool bBullseye) {
-        // The pushed state of the buttons changes only on the next EnableControls call.
         ptzControl1.BullseyeMode = bBullseye;
+        if(m_bLoaded) { EnableControls(); }
     }
 
     public bool GetEditingMode() {

@@ -219,6 +219,7 @@ public partial class ZonePanelMotion : UserControl {
 
     public void SetBullseyeMode(bool bBullseye) {
         ptzControl1.BullseyeMode = bBullseye;
+        if(m_bLoaded) { EnableControls(); }
     }
 
     public bool GetEditingMode() {

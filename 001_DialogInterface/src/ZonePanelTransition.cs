@@ -378,6 +378,8 @@ namespace DialogInterface
       public void SetBullseyeMode(bool bBullseye)
       {
          ptzControl1.BullseyeMode = bBullseye;
+         if (m_bLoaded == true)
+            EnableControls();
       }
 
       public bool GetEditingMode()
