@@ -63,7 +63,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PtzControl_PadPressStartsWithDirection_ReleaseStops()
+        public void PtzControl_PadPressStartsWithDirection_ReleaseOrLeaveStops()
         {
             PtzControl oPtz = Host(new PtzControl(), 600, 500);
             long nDir = -1;
@@ -76,6 +76,13 @@ namespace Tests
             Assert.Equal(2, nDir);
             Assert.False(bStop);
             Press(oRight, false, true);
+            Assert.True(bStop);
+
+            // Leaving the pad while it is held stops the camera too.
+            bStop = false;
+            Press(oRight, true, false);
+            Raise(oRight, "MouseLeave");
+            Application.DoEvents();
             Assert.True(bStop);
         }
 
@@ -99,6 +106,31 @@ namespace Tests
             Assert.True(Answer(1, "BtnYes"));
             Assert.False(Answer(1, "BtnNo"));
             Assert.False(Answer(2, "BtnOk"));
+        }
+
+        // The shared password prompt, answered with sText and OK, or closed from its title bar when sText is null.
+        static bool AnswerPassword(string sText)
+        {
+            Timer oTimer = new Timer { Interval = 50 };
+            oTimer.Tick += (s, e) =>
+            {
+                PasswordBox oBox = Application.OpenForms.OfType<PasswordBox>().FirstOrDefault(f => f.Visible);
+                if (oBox == null) return;
+                oTimer.Stop();
+                if (sText == null) { oBox.Close(); return; }
+                oBox.Controls.Find("tbPassword", true)[0].Text = sText;
+                Press(oBox.Controls.Find("BtnOk", true)[0]);
+            };
+            oTimer.Start();
+            return PasswordBox.ShowModal("secret", false);
+        }
+
+        [Fact]
+        public void PasswordBox_TrueOnlyForTheRightPassword()
+        {
+            PasswordBox.Init("OK", "Cancel", "Title", "Password", "Refused");
+            Assert.True(AnswerPassword("secret"));
+            Assert.False(AnswerPassword(null));
         }
 
         [Fact]

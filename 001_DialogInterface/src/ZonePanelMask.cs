@@ -153,9 +153,6 @@ public partial class ZonePanelMask : UserControl {
         // at a time, so they never overlap.
         panelEdit.Top = ptzControl1.Top;
 
-        List1.AddLine("Premier", 0, 1);
-        List1.AddLine("Deuxième", 0, 1);
-
         EnableControls();
     }
 
@@ -371,8 +368,8 @@ public partial class ZonePanelMask : UserControl {
     }
 
     public void SetBullseyeMode(bool bBullseye) {
-        // The pushed state of the buttons changes only on the next EnableControls call.
         ptzControl1.BullseyeMode = bBullseye;
+        if(m_bLoaded) { EnableControls(); }
     }
 
     public bool GetEditingMode() {
