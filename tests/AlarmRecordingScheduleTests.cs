@@ -10,7 +10,7 @@ using static Tests.FormSteps;
 
 namespace Tests
 {
-    // Alarm rules (J13), recording settings and drives (J14), weekly schedule and special days (J15) through
+    // Alarm rules, recording settings and drives, weekly schedule and special days through
     // Program.Main against a server folder of their own.
     [Collection("Server")]
     public unsafe class AlarmRecordingScheduleTests : ServerFolder

@@ -11,7 +11,7 @@ using static Tests.FormSteps;
 
 namespace Tests
 {
-    // Camera general settings and video adjustment (J8), live camera control (J9) through Program.Main
+    // Camera general settings and video adjustment, live camera control through Program.Main
     // against a server folder of their own.
     [Collection("Server")]
     public unsafe class CameraFormsTests : ServerFolder

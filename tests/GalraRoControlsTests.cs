@@ -151,7 +151,7 @@ namespace Tests
             Assert.True(bEnter);
         }
 
-        // J18: two controls no dialog uses yet. Each wind press doubles the speed (2, 4, 8, then 2 again), a
+        // Two controls no dialog uses yet. Each wind press doubles the speed (2, 4, 8, then 2 again), a
         // change of direction starts at 2 and play reports 1; each down-arrow click raises the new value once.
         [Fact]
         public void PlayerButtons_WindSpeedCycles_ScrollbarRaisesEachNewValueOnce()

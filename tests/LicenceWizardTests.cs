@@ -8,7 +8,7 @@ using static Tests.FormSteps;
 
 namespace Tests
 {
-    // J6 (licence list and activation) and J7 (setup wizard) from `ValroZo.exe System`, against a server folder of their own.
+    // Licence list and activation, and the setup wizard, from `ValroZo.exe System`, against a server folder of their own.
     [Collection("Server")]
     public class LicenceWizardTests : ServerFolder
     {

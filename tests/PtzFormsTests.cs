@@ -14,7 +14,7 @@ using static Tests.FormSteps;
 
 namespace Tests
 {
-    // PTZ presets (J10), tours (J11), profiles and patterns (J12) through Program.Main against a server folder of
+    // PTZ presets, tours, profiles and patterns through Program.Main against a server folder of
     // their own, and the pattern editor's list rules.
     [Collection("Server")]
     public unsafe class PtzFormsTests : ServerFolder

@@ -8,7 +8,7 @@ using static Tests.FormSteps;
 
 namespace Tests
 {
-    // The start (J0) and the system settings (J1) through Program.Main against a server folder of their own.
+    // The start and the system settings through Program.Main against a server folder of their own.
     // The server stand-in reads VALROZO_SERVER_DIR, so every test class that starts forms shares this collection.
     [Collection("Server")]
     public class StartAndSystemTests : ServerFolder

@@ -13,7 +13,7 @@ using static Tests.FormSteps;
 
 namespace Tests
 {
-    // Jobs J2-J5 from the system page (users, e-mail, FTP, import/export) through Program.Main and the child forms.
+    // Users, e-mail, FTP and import/export from the system page through Program.Main and the child forms.
     [Collection("Server")]
     public unsafe class SystemFormsTests : ServerFolder
     {

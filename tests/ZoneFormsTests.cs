@@ -11,7 +11,7 @@ using static CZones;
 
 namespace Tests
 {
-    // Detection zones (J16) and bridge calibration (J17) through Program.Main against a server folder of their
+    // Detection zones and bridge calibration through Program.Main against a server folder of their
     // own, and the zone editor's rules.
     [Collection("Server")]
     public unsafe class ZoneFormsTests : ServerFolder
