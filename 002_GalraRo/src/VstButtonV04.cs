@@ -53,9 +53,9 @@ namespace GalraRo
         private Rectangle m_oFooterPictureRect = new Rectangle(49, 8, 50, 8);
 
 
-        string m_oText = "";
+        string m_sText = "";
         Font m_oTextFont = new Font("Tahoma", 9.75f, FontStyle.Bold);
-        Font m_oTextFont2 = new Font(m_sFontName, 9.75f, FontStyle.Regular);
+        Font m_oDefaultTextFont = new Font(m_sFontName, 9.75f, FontStyle.Regular);
 
         ImageAttributes m_oImageAttributes = new ImageAttributes();
         ColorMap m_oColorMap = new ColorMap();
@@ -72,12 +72,12 @@ namespace GalraRo
             m_bUnpushable = false;
             m_bBorderless = false;
 
-            m_oText = "";
+            m_sText = "";
             // If the Segoe family is not installed, GDI+ substitutes another family and Name
             // differs, so Tahoma bold is used instead.
-            if (m_oTextFont2.Name != m_sFontName)
+            if (m_oDefaultTextFont.Name != m_sFontName)
             {
-                m_oTextFont2 = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                m_oDefaultTextFont = new Font("Tahoma", 8.75f, FontStyle.Bold);
             }
             InitializeComponent();
         }
@@ -130,15 +130,11 @@ namespace GalraRo
             }
             else
             {
-                sizeText = base.CreateGraphics().MeasureString("good", m_oTextFont2);
+                sizeText = base.CreateGraphics().MeasureString("good", m_oDefaultTextFont);
             }
             int nVerPos = (int)sizeText.Height;
             // Example: Height 30 and a line height of 17 give 15 - 8 - 4 = 3.
             int nTop = Height / 2 - nVerPos / 2 - 4;
-
-            bool bP = (m_bPushMode && m_bPushed);
-            bool bPP = (m_bPushMode && !m_bButtonUp);
-            bool bS = (bP || bPP);
 
             m_oLabelRect = new Rectangle(nLeft, nTop, nWidth, nVerPos);
         }
@@ -158,7 +154,7 @@ namespace GalraRo
                 float imgHalfWidth = (float)szImageSize.Width / 2;
                 int left = (int)Math.Round(middle - imgHalfWidth + 0.55f);
                 middle = (float)Height / 2;
-                imgHalfWidth = (float)szImageSize.Height;
+                imgHalfWidth = szImageSize.Height;
                 imgHalfWidth /= 2;
                 int top = (int)Math.Round(middle - imgHalfWidth - 2.5f);
                 m_oPictureRect.Location = new Point(left, top);
@@ -184,8 +180,8 @@ namespace GalraRo
                 int left = (int)Math.Round(middle - imgHalfWidth + 0.55f);
                 left--;
                 int top = (int)Math.Round(Height - (m_oFooterPictureRect.Height + 7f));
-                bool bS = ((m_bPushMode && m_bPushed) || (m_bPushMode && !m_bButtonUp));
-                if (m_bButtonUp && (!bS))
+                bool bPushed = ((m_bPushMode && m_bPushed) || (m_bPushMode && !m_bButtonUp));
+                if (m_bButtonUp && (!bPushed))
                 {
                     m_oFooterPictureRect.Location = new Point(left, top);
                 }
@@ -207,12 +203,12 @@ namespace GalraRo
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override string Text
         {
-            get { return m_oText; }
+            get { return m_sText; }
             set
             {
                 // Nothing is drawn before Load, so the handle is recreated, and the control
                 // repainted, only afterwards.
-                m_oText = value;
+                m_sText = value;
                 if (m_bLoaded)
                 {
                     RecreateHandle();
@@ -665,10 +661,10 @@ namespace GalraRo
                 // A pushed toggle ignores presses unless Unpushable is set, so it can then be
                 // released only through Pushed. Plain buttons, where PushMode is off, are never
                 // blocked.
-                bool bP = (m_bPushMode && m_bPushed);
-                bool bU = (m_bUnpushable || !m_bPushMode);
-                bool bS = (bP && !bU);
-                if (bS)
+                bool bPushedToggle = (m_bPushMode && m_bPushed);
+                bool bUnpushAllowed = (m_bUnpushable || !m_bPushMode);
+                bool bIgnorePress = (bPushedToggle && !bUnpushAllowed);
+                if (bIgnorePress)
                 {
                     return;
                 }
@@ -708,7 +704,7 @@ namespace GalraRo
                 m_bButtonUp = true;
 
                 Point screenPos = PointToScreen(new Point(0, 0));
-                Point screenPosSos = PointToScreen(new Point(Width, Height));
+                Point screenPosBottomRight = PointToScreen(new Point(Width, Height));
 
                 bool bEvaluate = true;
                 // The press counts only if the cursor is over the control on release. The right
@@ -718,8 +714,8 @@ namespace GalraRo
                 {
                     if (Cursor.Position.X < screenPos.X) { bEvaluate = false; }
                     if (Cursor.Position.Y < screenPos.Y) { bEvaluate = false; }
-                    if (Cursor.Position.X >= screenPosSos.X) { bEvaluate = false; }
-                    if (Cursor.Position.Y >= screenPosSos.Y) { bEvaluate = false; }
+                    if (Cursor.Position.X >= screenPosBottomRight.X) { bEvaluate = false; }
+                    if (Cursor.Position.Y >= screenPosBottomRight.Y) { bEvaluate = false; }
                 }
 
                 if (bForceCancel)
@@ -1092,7 +1088,7 @@ namespace GalraRo
             }
             else
             {
-                DrawText(e, m_oText, m_oLabelRect);
+                DrawText(e, m_sText, m_oLabelRect);
             }
 
             // draw the picture ON BOTTOM
@@ -1154,7 +1150,7 @@ namespace GalraRo
             }
             else
             {
-                size = e.Graphics.MeasureString(oText, m_oTextFont2);
+                size = e.Graphics.MeasureString(oText, m_oDefaultTextFont);
             }
 
             if (oText != null && oText.Length > 0)
@@ -1165,7 +1161,7 @@ namespace GalraRo
                 }
                 else
                 {
-                    size.Width = MeasureDisplayStringWidth(e.Graphics, oText, m_oTextFont2);
+                    size.Width = MeasureDisplayStringWidth(e.Graphics, oText, m_oDefaultTextFont);
                 }
             }
 
@@ -1196,7 +1192,7 @@ namespace GalraRo
             }
             else
             {
-                e.Graphics.DrawString(oText, m_oTextFont2, textBrush, layoutRectangle, stringFormat);
+                e.Graphics.DrawString(oText, m_oDefaultTextFont, textBrush, layoutRectangle, stringFormat);
             }
         }
 
