@@ -63,21 +63,21 @@ namespace GalraRo
             e.Graphics.FillRectangle(new SolidBrush(this.BackColor), this.ClientRectangle);
 
             Rectangle textRectangle = TextRectangle;
-            StringFormat g = new StringFormat(StringFormatFlags.NoClip);
-            g.Alignment = StringAlignment.Near;
-            g.LineAlignment = StringAlignment.Center;
-            g.Trimming = StringTrimming.None;
-            g.FormatFlags = StringFormatFlags.NoWrap;
+            StringFormat oFormat = new StringFormat(StringFormatFlags.NoClip);
+            oFormat.Alignment = StringAlignment.Near;
+            oFormat.LineAlignment = StringAlignment.Center;
+            oFormat.Trimming = StringTrimming.None;
+            oFormat.FormatFlags = StringFormatFlags.NoWrap;
             
             // A disabled control draws its caption in the colour from SetDisabledColor, which
             // defaults to SkinColor.TextDisabled.
             if( Enabled == true )
             { 
-                e.Graphics.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), textRectangle, g);
+                e.Graphics.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), textRectangle, oFormat);
             }
             else
             {
-                e.Graphics.DrawString(this.Text, this.Font, new SolidBrush(m_oDisabledColor), textRectangle, g);
+                e.Graphics.DrawString(this.Text, this.Font, new SolidBrush(m_oDisabledColor), textRectangle, oFormat);
             }
             
             if (this.Focused)
