@@ -74,12 +74,12 @@ namespace GalraRo
 
             // These are integer divisions, so results are truncated before becoming double. Both
             // axes scale 56 pixels to 90, and y is flipped so up is positive.
-            double nHypotenuse = 90 * (x - 56) / 56;
+            double nAdjacent = 90 * (x - 56) / 56;
 
             double nOpposed = 90 * y / 56;
             nOpposed = 90 - nOpposed;// opposed
 
-            double nX = nHypotenuse * nHypotenuse;
+            double nX = nAdjacent * nAdjacent;
             double nY = nOpposed * nOpposed;
 
             double nSqRtSum = Math.Sqrt(nX + nY);
@@ -99,9 +99,9 @@ namespace GalraRo
             // Pan runs counterclockwise from the top: top 0, left 90, bottom 180, right 270. Atan
             // only spans -90..90, so the half the click falls in picks the offset.
             double nPan;
-            if (nHypotenuse != 0)
+            if (nAdjacent != 0)
             {
-                nPan = Math.Atan(nOpposed / nHypotenuse) * (180 / 3.1416);
+                nPan = Math.Atan(nOpposed / nAdjacent) * (180 / 3.1416);
             }
             else
             {
@@ -172,18 +172,16 @@ namespace GalraRo
                 nTilt = 90 - nTilt;
 
                 double NbTilt = Convert.ToDouble(nTilt);
-                double Rayon2 = NbTilt;
-                double Rayon = Convert.ToDouble(56);
-                Rayon2 = Convert.ToDouble((NbTilt * Convert.ToDouble(56) / Convert.ToDouble(90)));
+                double nRadius = NbTilt * 56 / 90;
 
                 // Degrees to radians, with pi taken as 3.1416 as in the click handler.
-                Rayon = Convert.ToDouble(0.017453333333333335);
-                double Angle = Convert.ToDouble(Convert.ToDouble(nPan) * Rayon);
-                double Cote = Convert.ToDouble(Math.Sin(Angle) * Rayon2);
-                double Hypotenus = Convert.ToDouble(Math.Cos(Angle) * Rayon2);
+                double nDegToRad = 0.017453333333333335;
+                double Angle = nPan * nDegToRad;
+                double nOffsetX = Math.Sin(Angle) * nRadius;
+                double nOffsetY = Math.Cos(Angle) * nRadius;
 
-                long nLeft = 56 - (long)Math.Round(Cote);
-                long nTop = 56 - (long)Math.Round(Hypotenus);
+                long nLeft = 56 - (long)Math.Round(nOffsetX);
+                long nTop = 56 - (long)Math.Round(nOffsetY);
 
                 HerePos.Visible = false;
 
