@@ -76,10 +76,9 @@ namespace GalraRo
             }
             set
             {
-                bool bNew = value;
-                if (bNew != m_bActionIconVisible)
+                if (value != m_bActionIconVisible)
                 {
-                    m_bActionIconVisible = bNew;
+                    m_bActionIconVisible = value;
                     if (m_bLoaded)
                     {
                         RefreshIcons();

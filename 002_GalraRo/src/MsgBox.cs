@@ -123,10 +123,10 @@ namespace GalraRo
 
             // Read the answer before releasing the instance, since another caller may reuse it
             // right after.
-            bool bReval = oMsgBox.m_bSelectedYes;
+            bool bRetVal = oMsgBox.m_bSelectedYes;
             oMsgBox.m_bInUse = false;
 
-            return bReval;
+            return bRetVal;
         }
 
 
