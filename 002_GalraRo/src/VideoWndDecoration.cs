@@ -16,7 +16,7 @@ namespace GalraRo
         /// A value of 1 selects the Med images for the left-hand pieces (0, 1, 2, 3); any other
         /// value selects the Big images. All other pieces always use the Big images.
         /// </summary>
-        private int m_nTicknessStyle;
+        private int m_nThicknessStyle;
         Rectangle m_oRect0 = new Rectangle(0, 0, 1, 1);
         Rectangle m_oRect1 = new Rectangle(0, 0, 1, 1);
         Rectangle m_oRect2 = new Rectangle(0, 0, 1, 1);
@@ -40,7 +40,7 @@ namespace GalraRo
         /// Holds the style the cached picture was painted with. CreateMemoryBmp compares it with
         /// the current style to decide whether to rebuild.
         /// </summary>
-        int m_nMemoryTicknessStyle = -1;
+        int m_nMemoryThicknessStyle = -1;
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.PictureBox pictureBox9;
@@ -88,7 +88,7 @@ namespace GalraRo
         {
             set
             {
-                m_nTicknessStyle = value;
+                m_nThicknessStyle = value;
                 if (m_bLoaded == true)
                 {
                     PositionControl();
@@ -99,7 +99,7 @@ namespace GalraRo
             }
             get
             {
-                return m_nTicknessStyle;
+                return m_nThicknessStyle;
             }
         }
 
@@ -118,7 +118,7 @@ namespace GalraRo
         {
             int nWidthAdd;
 
-            if (m_nTicknessStyle == 1)
+            if (m_nThicknessStyle == ThicknessMode.Standard)
             {
                 nWidthAdd=Properties.Resources.VideoWndMedBorder1.Width;
             }
@@ -142,7 +142,7 @@ namespace GalraRo
         /// </summary>
         private void PositionControl()
         {
-            if (m_nTicknessStyle == 1)
+            if (m_nThicknessStyle == ThicknessMode.Standard)
             {
                 //positioning
                 m_oRect0.Width = Properties.Resources.VideoWndMedBorder0.Width;
@@ -309,7 +309,7 @@ namespace GalraRo
                 int nH = this.ClientRectangle.Height;
                 if (m_oMemoryBmp != null)
                 {
-                    if (m_nMemoryTicknessStyle != m_nTicknessStyle || m_oMemoryBmp.Width != nW || m_oMemoryBmp.Height != nH)
+                    if (m_nMemoryThicknessStyle != m_nThicknessStyle || m_oMemoryBmp.Width != nW || m_oMemoryBmp.Height != nH)
                     {
                         m_oMemoryBmp.Dispose();
                         m_oMemoryBmp = null;
@@ -324,9 +324,9 @@ namespace GalraRo
                     m_oMemoryBmp = new Bitmap(nW, nH);
                     Graphics g = Graphics.FromImage(m_oMemoryBmp);
 
-                    m_nMemoryTicknessStyle = m_nTicknessStyle;
+                    m_nMemoryThicknessStyle = m_nThicknessStyle;
 
-                    if (m_nTicknessStyle == 1)
+                    if (m_nThicknessStyle == ThicknessMode.Standard)
                     {
                         PaintPicture(ref g, Properties.Resources.VideoWndMedBorder2, m_oRect2, 2);
                     }
@@ -341,7 +341,7 @@ namespace GalraRo
                     PaintPicture(ref g, Properties.Resources.VideoWndBigBorder6, m_oRect6, 2);
                     PaintPicture(ref g, Properties.Resources.VideoWndBigBorder8, m_oRect8, 1);
 
-                    if (m_nTicknessStyle == 1)
+                    if (m_nThicknessStyle == ThicknessMode.Standard)
                     {
                         PaintPicture(ref g, Properties.Resources.VideoWndMedBorder0, m_oRect0, 0);
                         PaintPicture(ref g, Properties.Resources.VideoWndMedBorder1, m_oRect1, 0);
