@@ -100,7 +100,6 @@ namespace GalraRo
 			PasswordBox oPasswordBox;
 			if(m_oPasswordBox == null)
 			{
-				oPasswordBox = m_oPasswordBox;
 				oPasswordBox = new PasswordBox();
 			}
 			else if(m_oPasswordBox.m_bInUse == false)
@@ -174,14 +173,14 @@ namespace GalraRo
 			// The countdown is paused while the refusal message is shown, so the dialog cannot
 			// time out behind it, then restarts from the full timeout.
 			m_nTimeout = m_nInitialTimeout;
-			bool b = timer1.Enabled;
+			bool bTimerWasEnabled = timer1.Enabled;
 			timer1.Enabled = false;
 
 			MsgBox.ShowModal(Text, m_sRefused, 2, m_bEmbeddedMode);
 
 			m_nTimeout = m_nInitialTimeout;
 			tbPassword.Focus();
-			timer1.Enabled = b;
+			timer1.Enabled = bTimerWasEnabled;
 		}
 
 

@@ -245,12 +245,12 @@ namespace GalraRo
         {
             // combo2's current state decides the new one, and all five receive the same value, so
             // they stay in step after each click.
-            bool bb = !this.combo2.LabelMode;
-            this.combo1.LabelMode = bb;
-            this.combo2.LabelMode = bb;
-            this.combo3.LabelMode = bb;
-            this.combo4.LabelMode = bb;
-            this.combo5.LabelMode = bb;
+            bool bLabelMode = !this.combo2.LabelMode;
+            this.combo1.LabelMode = bLabelMode;
+            this.combo2.LabelMode = bLabelMode;
+            this.combo3.LabelMode = bLabelMode;
+            this.combo4.LabelMode = bLabelMode;
+            this.combo5.LabelMode = bLabelMode;
         }
     }
 }
