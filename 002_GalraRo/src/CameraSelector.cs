@@ -272,8 +272,8 @@ namespace GalraRo
             // With no cameras created yet, the panel width stands in as the right edge.
             if (m_nCameraCount > 0)
             {
-                VstButtonV04 b = MyControlArray[m_nCameraCount - 1];
-                return b.Left + b.Width;
+                VstButtonV04 btnLast = MyControlArray[m_nCameraCount - 1];
+                return btnLast.Left + btnLast.Width;
             }
             else
             {
@@ -369,9 +369,9 @@ namespace GalraRo
 
             if (bLocked)
                 oBtn.FooterIcon = Properties.Resources.CamBtnLockDisabled;     //コレが一番強い
-            else if (oBtn.CustomInt2 == 1)
+            else if (oBtn.CustomInt2 == (int)CameraTypes.PTZ)
                 oBtn.FooterIcon = Properties.Resources.CamBtnPtz;
-            else if (oBtn.CustomInt2 == 2)
+            else if (oBtn.CustomInt2 == (int)CameraTypes.FIXED)
                 oBtn.FooterIcon = Properties.Resources.CamBtnFixed;
             else
                 oBtn.FooterIcon = null;
@@ -442,8 +442,8 @@ namespace GalraRo
         /// ツールチップを設定
         /// </summary>
         /// <param name="nIndex"></param>
-        /// <param name="oName"></param>
-        public void SetCameraName(int nIndex, string oName)
+        /// <param name="sName"></param>
+        public void SetCameraName(int nIndex, string sName)
         {
             VstButtonV04 btn = GetButtonFromIndex(nIndex);
             if (btn != null)
@@ -453,7 +453,7 @@ namespace GalraRo
                 m_oToolTip.ReshowDelay = 200;
                 m_oToolTip.UseFading = false;
                 m_oToolTip.UseAnimation = false;
-                m_oToolTip.SetToolTip(btn, oName);
+                m_oToolTip.SetToolTip(btn, sName);
             }
         }
 
@@ -488,20 +488,20 @@ namespace GalraRo
             int nAdd = 0;
             int nRemove = 0;
 
-            int nCount0 = MyControlArray.Count;
+            int nPrevCount = MyControlArray.Count;
 
-            if (nCount > nCount0)
+            if (nCount > nPrevCount)
             {
-                nAdd = nCount - nCount0;
+                nAdd = nCount - nPrevCount;
 
                 for (int n = 0; n < nAdd; n++)
                 {
                     MyControlArray.CreateNew();
                 }
             }
-            else if (nCount < nCount0)
+            else if (nCount < nPrevCount)
             {
-                nRemove = nCount0 - nCount;
+                nRemove = nPrevCount - nCount;
 
                 for (int n = 0; n < nRemove; n++)
                 {
@@ -559,7 +559,7 @@ namespace GalraRo
             m_nCurrentButton = nIndex;
 
             GarneNix.SimpleEventArgs e;
-            e = new GarneNix.SimpleEventArgs((long)nIndex, (long)0);
+            e = new GarneNix.SimpleEventArgs(nIndex, 0);
             OnButtonCamera(e);
         }
 

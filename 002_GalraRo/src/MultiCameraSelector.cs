@@ -111,11 +111,11 @@ namespace GalraRo
 			}
 		}
 
-		public void SetCameraName(int nCamera, string oName)
+		public void SetCameraName(int nCamera, string sName)
 		{
 			for (int i = 0; i < MAX_POS; i++)
 			{
-				GetSelectorFromPos(i).SetCameraName(nCamera, oName);
+				GetSelectorFromPos(i).SetCameraName(nCamera, sName);
 			}
 		}
 
