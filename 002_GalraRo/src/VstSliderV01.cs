@@ -290,9 +290,9 @@ namespace GalraRo
 			this.pbLineLeft.Width = this.pbGrip.Left;
 
 			int xStart = this.pbGrip.Left + this.pbGrip.Width;
-			int nMidWidth = this.Width - xStart;
+			int nRightWidth = this.Width - xStart;
 			this.pbLineRight.Left = xStart;
-			this.pbLineRight.Width = nMidWidth;
+			this.pbLineRight.Width = nRightWidth;
 		}
 
 		private void pbGrip_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -398,18 +398,18 @@ namespace GalraRo
 		/// </summary>
 		private int GetPositionFromGrip()
 		{
-			float fParcel = this.Width - this.pbGrip.Width;
+			float fTravel = this.Width - this.pbGrip.Width;
 			float fOffset = this.pbGrip.Left;
 			float fRange = (float)this.m_nRange;
-			return (int)Math.Round((double)(fOffset * fRange / fParcel)) + this.m_nMinVal;
+			return (int)Math.Round((double)(fOffset * fRange / fTravel)) + this.m_nMinVal;
 		}
 
 		private int GetPositionFromPixel(int X)
 		{
-			float fParcel = this.Width - this.pbGrip.Width;
+			float fTravel = this.Width - this.pbGrip.Width;
 			float fOffset = X;
 			float fRange = (float)this.m_nRange;
-			return (int)Math.Round((double)(fOffset * fRange / fParcel)) + this.m_nMinVal;
+			return (int)Math.Round((double)(fOffset * fRange / fTravel)) + this.m_nMinVal;
 		}
 
 
@@ -421,11 +421,11 @@ namespace GalraRo
 		{	
 			if( !m_bLoaded ) return;
 
-			float fParcel = this.Width - this.pbGrip.Width;
+			float fTravel = this.Width - this.pbGrip.Width;
 			float fPosition = nPosition - this.m_nMinVal;
 			float fRange = (float)this.m_nRange;
 
-			int nVal = (int)Math.Round((double)(fParcel * fPosition / fRange));
+			int nVal = (int)Math.Round((double)(fTravel * fPosition / fRange));
 			this.pbGrip.Left = nVal;
 			this.ResizeSliderLines();
 		}
