@@ -14,7 +14,7 @@ namespace GalraRo
         public event GarneNix.DateTimeEventHandler ValueChanged;
         
         //Pens
-        private Pen m_oPenBorder1 = new Pen(ValvoLia.SkinColor.Underline);
+        private Pen m_oPenBorder = new Pen(ValvoLia.SkinColor.Underline);
         private Pen m_oPenBorderFocused = new Pen(ValvoLia.SkinColor.Highlight);
 
         //Operational stuff
@@ -91,19 +91,19 @@ namespace GalraRo
 
             m_oDateTimePicker.Invalidate();
 
-            pictureButton.Image = (Bitmap)Properties.Resources.ComboBoxDropArrow.ToBitmap();
+            pictureButton.Image = Properties.Resources.ComboBoxDropArrow.ToBitmap();
             pictureButton.BackColor = ValvoLia.SkinColor.Bkg;
             pictureButton.Top = 0;
             pictureButton.Left = Width - pictureButton.Width;
             pictureButton.BringToFront();
 
-            pictureButtonUp.Image = (Bitmap)Properties.Resources.TimeUp.ToBitmap();
+            pictureButtonUp.Image = Properties.Resources.TimeUp.ToBitmap();
             pictureButtonUp.BackColor = ValvoLia.SkinColor.Bkg;
             pictureButtonUp.Top = 0;
             pictureButtonUp.Left = Width - pictureButton.Width;
             pictureButtonUp.BringToFront();
 
-            pictureButtonDown.Image = (Bitmap)Properties.Resources.TimeDown.ToBitmap();
+            pictureButtonDown.Image = Properties.Resources.TimeDown.ToBitmap();
             pictureButtonDown.BackColor = ValvoLia.SkinColor.Bkg;
             pictureButtonDown.Top = pictureButtonUp.Height;
             pictureButtonDown.Left = Width - pictureButton.Width;
@@ -243,7 +243,7 @@ namespace GalraRo
                 }
                 else
                 {
-                    pictureButton.Image = (Bitmap)Properties.Resources.ComboBoxDropArrow.ToBitmap();
+                    pictureButton.Image = Properties.Resources.ComboBoxDropArrow.ToBitmap();
                     if (!m_bMouseDown)
                     {
                         pictureButton.BackColor = ValvoLia.SkinColor.BtnHover;
@@ -263,7 +263,7 @@ namespace GalraRo
             {
                 if (!oRect.Contains(Cursor.Position))
                 {
-                    pictureButton.Image = (Bitmap)Properties.Resources.ComboBoxDropArrow.ToBitmap();
+                    pictureButton.Image = Properties.Resources.ComboBoxDropArrow.ToBitmap();
                     pictureButton.BackColor = ValvoLia.SkinColor.Bkg;
 
                     pictureButtonUp.BackColor = ValvoLia.SkinColor.Bkg;
@@ -274,7 +274,7 @@ namespace GalraRo
             }
             else
             {
-                pictureButton.Image = (Bitmap)Properties.Resources.ComboBoxDropArrow.ToBitmap();
+                pictureButton.Image = Properties.Resources.ComboBoxDropArrow.ToBitmap();
                 pictureButton.BackColor = ValvoLia.SkinColor.Bkg;
 
                 pictureButtonUp.BackColor = ValvoLia.SkinColor.Bkg;
@@ -313,7 +313,7 @@ namespace GalraRo
                     }
                     else
                     {
-                        pictureButton.Image = (Bitmap)Properties.Resources.ComboBoxDropArrow.ToBitmap();
+                        pictureButton.Image = Properties.Resources.ComboBoxDropArrow.ToBitmap();
                         // One pixel down gives the pressed look. Mouse-up and leave reset Top to
                         // 0.
                         pictureButton.Top = 1;
@@ -340,7 +340,7 @@ namespace GalraRo
             {
                 if (m_bMouseDown == true)
                 {
-                    pictureButton.Image = (Bitmap)Properties.Resources.ComboBoxDropArrow.ToBitmap();
+                    pictureButton.Image = Properties.Resources.ComboBoxDropArrow.ToBitmap();
                     pictureButton.BackColor = ValvoLia.SkinColor.Bkg;
                     pictureButtonUp.BackColor = ValvoLia.SkinColor.Bkg;
                     pictureButtonDown.BackColor = ValvoLia.SkinColor.Bkg;
@@ -375,7 +375,7 @@ namespace GalraRo
             }
             else
             {
-                pictureButton.Image = (Bitmap)Properties.Resources.ComboBoxDropArrow.ToBitmap();
+                pictureButton.Image = Properties.Resources.ComboBoxDropArrow.ToBitmap();
                 pictureButton.BackColor = ValvoLia.SkinColor.Bkg;
 
                 pictureButtonUp.BackColor = ValvoLia.SkinColor.Bkg;
@@ -428,7 +428,7 @@ namespace GalraRo
         {
             if (this.Enabled)
             {
-                pictureButton.Image = (Bitmap)Properties.Resources.ComboBoxDropArrow.ToBitmap();
+                pictureButton.Image = Properties.Resources.ComboBoxDropArrow.ToBitmap();
                 pictureButton.BackColor = ValvoLia.SkinColor.Bkg;
 
                 pictureButtonUp.BackColor = ValvoLia.SkinColor.Bkg;
@@ -437,7 +437,7 @@ namespace GalraRo
             else
             {
                 // Only the drop arrow has a disabled image. The up/down images stay as they are.
-                pictureButton.Image = (Bitmap)Properties.Resources.ComboBoxDropArrowDisabled.ToBitmap();
+                pictureButton.Image = Properties.Resources.ComboBoxDropArrowDisabled.ToBitmap();
                 pictureButton.BackColor = ValvoLia.SkinColor.Bkg;
 
                 pictureButtonUp.BackColor = ValvoLia.SkinColor.Bkg;
@@ -492,7 +492,7 @@ namespace GalraRo
             }
             else
             {
-                e.Graphics.DrawLine(m_oPenBorder1,
+                e.Graphics.DrawLine(m_oPenBorder,
                     new Point(nLeft, nBottom + 1),
                     new Point(nRight, nBottom + 1));
             }
