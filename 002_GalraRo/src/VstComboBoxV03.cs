@@ -293,46 +293,46 @@ namespace GalraRo
             int dH = m_nDropHeight;
             int dY = Height;
 
-            System.Drawing.Image oSriteMap;
+            System.Drawing.Image oSpriteMap;
             if(m_nImageIdx == 0)
             {
-                oSriteMap = Properties.Resources.ComboBoxDropA.ToBitmap();
+                oSpriteMap = Properties.Resources.ComboBoxDropA.ToBitmap();
             }
             else if(m_nImageIdx == 1)
             {
-                oSriteMap = Properties.Resources.ComboBoxDropB.ToBitmap();
+                oSpriteMap = Properties.Resources.ComboBoxDropB.ToBitmap();
             }
             else if(m_nImageIdx == 2)
             {
-                oSriteMap = Properties.Resources.ComboBoxDropC.ToBitmap();
+                oSpriteMap = Properties.Resources.ComboBoxDropC.ToBitmap();
             }
             else
             {
                 //for a future target if any..
-                oSriteMap = Properties.Resources.ComboBoxDropD.ToBitmap();
+                oSpriteMap = Properties.Resources.ComboBoxDropD.ToBitmap();
             }
 
             //top row
             Rectangle oSrcRect = new Rectangle(0, 0, dW, 3);
             Rectangle oDstRect = new Rectangle(dX, 0, dW, 3);
-            e.Graphics.DrawImage(oSriteMap, oDstRect, oSrcRect, System.Drawing.GraphicsUnit.Pixel);
+            e.Graphics.DrawImage(oSpriteMap, oDstRect, oSrcRect, System.Drawing.GraphicsUnit.Pixel);
             //middle part
             oSrcRect = new Rectangle(0, 3, dW, 3);
             // This stretch runs down to the bottom edge. The bottom slice, drawn next, covers its
             // last 3 rows, so the drawing order matters.
             oDstRect = new Rectangle(dX, 3, dW, dY - 3);
-            e.Graphics.DrawImage(oSriteMap, oDstRect, oSrcRect, System.Drawing.GraphicsUnit.Pixel);
+            e.Graphics.DrawImage(oSpriteMap, oDstRect, oSrcRect, System.Drawing.GraphicsUnit.Pixel);
             //bottom part
             oSrcRect = new Rectangle(0, dH - 3, dW, 3);
             oDstRect = new Rectangle(dX, dY - 3, dW, 3);
-            e.Graphics.DrawImage(oSriteMap, oDstRect, oSrcRect, System.Drawing.GraphicsUnit.Pixel);
+            e.Graphics.DrawImage(oSpriteMap, oDstRect, oSrcRect, System.Drawing.GraphicsUnit.Pixel);
             //drop arrow
             oSrcRect = new Rectangle(3, 6, 15, 12);
             // The arrow is 12 rows tall, so subtracting 6 centres it. A height of 24 puts it at
             // row 6, the same row it has in the bitmap.
             int nMidY = dY / 2 - 6;
             oDstRect = new Rectangle(dX + 3, nMidY, 15, 12);
-            e.Graphics.DrawImage(oSriteMap, oDstRect, oSrcRect, System.Drawing.GraphicsUnit.Pixel);
+            e.Graphics.DrawImage(oSpriteMap, oDstRect, oSrcRect, System.Drawing.GraphicsUnit.Pixel);
         }
 
         private void TestControl_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -631,7 +631,7 @@ namespace GalraRo
                 }
                 for (int n = 0; n < nCount; n++)
                 {
-                    bool bChecked = (bool)m_oListBox.GetCheck(n);
+                    bool bChecked = m_oListBox.GetCheck(n);
                     m_oList[n].Checked = bChecked;
                 }
                 this.Refresh();
