@@ -411,13 +411,13 @@ namespace GalraRo
                 // Clamped to 0..2, so -1 becomes 0 and 5 becomes 2.
                 m_nAlignment = value;
 
-                if (m_nAlignment < 0)
+                if (m_nAlignment < AlignmentEnum.Left)
                 {
-                    m_nAlignment = 0;
+                    m_nAlignment = AlignmentEnum.Left;
                 }
-                if (m_nAlignment > 2)  // 0=left, 1=center, 2=right
+                if (m_nAlignment > AlignmentEnum.Right)  // 0=left, 1=center, 2=right
                 {
-                    m_nAlignment = 2;
+                    m_nAlignment = AlignmentEnum.Right;
                 }
 
                 if (m_bLoaded == true)
@@ -485,7 +485,7 @@ namespace GalraRo
         {
             // In other alignments a click on the bare control area does not toggle. Only the icon,
             // the panel and the text do.
-            if (m_nAlignment == 0) // Left
+            if (m_nAlignment == AlignmentEnum.Left) // Left
             {
                 PerformMouseClick();
             }
@@ -506,7 +506,7 @@ namespace GalraRo
             int nClickableHeightPadding;
             int nPanelSpace = 0;
 
-            if (m_nAlignment == 1) // Center
+            if (m_nAlignment == AlignmentEnum.Center) // Center
             {
                 int nTextWidth = checkBox1.Width;
                 if (checkBox1.Text == "")
