@@ -37,11 +37,11 @@ namespace GalraRo
         private int m_nIndiceColWidth = 50;
         private int m_nColWidth = 100; // Initial expected value
 
-        private Size m_nBigButtonSize1 = new Size(90, 38);
-        private Size m_nBigButtonSize2 = new Size(44, 38);
+        private Size m_oLargeButtonSize = new Size(90, 38);
+        private Size m_oLargeIconButtonSize = new Size(44, 38);
 
-        private Size m_nSmallButtonSize1 = new Size(76, 32);
-        private Size m_nSmallButtonSize2 = new Size(36, 32);
+        private Size m_oSmallButtonSize = new Size(76, 32);
+        private Size m_oSmallIconButtonSize = new Size(36, 32);
 
         private int m_nBtnHorizontalPadding = 16;
         private int m_nBtnVerticalPadding = 2;
@@ -131,10 +131,10 @@ namespace GalraRo
             // The template buttons only supply sizes and fonts, so the defaults above are replaced
             // here. The templates are hidden, but ResizeInternal still reads their font settings
             // on every call.
-            m_nBigButtonSize1 = BtnLarge1.Size;
-            m_nBigButtonSize2 = BtnLarge2.Size;
-            m_nSmallButtonSize1 = BtnSmall1.Size;
-            m_nSmallButtonSize2 = BtnSmall2.Size;
+            m_oLargeButtonSize = BtnLarge1.Size;
+            m_oLargeIconButtonSize = BtnLarge2.Size;
+            m_oSmallButtonSize = BtnSmall1.Size;
+            m_oSmallIconButtonSize = BtnSmall2.Size;
 
             BtnLarge1.Visible = false; BtnLarge2.Visible = false;
             BtnSmall1.Visible = false; BtnSmall2.Visible = false;
@@ -160,9 +160,9 @@ namespace GalraRo
             Grid1.ClearHeaderLine();
             if (m_bIndiceColVisible)
             {
-                Grid1.AddHeaderCell(m_nIndiceColWidth, 0, m_sIndiceHeader);
+                Grid1.AddHeaderCell(m_nIndiceColWidth, GV.LEFT, m_sIndiceHeader);
             }
-            Grid1.AddHeaderCell(m_nColWidth, 0, m_sHeader);
+            Grid1.AddHeaderCell(m_nColWidth, GV.LEFT, m_sHeader);
 
             Grid1.ShowHeaderLine(m_bHeaderVisible, m_nLineHeight);
         }
@@ -278,15 +278,15 @@ namespace GalraRo
         private void ResizeInternal()
         {
             // Size selection for the buttons
-            Size oBigBtnSize = m_nBigButtonSize1;
-            Size oBigBtnSizeAlt = m_nBigButtonSize2;
+            Size oBigBtnSize = m_oLargeButtonSize;
+            Size oBigBtnSizeAlt = m_oLargeIconButtonSize;
             bool bUseCustom = BtnLarge1.FontUseCustom;
             Font oFont = BtnLarge1.TextFont;
 
             if (m_bUseSmallButtons)
             {
-                oBigBtnSize = m_nSmallButtonSize1;
-                oBigBtnSizeAlt = m_nSmallButtonSize2;
+                oBigBtnSize = m_oSmallButtonSize;
+                oBigBtnSizeAlt = m_oSmallIconButtonSize;
                 bUseCustom = BtnSmall1.FontUseCustom;
                 oFont = BtnSmall1.TextFont;
             }
@@ -519,7 +519,7 @@ namespace GalraRo
             {
                 if (m_bIndiceColAsIcon)
                 {
-                    Grid1.AddCell(nLine, 4, m_nIndiceColWidth, 1, false);
+                    Grid1.AddCell(nLine, GV.IMAGE, m_nIndiceColWidth, GV.CENTER, false);
                     // With no image list, or an index of -1 or out of range, the cell is left
                     // without that image.
                     if (m_oImageList != null)
@@ -537,7 +537,7 @@ namespace GalraRo
                 }
                 else
                 {
-                    Grid1.AddCell(nLine, 0, m_nIndiceColWidth, 0, false);
+                    Grid1.AddCell(nLine, GV.LABEL, m_nIndiceColWidth, GV.LEFT, false);
                     Grid1.SetText(nLine, nCol, (nLine + 1).ToString());
                 }
                 nCol++;
@@ -548,16 +548,16 @@ namespace GalraRo
             {
                 if (m_bComboBoxMode == true)
                 {
-                    Grid1.AddCell(nLine, 2, m_nColWidth, 0, true); // Alt editing, combo
+                    Grid1.AddCell(nLine, GV.DROP_LIST, m_nColWidth, GV.LEFT, true); // Alt editing, combo
                 }
                 else
                 {
-                    Grid1.AddCell(nLine, 1, m_nColWidth, 0, true); // Alt editing, text
+                    Grid1.AddCell(nLine, GV.TEXT, m_nColWidth, GV.LEFT, true); // Alt editing, text
                 }
             }
             else
             {
-                Grid1.AddCell(nLine, 0, m_nColWidth, 0, false); // Read-only text
+                Grid1.AddCell(nLine, GV.LABEL, m_nColWidth, GV.LEFT, false); // Read-only text
             }
 
             // Copies the combo entries as they are now. Lines added earlier keep the entries they
@@ -586,7 +586,7 @@ namespace GalraRo
             // Prepare indice column
             if (m_bIndiceColVisible)
             {
-                Grid1.AddCell(nLine, 0, m_nIndiceColWidth, 0, false);
+                Grid1.AddCell(nLine, GV.LABEL, m_nIndiceColWidth, GV.LEFT, false);
                 Grid1.SetText(nLine, nCol, (nLine + 1).ToString());
                 nCol++;
             }
@@ -596,16 +596,16 @@ namespace GalraRo
             {
                 if (m_bComboBoxMode == true)
                 {
-                    Grid1.AddCell(nLine, 2, m_nColWidth, 0, true); // Alt editing, combo
+                    Grid1.AddCell(nLine, GV.DROP_LIST, m_nColWidth, GV.LEFT, true); // Alt editing, combo
                 }
                 else
                 {
-                    Grid1.AddCell(nLine, 1, m_nColWidth, 0, true); // Alt editing, text
+                    Grid1.AddCell(nLine, GV.TEXT, m_nColWidth, GV.LEFT, true); // Alt editing, text
                 }
             }
             else
             {
-                Grid1.AddCell(nLine, 0, m_nColWidth, 0, false); // Read-only text
+                Grid1.AddCell(nLine, GV.LABEL, m_nColWidth, GV.LEFT, false); // Read-only text
             }
 
             FillComboList(nLine);
