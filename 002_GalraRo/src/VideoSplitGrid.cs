@@ -15,7 +15,7 @@ namespace GalraRo
         private int m_nLShapedRows;
         private int m_nLShapedCols;
         private bool m_bFlipped;
-        private Rectangle[] m_oGridSize;
+        private Rectangle[] m_oGridRects;
 
         private int m_nCamCount = 1;
         private int m_nTotalWidth = 100;
@@ -65,7 +65,7 @@ namespace GalraRo
             // Each cell holds a camera number, -1 when empty, or -2 once GetBigWndRect has claimed
             // it for the large area.
             m_oGrid = new int[m_nGridSize];
-            m_oGridSize = new Rectangle[m_nGridSize];
+            m_oGridRects = new Rectangle[m_nGridSize];
 
             ClearGrid();
             ResizeGrid();
@@ -153,7 +153,7 @@ namespace GalraRo
             m_nGridRows = nGridRows;
             m_nGridSize = m_nGridCols * m_nGridRows;
             m_oGrid = new int[m_nGridSize];
-            m_oGridSize = new Rectangle[m_nGridSize];
+            m_oGridRects = new Rectangle[m_nGridSize];
 
             ClearGrid();
             ResizeGrid();
@@ -195,10 +195,10 @@ namespace GalraRo
                 {
                     nIndex = GetIndex(nC, nR);
 
-                    m_oGridSize[nIndex].X = nX;
-                    m_oGridSize[nIndex].Y = nY;
-                    m_oGridSize[nIndex].Width = nWidthEach;
-                    m_oGridSize[nIndex].Height = nHeightEach;
+                    m_oGridRects[nIndex].X = nX;
+                    m_oGridRects[nIndex].Y = nY;
+                    m_oGridRects[nIndex].Width = nWidthEach;
+                    m_oGridRects[nIndex].Height = nHeightEach;
 
                     nX += nWidthEach;
                 }
@@ -283,10 +283,10 @@ namespace GalraRo
                 {
                     nIndex = GetIndex(nC, nR);
 
-                    m_oGridSize[nIndex].X += pColsStart[nC];
-                    m_oGridSize[nIndex].Y += pRowsStart[nR];
-                    m_oGridSize[nIndex].Width += pColsEachSize[nC];
-                    m_oGridSize[nIndex].Height += pRowsEachSize[nR];
+                    m_oGridRects[nIndex].X += pColsStart[nC];
+                    m_oGridRects[nIndex].Y += pRowsStart[nR];
+                    m_oGridRects[nIndex].Width += pColsEachSize[nC];
+                    m_oGridRects[nIndex].Height += pRowsEachSize[nR];
                 }
             }
         }
@@ -298,10 +298,10 @@ namespace GalraRo
         private void DistributeCameras()
         {
             int nCam = 0;
-            int nRows = 0;
+            int nRow = 0;
 
             //------LShaped-R------
-            for (; nRows < m_nLShapedRows; nRows++)
+            for (; nRow < m_nLShapedRows; nRow++)
             {
                 for (int nC = 0; nC < m_nValidCols; nC++)
                 {
@@ -309,7 +309,7 @@ namespace GalraRo
                     // -1.
                     if (nCam < m_nCamCount)
                     {
-                        int nIndex = GetIndex(nC, nRows);
+                        int nIndex = GetIndex(nC, nRow);
 
                         m_oGrid[nIndex] = nCam;
 
@@ -327,20 +327,20 @@ namespace GalraRo
 
             //------Normal------
 
-            while (nRows < m_nValidRows)
+            while (nRow < m_nValidRows)
             {
-                for (int nR = 0; nR < nLimit; nR++)
+                for (int nC = 0; nC < nLimit; nC++)
                 {
                     if (nCam < m_nCamCount)
                     {
-                        int nIndex = GetIndex(nR, nRows);
+                        int nIndex = GetIndex(nC, nRow);
 
                         m_oGrid[nIndex] = nCam;
 
                         nCam++;
                     }
                 }
-                nRows++;
+                nRow++;
             }
         }
 
@@ -357,7 +357,7 @@ namespace GalraRo
             for (int i = 0; i < m_nGridSize; i++)
             {
                 if (m_oGrid[i] == nCamNo)
-                    return m_oGridSize[i];
+                    return m_oGridRects[i];
             }
 
             return new Rectangle(0, 0, 0, 0);
@@ -447,14 +447,14 @@ namespace GalraRo
             }
 
             int nIndex = GetIndex(nCol, nRow);
-            oRect.X = m_oGridSize[nIndex].X;
-            oRect.Y = m_oGridSize[nIndex].Y;
+            oRect.X = m_oGridRects[nIndex].X;
+            oRect.Y = m_oGridRects[nIndex].Y;
 
             nIndex = GetIndex(nColEnd, nRowEnd);
             // Width and Height are filled in here with the far edge coordinates and are not
             // reduced by X and Y, so they are only true sizes when the area begins at 0,0.
-            oRect.Width = m_oGridSize[nIndex].X + m_oGridSize[nIndex].Width;
-            oRect.Height = m_oGridSize[nIndex].Y + m_oGridSize[nIndex].Height;
+            oRect.Width = m_oGridRects[nIndex].X + m_oGridRects[nIndex].Width;
+            oRect.Height = m_oGridRects[nIndex].Y + m_oGridRects[nIndex].Height;
 
             for (int r = nRow; r <= nRowEnd; r++)
             {
@@ -543,12 +543,12 @@ namespace GalraRo
             }
 
             nIndex = GetIndex(nStartC, nStartR);
-            oEmptyRect1.X = m_oGridSize[nIndex].X;
-            oEmptyRect1.Y = m_oGridSize[nIndex].Y;
+            oEmptyRect1.X = m_oGridRects[nIndex].X;
+            oEmptyRect1.Y = m_oGridRects[nIndex].Y;
 
             nIndex = GetIndex(nEndC, nEndR);
-            oEmptyRect1.Width = (m_oGridSize[nIndex].X + m_oGridSize[nIndex].Width) - oEmptyRect1.X;
-            oEmptyRect1.Height = (m_oGridSize[nIndex].Y + m_oGridSize[nIndex].Height) - oEmptyRect1.Y;
+            oEmptyRect1.Width = (m_oGridRects[nIndex].X + m_oGridRects[nIndex].Width) - oEmptyRect1.X;
+            oEmptyRect1.Height = (m_oGridRects[nIndex].Y + m_oGridRects[nIndex].Height) - oEmptyRect1.Y;
 
             //Find Rect2
             nEndC = nStartC;
@@ -582,14 +582,14 @@ namespace GalraRo
             }
 
             nIndex = GetIndex(nStartC, nStartR);
-            oEmptyRect2.X = m_oGridSize[nIndex].X;
-            oEmptyRect2.Y = m_oGridSize[nIndex].Y;
+            oEmptyRect2.X = m_oGridRects[nIndex].X;
+            oEmptyRect2.Y = m_oGridRects[nIndex].Y;
 
             nIndex = GetIndex(nEndC, nEndR);
             // Both sizes here are measured from the origin of Rect1. Rect2 has the same starting
             // cell, so the two origins are equal.
-            oEmptyRect2.Width = (m_oGridSize[nIndex].X + m_oGridSize[nIndex].Width) - oEmptyRect1.X;
-            oEmptyRect2.Height = (m_oGridSize[nIndex].Y + m_oGridSize[nIndex].Height) - oEmptyRect1.Y;
+            oEmptyRect2.Width = (m_oGridRects[nIndex].X + m_oGridRects[nIndex].Width) - oEmptyRect1.X;
+            oEmptyRect2.Height = (m_oGridRects[nIndex].Y + m_oGridRects[nIndex].Height) - oEmptyRect1.Y;
         }
 
         /// <summary>
@@ -633,8 +633,8 @@ namespace GalraRo
 
         /// <summary>
         /// This is the area of a 4:3 picture that fits in a cell once the title and border are
-        /// taken off. A cell of 406 by 321 becomes 400 by 300, so t1 is 300, the width is 400, and
-        /// the area is 120000. It returns 0 when the cell is too small.
+        /// taken off. A cell of 406 by 321 becomes 400 by 300, so nPictureHeight is 300, the width
+        /// is 400, and the area is 120000. It returns 0 when the cell is too small.
         /// </summary>
         private int GetCellArea(int nCellWidth, int nCellHeight)
         {
@@ -644,12 +644,12 @@ namespace GalraRo
             if (nCellWidth <= 0 || nCellHeight <= 0)
                 return 0;
 
-            int t1 = (int)System.Math.Round((float)(nCellWidth * 0.75f));
+            int nPictureHeight = (int)System.Math.Round(nCellWidth * 0.75f);
 
-            if (t1 > nCellHeight)
-                t1 = nCellHeight;
+            if (nPictureHeight > nCellHeight)
+                nPictureHeight = nCellHeight;
 
-            return ((int)System.Math.Round((float)(t1 * 1.3333f))) * t1;
+            return ((int)System.Math.Round(nPictureHeight * 1.3333f)) * nPictureHeight;
         }
 
         private void SplitGrid2(int nCamCount, int nTotalWidth, int nTotalHeight, int nMaxWidth, int nMaxHeight, ref int nHorizontalRows, ref int nVerticalCols, ref int nSplitGrid)
