@@ -91,12 +91,12 @@ namespace GalraRo
         /// </summary>
         public System.Drawing.Size GetFittingSize(int nVideoWidth, int nVideoHeight)
         {
-            Size oVideSize = VideoWnd1.GetFittingSize(nVideoWidth, nVideoHeight);
+            Size oVideoSize = VideoWnd1.GetFittingSize(nVideoWidth, nVideoHeight);
 
-            oVideSize.Width += BORDER_SIZE * 2;
-            oVideSize.Height += BORDER_SIZE * 1;
+            oVideoSize.Width += BORDER_SIZE * 2;
+            oVideoSize.Height += BORDER_SIZE * 1;
 
-            return oVideSize;
+            return oVideoSize;
         }
 
         public int CameraType
@@ -700,7 +700,7 @@ namespace GalraRo
                 // in dragging mode. Otherwise the focus blue is shown.
                 if (m_bMonitorOnFocus || m_bDraggingMode == true)
                 {
-                    this.BackColor = Color.FromArgb(32, 138, 199);
+                    this.BackColor = ValvoLia.SkinColor.Highlight;
                 }
                 else
                 {

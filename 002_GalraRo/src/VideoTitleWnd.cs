@@ -310,7 +310,7 @@ namespace GalraRo
             {
                 if ((m_bMonitorOnFocus == true) || (m_bDraggingMode == true))
                 {
-                    BackColor = Color.FromArgb(32, 138, 199);
+                    BackColor = ValvoLia.SkinColor.Highlight;
 
 
                     labelCameraName.ForeColor = Color.White;

@@ -61,7 +61,7 @@ namespace GalraRo
 
 
         private System.Drawing.Font m_oCheckBoxFont = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular);
-        private System.Drawing.Color m_oHighlightBackColor = System.Drawing.Color.FromArgb(32, 138, 199);
+        private System.Drawing.Color m_oHighlightBackColor = ValvoLia.SkinColor.Highlight;
 
         private CustomCheckBox m_oCheckBox = new CustomCheckBox();
 
