@@ -248,7 +248,7 @@ namespace GalraRo
         /// </summary>
         private void UpdateCameraIcon()
         {
-            cameraIcon1.Visible = (m_nCameraType == 0) ? false : true;
+            cameraIcon1.Visible = (m_nCameraType == (int)ValvoLia.CameraTypes.NONE) ? false : true;
             cameraIcon1.Width = cameraIcon1.GetFittingWidth();
 
             labelCameraName.Left = cameraIcon1.Left + cameraIcon1.Width + 3;
@@ -956,18 +956,18 @@ namespace GalraRo
                         if ((nDx >= 30) || (nDy >= 30))
                         {
                             //Start dragging
-                            Point oPoint2 = PointToScreen(new Point(0, 0));
+                            Point oOriginOnScreen = PointToScreen(new Point(0, 0));
                             // Turns the press point into an offset from this control's origin and
                             // back to screen space. With the origin at screen (100,50) and the
                             // press at (130,70), the offset is (30,20) and DragWndBegin gets
                             // (130,70): the press point, not the current pointer.
-                            nDx = m_oMouseDownPoint.X - oPoint2.X;
-                            nDy = m_oMouseDownPoint.Y - oPoint2.Y;
+                            nDx = m_oMouseDownPoint.X - oOriginOnScreen.X;
+                            nDy = m_oMouseDownPoint.Y - oOriginOnScreen.Y;
 
-                            Point oMouseDownPoint2 = PointToScreen(new Point(nDx, nDy));
+                            Point oDragStartOnScreen = PointToScreen(new Point(nDx, nDy));
 
                             GarneNix.PositionEventArgs ea = new GarneNix.PositionEventArgs(0, 0,
-                                oMouseDownPoint2.X, oMouseDownPoint2.Y, 0, 0, 0, 0);
+                                oDragStartOnScreen.X, oDragStartOnScreen.Y, 0, 0, 0, 0);
                             OnDragWndBegin(ea);
 
 
