@@ -221,9 +221,9 @@ namespace GalraRo
 				return;
 			}
 
-			int WM_MOUSEACTIVATE = m.Msg;
+			const int WM_MOUSEACTIVATE = 0x21;
 
-			if (WM_MOUSEACTIVATE == 0x21) {
+			if (m.Msg == WM_MOUSEACTIVATE) {
 				m.Result = (IntPtr)0x03;												// MA_NOACTIVATE
 
 				return;
