@@ -229,7 +229,7 @@ namespace DialogInterface
             for (nLine = 0; nLine < MAX_ALARM_PIN; nLine++)
             {
                 grid1.AddLine(nLineHeight, false);
-                grid1.AddCell(nLine, 0, 80, GV.LEFT, false); // input name
+                grid1.AddCell(nLine, GV.LABEL, 80, GV.LEFT, false); // input name
                 grid1.AddCell(nLine, GV.CHECKBOX, 45, GV.CENTER, false); // checkbox record
                 grid1.AddCell(nLine, GV.CHECKBOX, 45, GV.CENTER, false); // checkbox email
                 grid1.AddCell(nLine, GV.DROP_LIST, 130, GV.LEFT, false); // drop list action
@@ -464,7 +464,7 @@ namespace DialogInterface
             grid1.SetCheck(nInputNo, 1, bRecord);
             grid1.SetCheck(nInputNo, 2, bEmail);
             int actionIdx = ActionToListIndex(m_bCameraFixed, nAction);
-            grid1.SetSelectedIndex(nInputNo, 3, actionIdx);
+            grid1.SetSelectedIndex(nInputNo, COL_ACTION, actionIdx);
             if (nParameter < 0)
                 nParameter = 0;
             grid1.SetSelectedIndex(nInputNo, COL_PARAM_PRESET, nParameter);
@@ -488,7 +488,7 @@ namespace DialogInterface
 
             bRecord = grid1.GetCheck(nInputNo, 1);
             bEmail = grid1.GetCheck(nInputNo, 2);
-            int actionIdx = grid1.GetSelectedIndex(nInputNo, 3);
+            int actionIdx = grid1.GetSelectedIndex(nInputNo, COL_ACTION);
             nAction = ListIndexToAction(m_bCameraFixed, actionIdx);
             nParameter = grid1.GetSelectedIndex(nInputNo, COL_PARAM_PRESET);
             if (nAction == ACTION_APPLY_PROFILE)
@@ -501,7 +501,7 @@ namespace DialogInterface
         private void grid1_CellChanged(object sender, GarneNix.GridEventArgs e)
         {
             // An action change switches which parameter cell is enabled and visible.
-            if (e.nCellNo == 3) // action
+            if (e.nCellNo == COL_ACTION)
             {
                 EnableControls();
             }

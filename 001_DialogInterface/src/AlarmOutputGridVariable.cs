@@ -110,15 +110,15 @@ namespace DialogInterface
             m_nColWidths[4]  = 40; m_nColWidths[ 5] = 80; m_nColWidths[ 8] = 40; m_nColWidths[ 9] =  40; m_nColWidths[10] = 40;
             m_nColWidths[6]  = 80; m_nColWidths[ 7] =105;  
 
-            // Type 3 columns are the ones later set with SetCheck, type 5 (column 11) is set with
-            // SetChecks, and type 2 columns hold list selections.
-            m_nColControlType[0]  = 2; m_nColControlType[ 1] = 2; m_nColControlType[ 2] = 2; m_nColControlType[ 3] = 2; m_nColControlType[11] = 5;
-            m_nColControlType[4]  = 3; m_nColControlType[ 5] = 2; m_nColControlType[ 8] = 3; m_nColControlType[ 9] = 3; m_nColControlType[10] = 3;
-            m_nColControlType[6]  = 2; m_nColControlType[ 7] = 2;
+            // Check box columns are the ones later set with SetCheck, the multiple drop list
+            // (column 11) is set with SetChecks, and drop list columns hold list selections.
+            m_nColControlType[0]  = GalraRo.GV.DROP_LIST; m_nColControlType[ 1] = GalraRo.GV.DROP_LIST; m_nColControlType[ 2] = GalraRo.GV.DROP_LIST; m_nColControlType[ 3] = GalraRo.GV.DROP_LIST; m_nColControlType[11] = GalraRo.GV.DROP_LIST_MULTIPLE;
+            m_nColControlType[4]  = GalraRo.GV.CHECKBOX; m_nColControlType[ 5] = GalraRo.GV.DROP_LIST; m_nColControlType[ 8] = GalraRo.GV.CHECKBOX; m_nColControlType[ 9] = GalraRo.GV.CHECKBOX; m_nColControlType[10] = GalraRo.GV.CHECKBOX;
+            m_nColControlType[6]  = GalraRo.GV.DROP_LIST; m_nColControlType[ 7] = GalraRo.GV.DROP_LIST;
 
-            for ( int i = 0; i < 12; i++) m_nColAlignment[i] = 0;
-            // Alignment 1 goes to the same four check columns.
-            m_nColAlignment[4] = 1; m_nColAlignment[ 8] = 1; m_nColAlignment[ 9] = 1; m_nColAlignment[10] = 1;
+            for ( int i = 0; i < 12; i++) m_nColAlignment[i] = GalraRo.GV.LEFT;
+            // Centred alignment goes to the same four check columns.
+            m_nColAlignment[4] = GalraRo.GV.CENTER; m_nColAlignment[ 8] = GalraRo.GV.CENTER; m_nColAlignment[ 9] = GalraRo.GV.CENTER; m_nColAlignment[10] = GalraRo.GV.CENTER;
 
 
             //-----------------------------------------------------------
@@ -178,8 +178,8 @@ namespace DialogInterface
 
         void CreateGrid()
         {
-            grid1.SetRowSpacing( 4);
-            grid1.SetColSpacing( 4);
+            grid1.SetRowSpacing( GalraRo.GV.ROW_SPACING);
+            grid1.SetColSpacing( GalraRo.GV.COL_SPACING);
 
             m_nLineHeight = 20;
 
@@ -206,14 +206,14 @@ namespace DialogInterface
                 grid1.SetChecks(   i, 11, nChecks);
 
                 ulong nEnableds = 0x0000000000000000;
-                ulong nIndex    = 0x0000000000000001;
+                ulong nFlag     = 0x0000000000000001;
 
                 // The mask covers all 64 pins, not only the available ones: bit j is set when pin
                 // j is enabled. E.g. only pins 0 and 2 enabled gives 0x5.
                 for (int j = 0; j < MAX_ALARM_PIN; j++)
                 {
-                    if ( m_bPinEnabled[ j]) nEnableds |= nIndex;
-                                            nIndex    <<= 1;
+                    if ( m_bPinEnabled[ j]) nEnableds |= nFlag;
+                                            nFlag     <<= 1;
                 }
 
                 grid1.SetEnableds( i, 11, nEnableds);
@@ -359,12 +359,12 @@ namespace DialogInterface
             grid1.SetChecks(   nLine, j, nRelays);
 
             ulong nEnableds = 0x0000000000000000;
-            ulong nIndex    = 0x0000000000000001;
+            ulong nFlag     = 0x0000000000000001;
 
             for (int i = 0; i < MAX_ALARM_PIN; i++)
             {
-                if ( m_bPinEnabled[ i]) nEnableds |= nIndex;
-                                        nIndex    <<= 1;
+                if ( m_bPinEnabled[ i]) nEnableds |= nFlag;
+                                        nFlag     <<= 1;
             }
 
             grid1.SetEnableds( nLine, j, nEnableds);
@@ -464,7 +464,7 @@ namespace DialogInterface
 
             // Column 6 holds a list index; it is turned back into seconds, the inverse of the
             // MinPresenceSecToIdx call in AddLine.
-            j = 6;  nMinPresence = (int) VstTools.GlobalTools.MinPresenceIdxToSec( grid1.GetSelectedIndex( nIndex, j));
+            j = 6;  nMinPresence = VstTools.GlobalTools.MinPresenceIdxToSec( grid1.GetSelectedIndex( nIndex, j));
 
             // Unlike min presence, max occurrence is returned as the list index (0 = none, 1..13 =
             // 5 sec to 4 hr), the same form AddLine accepts.
@@ -562,8 +562,7 @@ namespace DialogInterface
                 for (int i = 0; i < j; i++) 
                     grid1.ListAdd( nLineNo, nCellNo, m_oZoneTypeList[ nZoneType].m_oPatternList[ nZonePattern].m_oZoneList[i].m_sName);
 
-                int nError = 0;
-                grid1.SetSelectedIndex( nLineNo, nCellNo, nError);
+                grid1.SetSelectedIndex( nLineNo, nCellNo, 0);
             }
         }
 

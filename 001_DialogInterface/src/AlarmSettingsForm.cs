@@ -177,12 +177,12 @@ namespace DialogInterface
 				bool bEnabled = (i < 8);
 				gridInput.AddLine(nLineHeight, bEnabled);
 				gridOutput.AddLine(nLineHeight, bEnabled);
-				gridInput.AddCell(i, 0, nNoWidth, 0, false);
-				gridOutput.AddCell(i, 0, nNoWidth, 0, false);
-				gridInput.AddCell(i, 1, nNameWidth, 0, false);
-				gridOutput.AddCell(i, 1, nNameWidth, 0, false);
-				gridInput.AddCell(i, 2, nTypeWidth, 0, false);
-				gridOutput.AddCell(i, 2, nTypeWidth, 0, false);
+				gridInput.AddCell(i, GV.LABEL, nNoWidth, GV.LEFT, false);
+				gridOutput.AddCell(i, GV.LABEL, nNoWidth, GV.LEFT, false);
+				gridInput.AddCell(i, GV.TEXT, nNameWidth, GV.LEFT, false);
+				gridOutput.AddCell(i, GV.TEXT, nNameWidth, GV.LEFT, false);
+				gridInput.AddCell(i, GV.DROP_LIST, nTypeWidth, GV.LEFT, false);
+				gridOutput.AddCell(i, GV.DROP_LIST, nTypeWidth, GV.LEFT, false);
 				gridInput.SetText(i, 0, (i + 1).ToString() + ":");
 				gridOutput.SetText(i, 0, (i + 1).ToString() + ":");
 				gridInput.SetText(i, 1, "Input " + (i + 1).ToString());
@@ -494,11 +494,11 @@ namespace DialogInterface
 			string sSection = "A";
 			for (int i = 0; i < MAX_PIN; i++)
 			{
-				bool bEnabled = (i < nTotalInputs);
-				bool bEnableUnits = (i < nTotalOutputs);
+				bool bInputEnabled = (i < nTotalInputs);
+				bool bOutputEnabled = (i < nTotalOutputs);
 				bool bShow = (i < MAX_PIN);
-				gridInput.ShowLine(i, bEnabled, bShow);
-				gridOutput.ShowLine(i, bEnableUnits, bShow);
+				gridInput.ShowLine(i, bInputEnabled, bShow);
+				gridOutput.ShowLine(i, bOutputEnabled, bShow);
 			}
 
 			nSec = 0;

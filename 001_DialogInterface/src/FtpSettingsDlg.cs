@@ -383,10 +383,10 @@ namespace DialogInterface
             set
                 {
                 int iSec = value;
-                if ( iSec < 1 )
-                    iSec = 1;
-                if ( iSec > 5 )
-                    iSec = 5;
+                if ( iSec < MIN_IMG_SEC )
+                    iSec = MIN_IMG_SEC;
+                if ( iSec > MAX_IMG_SEC )
+                    iSec = MAX_IMG_SEC;
                 // The value is held to 1..5 before the shift to an index. For example, 7 becomes 5
                 // and selects index 4.
                 comboImagesSec.SelectedIndex = ( iSec - 1 );
@@ -405,8 +405,8 @@ namespace DialogInterface
             set
                 {
                 int iPre = value;
-                if ( iPre < 1 )
-                    iPre = 1;
+                if ( iPre < MIN_PRE_ALARM )
+                    iPre = MIN_PRE_ALARM;
                 if ( iPre > MAX_PRE_ALARM )
                     iPre = MAX_PRE_ALARM;
                 // The value is held to 1..MAX_PRE_ALARM (10), so 12 selects index 9.
@@ -426,8 +426,8 @@ namespace DialogInterface
             set
                 {
                 int iPost = value;
-                if ( iPost < 1 )
-                    iPost = 1;
+                if ( iPost < MIN_POST_ALARM )
+                    iPost = MIN_POST_ALARM;
                 if ( iPost > MAX_POST_ALARM )
                     iPost = MAX_POST_ALARM;
                 // The value is held to 1..MAX_POST_ALARM (25), so 0 selects index 0.
