@@ -190,16 +190,16 @@ namespace DialogInterface
                 for (int nCol = 0; nCol < 10; nCol++)
                 {
                     // cell will be enabled only if it's column and the row are enabled
-                    bool bColumnEnabled = false;
+                    bool bColumnDisabled = false;
                     if (nCol == 1) // if we want to enable/disable the Line param on demand (duration)
                     {
                         if (nLine <= 0)
-                            bColumnEnabled = true;
+                            bColumnDisabled = true;
                         if (nLine >= 4)
-                            bColumnEnabled = true;
+                            bColumnDisabled = true;
 
                     }
-                    grid1.EnableCell(nLine, nCol, m_bRowEnabled[nLine] && m_bColEnabled[nCol] && (false == bColumnEnabled));
+                    grid1.EnableCell(nLine, nCol, m_bRowEnabled[nLine] && m_bColEnabled[nCol] && (false == bColumnDisabled));
                 }
             }
 

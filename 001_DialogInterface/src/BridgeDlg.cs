@@ -642,7 +642,6 @@ namespace DialogInterface
         {
             List1.AddLine(sName, 0, 1);
 
-            int nAddedIndex = List1.GetSelectedIndex();
             UpdateLabel3PointsMinimum();
         }
 

@@ -202,10 +202,10 @@ namespace DialogInterface
         private void EnableControls()
         {
             //Check if Menu buttons can be operational
-            bool bEnableMenu = (!m_bPtzEnabled || m_bCameraFixed);
+            bool bNoPtz = (!m_bPtzEnabled || m_bCameraFixed);
 
             // Show the label according to the method selected
-            panelNoPtz.Visible = bEnableMenu;
+            panelNoPtz.Visible = bNoPtz;
             // The fixed-camera and refused messages are separate, and both can show at once when
             // both conditions hold.
             lbNoPtz.Visible = m_bCameraFixed;
@@ -222,26 +222,24 @@ namespace DialogInterface
 
             // When PTZ is refused or the camera is fixed, the mode buttons, the PTZ control, the
             // menu panel and the position group are all hidden, and only panelNoPtz remains.
-            BtnBullseye.Visible = !bEnableMenu;
-            BtnPtz.Visible = !bEnableMenu;
-            BtnMenu.Visible = !bEnableMenu;
+            BtnBullseye.Visible = !bNoPtz;
+            BtnPtz.Visible = !bNoPtz;
+            BtnMenu.Visible = !bNoPtz;
 
             // ptzControl1 and panelMenu occupy the same area after Load, so exactly one of them is
             // shown while PTZ is available.
-            ptzControl1.Visible = (!m_bMenuMode & !bEnableMenu);
-            panelMenu.Visible = (m_bMenuMode & !bEnableMenu);
+            ptzControl1.Visible = (!m_bMenuMode & !bNoPtz);
+            panelMenu.Visible = (m_bMenuMode & !bNoPtz);
 
             // The position read-out follows the PTZ control, so it is hidden in menu mode.
-            groupPtzInfo.Visible = (!m_bMenuMode & !bEnableMenu);
+            groupPtzInfo.Visible = (!m_bMenuMode & !bNoPtz);
         }
 
         public void LoadOemSkin(string oPath)
         {
-            string oFileName = "Camera.ini";
-
             // Captions are replaced only when Camera.ini under Captions can be set as the source;
             // otherwise the designer's English texts stay.
-            if (m_oIniFile.SetNewPathAndFileName(oPath, "\\Captions\\", oFileName) == true)
+            if (m_oIniFile.SetNewPathAndFileName(oPath, "\\Captions\\", "Camera.ini") == true)
             {
                 m_oIniFile.LoadOemStringsFromTag(this.Controls);
             }

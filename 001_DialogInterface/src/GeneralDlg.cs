@@ -417,9 +417,9 @@ namespace DialogInterface
         /// </summary>
         private void DualComboTrackingType_SelectedIndexChanged(object sender, GarneNix.SimpleEventArgs e)
         {
-            int nSelected = (int)e.nParam1;
+            int nComboNo = (int)e.nParam1;
             int nIndex = (int)e.nParam2;
-            if (nSelected == 0)
+            if (nComboNo == 0)
             {
                 // remove PTZ analytics at Fixed
                 if (nIndex > 2)
@@ -592,8 +592,7 @@ namespace DialogInterface
 
         public int GetPtzModeEx()
         {
-            int nMode = camSettingsSelector1.GetPtzMode();
-            return nMode;
+            return camSettingsSelector1.GetPtzMode();
         }
 
         /// <summary>
@@ -1154,14 +1153,14 @@ namespace DialogInterface
                 ref nProtocol, ref bAllowAbsolute, ref bAllowRelative, ref bAllowUnidirAbsolute,
                 ref bAsynchronous, ref bSupportReset, ref bPtzCam);
 
-            EnableAutoResetFields2(bSupportReset);
+            EnableAutoResetFields(bSupportReset);
         }
         /// <summary>
         /// Auto reset is available only for a PTZ camera whose protocol supports reset. The fields
         /// under the checkbox also need the checkbox ticked. The group caption colour shows
         /// availability and ignores the checkbox.
         /// </summary>
-        private void EnableAutoResetFields2(bool bSupportReset)
+        private void EnableAutoResetFields(bool bSupportReset)
         {
 
 
@@ -1177,11 +1176,11 @@ namespace DialogInterface
             CheckBoxAutoReset.Enabled = (bEnabled & bSupportReset);
 
 
-            bool bEnabled2 = ((bEnabled & CheckBoxAutoReset.Checked)) & bSupportReset;
-            radioEveryday.Enabled = bEnabled2;
-            radioAtEvery.Enabled = bEnabled2;
-            comboDailyAutoReset.Enabled = bEnabled2;
-            comboTimeAutoReset.Enabled = bEnabled2;
+            bool bFieldsEnabled = ((bEnabled & CheckBoxAutoReset.Checked)) & bSupportReset;
+            radioEveryday.Enabled = bFieldsEnabled;
+            radioAtEvery.Enabled = bFieldsEnabled;
+            comboDailyAutoReset.Enabled = bFieldsEnabled;
+            comboTimeAutoReset.Enabled = bFieldsEnabled;
 
             if (bEnabled & bSupportReset)
             {

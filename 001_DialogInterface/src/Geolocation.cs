@@ -515,18 +515,18 @@ namespace DialogInterface
                 return true;
             }
 
-            string asLat = "";
-            string asLong = "";
-            GetManualCoordinates(ref asLat, ref asLong);
+            string sLat = "";
+            string sLong = "";
+            GetManualCoordinates(ref sLat, ref sLong);
 
             // split the latitude
-            string[] asLatSplit = SplitCoord(asLat, 'N', 'n', 'S', 's');
+            string[] asLatSplit = SplitCoord(sLat, 'N', 'n', 'S', 's');
             if (asLatSplit == null) {
                 return false;
             }
 
             // split the longitude
-            string[] asLongSplit = SplitCoord(asLong, 'E', 'e', 'W', 'w');
+            string[] asLongSplit = SplitCoord(sLong, 'E', 'e', 'W', 'w');
             if(asLongSplit == null) {
                 return false;
             }
@@ -573,24 +573,24 @@ namespace DialogInterface
         /// </summary>
         private string[] SplitCoord(string sStr, char c1, char c2, char c3, char c4)
         {
-            string[] asLatSplit = sStr.Split(c1);
-            if (asLatSplit.Length == 2) {
-                return asLatSplit;
+            string[] asSplit = sStr.Split(c1);
+            if (asSplit.Length == 2) {
+                return asSplit;
             }
 
-            asLatSplit = sStr.Split(c2);
-            if (asLatSplit.Length == 2) {
-                return asLatSplit;
+            asSplit = sStr.Split(c2);
+            if (asSplit.Length == 2) {
+                return asSplit;
             }
 
-            asLatSplit = sStr.Split(c3);
-            if (asLatSplit.Length == 2) {
-                return asLatSplit;
+            asSplit = sStr.Split(c3);
+            if (asSplit.Length == 2) {
+                return asSplit;
             }
 
-            asLatSplit = sStr.Split(c4);
-            if (asLatSplit.Length == 2) {
-                return asLatSplit;
+            asSplit = sStr.Split(c4);
+            if (asSplit.Length == 2) {
+                return asSplit;
             }
 
             return null;
