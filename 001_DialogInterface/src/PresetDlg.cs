@@ -539,11 +539,11 @@ namespace DialogInterface
 		{
 			// The PTZ area is hidden either when the camera cannot move or when PTZ rights are
 			// refused. Each notice label follows its own flag, so both can show at once.
-			bool bFixed = m_bCameraFixed | (!m_bPtzEnabled);
+			bool bNoPtz = m_bCameraFixed | (!m_bPtzEnabled);
 			lbNoPtz.Visible = m_bCameraFixed;	
 			lbPtzRefused.Visible = !m_bPtzEnabled;	
 			
-			if (bFixed)
+			if (bNoPtz)
 			{
 				// Rectangle selection on the video is turned off while the camera cannot be
 				// steered.
@@ -553,15 +553,15 @@ namespace DialogInterface
 			{
 				videoWnd.SelectionRectMode = 1;
 			}
-			panelNoPtz.Visible = bFixed;
-			ptzControl1.Visible = !bFixed;
-			BtnBullseye.Visible = !bFixed;
-			BtnPtz.Visible = !bFixed;
-			List1.Visible = !bFixed;
+			panelNoPtz.Visible = bNoPtz;
+			ptzControl1.Visible = !bNoPtz;
+			BtnBullseye.Visible = !bNoPtz;
+			BtnPtz.Visible = !bNoPtz;
+			List1.Visible = !bNoPtz;
 
 			// Reorder buttons are hidden for hardware presets. While the list is hidden this flag
-			// is left as it was, and the next call that clears bFixed sets it again.
-			if (!bFixed)
+			// is left as it was, and the next call that clears bNoPtz sets it again.
+			if (!bNoPtz)
 				List1.BtnUpDownVisible = !m_bUseHardwarePresets;
 		}
 

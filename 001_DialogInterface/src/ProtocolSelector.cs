@@ -393,10 +393,10 @@ namespace DialogInterface
 		private int GetSelectedProtocolIdEx(ref bool bAllowAbsolute, ref bool bAllowRelative, ref bool bAllowUnidirAbsolute, ref bool bSupportCameraReset)
 		{
 			bool bDummy = false;
-			return GetSelectedProtocolIdEx2(ref bAllowAbsolute, ref bAllowRelative, ref bAllowUnidirAbsolute, ref bSupportCameraReset, ref bDummy);
+			return GetSelectedProtocolIdEx(ref bAllowAbsolute, ref bAllowRelative, ref bAllowUnidirAbsolute, ref bSupportCameraReset, ref bDummy);
 		}
 
-		private int GetSelectedProtocolIdEx2(ref bool bAllowAbsolute, ref bool bAllowRelative, ref bool bAllowUnidirAbsolute, ref bool bSupportCameraReset, ref bool bAsynchronous)
+		private int GetSelectedProtocolIdEx(ref bool bAllowAbsolute, ref bool bAllowRelative, ref bool bAllowUnidirAbsolute, ref bool bSupportCameraReset, ref bool bAsynchronous)
 		{
 			int nRet = -1;
 			int nSelected = comboProtocol.SelectedIndex;
@@ -428,7 +428,7 @@ namespace DialogInterface
 
 		/// <summary>
 		/// A missing brand, model or protocol comes back as -1, with capability defaults from
-		/// GetSelectedProtocolIdEx2.
+		/// GetSelectedProtocolIdEx.
 		/// </summary>
 		public void GetSelectionEx(
 			ref int nBrandId, ref int nModelId, ref int nProtocolId, ref bool bNetworkCam, 
@@ -437,7 +437,7 @@ namespace DialogInterface
 		{
 			nBrandId = GetSelectedBrandIdEx(ref bNetworkCam);
 			nModelId = GetSelectedModelId();
-			nProtocolId = GetSelectedProtocolIdEx2(ref bAllowAbsolute, ref bAllowRelative, ref bAllowUnidirAbsolute, ref bSupportCameraReset, ref bAsynchronous);
+			nProtocolId = GetSelectedProtocolIdEx(ref bAllowAbsolute, ref bAllowRelative, ref bAllowUnidirAbsolute, ref bSupportCameraReset, ref bAsynchronous);
 		}
 
 		private void FillSublistModel()

@@ -243,8 +243,8 @@ namespace DialogInterface {
             int tw;
             tw = 105;
             Grid1.AddLine(18);
-            Grid1.AddCell(nNew, 0, tw, 0, false);
-            Grid1.AddCell(nNew, 0, tw, 0, false);
+            Grid1.AddCell(nNew, GV.LABEL, tw, GV.LEFT, false);
+            Grid1.AddCell(nNew, GV.LABEL, tw, GV.LEFT, false);
             string snewDate = oNewDate.ToString("yyyy-MM-dd");
             Grid1.SetText(nNew, 0, snewDate);
             Grid1.SetText(nNew, 1, WeekDayNoToName(nWeekDay));

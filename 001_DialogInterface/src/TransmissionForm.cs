@@ -80,7 +80,7 @@ namespace DialogInterface
 
         private void BtnAccept_ButtonClick(object sender, ButtonEventArgs e)
         {
-            if (ValidatePort())
+            if (ValidateBandwidth())
             {
                 m_bAccepted = true;
                 Close();
@@ -194,7 +194,7 @@ namespace DialogInterface
         /// int.MaxValue, yet within MaxLength 10) all fail. The stored value changes only on
         /// success.
         /// </summary>
-        private bool ValidatePort()
+        private bool ValidateBandwidth()
         {
             bool bValid = true;
             int nValue = 0;
@@ -224,7 +224,7 @@ namespace DialogInterface
         {
             // The result does not set e.Cancel, so focus still moves after an invalid entry.
             // Accept validates again before closing.
-            ValidatePort();
+            ValidateBandwidth();
         }
 
         #endregion 

@@ -85,7 +85,7 @@ namespace DialogInterface {
                 return;
             }
 
-            int n = comboStreamProfile.SelectedIndex;
+            int nSelection = comboStreamProfile.SelectedIndex;
             comboStreamProfile.Clear();
             comboStreamProfile.AddString(m_sOemCaptureTypeNone);
             int nCount = 0;
@@ -95,13 +95,13 @@ namespace DialogInterface {
             if ((m_nCurrentProtocolId >= 0) && (m_nCurrentProtocolId < 256)) {
                 nCount = m_oStreamProfile[m_nCurrentProtocolId].nCount;
                 for (int i = 0; i < nCount; i++) {
-                    string sTmp1 = m_oStreamProfile[m_nCurrentProtocolId].sName[i];
-                    string sTmp2 = m_oStreamProfile[m_nCurrentProtocolId].sDesc[i];
+                    string sName = m_oStreamProfile[m_nCurrentProtocolId].sName[i];
+                    string sDesc = m_oStreamProfile[m_nCurrentProtocolId].sDesc[i];
 
-                    if (sTmp2 != "") {
-                        comboStreamProfile.AddString(sTmp1 + " - " + sTmp2);
+                    if (sDesc != "") {
+                        comboStreamProfile.AddString(sName + " - " + sDesc);
                     } else {
-                        comboStreamProfile.AddString(sTmp1);
+                        comboStreamProfile.AddString(sName);
                     }
                 }
             }
@@ -116,17 +116,17 @@ namespace DialogInterface {
             // Index 0 is always the None entry, so valid indexes run 0..nCount. A profile index
             // that no longer exists falls back to the first profile: index 3 with two profiles
             // selects 1.
-            if ((n >= 0) && (n <= nCount)) {
-                comboStreamProfile.SelectedIndex = n;
+            if ((nSelection >= 0) && (nSelection <= nCount)) {
+                comboStreamProfile.SelectedIndex = nSelection;
 
-            } else if ((n > 0) && (nCount > 0)) {
+            } else if ((nSelection > 0) && (nCount > 0)) {
                 comboStreamProfile.SelectedIndex = 1;
 
             } else {
                 comboStreamProfile.SelectedIndex = 0;
             }
 
-            n = comboSubStreamProfile.SelectedIndex;
+            nSelection = comboSubStreamProfile.SelectedIndex;
             comboSubStreamProfile.Clear();
             comboSubStreamProfile.AddString(m_sOemCaptureTypeNone);
             nCount = 0;
@@ -139,13 +139,13 @@ namespace DialogInterface {
                 }
 
                 for (int i = 0; i < nCount; i++) {
-                    string sTmp1 = m_oStreamProfile[m_nCurrentProtocolId].sName[i];
-                    string sTmp2 = m_oStreamProfile[m_nCurrentProtocolId].sDesc[i];
+                    string sName = m_oStreamProfile[m_nCurrentProtocolId].sName[i];
+                    string sDesc = m_oStreamProfile[m_nCurrentProtocolId].sDesc[i];
 
-                    if (sTmp2 != "") {
-                        comboSubStreamProfile.AddString(sTmp1 + " - " + sTmp2);
+                    if (sDesc != "") {
+                        comboSubStreamProfile.AddString(sName + " - " + sDesc);
                     } else {
-                        comboSubStreamProfile.AddString(sTmp1);
+                        comboSubStreamProfile.AddString(sName);
                     }
                 }
             }
@@ -155,10 +155,10 @@ namespace DialogInterface {
                 nCount = 1;
             }
 
-            if ((n >= 0) && (n <= nCount)) {
-                comboSubStreamProfile.SelectedIndex = n;
+            if ((nSelection >= 0) && (nSelection <= nCount)) {
+                comboSubStreamProfile.SelectedIndex = nSelection;
 
-            } else if ((n > 0) && (nCount > 0)) {
+            } else if ((nSelection > 0) && (nCount > 0)) {
                 comboSubStreamProfile.SelectedIndex = 1;
 
             } else {
@@ -166,23 +166,23 @@ namespace DialogInterface {
             }
 
             // Stream ID and sub stream only apply once a real main profile, not None, is chosen.
-            bool enable = comboStreamProfile.SelectedIndex > 0;
+            bool bEnable = comboStreamProfile.SelectedIndex > 0;
 
-            lbVideoID.Enabled = enable;
-            comboStreamID.Enabled = enable;
-            comboSubStreamProfile.Enabled = enable;
-            lbSubStreamProfile.Enabled = enable;
+            lbVideoID.Enabled = bEnable;
+            comboStreamID.Enabled = bEnable;
+            comboSubStreamProfile.Enabled = bEnable;
+            lbSubStreamProfile.Enabled = bEnable;
 
-            bool vid = true;
+            bool bStreamIdVisible = true;
             if ((m_nCurrentProtocolId >= 0) && (m_nCurrentProtocolId < 256)) {
-                vid = m_bProtocolSupportStreamID[m_nCurrentProtocolId];
+                bStreamIdVisible = m_bProtocolSupportStreamID[m_nCurrentProtocolId];
             }
-            comboStreamID.Visible = vid;
-            lbVideoID.Visible = vid;
+            comboStreamID.Visible = bStreamIdVisible;
+            lbVideoID.Visible = bStreamIdVisible;
 
             // comboAlign1 and comboAlign2 serve only as width references. Without the ID combo the
             // profile combos widen from 154 to 245.
-            if (vid == true) {
+            if (bStreamIdVisible == true) {
                 comboStreamProfile.Width = comboAlign1.Width;
                 comboSubStreamProfile.Width = comboAlign1.Width;
             } else {
@@ -192,46 +192,46 @@ namespace DialogInterface {
 
 
 
-            bool vstp = true;
+            bool bStreamProfileVisible = true;
             if (m_nCurrentProtocolId == m_nRtspProtocolId) {
-                vstp = false;
+                bStreamProfileVisible = false;
             }
 
-            comboStreamProfile.Visible = vstp;
-            lbStreamProfile.Visible = vstp;
+            comboStreamProfile.Visible = bStreamProfileVisible;
+            lbStreamProfile.Visible = bStreamProfileVisible;
 
 
             // Is ONVIF, extend control using sub stream selector
-            bool xtnd = false;
+            bool bOnvif = false;
             if (m_nCurrentProtocolId == m_nOnvifProtocolId) {
-                xtnd = true;
+                bOnvif = true;
             }
 
             // The Main Stream caption takes the Video Stream caption's place when the sub stream
             // row is shown.
             lbMainStreamProfile.Top = lbStreamProfile.Top;
-            lbStreamProfile.Visible = !xtnd;
-            lbMainStreamProfile.Visible = xtnd;
-            comboSubStreamProfile.Visible = xtnd;
-            lbSubStreamProfile.Visible = xtnd;
+            lbStreamProfile.Visible = !bOnvif;
+            lbMainStreamProfile.Visible = bOnvif;
+            comboSubStreamProfile.Visible = bOnvif;
+            lbSubStreamProfile.Visible = bOnvif;
         }
 
         public int GetDynamicHeight() {
-            bool sel1 = true;
+            bool bStreamProfileVisible = true;
             if (m_nCurrentProtocolId == m_nRtspProtocolId) {
-                sel1 = false;
+                bStreamProfileVisible = false;
             }
 
-            if (sel1 == false) {
+            if (bStreamProfileVisible == false) {
                 return 0;
             }
 
-            bool xtnd = false;
+            bool bOnvif = false;
             if (m_nCurrentProtocolId == m_nOnvifProtocolId) {
-                xtnd = true;
+                bOnvif = true;
             }
 
-            if (xtnd == true) {
+            if (bOnvif == true) {
                 // With the designer layout this is 30 + 24 = 54 for ONVIF. Otherwise it is 0 + 24
                 // = 24.
                 return comboSubStreamProfile.Top + comboSubStreamProfile.Height;

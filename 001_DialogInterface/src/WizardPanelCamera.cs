@@ -211,8 +211,8 @@ namespace DialogInterface
             // values. The two panels share a spot and are never both visible.
             this.panelNoPtz.Top = this.panelAlignTop.Top;
             this.panelNoPtz.Left = this.cameraSelector1.Left;
-            bool	bTemp = false;
-            int nCameraType = GetCameraType(ref bTemp);
+            bool	bThermal = false;
+            int nCameraType = GetCameraType(ref bThermal);
             bool bHasCamera = (nCameraType > 0);
             bool bPtz = (nCameraType == 1);
             bool bFixed = (nCameraType == 2);
@@ -539,22 +539,22 @@ namespace DialogInterface
         /// </summary>
         public int GetBrand()
         {
-            int nBrandIndex = 0;
+            int nConnectionType = 0;
             int nBrandId = 0;
-            int nModelIndex = 0;
             int nModelId = 0;
-            bool bPtzNetwork = false;
-            bool bPtzAnalog = false;
-            bool bFixedNetwork = false;
-            bool bFixedAnalog = false;
-            bool bOnvif = false;
-            bool bRtsp = false;
+            int nProtocolId = 0;
+            bool bAllowAbsolute = false;
+            bool bAllowRelative = false;
+            bool bAllowUnidirAbsolute = false;
+            bool bAsynchronous = false;
+            bool bSupportCameraReset = false;
+            bool bPtzCam = false;
 
             this.camSettingsSelector1.GetSelectionCurrent(
-                ref nBrandIndex, ref nBrandId,
-                ref nModelIndex, ref nModelId,
-                ref bPtzNetwork, ref bPtzAnalog,
-                ref bFixedNetwork, ref bFixedAnalog, ref bOnvif, ref bRtsp);
+                ref nConnectionType, ref nBrandId,
+                ref nModelId, ref nProtocolId,
+                ref bAllowAbsolute, ref bAllowRelative,
+                ref bAllowUnidirAbsolute, ref bAsynchronous, ref bSupportCameraReset, ref bPtzCam);
             return nBrandId;
         }
 
@@ -605,23 +605,23 @@ namespace DialogInterface
         /// </summary>
         public int GetModel()
         {
-            int nBrandIndex = 0;
+            int nConnectionType = 0;
             int nBrandId = 0;
-            int nModelIndex = 0;
             int nModelId = 0;
-            bool bPtzNetwork = false;
-            bool bPtzAnalog = false;
-            bool bFixedNetwork = false;
-            bool bFixedAnalog = false;
-            bool bOnvif = false;
-            bool bRtsp = false;
+            int nProtocolId = 0;
+            bool bAllowAbsolute = false;
+            bool bAllowRelative = false;
+            bool bAllowUnidirAbsolute = false;
+            bool bAsynchronous = false;
+            bool bSupportCameraReset = false;
+            bool bPtzCam = false;
 
             this.camSettingsSelector1.GetSelectionCurrent(
-                ref nBrandIndex, ref nBrandId,
-                ref nModelIndex, ref nModelId,
-                ref bPtzNetwork, ref bPtzAnalog,
-                ref bFixedNetwork, ref bFixedAnalog, ref bOnvif, ref bRtsp);
-            return nModelIndex;
+                ref nConnectionType, ref nBrandId,
+                ref nModelId, ref nProtocolId,
+                ref bAllowAbsolute, ref bAllowRelative,
+                ref bAllowUnidirAbsolute, ref bAsynchronous, ref bSupportCameraReset, ref bPtzCam);
+            return nModelId;
         }
 
         /// <summary>
@@ -630,23 +630,23 @@ namespace DialogInterface
         /// </summary>
         public int GetProtocol()
         {
-            int nBrandIndex = 0;
+            int nConnectionType = 0;
             int nBrandId = 0;
-            int nModelIndex = 0;
             int nModelId = 0;
-            bool bPtzNetwork = false;
-            bool bPtzAnalog = false;
-            bool bFixedNetwork = false;
-            bool bFixedAnalog = false;
-            bool bOnvif = false;
-            bool bRtsp = false;
+            int nProtocolId = 0;
+            bool bAllowAbsolute = false;
+            bool bAllowRelative = false;
+            bool bAllowUnidirAbsolute = false;
+            bool bAsynchronous = false;
+            bool bSupportCameraReset = false;
+            bool bPtzCam = false;
 
             this.camSettingsSelector1.GetSelectionCurrent(
-                ref nBrandIndex, ref nBrandId,
-                ref nModelIndex, ref nModelId,
-                ref bPtzNetwork, ref bPtzAnalog,
-                ref bFixedNetwork, ref bFixedAnalog, ref bOnvif, ref bRtsp);
-            return nModelId;
+                ref nConnectionType, ref nBrandId,
+                ref nModelId, ref nProtocolId,
+                ref bAllowAbsolute, ref bAllowRelative,
+                ref bAllowUnidirAbsolute, ref bAsynchronous, ref bSupportCameraReset, ref bPtzCam);
+            return nProtocolId;
         }
 
         public void ClearNetServerList()
@@ -852,23 +852,23 @@ namespace DialogInterface
         /// </summary>
         private int GetConnectionType()
         {
-            int nBrandIndex = 0;
+            int nConnectionType = 0;
             int nBrandId = 0;
-            int nModelIndex = 0;
             int nModelId = 0;
-            bool bPtzNetwork = false;
-            bool bPtzAnalog = false;
-            bool bFixedNetwork = false;
-            bool bFixedAnalog = false;
-            bool bOnvif = false;
-            bool bRtsp = false;
+            int nProtocolId = 0;
+            bool bAllowAbsolute = false;
+            bool bAllowRelative = false;
+            bool bAllowUnidirAbsolute = false;
+            bool bAsynchronous = false;
+            bool bSupportCameraReset = false;
+            bool bPtzCam = false;
 
             this.camSettingsSelector1.GetSelectionCurrent(
-                ref nBrandIndex, ref nBrandId,
-                ref nModelIndex, ref nModelId,
-                ref bPtzNetwork, ref bPtzAnalog,
-                ref bFixedNetwork, ref bFixedAnalog, ref bOnvif, ref bRtsp);
-            return nBrandIndex;
+                ref nConnectionType, ref nBrandId,
+                ref nModelId, ref nProtocolId,
+                ref bAllowAbsolute, ref bAllowRelative,
+                ref bAllowUnidirAbsolute, ref bAsynchronous, ref bSupportCameraReset, ref bPtzCam);
+            return nConnectionType;
         }
 
         public string CameraName
@@ -963,10 +963,10 @@ namespace DialogInterface
         /// </summary>
         private void DualComboTrackingType_SelectedIndexChanged(object sender, GarneNix.SimpleEventArgs e)
         {
-            int nIndexSelected = (int)e.nParam1;
+            int nComboNo = (int)e.nParam1;
             int nIndexToUse = (int)e.nParam2;
 
-            if (nIndexSelected == 0)
+            if (nComboNo == 0)
             {
                 this.DualComboTrackingType.SetSelectedItem(1, Math.Min(nIndexToUse, 2));
             }
@@ -1001,33 +1001,33 @@ namespace DialogInterface
         /// </summary>
         private void ApplyProtocolSelectionChanged()
         {
-            int nBrandIndex = 0;
+            int nConnectionType = 0;
             int nBrandId = 0;
-            int nModelIndex = 0;
             int nModelId = 0;
-            bool bPtzNetwork = false;
-            bool bPtzAnalog = false;
-            bool bFixedNetwork = false;
-            bool bFixedAnalog = false;
-            bool bOnvif = false;
-            bool bRtsp = false;
+            int nProtocolId = 0;
+            bool bAllowAbsolute = false;
+            bool bAllowRelative = false;
+            bool bAllowUnidirAbsolute = false;
+            bool bAsynchronous = false;
+            bool bSupportCameraReset = false;
+            bool bPtzCam = false;
 
             this.camSettingsSelector1.GetSelectionCurrent(
-                ref nBrandIndex, ref nBrandId,
-                ref nModelIndex, ref nModelId,
-                ref bPtzNetwork, ref bPtzAnalog,
-                ref bFixedNetwork, ref bFixedAnalog, ref bOnvif, ref bRtsp);
+                ref nConnectionType, ref nBrandId,
+                ref nModelId, ref nProtocolId,
+                ref bAllowAbsolute, ref bAllowRelative,
+                ref bAllowUnidirAbsolute, ref bAsynchronous, ref bSupportCameraReset, ref bPtzCam);
 
             // With connection type 2 and net server entry 1 selected, protocol id 21 replaces the
-            // model's id. The result therefore depends on the comm selector's own net server
+            // selected one. The result therefore depends on the comm selector's own net server
             // choice as well as on the cam selection.
-            if (nBrandIndex == 2 && commSettingsSelector1.GetNetServer() == 1)
+            if (nConnectionType == 2 && commSettingsSelector1.GetNetServer() == 1)
             {
-                nModelId = 21;
+                nProtocolId = 21;
             }
 
-            this.commSettingsSelector1.ConnectionType = nBrandIndex;
-            this.commSettingsSelector1.SetProtocolId(nModelId);
+            this.commSettingsSelector1.ConnectionType = nConnectionType;
+            this.commSettingsSelector1.SetProtocolId(nProtocolId);
         }
 
 
