@@ -98,14 +98,12 @@ namespace DialogInterface
 
         private void BtnAccept_ButtonClick(object sender, ButtonEventArgs e)
         { 
-            EventArgs ev = new EventArgs();
-            this.OnButtonAccept(ev); 
+            this.OnButtonAccept(new EventArgs()); 
         }
 
         private void BtnCancel_ButtonClick(object sender, ButtonEventArgs e)
         {
-            EventArgs ev = new EventArgs();
-            this.OnButtonCancel(ev);
+            this.OnButtonCancel(new EventArgs());
         }
 
         public IntPtr GetHeaderVideoWnd()
@@ -298,8 +296,7 @@ namespace DialogInterface
 
         private void BtnPattern_ButtonClick(object sender, ButtonEventArgs e)
         {
-            EventArgs ev = new EventArgs();
-            this.OnButtonPattern(ev);
+            this.OnButtonPattern(new EventArgs());
         }
 
         private void comboPattern_SelectedIndexChanged(object sender, SimpleEventArgs e)

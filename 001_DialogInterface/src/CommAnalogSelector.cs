@@ -153,8 +153,7 @@ namespace DialogInterface
                     // synced back here.
                     comboPort.SelectedIndex = m_nPort;
                     comboBaudRate.SelectedIndex = m_nBaudRate;
-                    EventArgs event_args = new EventArgs();
-                    OnCommSettingsChanged(event_args);
+                    OnCommSettingsChanged(new EventArgs());
             }
                 
 
@@ -164,15 +163,13 @@ namespace DialogInterface
         private void comboPort_SelectedIndexChanged(object sender, GarneNix.SimpleEventArgs e)
         {
             m_nPort = comboPort.SelectedIndex;
-            EventArgs event_args = new EventArgs();
-            OnCommSettingsChanged(event_args);
+            OnCommSettingsChanged(new EventArgs());
         }
 
         private void comboBaudRate_SelectedIndexChanged(object sender, GarneNix.SimpleEventArgs e)
         {
             m_nBaudRate = comboBaudRate.SelectedIndex;
-            EventArgs event_args = new EventArgs();
-            OnCommSettingsChanged(event_args);
+            OnCommSettingsChanged(new EventArgs());
         }
 
         public int Port

@@ -365,8 +365,7 @@ namespace DialogInterface
         /// </summary>
         private void comboCameraID_SelectedIndexChanged( object sender, GarneNix.SimpleEventArgs e )
         {
-            EventArgs oEvent = new EventArgs();
-            OnCommSettingsChanged( oEvent );
+            OnCommSettingsChanged( new EventArgs() );
         }
 
         /// <summary>

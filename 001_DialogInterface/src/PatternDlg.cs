@@ -62,14 +62,12 @@ namespace DialogInterface
         //***********
         private void BtnAccept_ButtonClick(object sender, ButtonEventArgs e)
         {
-            EventArgs ev = new EventArgs();
-            OnButtonAccept(ev);
+            OnButtonAccept(new EventArgs());
         }
 
         private void BtnCancel_ButtonClick(object sender, ButtonEventArgs e)
         {
-            EventArgs ev = new EventArgs();
-            OnButtonCancel(ev);
+            OnButtonCancel(new EventArgs());
         }
         //*********
         // list events

@@ -419,8 +419,7 @@ namespace DialogInterface
 		private void configCameraSelector1_ButtonSystem(object sender, GarneNix.ButtonEventArgs e)
 		{
 			// The button details are dropped, so subscribers receive empty EventArgs.
-			System.EventArgs oArg = new System.EventArgs();	
-			OnButtonSystem(oArg);
+			OnButtonSystem(new System.EventArgs());
 		}
 
 		public System.IntPtr GetVideoWnd()
@@ -676,8 +675,7 @@ namespace DialogInterface
 
 		private void videoWnd_SelectionRectBeginEvent(object sender, GarneNix.SimpleEventArgs e)
 		{
-			System.EventArgs oArg = new System.EventArgs();	
-			OnWindowRectDrawBegin(oArg);
+			OnWindowRectDrawBegin(new System.EventArgs());
 		}
 
 		private void videoWnd_SelectionRectDoneEvent(object sender, GarneNix.PositionEventArgs e)
@@ -720,14 +718,12 @@ namespace DialogInterface
 
 		private void BtnAccept_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
 		{
-			System.EventArgs oArg = new System.EventArgs();	
-			OnButtonAccept(oArg);
+			OnButtonAccept(new System.EventArgs());
 		}
 
 		private void BtnCancel_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
 		{
-			System.EventArgs oArg = new System.EventArgs();	
-			OnButtonCancel(oArg);
+			OnButtonCancel(new System.EventArgs());
 		}
 		#endregion
 		#region Mouse wheel (zoom)...

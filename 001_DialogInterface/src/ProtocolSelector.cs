@@ -220,8 +220,7 @@ namespace DialogInterface
 			FillSublistProtocol();
 			SelectProtocolByIdInternal(nProtocolId);
 			
-			EventArgs oEvent = new EventArgs();
-			this.OnSelectionChanged(oEvent);
+			this.OnSelectionChanged(new EventArgs());
 		}
 
 		private void comboModel_SelectedIndexChanged(object sender, SimpleEventArgs e)
@@ -231,14 +230,12 @@ namespace DialogInterface
 			FillSublistProtocol();
 			SelectProtocolByIdInternal(nProtocolId);
 
-			EventArgs oEvent = new EventArgs();
-			this.OnSelectionChanged(oEvent);
+			this.OnSelectionChanged(new EventArgs());
 		}
 
 		private void comboProtocol_SelectedIndexChanged(object sender, SimpleEventArgs e)
 		{
-			EventArgs oEvent = new EventArgs();
-			this.OnSelectionChanged(oEvent);
+			this.OnSelectionChanged(new EventArgs());
 		}
 
 		//! Match nBrandId.

@@ -216,22 +216,19 @@ namespace DialogInterface
 
 		private void BtnAccept_ButtonClick(System.Object sender, ButtonEventArgs e)
 		{
-			System.EventArgs ev = new System.EventArgs();
-			OnButtonAccept(ev);
+			OnButtonAccept(new System.EventArgs());
 		}
 
 		private void BtnCancel_ButtonClick(System.Object sender, ButtonEventArgs e)
 		{
-			System.EventArgs ev = new System.EventArgs();
-			OnButtonCancel(ev);
+			OnButtonCancel(new System.EventArgs());
 		}
 
 		private void BtnDuplicate_ButtonClick(object sender, ButtonEventArgs e)
 		{
 			if (ShowMessageBox(m_sOemMsgConfirmDuplicate1, m_sOemMsgConfirmDuplicate2, 1))
 			{
-				System.EventArgs ev = new System.EventArgs();
-				this.OnButtonDuplicate(ev);
+				this.OnButtonDuplicate(new System.EventArgs());
 			}
 		}
 
@@ -248,8 +245,7 @@ namespace DialogInterface
 		private void configCameraSelector1_ButtonSystem(System.Object sender, ButtonEventArgs e)
 		{
 			m_bSystemTab = true;
-			System.EventArgs ev = new System.EventArgs();
-			OnButtonSystem(ev);
+			OnButtonSystem(new System.EventArgs());
 			EnableControls();
 		}
 

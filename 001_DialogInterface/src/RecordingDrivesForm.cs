@@ -22,8 +22,8 @@ namespace DialogInterface
         private CIniFileTools m_oIniFile = new CIniFileTools();
         private bool m_bLoaded = false;
         private bool m_bEmbeddedMode = true;
-        private string m_oOemMsgInvalidNetworkPath1 = "Invalid Network Path";
-        private string m_oOemMsgInvalidNetworkPath2 = "The network path must be in the following format: \\\\COMPUTER\\Shared\\";
+        private string m_sOemMsgInvalidNetworkPath1 = "Invalid Network Path";
+        private string m_sOemMsgInvalidNetworkPath2 = "The network path must be in the following format: \\\\COMPUTER\\Shared\\";
         private stLocalDrive[] m_oLocalDrives = new stLocalDrive[26];
 
         public RecordingDrivesForm(bool bEmbeddedMode)
@@ -127,7 +127,7 @@ namespace DialogInterface
                 }
                 else {
                     // On a rejected path the dialog stays open and m_bAccepted is unchanged.
-                    ShowMessageBox(m_oOemMsgInvalidNetworkPath1, m_oOemMsgInvalidNetworkPath2, 2);
+                    ShowMessageBox(m_sOemMsgInvalidNetworkPath1, m_sOemMsgInvalidNetworkPath2, 2);
                 }
 
                 return;
@@ -167,8 +167,8 @@ namespace DialogInterface
             if (this.m_oIniFile.SetNewPathAndFileName(oPath, "\\Captions\\", "Recording.ini")) {
                 this.m_oIniFile.LoadOemStringsFromTag(this.Controls);
                 // The defaults match the field values, so missing keys keep the built-in text.
-                this.m_oOemMsgInvalidNetworkPath1 = this.m_oIniFile.Read("MESSAGES", "MSG_INVALID_NETWORK_PATH1", "Invalid Network Path");
-                this.m_oOemMsgInvalidNetworkPath2 = this.m_oIniFile.Read("MESSAGES", "MSG_INVALID_NETWORK_PATH", "The network path must be in the following format: \\\\COMPUTER\\Shared\\");
+                this.m_sOemMsgInvalidNetworkPath1 = this.m_oIniFile.Read("MESSAGES", "MSG_INVALID_NETWORK_PATH1", "Invalid Network Path");
+                this.m_sOemMsgInvalidNetworkPath2 = this.m_oIniFile.Read("MESSAGES", "MSG_INVALID_NETWORK_PATH", "The network path must be in the following format: \\\\COMPUTER\\Shared\\");
             }
         }
 

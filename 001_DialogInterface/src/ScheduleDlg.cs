@@ -107,9 +107,7 @@ namespace DialogInterface {
 
         private void BtnAccept_ButtonClick(object sender, ButtonEventArgs e) {
             // Close Dialog
-            EventArgs ep0;
-            ep0 = new EventArgs();
-            OnButtonAccept(ep0);
+            OnButtonAccept(new EventArgs());
 
             int nDay = 0;
             int nMonth = 0;
@@ -120,9 +118,7 @@ namespace DialogInterface {
 
         private void BtnCancel_ButtonClick(object sender, ButtonEventArgs e) {
             // Close Dialog
-            EventArgs ep0;
-            ep0 = new EventArgs();
-            OnButtonCancel(ep0);
+            OnButtonCancel(new EventArgs());
         }
 
         private void scheduleGrid1_SelectionChanged(object sender, EventArgs e) {
@@ -516,9 +512,7 @@ namespace DialogInterface {
         private void BtnDuplicate_ButtonClick(object sender, ButtonEventArgs e) {
             // The event is raised only when the user confirms with a true result.
             if (ShowMessageBox(m_sOemMsgConfirmDuplicate1, m_sOemMsgConfirmDuplicate2, 1 /*IDC_QUESTION*/)) {
-                EventArgs ep0;
-                ep0 = new EventArgs();
-                OnButtonDuplicate(ep0);
+                OnButtonDuplicate(new EventArgs());
             }
         }
 

@@ -432,8 +432,7 @@ namespace DialogInterface
 
 		private void BtnPattern_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
 		{
-			EventArgs a = new EventArgs();
-			OnButtonPattern(a);
+			OnButtonPattern(new EventArgs());
 		}
 
 		private void comboPattern_SelectedIndexChanged(object sender, GarneNix.SimpleEventArgs e)
@@ -447,8 +446,7 @@ namespace DialogInterface
 			// SetTestTourButtonState, and the next EnableControls call applies that flag again.
 			BtnTourTest.Visible = false;
 			BtnTourStop.Visible = true;
-			EventArgs a = new EventArgs();
-			OnTourTest(a);
+			OnTourTest(new EventArgs());
 		}
 
 		private void BtnTourStop_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
@@ -456,8 +454,7 @@ namespace DialogInterface
 			// Same as the test button: the running flag is left to SetTestTourButtonState.
 			BtnTourTest.Visible = true;
 			BtnTourStop.Visible = false;
-			EventArgs a = new EventArgs();
-			OnTourStop(a);
+			OnTourStop(new EventArgs());
 		}
 	}
 

@@ -146,8 +146,7 @@ namespace DialogInterface
 
         private void BtnAdjust_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
         {
-            EventArgs oEvent = new EventArgs();
-            OnButtonAdjust(oEvent);
+            OnButtonAdjust(new EventArgs());
         }
         public void SetWizardMode(Int32 nMode)
         {

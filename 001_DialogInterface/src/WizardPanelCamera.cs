@@ -1141,8 +1141,7 @@ namespace DialogInterface
         /// </summary>
         private void comboPtzMode_SelectedIndexChanged(object sender, GarneNix.SimpleEventArgs e)
         {
-            System.EventArgs ev = new System.EventArgs();
-            OnCaptureTypeChanged(ev);
+            OnCaptureTypeChanged(new System.EventArgs());
         }
 
 		/// <summary>

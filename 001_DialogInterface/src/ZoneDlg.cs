@@ -39,12 +39,12 @@ namespace DialogInterface
 
 			// Resize video wnd
 			Size sizeBig = new Size(708, 528);
-			Size sizeNew = videoWndDecoration1.Size;
+			Size sizeOld = videoWndDecoration1.Size;
 			videoWndDecoration1.Size = sizeBig;
 			// Recentres the decoration vertically on its new height. With the designer size
 			// 708x528 the shift is (528 - 528) / 2 = 0; a designer height of 500 would give (500 -
 			// 528) / 2 = -14, moving it up 14 pixels. Integer division truncates toward zero.
-			videoWndDecoration1.Top = videoWndDecoration1.Top + (sizeNew.Height - sizeBig.Height) / 2;
+			videoWndDecoration1.Top = videoWndDecoration1.Top + (sizeOld.Height - sizeBig.Height) / 2;
 			videoWndDecoration1.GetVideoWndRectangle();
 
 
@@ -216,14 +216,12 @@ namespace DialogInterface
 
 		private void BtnAccept_ButtonClick(object sender, ButtonEventArgs e)
 		{
-			EventArgs ep = new EventArgs();
-			OnButtonAccept(ep);
+			OnButtonAccept(new EventArgs());
 		}
 
         private void BtnCancel_ButtonClick(object sender, ButtonEventArgs e)
 		{
-			EventArgs ep = new EventArgs();
-			OnButtonCancel(ep);
+			OnButtonCancel(new EventArgs());
 		}
 
 		/// <summary>
@@ -250,7 +248,7 @@ namespace DialogInterface
 			// Icon is narrowed from long to int; only values within the int range arrive
 			// unchanged. EmbeddedMode is passed on so the box follows the same hosting mode as
 			// this control.
-			return MsgBox.ShowModal(Title, Description, (int)Icon, (IWin32Window)this, m_bEmbeddedMode);
+			return MsgBox.ShowModal(Title, Description, (int)Icon, this, m_bEmbeddedMode);
 		}
 
 

@@ -676,24 +676,24 @@ namespace DialogInterface
             // The new zone's slot is the current line count minus the background row, so it is
             // read before AddLine. Example: the background plus 2 zones makes 3 lines, so the new
             // zone goes into slot 2.
-            int nAbsoluteIndex = List1.GetLineCount() - 1;
+            int nSlot = List1.GetLineCount() - 1;
 
             // When all 256 slots are used, nothing is added and false is returned. The list and
             // the array stay unchanged.
-            if (nAbsoluteIndex >= MAX_ZONE_COUNT)
+            if (nSlot >= MAX_ZONE_COUNT)
             {
                 return false;
             }
 
             List1.AddLine(sName, 0, 1);
 
-            m_oPriorities[nAbsoluteIndex].nZone     = nPriorityZone;
-            m_oPriorities[nAbsoluteIndex].nPerson   = nPriorityPerson;
-            m_oPriorities[nAbsoluteIndex].nVehicule = nPriorityVehicule;
-            m_oPriorities[nAbsoluteIndex].nOther    = nPriorityOther;
-            m_oPriorities[nAbsoluteIndex].bCallPreset = bCallPreset;
-            m_oPriorities[nAbsoluteIndex].nPresetNo = nPresetNo;
-            m_oPriorities[nAbsoluteIndex].nDuring = nDuring;
+            m_oPriorities[nSlot].nZone     = nPriorityZone;
+            m_oPriorities[nSlot].nPerson   = nPriorityPerson;
+            m_oPriorities[nSlot].nVehicule = nPriorityVehicule;
+            m_oPriorities[nSlot].nOther    = nPriorityOther;
+            m_oPriorities[nSlot].bCallPreset = bCallPreset;
+            m_oPriorities[nSlot].nPresetNo = nPresetNo;
+            m_oPriorities[nSlot].nDuring = nDuring;
 
             FillPriorities();
             EnableControls();
@@ -895,9 +895,7 @@ namespace DialogInterface
 
             EnableControls();
 
-            EventArgs p = new EventArgs();
-
-            OnButtonPositionning(p);
+            OnButtonPositionning(new EventArgs());
         }
 
         private void BtnPtz_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
@@ -907,9 +905,7 @@ namespace DialogInterface
 
             EnableControls();
 
-            EventArgs p = new EventArgs();
-
-            OnButtonPositionning(p);
+            OnButtonPositionning(new EventArgs());
         }
 
         private void BtnEdit_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
@@ -918,9 +914,7 @@ namespace DialogInterface
 
             EnableControls();
 
-            EventArgs p = new EventArgs();
-
-            OnButtonEdit(p);
+            OnButtonEdit(new EventArgs());
         }
 
         private void BtnDraw_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
@@ -929,9 +923,7 @@ namespace DialogInterface
 
             EnableControls();
 
-            EventArgs p = new EventArgs();
-
-            OnButtonDraw(p);
+            OnButtonDraw(new EventArgs());
         }
 
         private void BtnErase_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
@@ -940,9 +932,7 @@ namespace DialogInterface
 
             EnableControls();
 
-            EventArgs p = new EventArgs();
-
-            OnButtonErase(p);
+            OnButtonErase(new EventArgs());
         }
 
         private void BtnCloseZone_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
@@ -951,16 +941,12 @@ namespace DialogInterface
 
             EnableControls();
 
-            EventArgs p = new EventArgs();
-
-            OnButtonCloseZone(p);
+            OnButtonCloseZone(new EventArgs());
         }
 
         private void BtnClear_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
         {
-            EventArgs p = new EventArgs();
-
-            OnButtonClear(p);
+            OnButtonClear(new EventArgs());
         }
 
         private void List1_ButtonAdd(object sender, GarneNix.SimpleEventArgs e)
@@ -1081,9 +1067,7 @@ namespace DialogInterface
 
         private void BtnPattern_ButtonClick(object sender, GarneNix.ButtonEventArgs e)
         {
-            EventArgs p = new EventArgs();
-
-            OnButtonPattern(p);
+            OnButtonPattern(new EventArgs());
         }
 
         private void comboPattern_SelectedIndexChanged(object sender, GarneNix.SimpleEventArgs e)

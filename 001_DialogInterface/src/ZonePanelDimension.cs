@@ -148,21 +148,18 @@ namespace DialogInterface {
          ptzControl1.BullseyeMode = true;
          m_bEditingMode = false;
          EnableControls();
-         EventArgs args = new EventArgs();
-         OnButtonPositionning(args);
+         OnButtonPositionning(new EventArgs());
       }
       private void BtnPtz_ButtonClick(object sender, GarneNix.ButtonEventArgs e) {
          ptzControl1.BullseyeMode = false;
          m_bEditingMode = false;
          EnableControls();
-         EventArgs args = new EventArgs();
-         OnButtonPositionning(args);
+         OnButtonPositionning(new EventArgs());
       }
       private void BtnEdit_ButtonClick(object sender, GarneNix.ButtonEventArgs e) {
          m_bEditingMode = true;
          EnableControls();
-         EventArgs args = new EventArgs();
-         OnButtonEdit(args);
+         OnButtonEdit(new EventArgs());
       }
 
       // Public Methods

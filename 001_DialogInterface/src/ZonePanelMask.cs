@@ -183,23 +183,20 @@ public partial class ZonePanelMask : UserControl {
         // Choosing a positioning mode leaves editing mode before the host is told.
         m_bEditingMode = false;
         EnableControls();
-        EventArgs evt = new EventArgs();
-        OnButtonPositionning(evt);
+        OnButtonPositionning(new EventArgs());
     }
 
     private void BtnPtz_ButtonClick(object sender, ButtonEventArgs e) {
         ptzControl1.BullseyeMode = false;
         m_bEditingMode = false;
         EnableControls();
-        EventArgs evt = new EventArgs();
-        OnButtonPositionning(evt);
+        OnButtonPositionning(new EventArgs());
     }
 
     private void BtnEdit_ButtonClick(object sender, ButtonEventArgs e) {
         m_bEditingMode = true;
         EnableControls();
-        EventArgs evt = new EventArgs();
-        OnButtonEdit(evt);
+        OnButtonEdit(new EventArgs());
     }
 
     public void LoadOemSkin(string oPath) {
@@ -222,30 +219,26 @@ public partial class ZonePanelMask : UserControl {
     private void BtnDraw_ButtonClick(object sender, ButtonEventArgs e) {
         m_nDrawButton = 1;
         EnableControls();
-        EventArgs evt = new EventArgs();
-        OnButtonDraw(evt);
+        OnButtonDraw(new EventArgs());
     }
 
     private void BtnErase_ButtonClick(object sender, ButtonEventArgs e) {
         m_nDrawButton = 2;
         EnableControls();
-        EventArgs evt = new EventArgs();
-        OnButtonErase(evt);
+        OnButtonErase(new EventArgs());
     }
 
     private void BtnCloseZone_ButtonClick(object sender, ButtonEventArgs e) {
         m_nDrawButton = 0;
         EnableControls();
-        EventArgs evt = new EventArgs();
-        OnButtonCloseZone(evt);
+        OnButtonCloseZone(new EventArgs());
     }
 
     /// <summary>
     /// The zone list is not touched here. Clearing is left to the host.
     /// </summary>
     private void BtnClear_ButtonClick(object sender, ButtonEventArgs e) {
-        EventArgs evt = new EventArgs();
-        OnButtonClear(evt);
+        OnButtonClear(new EventArgs());
     }
 
     private void List1_ButtonAdd(object sender, SimpleEventArgs e) {
@@ -294,8 +287,7 @@ public partial class ZonePanelMask : UserControl {
     }
 
     private void BtnPattern_ButtonClick(object sender, ButtonEventArgs e) {
-        EventArgs evt = new EventArgs();
-        OnButtonPattern(evt);
+        OnButtonPattern(new EventArgs());
     }
 
     private void comboPattern_SelectedIndexChanged(object sender, SimpleEventArgs e) {

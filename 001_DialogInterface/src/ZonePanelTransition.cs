@@ -736,8 +736,7 @@ namespace DialogInterface
          m_bEditingMode = false;
          EnableControls();
 
-         EventArgs oEventArgs = new EventArgs();
-         this.OnButtonPositionning(oEventArgs);
+         this.OnButtonPositionning(new EventArgs());
       }
 
       private void BtnPtz_ButtonClick(object sender, ButtonEventArgs e)
@@ -746,8 +745,7 @@ namespace DialogInterface
          m_bEditingMode = false;
          EnableControls();
 
-         EventArgs oEventArgs = new EventArgs();
-         this.OnButtonPositionning(oEventArgs);
+         this.OnButtonPositionning(new EventArgs());
       }
 
       private void BtnEdit_ButtonClick(object sender, ButtonEventArgs e)
@@ -755,8 +753,7 @@ namespace DialogInterface
          m_bEditingMode = true;
          EnableControls();
 
-         EventArgs oEventArgs = new EventArgs();
-         this.OnButtonEdit(oEventArgs);
+         this.OnButtonEdit(new EventArgs());
       }
 
       private void BtnDraw_ButtonClick(object sender, ButtonEventArgs e)
@@ -764,8 +761,7 @@ namespace DialogInterface
          m_nDrawButton = 1;
          EnableControls();
 
-         EventArgs oEventArgs = new EventArgs();
-         this.OnButtonDraw(oEventArgs);
+         this.OnButtonDraw(new EventArgs());
       }
 
       private void BtnErase_ButtonClick(object sender, ButtonEventArgs e)
@@ -773,8 +769,7 @@ namespace DialogInterface
          m_nDrawButton = 2;
          EnableControls();
 
-         EventArgs oEventArgs = new EventArgs();
-         this.OnButtonErase(oEventArgs);
+         this.OnButtonErase(new EventArgs());
       }
 
       private void BtnCloseZone_ButtonClick(object sender, ButtonEventArgs e)
@@ -782,14 +777,12 @@ namespace DialogInterface
          m_nDrawButton = 0;
          EnableControls();
 
-         EventArgs oEventArgs = new EventArgs();
-         this.OnButtonCloseZone(oEventArgs);
+         this.OnButtonCloseZone(new EventArgs());
       }
 
       private void BtnClear_ButtonClick(object sender, ButtonEventArgs e)
       {
-         EventArgs oEventArgs = new EventArgs();
-         this.OnButtonClear(oEventArgs);
+         this.OnButtonClear(new EventArgs());
       }
 
 
@@ -868,8 +861,7 @@ namespace DialogInterface
 
       private void BtnPattern_ButtonClick(object sender, ButtonEventArgs e)
       {
-         EventArgs oEventArgs = new EventArgs();
-         this.OnButtonPattern(oEventArgs);
+         this.OnButtonPattern(new EventArgs());
       }
 
       private void comboPattern_SelectedIndexChanged(object sender, GarneNix.SimpleEventArgs e)
@@ -926,8 +918,7 @@ namespace DialogInterface
 
       private void BtnToggleArrow_ButtonClick(object sender, ButtonEventArgs e)
       {
-         EventArgs oEventArgs = new EventArgs();
-         this.OnButtonToggleArrow(oEventArgs);
+         this.OnButtonToggleArrow(new EventArgs());
       }
 
       private void CheckCallPtzPreset_CheckedChanged(object sender, EventArgs e)
