@@ -220,8 +220,7 @@ namespace DialogInterface
 			FillSublistProtocol();
 			SelectProtocolByIdInternal(nProtocolId);
 			
-			EventArgs oEvent = new EventArgs();
-			this.OnSelectionChanged(oEvent);
+			this.OnSelectionChanged(new EventArgs());
 		}
 
 		private void comboModel_SelectedIndexChanged(object sender, SimpleEventArgs e)
@@ -231,14 +230,12 @@ namespace DialogInterface
 			FillSublistProtocol();
 			SelectProtocolByIdInternal(nProtocolId);
 
-			EventArgs oEvent = new EventArgs();
-			this.OnSelectionChanged(oEvent);
+			this.OnSelectionChanged(new EventArgs());
 		}
 
 		private void comboProtocol_SelectedIndexChanged(object sender, SimpleEventArgs e)
 		{
-			EventArgs oEvent = new EventArgs();
-			this.OnSelectionChanged(oEvent);
+			this.OnSelectionChanged(new EventArgs());
 		}
 
 		//! Match nBrandId.
@@ -393,10 +390,10 @@ namespace DialogInterface
 		private int GetSelectedProtocolIdEx(ref bool bAllowAbsolute, ref bool bAllowRelative, ref bool bAllowUnidirAbsolute, ref bool bSupportCameraReset)
 		{
 			bool bDummy = false;
-			return GetSelectedProtocolIdEx2(ref bAllowAbsolute, ref bAllowRelative, ref bAllowUnidirAbsolute, ref bSupportCameraReset, ref bDummy);
+			return GetSelectedProtocolIdEx(ref bAllowAbsolute, ref bAllowRelative, ref bAllowUnidirAbsolute, ref bSupportCameraReset, ref bDummy);
 		}
 
-		private int GetSelectedProtocolIdEx2(ref bool bAllowAbsolute, ref bool bAllowRelative, ref bool bAllowUnidirAbsolute, ref bool bSupportCameraReset, ref bool bAsynchronous)
+		private int GetSelectedProtocolIdEx(ref bool bAllowAbsolute, ref bool bAllowRelative, ref bool bAllowUnidirAbsolute, ref bool bSupportCameraReset, ref bool bAsynchronous)
 		{
 			int nRet = -1;
 			int nSelected = comboProtocol.SelectedIndex;
@@ -428,7 +425,7 @@ namespace DialogInterface
 
 		/// <summary>
 		/// A missing brand, model or protocol comes back as -1, with capability defaults from
-		/// GetSelectedProtocolIdEx2.
+		/// GetSelectedProtocolIdEx.
 		/// </summary>
 		public void GetSelectionEx(
 			ref int nBrandId, ref int nModelId, ref int nProtocolId, ref bool bNetworkCam, 
@@ -437,7 +434,7 @@ namespace DialogInterface
 		{
 			nBrandId = GetSelectedBrandIdEx(ref bNetworkCam);
 			nModelId = GetSelectedModelId();
-			nProtocolId = GetSelectedProtocolIdEx2(ref bAllowAbsolute, ref bAllowRelative, ref bAllowUnidirAbsolute, ref bSupportCameraReset, ref bAsynchronous);
+			nProtocolId = GetSelectedProtocolIdEx(ref bAllowAbsolute, ref bAllowRelative, ref bAllowUnidirAbsolute, ref bSupportCameraReset, ref bAsynchronous);
 		}
 
 		private void FillSublistModel()
