@@ -255,7 +255,7 @@ public unsafe struct CZones
     /// <summary>
     /// Moves the selected zone 4 pixels: direction 0 left, 1 right, 2 up, 3 down.
     /// </summary>
-    public static void ZonesObjectMoveDown(CZones* z, int nDirection)
+    public static void ZonesObjectMove(CZones* z, int nDirection)
     {
         int n = z->m_nSelected;
         if (n < 0)
@@ -272,7 +272,7 @@ public unsafe struct CZones
     /// <summary>
     /// Scales the selected zone about its centre: direction 1 grows it by a tenth, 0 shrinks it.
     /// </summary>
-    public static void ZonesObjectMoveUp(CZones* z, int nDirection)
+    public static void ZonesObjectZoom(CZones* z, int nDirection)
     {
         int n = z->m_nSelected;
         int nCount = n < 0 ? 0 : z->m_aPointNum[n];

@@ -682,16 +682,17 @@ public partial class ZoneForm : CDorrezoConfigCamForm
             CZones* pZones = m_pZones;
             if (pZones != null)
             {
-                // A parameter of 1 moves the object up. Any other value moves it down.
-                int moveUp = ((e.nParam1 == 1) ? 1 : 0);
-                int objectIndex = (int)e.nParam2;
-                if ((byte)moveUp != 0)
+                // Kind 1 zooms the object in or out; any other kind moves it. The second parameter
+                // is the direction.
+                bool bZoom = e.nParam1 == 1;
+                int nDirection = (int)e.nParam2;
+                if (bZoom)
                 {
-                    ZonesObjectMoveUp(pZones, objectIndex);
+                    ZonesObjectZoom(pZones, nDirection);
                 }
                 else
                 {
-                    ZonesObjectMoveDown(pZones, objectIndex);
+                    ZonesObjectMove(pZones, nDirection);
                 }
             }
 
