@@ -129,8 +129,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         // Rounds half away from zero, since a plain int cast truncates toward zero. For example,
         // 12.5 becomes 13 and -12.5 becomes -13, where a bare cast would give 12 and -12.
         int pan = ((nPanPos < 0f) ? ((int)(nPanPos - 0.5)) : ((int)(nPanPos + 0.5)));
-        float tiltPos = nTiltPos;
-        tilt = ((tiltPos < 0f) ? ((int)(tiltPos - 0.5)) : ((int)(tiltPos + 0.5)));
+        tilt = ((nTiltPos < 0f) ? ((int)(nTiltPos - 0.5)) : ((int)(nTiltPos + 0.5)));
         zoneDlg1.SetAbsolutePanTilt(pan, tilt);
     }
 
@@ -203,8 +202,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         {
             do
             {
-                byte locked = (byte)((!IsCameraAllowed(m_pUserPermissionManager, camNo)) ? 1u : 0u);
-                zoneDlg1.LockCamera(camNo, locked != 0);
+                zoneDlg1.LockCamera(camNo, !IsCameraAllowed(m_pUserPermissionManager, camNo));
                 lastViewableCamNo = ((!IsCameraAllowed(m_pUserPermissionManager, camNo)) ? lastViewableCamNo : camNo);
                 camNo++;
             }
@@ -218,11 +216,10 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
     private unsafe void LoadOemSkin()
     {
-        string ret = null!;
-        string ppath = new string(m_pInstalledPath) + "\\Captions";
-        ret = null!;
-        agv(ref ret, "LABELS", "LB_WINDOW_TITLE", "Zones Configuration", ppath, "Zone.ini");
-        Text = ret;
+        string sTitle = null;
+        string sCaptionFolder = new string(m_pInstalledPath) + "\\Captions";
+        agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Zones Configuration", sCaptionFolder, "Zone.ini");
+        Text = sTitle;
         zoneDlg1.LoadOemSkin(new string(m_pInstalledPath));
     }
 
@@ -253,8 +250,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
         default:
         {
-            int editingMode = m_nEditingMode;
-            switch (editingMode)
+            switch (m_nEditingMode)
             {
             case 1:
                 ZonesSetDrawMode(pZones, nZoneType);
@@ -277,10 +273,9 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
     private EDimensionType GetDimensionType(ECamType eCamType, ECamLicense eLicenseType, int nReserved)
     {
-        EDimensionType eDimensionType = 0;
-        // Only kIPN330Series cameras get width-and-height dimensions. Every other camera gets 0,
-        // whatever the license is.
-        return (eCamType != ECamType.kIPN330Series) ? eDimensionType : EDimensionType.kWidthAndHeight;
+        // Only kIPN330Series cameras get width-and-height dimensions. Every other camera gets
+        // DIMENSION_NONE, whatever the license is.
+        return (eCamType != ECamType.kIPN330Series) ? EDimensionType.DIMENSION_NONE : EDimensionType.kWidthAndHeight;
     }
 
     private void ZoneForm_Load(object sender, EventArgs e)
@@ -335,7 +330,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     {
         // Every zone edit runs under m_pZonesMutex with an infinite wait, because m_pZones is
         // shared with the video thread. The mutex must be released on every path that acquired it.
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -354,7 +349,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     private unsafe void zoneDlg1_ButtonCloseZone(object sender, EventArgs e)
     {
         m_nEditingMode = 3;
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -370,7 +365,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     private unsafe void zoneDlg1_ButtonDraw(object sender, EventArgs e)
     {
         m_nEditingMode = 1;
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -403,7 +398,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
             break;
         }
 
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             SwitchEditingMode();
             ReleaseMutex(*(int*)m_pZonesMutex);
@@ -413,7 +408,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     private unsafe void zoneDlg1_ButtonErase(object sender, EventArgs e)
     {
         m_nEditingMode = 2;
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -429,7 +424,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     private unsafe void zoneDlg1_ButtonPositionning(object sender, EventArgs e)
     {
         m_nEditingMode = 0;
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             SwitchEditingMode();
             ReleaseMutex(*(int*)m_pZonesMutex);
@@ -473,7 +468,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     {
         int zoneIndex = (int)e.nParam1;
         m_nEditingMode = 1;
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -493,7 +488,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     {
         int zoneIndex = (int)e.nParam1;
         m_nEditingMode = 3;
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -509,7 +504,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     private unsafe void zoneDlg1_ZoneSelected(object sender, SimpleEventArgs e)
     {
         int zoneIndex = (int)e.nParam1;
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -528,7 +523,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     {
         int firstIndex = (int)e.nParam1;
         int secondIndex = (int)e.nParam2;
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -574,7 +569,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     {
         // Positioning mode (0) skips zone handling, so clicks on the video are not treated as zone
         // edits. The mutex is never taken in that case.
-        if (m_nEditingMode != 0 && (byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (m_nEditingMode != 0 && WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -585,7 +580,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
                 int y = (int)(e.nY1 + 0.5);
                 // In draw mode with no rectangles yet, a zone is added and selected first, so the
                 // first stroke has a zone to go into.
-                if (m_nEditingMode == 1 && (byte)((pZones->m_nRectNum == 0) ? 1u : 0u) != 0)
+                if (m_nEditingMode == 1 && pZones->m_nRectNum == 0)
                 {
                     zoneDlg1.AddZone();
                     zoneDlg1.SelectZone(0);
@@ -600,7 +595,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
     private unsafe void zoneDlg1_VideoWndMouseMove(object sender, PositionEventArgs e)
     {
-        if (m_nEditingMode != 0 && (byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (m_nEditingMode != 0 && WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -614,7 +609,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
     private unsafe void zoneDlg1_VideoWndMouseUp(object sender, PositionEventArgs e)
     {
-        if (m_nEditingMode != 0 && (byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (m_nEditingMode != 0 && WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -642,7 +637,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
     private unsafe void zoneDlg1_ButtonToggleArrow(object sender, EventArgs e)
     {
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -656,9 +651,9 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
     private unsafe void zoneDlg1_DimensionZoneModeChanged(object sender, SimpleEventArgs e)
     {
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
-            // A value of 1 selects kDefine. Any other value sets the mode to 0, which makes zone
+            // A value of 1 selects kDefine. Any other value selects kNone, which makes zone
             // type 4 use positioning mode. In either case the editing mode is reset to draw.
             if ((int)e.nParam1 == 1)
             {
@@ -666,7 +661,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
             }
             else
             {
-                m_eDimensionZoneMode = 0;
+                m_eDimensionZoneMode = EDimensionMode.kNone;
             }
 
             m_nEditingMode = 1;
@@ -677,7 +672,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
 
     private unsafe void zoneDlg1_ButtonObjectMove(object sender, SimpleEventArgs e)
     {
-        if ((byte)((WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0) ? 1u : 0u) != 0)
+        if (WaitForSingleObject(*(int*)m_pZonesMutex, uint.MaxValue) == 0)
         {
             CZones* pZones = m_pZones;
             if (pZones != null)
@@ -780,8 +775,8 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     {
         sbyte* pName = stackalloc sbyte[256];
         bool bThermal;
-        *eCamType = 0;
-        *eLicense = 0;
+        *eCamType = ECamType.CAM_TYPE_NONE;
+        *eLicense = ECamLicense.CAM_LICENSE_NONE;
         ConfigServerSystemGetCameraDetails(m_pConfigTemp, m_nCamNo, pName, 256, eCamType, eLicense, &bThermal, 0);
     }
 
@@ -843,7 +838,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         EDimensionType eDimensionType = GetDimensionType(eCamType, eLicense, 0);
         if (nType == 4)
         {
-            EDimensionMode eMode = 0;
+            EDimensionMode eMode = EDimensionMode.kNone;
             GetDimensionZoneMode(m_pConfigTemp, m_nCamNo, eDimensionType, &eMode);
             m_eDimensionZoneMode = eMode;
             zoneDlg1.SetDimensionZonesMode(eMode == EDimensionMode.kDefine);
@@ -960,7 +955,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         }
 
         ZonesCloseCurrent(m_pZones);
-        string sName = null!;
+        string sName = null;
         if (nType == 4)
         {
             ClearDimensionObjects(m_pConfigTemp, m_nCamNo, eDimensionType);
@@ -987,7 +982,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
             for (int i = 0; i < m_pZones->m_nRectNum && zoneDlg1.GetZoneName(i, ref sName); i++)
             {
                 stCfgFileZone oZone = default;
-                CopyStringAnsi((sbyte*)oZone.szName, 256, sName);
+                CopyStringAnsi(oZone.szName, 256, sName);
                 oZone.aWeight[0] = (byte)zoneDlg1.GetPriorityZone(i);
                 oZone.aWeight[1] = (byte)zoneDlg1.GetPriorityPerson(i);
                 oZone.aWeight[2] = (byte)zoneDlg1.GetPriorityVehicule(i);
@@ -1018,8 +1013,8 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         stCfgFileMotionZonePattern oMotion = default;
         if (ConfigServerSystem_GetZonePatternCount(m_pConfigTemp, nType, m_nCamNo) == 0)
         {
-            CopyStringAnsi((sbyte*)oPattern.szName, 256, "Pattern 1");
-            CopyStringAnsi((sbyte*)oMotion.szName, 256, "Pattern 1");
+            CopyStringAnsi(oPattern.szName, 256, "Pattern 1");
+            CopyStringAnsi(oMotion.szName, 256, "Pattern 1");
             ConfigServerSystem_AddZonePattern(m_pConfigTemp, nType, m_nCamNo, &oPattern, &oMotion);
             m_nPatternNo = 0;
         }
