@@ -82,10 +82,10 @@ namespace ValroZo
 		{
 			this.tourDlg1.ShowMessageBox(this.m_sMsgAccessLost1, this.m_sMsgAccessLost2, 2L);
 			// The sub form is closed before this form is cancelled.
-			Form mSubForm = this.m_pSubForm;
-			if (mSubForm != null)
+			Form pSubForm = this.m_pSubForm;
+			if (pSubForm != null)
 			{
-				mSubForm.Close();
+				pSubForm.Close();
 			}
 			this.ButtonCancelInternal();
 		}
@@ -94,10 +94,10 @@ namespace ValroZo
 		{
 			this.tourDlg1.ShowMessageBox(this.m_sMsgConnectionLost1, this.m_sMsgConnectionLost2, 2L);
 			
-			Form mSubForm = this.m_pSubForm;
-			if (mSubForm != null)
+			Form pSubForm = this.m_pSubForm;
+			if (pSubForm != null)
 			{
-				mSubForm.Close();
+				pSubForm.Close();
 			}
 			this.ButtonCancelInternal();
 		}
@@ -229,14 +229,14 @@ namespace ValroZo
 		/// </summary>
 		private unsafe void SetCameraTypes()
 		{
-			int num = 0;
+			int nCamNo = 0;
 			do
 			{
-				this.tourDlg1.SetCameraType(num, (int)Module1.GetCameraType(this.m_pSystemConnection
-					, num));
-				num++;
+				this.tourDlg1.SetCameraType(nCamNo, (int)Module1.GetCameraType(this.m_pSystemConnection
+					, nCamNo));
+				nCamNo++;
 			}
-			while (num < 32);
+			while (nCamNo < 32);
 		}
 
 		/// <summary>
@@ -247,52 +247,37 @@ namespace ValroZo
 		private unsafe void LockUnavailableCameras()
 		{
 			int nLastPtzCam;
-            int num;
+            int nCamNo;
 			this.tourDlg1.CameraCount = this.m_nCamCount;
 			this.SetCameraTypes();
 			// Starts on a camera the user is allowed to use, which may differ from the one
 			// requested.
-			int num2 = Module1.FindAllowedCamera(this.m_pUserPermissionManager, this.m_nCamNo);
-			this.m_nCamNo = num2;
-			this.tourDlg1.SelectCamera(num2);
-			num = 0;
+			this.m_nCamNo = Module1.FindAllowedCamera(this.m_pUserPermissionManager, this.m_nCamNo);
+			this.tourDlg1.SelectCamera(this.m_nCamNo);
+			nCamNo = 0;
 			nLastPtzCam = 0;
 			if (0 < this.m_nCamCount)
 			{
-				short num4;
                 do
 				{
-					// The result is 1 when the user cannot view the camera, so that camera is
-					// locked.
-					num4 = (short)(((Module1.IsCameraAllowed(this.m_pUserPermissionManager, num)) ? 1 : 0) ^ 1);
+					// A camera the user cannot view is locked.
 					
-					this.tourDlg1.LockCamera(num, (num4 == 1));
-					int num3;
-					if (!Module1.IsCameraControlAllowed(this.m_pUserPermissionManager, num))
-					{
-						num3 = nLastPtzCam;
-					}
-					else
-					{
-						num3 = num;
-					}
-					nLastPtzCam = num3;
-					num++;
+					this.tourDlg1.LockCamera(nCamNo, !Module1.IsCameraAllowed(this.m_pUserPermissionManager, nCamNo));
+					nLastPtzCam = Module1.IsCameraControlAllowed(this.m_pUserPermissionManager, nCamNo) ? nCamNo : nLastPtzCam;
+					nCamNo++;
 				}
-				while (num < this.m_nCamCount);
+				while (nCamNo < this.m_nCamCount);
 			}
 			this.tourDlg1.CameraCount = nLastPtzCam + 1;
 		}
 
 		private unsafe void LoadOemSkin()
 		{
-			string text = null;
 			string sDir = new string(this.m_pInstalledPath) + "\\Captions";
-			string text2 = null;
-			Module1.agv(ref text2, "LABELS", "LB_WINDOW_TITLE", "Tour Configuration", sDir
+			string sTitle = null;
+			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Tour Configuration", sDir
 				, "Tour.ini");
-			text = text2;
-			base.Text = text;
+			base.Text = sTitle;
 			this.tourDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
 		}
 
@@ -302,17 +287,16 @@ namespace ValroZo
 		private unsafe int GetNextTourPos(int nCurrentTourPos)
 		{
 			int nNextPos;
-			int num = nCurrentTourPos + 1;
-			if (num < Module1.bsv(this.m_pTourPresetList))
+			int nPos = nCurrentTourPos + 1;
+			if (nPos < Module1.bsv(this.m_pTourPresetList))
 			{
-				nNextPos = num;
+				nNextPos = nPos;
 			}
 			else
 			{
 				nNextPos = 0;
 			}
-			num = nNextPos;
-			return num;
+			return nNextPos;
 		}
 
 		private void TourForm_Load(object sender, EventArgs e)
@@ -371,15 +355,15 @@ namespace ValroZo
 			this.TourStopInternal();
 			this.tourDlg1.SetTestTourButtonState(0);
 			this.LeaveCamera(true);
-			int num = (int)e.nParam1;
+			int nCamNo = (int)e.nParam1;
 			// Camera numbers go up to 31, matching the 32 slots. A higher number is clamped to 31
 			// and the dialog selection is moved to match.
-			if (num >= 32)
+			if (nCamNo >= 32)
 			{
-				num = 31;
+				nCamNo = 31;
 				this.tourDlg1.SelectCamera(31);
 			}
-			this.m_nCamNo = num;
+			this.m_nCamNo = nCamNo;
 			this.m_nPatternNo = 0;
 			this.EnterCamera();
 			this.HideWaitCursor();
@@ -387,15 +371,15 @@ namespace ValroZo
 
 		private void tourDlg1_PatternChanged(object sender, GarneNix.SimpleEventArgs e)
 		{
-			int num = (int)e.nParam1;
+			int nPatternNo = (int)e.nParam1;
 			// Reselecting the same pattern does nothing. Otherwise the current edits are read back
 			// while m_nPatternNo still names the old pattern, and only then is the new one shown.
-			if (this.m_nPatternNo != num)
+			if (this.m_nPatternNo != nPatternNo)
 			{
 				this.TourStopInternal();
 				this.tourDlg1.SetTestTourButtonState(0);
 				this.RefreshFromGUI();
-				this.m_nPatternNo = num;
+				this.m_nPatternNo = nPatternNo;
 				this.FillGUI();
 			}
 		}
