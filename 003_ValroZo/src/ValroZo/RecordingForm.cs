@@ -47,7 +47,7 @@ namespace ValroZo
 			Container container = this.components;
 			if (container != null)
 			{
-				((IDisposable)container).Dispose();
+				container.Dispose();
 			}
 		}
 
@@ -314,32 +314,31 @@ namespace ValroZo
 
 		private unsafe void SetCameraTypes()
 		{
-			int num = 0;
+			int nCamNo = 0;
 			// This always queries 32 slots, whatever the actual camera count is.
 			do
 			{
-				this.recordingDlg1.SetCameraType(num, (int)(byte)Module1.GetCameraType(this.m_pSystemConnection, num));
-				num++;
+				this.recordingDlg1.SetCameraType(nCamNo, (int)(byte)Module1.GetCameraType(this.m_pSystemConnection, nCamNo));
+				nCamNo++;
 			}
-			while (num < 32);
+			while (nCamNo < 32);
 		}
 
 		private unsafe void LoadOemSkin()
 		{
-			string text2;
-			string oemDescription = null;
-			text2 = new string(this.m_pInstalledPath) + "\\Captions";
-			oemDescription = null;
+			string sCaptionFolder;
+			string sTitle = null;
+			sCaptionFolder = new string(this.m_pInstalledPath) + "\\Captions";
 			// Each caption comes from Captions\Recording.ini under the install path. The literal
 			// is used when the key is absent. Some defaults are padded with spaces, for example
 			// "Low " and "HD  ".
-			Module1.agv(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Recording Configuration", text2, "Recording.ini");
-			this.Text = oemDescription;
-			Module1.agv(ref this.m_sOemResSameAsSource, "LABELS", "LB_RES_SAME_AS_SOURCE", "Same As Source", text2, "Recording.ini");
-			Module1.agv(ref this.m_sOemResLow, "LABELS", "LB_RES_LOW", "Low ", text2, "Recording.ini");
-			Module1.agv(ref this.m_sOemResMedium, "LABELS", "LB_RES_MEDIUM", "Med ", text2, "Recording.ini");
-			Module1.agv(ref this.m_sOemResHigh, "LABELS", "LB_RES_HIGH", "High", text2, "Recording.ini");
-            Module1.agv(ref this.m_sOemResHidef, "LABELS", "LB_RES_HIDEF", "HD  ", text2, "Recording.ini");
+			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Recording Configuration", sCaptionFolder, "Recording.ini");
+			this.Text = sTitle;
+			Module1.agv(ref this.m_sOemResSameAsSource, "LABELS", "LB_RES_SAME_AS_SOURCE", "Same As Source", sCaptionFolder, "Recording.ini");
+			Module1.agv(ref this.m_sOemResLow, "LABELS", "LB_RES_LOW", "Low ", sCaptionFolder, "Recording.ini");
+			Module1.agv(ref this.m_sOemResMedium, "LABELS", "LB_RES_MEDIUM", "Med ", sCaptionFolder, "Recording.ini");
+			Module1.agv(ref this.m_sOemResHigh, "LABELS", "LB_RES_HIGH", "High", sCaptionFolder, "Recording.ini");
+            Module1.agv(ref this.m_sOemResHidef, "LABELS", "LB_RES_HIDEF", "HD  ", sCaptionFolder, "Recording.ini");
 			this.recordingDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
 		}
 
@@ -374,16 +373,12 @@ namespace ValroZo
             // 640x480 and bAvgSize set gives "Low  (~640x480)".
             if (nWidth > 0 && nHeight > 0)
             {
-                string value = sResName + " (";
-                sResName = value;
+                sResName = sResName + " (";
                 if (bAvgSize)
                 {
-                    sResName = value + "~";
+                    sResName = sResName + "~";
                 }
-                // num holds the height and num2 the width, so the text reads width x height.
-                ushort num = nHeight;
-                ushort num2 = nWidth;
-                sResName = sResName + num2.ToString() + "x" + num.ToString() + ")";
+                sResName = sResName + nWidth.ToString() + "x" + nHeight.ToString() + ")";
             }
         }
 
@@ -424,10 +419,10 @@ namespace ValroZo
         private unsafe EResolutionLevel ResolutionIndexToLevel(int nIndex)
         {
             byte* pData = (byte*)this.m_pSupportedRecordRes;
-            int num = *pData;
+            int nCount = *pData;
             // The index is clamped to the range 0..count-1. An empty list has no level to read, so
             // it gives Same As Source.
-            if (num == 0)
+            if (nCount == 0)
             {
                 return EResolutionLevel.RES_SAME_AS_SOURCE;
             }
@@ -435,9 +430,9 @@ namespace ValroZo
             {
                 nIndex = 0;
             }
-            else if (nIndex >= num)
+            else if (nIndex >= nCount)
             {
-                nIndex = num - 1;
+                nIndex = nCount - 1;
             }
             // This reads the level at offset 4 + index*4. For example, index 2 reads the int at
             // byte offset 12.
@@ -466,8 +461,7 @@ namespace ValroZo
             {
                 this.m_bClosing = true;
                 e.Cancel = true;
-                MethodInvoker method = new MethodInvoker(this.Close);
-                this.BeginInvoke(method);
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
             else
             {
@@ -506,15 +500,15 @@ namespace ValroZo
         {
             base.ShowWaitCursor();
             this.LeaveCamera(true);
-            int num = (int)e.nParam1;
+            int nCamNo = (int)e.nParam1;
             // Camera numbers are limited to 0..31, the same range SetCameraTypes walks. Anything
             // higher is pinned to 31, and the dialog selection is moved to match.
-            if (num >= 32)
+            if (nCamNo >= 32)
             {
-                num = 31;
+                nCamNo = 31;
                 this.recordingDlg1.SelectCamera(31);
             }
-            this.m_nCamNo = num;
+            this.m_nCamNo = nCamNo;
             this.EnterCamera();
             this.HideWaitCursor();
         }

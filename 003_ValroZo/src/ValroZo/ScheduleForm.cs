@@ -268,13 +268,13 @@ namespace ValroZo
 
 		private unsafe void SetCameraTypes()
 		{
-			int num = 0;
+			int nCamNo = 0;
 			do
 			{
-				this.scheduleDlg1.SetCameraType(num, (int)(byte)Module1.GetCameraType(this.m_pSystemConnection, num));
-				num++;
+				this.scheduleDlg1.SetCameraType(nCamNo, (int)(byte)Module1.GetCameraType(this.m_pSystemConnection, nCamNo));
+				nCamNo++;
 			}
-			while (num < 32);
+			while (nCamNo < 32);
 		}
 
 		private unsafe void LockUnavailableCameras()
@@ -285,40 +285,38 @@ namespace ValroZo
 			this.SetCameraTypes();
 			// The selection moves to the first camera the user is allowed to use, starting from
 			// the current number, before any locking is applied.
-			int num = Module1.FindAllowedCamera(this.m_pUserPermissionManager, this.m_nCamNo);
-			this.m_nCamNo = num;
-			this.scheduleDlg1.SelectCamera(num);
-			int num2 = 0;
-			int num3 = 0;
+			this.m_nCamNo = Module1.FindAllowedCamera(this.m_pUserPermissionManager, this.m_nCamNo);
+			this.scheduleDlg1.SelectCamera(this.m_nCamNo);
+			int nLastAllowedCamNo = 0;
+			int nCamNo = 0;
 			if (0 < this.m_nCamCount)
 			{
 				do
 				{
 					// A camera is locked when the user may not configure it. Viewing rights only
 					// affect the count above.
-					this.scheduleDlg1.LockCamera(num3, !Module1.IsCameraAllowed(this.m_pUserPermissionManager, num3));
-					if (Module1.IsCameraAllowed(this.m_pUserPermissionManager, num3))
+					this.scheduleDlg1.LockCamera(nCamNo, !Module1.IsCameraAllowed(this.m_pUserPermissionManager, nCamNo));
+					if (Module1.IsCameraAllowed(this.m_pUserPermissionManager, nCamNo))
                     {
-						num2 = num3;
+						nLastAllowedCamNo = nCamNo;
 					}
-					num3++;
+					nCamNo++;
 				}
-				while (num3 < this.m_nCamCount);
+				while (nCamNo < this.m_nCamCount);
 			}
 			// The visible camera count is cut down to just past the highest camera the user may
 			// view. For example, if cameras 0 and 5 are viewable out of 8, the count becomes 6. If
 			// none are viewable, it becomes 1.
-			this.scheduleDlg1.CameraCount = num2 + 1;
+			this.scheduleDlg1.CameraCount = nLastAllowedCamNo + 1;
 		}
 
 		private unsafe void LoadOemSkin()
 		{
-			string text;
-			string oemDescription = null;
-			text = new string(this.m_pInstalledPath) + "\\Captions";
-			oemDescription = null;
-			Module1.agv(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Schedule Configuration", text, "Schedule.ini");
-			this.Text = oemDescription;
+			string sCaptionFolder;
+			string sTitle = null;
+			sCaptionFolder = new string(this.m_pInstalledPath) + "\\Captions";
+			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Schedule Configuration", sCaptionFolder, "Schedule.ini");
+			this.Text = sTitle;
 			this.scheduleDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
 		}
 
@@ -337,8 +335,7 @@ namespace ValroZo
 			{
 				this.m_bClosing = true;
 				e.Cancel = true;
-				MethodInvoker method = new MethodInvoker(this.Close);
-				this.BeginInvoke(method);
+				this.BeginInvoke(new MethodInvoker(this.Close));
 			}
 			else
 			{
@@ -371,15 +368,15 @@ namespace ValroZo
 		{
 			base.ShowWaitCursor();
 			this.LeaveCamera(true);
-			int num = (int)e.nParam1;
+			int nCamNo = (int)e.nParam1;
 			// Camera numbers above 31 are pinned to 31, and the dialog selection is moved to
 			// match.
-			if (num >= 32)
+			if (nCamNo >= 32)
 			{
-				num = 31;
+				nCamNo = 31;
 				this.scheduleDlg1.SelectCamera(31);
 			}
-			this.m_nCamNo = num;
+			this.m_nCamNo = nCamNo;
 			this.EnterCamera();
 			this.HideWaitCursor();
 		}
