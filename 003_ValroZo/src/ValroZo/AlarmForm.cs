@@ -214,14 +214,13 @@ namespace ValroZo
 
         private unsafe void LoadOemSkin()
         {
-            string sFormTitle = null;
-            string sCaptionFile = new string((sbyte*)m_pInstalledPath) + "\\" + "Captions";
-            sFormTitle = null;
+            string sTitle = null;
+            string sCaptionFolder = new string(m_pInstalledPath) + "\\" + "Captions";
 
-            Module1.agv(ref sFormTitle, "LABELS", "LB_WINDOW_TITLE", "Alarm Configuration", sCaptionFile, "Alarm.ini");
-            this.Text = sFormTitle;
+            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Alarm Configuration", sCaptionFolder, "Alarm.ini");
+            this.Text = sTitle;
 
-            alarmDlg1.LoadOemSkin(new string((sbyte*)m_pInstalledPath));
+            alarmDlg1.LoadOemSkin(new string(m_pInstalledPath));
         }
 
         /// <summary>

@@ -323,7 +323,7 @@ public partial class BridgeForm : CVstConfigCamForm
         bridgeDlg1.Visible = false;
         bridgeDlg1.Size = DialogSize();
         ClientSize = bridgeDlg1.Size;
-        string sTitle = null!;
+        string sTitle = null;
         agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Bridge Configuration", new string(m_pInstalledPath) + "\\Captions", "Bridge.ini");
         Text = sTitle;
         bridgeDlg1.LoadOemSkin(new string(m_pInstalledPath));

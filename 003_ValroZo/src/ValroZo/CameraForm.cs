@@ -175,15 +175,14 @@ namespace ValroZo
 
         unsafe private void LoadOemSkin()
         {
-            string sFilePath = null;
+            string sTitle = null;
 
             // The caption files live in a "Captions" folder under the installed path.
-            string sInstalledPath = new string(m_pInstalledPath) + @"\Captions";
+            string sCaptionFolder = new string(m_pInstalledPath) + @"\Captions";
 
-            sFilePath = null;
             // The default title is used when the ini file or the key is absent.
-            Module1.agv(ref sFilePath, "LABELS", "LB_WINDOW_TITLE", "Camera Configuration", sInstalledPath, "Camera.ini");
-            Text = sFilePath;
+            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Camera Configuration", sCaptionFolder, "Camera.ini");
+            Text = sTitle;
 
             cameraDlg1.LoadOemSkin(new String(m_pInstalledPath));
         }

@@ -128,13 +128,13 @@ namespace ValroZo
 
             // The caption file is read from the "Captions" folder under the installed path, with
             // "FTP Settings" used when the key is absent.
-            var tempstrArray = Marshal.PtrToStringAnsi(m_pInstalledPath);
-            string tempString = tempstrArray + @"\" + "Captions";
+            var sInstalledPath = Marshal.PtrToStringAnsi(m_pInstalledPath);
+            string sCaptionFolder = sInstalledPath + @"\" + "Captions";
             sCaption = "";
-            Module1.agv(ref sCaption, "LABELS", "LB_WINDOW_TITLE", "FTP Settings", tempString, "FtpSettings.ini");
+            Module1.agv(ref sCaption, "LABELS", "LB_WINDOW_TITLE", "FTP Settings", sCaptionFolder, "FtpSettings.ini");
             Text = sCaption;
 
-            ftpSettingsDlg1.LoadOemSkin(tempstrArray);
+            ftpSettingsDlg1.LoadOemSkin(sInstalledPath);
         }
         /// <summary>
         /// Writes into the working buffer with fixed byte offsets that must match FillGUI and the

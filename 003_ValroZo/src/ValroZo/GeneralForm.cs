@@ -77,10 +77,10 @@ namespace ValroZo
         private void LoadOemSkin()
         {
             string sFolder = new string(m_pInstalledPath) + "\\Captions";
-            string s = null;
+            string sTitle = null;
 
-            Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "General Settings", sFolder, "General.ini");
-            Text = s;
+            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "General Settings", sFolder, "General.ini");
+            Text = sTitle;
             Module1.agv(ref m_sMsgInvalidSource1, "MESSAGES", "MSG_INVALID_SOURCE1", "Invalid Video Source", sFolder, "General.ini");
             Module1.agv(ref m_sMsgInvalidSource2, "MESSAGES", "MSG_INVALID_SOURCE2", "The camera needs a video source: an analog input or a network address.", sFolder, "General.ini");
             Module1.agv(ref m_sMsgSameSource1, "MESSAGES", "MSG_SAME_SOURCE1", "Video Source in Use", sFolder, "General.ini");

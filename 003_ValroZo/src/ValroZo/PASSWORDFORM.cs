@@ -187,11 +187,10 @@ namespace ValroZo
         /// </summary>
         protected unsafe void LoadOemSkin()
         {
-            string s = null;
+            string sTitle = null;
             string sFolderName = new string(this.m_pInstalledPath) + "\\Captions";
-            s = null;
-            Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "User Account Configuration", sFolderName, new string(this.m_pIniFile));
-            this.Text = s;
+            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "User Account Configuration", sFolderName, new string(this.m_pIniFile));
+            this.Text = sTitle;
             this.passwordDlg1.LoadOemSkin(new string(this.m_pInstalledPath), new string(this.m_pIniFile));
         }
         /// <summary>

@@ -512,15 +512,15 @@ namespace ValroZo
 		private unsafe void LoadOemSkin()
 		{
 
-			string str = null;
+			string sTitle = null;
 
 			// Captions are read from the Captions folder under the install path. The title falls
 			// back to "Preset Configuration".
-			string pDirPath = new string(m_pInstalledPath) + "\\Captions";
+			string sCaptionFolder = new string(m_pInstalledPath) + "\\Captions";
 
-			Module1.agv(ref str, "LABELS", "LB_WINDOW_TITLE", "Preset Configuration", pDirPath, "Preset.ini");
+			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Preset Configuration", sCaptionFolder, "Preset.ini");
 			
-			this.Text = str;
+			this.Text = sTitle;
 
 			this.presetDlg1.LoadOemSkin(new string(m_pInstalledPath));
 		}

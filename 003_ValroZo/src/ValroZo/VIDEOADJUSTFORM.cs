@@ -241,13 +241,12 @@ namespace ValroZo
         }
         protected unsafe void LoadOemSkin()
         {
-            string s = null;
+            string sTitle = null;
             string sFolderName = new string(this.m_pInstalledPath) + "\\Captions";
-            s = null;
             // The title is read from Captions\VideoAdjust.ini, key LB_WINDOW_TITLE under LABELS,
             // with "Video Adjustment" as the default text.
-            Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "Video Adjustment", sFolderName, "VideoAdjust.ini");
-            this.Text = s;
+            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Video Adjustment", sFolderName, "VideoAdjust.ini");
+            this.Text = sTitle;
             this.videoAdjustDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
         }
         /// <summary>
