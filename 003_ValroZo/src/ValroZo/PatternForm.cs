@@ -186,7 +186,7 @@ namespace ValroZo
         /// </summary>
         public unsafe void SetOriginalConfig(CLinkedList* pPatternList, Int32 nPatternType)
         {
-            Int32 iTemp;
+            Int32 nCount;
             m_nPatternType = nPatternType;
             // m_pPatternList is this form's own list. Entries from the caller's list are added
             // into it, so edits here act on m_pPatternList and not on pPatternList directly.
@@ -199,8 +199,8 @@ namespace ValroZo
             // record for every entry. That record must match the layout used by this pattern type.
             case PATTERN_TYPE_PROFILE:
                     Module1.bsr(m_pPatternList, 328);
-                    iTemp = Module1.bsv(pPatternList);
-                    for (Int32 i = 0; i < iTemp; i++)
+                    nCount = Module1.bsv(pPatternList);
+                    for (Int32 i = 0; i < nCount; i++)
                     {
                         // An entry is added only when bsw returns true for index i, so an index
                         // for which it returns false is left out of this form's list.
@@ -210,8 +210,8 @@ namespace ValroZo
                     break;
             case PATTERN_TYPE_TOUR:
                     Module1.bsr(m_pPatternList, 8468);
-                    iTemp = Module1.bsv(pPatternList);
-                    for (Int32 i = 0; i < iTemp; i++)
+                    nCount = Module1.bsv(pPatternList);
+                    for (Int32 i = 0; i < nCount; i++)
                     {
                         if (Module1.bsw(pPatternList, i, m_pTourPattern))
                             Module1.bsu(m_pPatternList, m_pTourPattern);
@@ -219,21 +219,21 @@ namespace ValroZo
                     break;
             case PATTERN_TYPE_ALARM:
                     Module1.bsr(m_pPatternList, 1272);
-                    iTemp = Module1.bsv(pPatternList);
-                    for (Int32 i = 0; i < iTemp; i++)
+                    nCount = Module1.bsv(pPatternList);
+                    for (Int32 i = 0; i < nCount; i++)
                     {
                         if (Module1.bsw(pPatternList, i, m_pAlarm))
                             Module1.bsu(m_pPatternList, m_pAlarm);
                     }
                     break;
             // Mask, detection and transition patterns share the zone record and the same copying.
-            // They differ only in the captions and messages chosen in FillActiveX and bValidate.
+            // They differ only in the captions and messages chosen in FillGUI and bValidate.
             case PATTERN_TYPE_MASK:
             case PATTERN_TYPE_DETECTION:
             case PATTERN_TYPE_TRANSITION:
                     Module1.bsr(m_pPatternList, 276);
-                    iTemp = Module1.bsv(pPatternList);
-                    for (Int32 i = 0; i < iTemp; i++)
+                    nCount = Module1.bsv(pPatternList);
+                    for (Int32 i = 0; i < nCount; i++)
                     {
                         if (Module1.bsw(pPatternList, i, m_pZone))
                             Module1.bsu(m_pPatternList, m_pZone);
@@ -241,8 +241,8 @@ namespace ValroZo
                     break;
             case PATTERN_TYPE_VIDEO_ADJUST:
                     Module1.bsr(m_pPatternList, 260);
-                    iTemp = Module1.bsv(pPatternList);
-                    for (Int32 i = 0; i < iTemp; i++)
+                    nCount = Module1.bsv(pPatternList);
+                    for (Int32 i = 0; i < nCount; i++)
                     {
                         if (Module1.bsw(pPatternList, i, m_pVideoAdjust))
                             Module1.bsu(m_pPatternList, m_pVideoAdjust);
@@ -250,8 +250,8 @@ namespace ValroZo
                     break;
             case PATTERN_TYPE_MOTION:
                     Module1.bsr(m_pPatternList, 386);
-                    iTemp = Module1.bsv(pPatternList);
-                    for (Int32 i = 0; i < iTemp; i++)
+                    nCount = Module1.bsv(pPatternList);
+                    for (Int32 i = 0; i < nCount; i++)
                     {
                         if (Module1.bsw(pPatternList, i, m_pMotionZone))
                             Module1.bsu(m_pPatternList, m_pMotionZone);
@@ -259,8 +259,8 @@ namespace ValroZo
                     break;
             case PATTERN_TYPE_CAMERA:
                     Module1.bsr(m_pPatternList, 260);
-                    iTemp = Module1.bsv(pPatternList);
-                    for (Int32 i = 0; i < iTemp; i++)
+                    nCount = Module1.bsv(pPatternList);
+                    for (Int32 i = 0; i < nCount; i++)
                     {
                         if (Module1.bsw(pPatternList, i, m_pCameraPattern))
                             Module1.bsu(m_pPatternList, m_pCameraPattern);
@@ -442,7 +442,7 @@ namespace ValroZo
         /// copies edited names into m_pPatternList. Deletes and reorders, however, reach the list
         /// immediately through their event handlers, whether or not the dialog is later accepted.
         /// </summary>
-        unsafe protected void RefreshFromActiveX()
+        unsafe protected void RefreshFromGUI()
         {
             String sBuffer = "";
             Int32 iCount;
@@ -494,7 +494,7 @@ namespace ValroZo
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 // For alarm patterns the name is written starting 8 bytes into the
-                                // record. FillActiveX reads the name from the same offset, so the
+                                // record. FillGUI reads the name from the same offset, so the
                                 // two places must always use the same offset.
                                 Module1.CopyStringAnsi((sbyte*)m_pAlarm + 8, 256, sBuffer);
                                 Module1.btk(m_pPatternList, i, m_pAlarm);
@@ -559,7 +559,7 @@ namespace ValroZo
             }
         }
 	
-        unsafe protected void FillActiveX()
+        unsafe protected void FillGUI()
         {
             // The control is cleared first so that refilling it never leaves duplicate rows.
             patternDlg1.ClearPatternList();
@@ -759,18 +759,18 @@ namespace ValroZo
 
         private void PatternForm_Load(object sender, EventArgs e)
         {
-            // The order matters: captions must be loaded before FillActiveX passes them to the
+            // The order matters: captions must be loaded before FillGUI passes them to the
             // control. m_bSelectedAccept is cleared so a reused form starts out as not accepted.
             LoadOemSkin();
             m_bSelectedAccept = false;
-            FillActiveX();
+            FillGUI();
         }
 
         private void patternDlg1_ButtonAccept(object sender, EventArgs e)
         {
             if (bValidate() == true)
             {
-                RefreshFromActiveX();
+                RefreshFromGUI();
 
                 // Set before Close so the caller sees acceptance after the dialog returns.
                 m_bSelectedAccept = true;
@@ -786,7 +786,7 @@ namespace ValroZo
         private unsafe void patternDlg1_PatternDeleted(object sender, SimpleEventArgs e)
         {
             // Removes the entry at the index the control reports, at the moment it is deleted. The
-            // list must stay index-aligned with the control's rows for RefreshFromActiveX to put
+            // list must stay index-aligned with the control's rows for RefreshFromGUI to put
             // names on the right records.
             Module1.btl(m_pPatternList, (Int32)e.nParam1);
             m_aOriginalIndex.RemoveAt((Int32)e.nParam1);
@@ -860,11 +860,11 @@ namespace ValroZo
         [
         HandleProcessCorruptedStateExceptions
         ]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
             // Both branches run Cleanup. components is released only on an explicit Dispose, and
             // base.Dispose runs in finally blocks so it is reached even if Cleanup throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {
@@ -875,7 +875,7 @@ namespace ValroZo
                 }
                 finally
                 {
-                    base.Dispose(A_0);
+                    base.Dispose(disposing);
                 }
 
             }
@@ -887,7 +887,7 @@ namespace ValroZo
                 }
                 finally
                 {
-                    base.Dispose(A_0);
+                    base.Dispose(disposing);
                 }
             }
         }
