@@ -459,9 +459,9 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
     /// </summary>
     private void JoystickUnidirMode(int nPanDirSpeed, int nTiltDirSpeed, int nZoomDirSpeed)
     {
-        bool bPanInProgress  = (Math.Abs(nPanDirSpeed) > 2) ? true : false;
-        bool bTiltInProgress = (Math.Abs(nTiltDirSpeed) > 2) ? true : false;
-        bool bZoomInProgress = (Math.Abs(nZoomDirSpeed) > 2) ? true : false;
+        bool bPanInProgress  = Math.Abs(nPanDirSpeed) > 2;
+        bool bTiltInProgress = Math.Abs(nTiltDirSpeed) > 2;
+        bool bZoomInProgress = Math.Abs(nZoomDirSpeed) > 2;
         if (!bPanInProgress)
             nPanDirSpeed = 0;
         if (!bTiltInProgress)
@@ -491,26 +491,24 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
                 m_nJoystickPtzPanDirSpeedForce = nPanDirSpeed;
             m_nJoystickPtzPanDirSpeed = nPanDirSpeed;
 
-            int nlJoystickPtzTiltDirSpeedForce = m_nJoystickPtzTiltDirSpeedForce;
-            if (nlJoystickPtzTiltDirSpeedForce == 0 && m_nJoystickPtzTiltDirSpeed == 0)
+            if (m_nJoystickPtzTiltDirSpeedForce == 0 && m_nJoystickPtzTiltDirSpeed == 0)
             {
                 m_nJoystickPtzTiltDirSpeedForce = nTiltDirSpeed;
                 m_nJoystickPtzTiltDirSpeed = nTiltDirSpeed;
             }
-            else if (nlJoystickPtzTiltDirSpeedForce != 0 && Math.Abs(nlJoystickPtzTiltDirSpeedForce) < Math.Abs(nTiltDirSpeed))
+            else if (m_nJoystickPtzTiltDirSpeedForce != 0 && Math.Abs(m_nJoystickPtzTiltDirSpeedForce) < Math.Abs(nTiltDirSpeed))
                 m_nJoystickPtzTiltDirSpeedForce = nTiltDirSpeed;
             m_nJoystickPtzTiltDirSpeed = nTiltDirSpeed;
             // Zoom speed is only updated while zoom is active, so a pan or tilt movement keeps the
             // previous zoom speed instead of clearing it.
             if (bZoomInProgress)
             {
-                int nlJoystickPtzZoomDirSpeedForce = m_nJoystickPtzZoomDirSpeedForce;
-                if (nlJoystickPtzZoomDirSpeedForce == 0 && m_nJoystickPtzZoomDirSpeed == 0)
+                if (m_nJoystickPtzZoomDirSpeedForce == 0 && m_nJoystickPtzZoomDirSpeed == 0)
                 {
                     m_nJoystickPtzZoomDirSpeedForce = nZoomDirSpeed;
                     m_nJoystickPtzZoomDirSpeed = nZoomDirSpeed;
                 }
-                else if (nlJoystickPtzZoomDirSpeedForce != 0 && Math.Abs(nlJoystickPtzZoomDirSpeedForce) < Math.Abs(nZoomDirSpeed))
+                else if (m_nJoystickPtzZoomDirSpeedForce != 0 && Math.Abs(m_nJoystickPtzZoomDirSpeedForce) < Math.Abs(nZoomDirSpeed))
                     m_nJoystickPtzZoomDirSpeedForce = nZoomDirSpeed;
                 m_nJoystickPtzZoomDirSpeed = nZoomDirSpeed;
             }
@@ -532,8 +530,8 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
         int nPtzX2;
         int nPtzY2;
         int nDelta = 0;
-        nPtzX2 = MOUSE_PTZ_HALF_FRAME_WIDTH - 1 - (int)((nPanDirSpeed * (MOUSE_PTZ_HALF_FRAME_WIDTH - 1)) / 100);
-        nPtzY2 = (int)((nTiltDirSpeed * (MOUSE_PTZ_HALF_FRAME_HEIGHT - 1)) / 100) + MOUSE_PTZ_HALF_FRAME_HEIGHT - 1;
+        nPtzX2 = MOUSE_PTZ_HALF_FRAME_WIDTH - 1 - (nPanDirSpeed * (MOUSE_PTZ_HALF_FRAME_WIDTH - 1)) / 100;
+        nPtzY2 = (nTiltDirSpeed * (MOUSE_PTZ_HALF_FRAME_HEIGHT - 1)) / 100 + MOUSE_PTZ_HALF_FRAME_HEIGHT - 1;
         nPtzX1 = nPtzX2 + 1;
         nPtzY1 = nPtzY2 + 1;
         if (nZoomDirSpeed > 0)

@@ -462,7 +462,7 @@ namespace ValroZo
             m_nCamNo = Module1.FindAllowedCamera(m_pUserPermissionManager, m_nCamNo);
             generalDlg1.SelectCamera(m_nCamNo);
             for (i = 0; i < nCount; i++)
-                generalDlg1.LockCamera(i, !(Module1.IsCameraAllowed(m_pUserPermissionManager, i)) == true);
+                generalDlg1.LockCamera(i, !Module1.IsCameraAllowed(m_pUserPermissionManager, i));
         }
 
         /// <summary>
@@ -472,7 +472,6 @@ namespace ValroZo
         internal static void FillVideoFormats(DialogInterface.ICameraSettingsDlg pDlg, string sLabelMjpeg)
         {
             int i;
-            string t;
 
             pDlg.ClearStreamProfileList();
             pDlg.AddStreamProfile(12, sLabelMjpeg);
@@ -482,8 +481,7 @@ namespace ValroZo
             // OnStreamProfilesReceived fills in.
             for (i = 1; i <= 16; i++)
             {
-                t = "#" + i.ToString("d2");
-                pDlg.AddStreamProfile(23, t);
+                pDlg.AddStreamProfile(23, "#" + i.ToString("d2"));
             }
 
             pDlg.SetProtocolSupportStreamID(23, false);

@@ -583,7 +583,7 @@ namespace ValroZo
 			// save fails.
 			LeaveCamera(true);
 
-			if((EErr) SaveConfigToServer() != EErr.N_NOERROR)
+			if(SaveConfigToServer() != EErr.N_NOERROR)
 
 				presetDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
 
@@ -651,7 +651,7 @@ namespace ValroZo
 		private unsafe void presetDlg1_PtzStart(object sender, SimpleEventArgs e)
 		{
 
-			Module1.ManualPtzStart(m_pLiveViewer,(byte) ((EMotionTypePtzSdk) ((int) e.nParam1)));
+			Module1.ManualPtzStart(m_pLiveViewer,(byte) e.nParam1);
 			
 		}
 		
@@ -666,14 +666,14 @@ namespace ValroZo
 		{
 
 			// The flags send pan and tilt only. The zoom handler below sends zoom only.
-			Module1.PtzAbsoluteMove(m_pLiveViewer,(int) e.nParam1,(int) e.nParam2, (int) 0.0, true, true, false);
+			Module1.PtzAbsoluteMove(m_pLiveViewer,(int) e.nParam1,(int) e.nParam2, 0f, true, true, false);
 
 		}
 		
 		private unsafe void presetDlg1_ZoomSliderChanged(object sender, SimpleEventArgs e)
 		{
 
-			Module1.PtzAbsoluteMove(m_pLiveViewer, (float) 0.0, (float) 0.0, (int) e.nParam1, false, false, true);
+			Module1.PtzAbsoluteMove(m_pLiveViewer, 0f, 0f, (int) e.nParam1, false, false, true);
 
 		}
 

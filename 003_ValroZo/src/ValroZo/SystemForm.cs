@@ -516,9 +516,8 @@ namespace ValroZo
 
             // Kept hidden since Load and shown only now, so the user never sees the controls
             // before they are filled and sized to the form.
-            DialogInterface.SystemDlg systemDlg = this.systemDlg1;
-            systemDlg.Width = this.Width;
-            systemDlg.Visible = true;
+            systemDlg1.Width = this.Width;
+            systemDlg1.Visible = true;
 			return nConnectionResult;
 		}
 
