@@ -60,27 +60,27 @@ namespace ValroZo
         {
             // Rounds half away from zero, where a plain cast would truncate: 12.5 gives 13, -12.5
             // gives -13, -0.4 gives 0.
-            int dPanPos, dTiltPos;
+            int nPan, nTilt;
             if (nPanPos < 0)
-                dPanPos = (int)(nPanPos - 0.5);
+                nPan = (int)(nPanPos - 0.5);
             else
-                dPanPos = (int)(nPanPos + 0.5);
+                nPan = (int)(nPanPos + 0.5);
             if (nTiltPos < 0)
-                dTiltPos = (int)(nTiltPos - 0.5);
+                nTilt = (int)(nTiltPos - 0.5);
             else
-                dTiltPos = (int)(nTiltPos + 0.5);
-            cameraDlg1.SetAbsolutePanTilt(dPanPos, dTiltPos);
+                nTilt = (int)(nTiltPos + 0.5);
+            cameraDlg1.SetAbsolutePanTilt(nPan, nTilt);
         }
 
         protected override void OnUpdateZoomPos(float nZoomPos)
         {
             // Same rounding as pan and tilt: 7.5 gives 8, -7.5 gives -8.
-            int dZoomPos;
+            int nZoom;
             if (nZoomPos < 0)
-                dZoomPos = (int)(nZoomPos - 0.5);
+                nZoom = (int)(nZoomPos - 0.5);
             else
-                dZoomPos = (int)(nZoomPos + 0.5);
-            cameraDlg1.SetZoomLevel(dZoomPos);
+                nZoom = (int)(nZoomPos + 0.5);
+            cameraDlg1.SetZoomLevel(nZoom);
         }
 
         protected override void OnConfigAccessLost()
@@ -159,17 +159,16 @@ namespace ValroZo
             {
                 m_nCamNo = Module1.FindAllowedCamera(m_pUserPermissionManager, m_nCamNo);
                 cameraDlg1.SelectCamera(m_nCamNo);
-                int nFirstFreeCamera = 0;
+                int nLastAllowedCamera = 0;
                 for (int nCamNo = 0; nCamNo < m_nCamCount; ++nCamNo)
                 {
                     cameraDlg1.LockCamera(nCamNo, !Module1.IsCameraAllowed(m_pUserPermissionManager, nCamNo));
-                    // nFirstFreeCamera ends as the highest available index, not the first; with
-                    // cameras 0, 2 and 5 available it is 5, giving a count of 6. With none
-                    // available it stays 0 and the count is 1.
+                    // With cameras 0, 2 and 5 available nLastAllowedCamera ends as 5, giving a
+                    // count of 6. With none available it stays 0 and the count is 1.
                     if (Module1.IsCameraAllowed(m_pUserPermissionManager, nCamNo))
-                        nFirstFreeCamera = nCamNo;
+                        nLastAllowedCamera = nCamNo;
                 }
-                cameraDlg1.CameraCount = nFirstFreeCamera + 1;
+                cameraDlg1.CameraCount = nLastAllowedCamera + 1;
             }
         }
 
@@ -421,9 +420,9 @@ namespace ValroZo
         {
             unsafe
             {
-                // The direction or speed code travels as an int but the native call takes a byte,
+                // The direction or speed code travels as a long but the native call takes a byte,
                 // so values above 255 lose their high bits.
-                Module1.ManualPtzStart(m_pLiveViewer, (byte)((int)e.nParam1));
+                Module1.ManualPtzStart(m_pLiveViewer, (byte)e.nParam1);
             }
         }
 

@@ -158,15 +158,15 @@ namespace ValroZo
             *(sbyte *)m_pEmailSettingsTemp = emailSettingsDlg1.EnableEmailNotifications ? (sbyte)1 : (sbyte)0;
             Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 2, 256, emailSettingsDlg1.SmtpServer);
             // Stored in 16 bits; FillGUI reads them back unsigned.
-            short dNewVal = (short)emailSettingsDlg1.SmtpPort;
-            *(short *)((sbyte *)m_pEmailSettingsTemp + 258) = dNewVal;
+            short nValue = (short)emailSettingsDlg1.SmtpPort;
+            *(short *)((sbyte *)m_pEmailSettingsTemp + 258) = nValue;
             Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 1028, 256, emailSettingsDlg1.SendTo);
             Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 1540, 256, emailSettingsDlg1.SendToCC);
             Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 516, 256, emailSettingsDlg1.SendFrom);
-            dNewVal = (short)emailSettingsDlg1.Resolution;
-            *(short *)((sbyte *)m_pEmailSettingsTemp + 2312) = dNewVal;
-            dNewVal = (short)emailSettingsDlg1.Compression;
-            *(short *)((sbyte *)m_pEmailSettingsTemp + 2314) = dNewVal;
+            nValue = (short)emailSettingsDlg1.Resolution;
+            *(short *)((sbyte *)m_pEmailSettingsTemp + 2312) = nValue;
+            nValue = (short)emailSettingsDlg1.Compression;
+            *(short *)((sbyte *)m_pEmailSettingsTemp + 2314) = nValue;
             *(bool *)((sbyte *)m_pEmailSettingsTemp + 2309) = emailSettingsDlg1.IncludeScreenshot;
             *(bool *)((sbyte *)m_pEmailSettingsTemp + 2310) = emailSettingsDlg1.IncludeDetectionBoxes;
             *(bool *)((sbyte *)m_pEmailSettingsTemp + 1796) = emailSettingsDlg1.UseSSL;
@@ -183,18 +183,18 @@ namespace ValroZo
 		{
             // Only a byte equal to 1 enables notifications; the other flags treat any nonzero byte
             // as true.
-            emailSettingsDlg1.EnableEmailNotifications = (bool)(*(sbyte *)m_pEmailSettingsOriginal == 1);
+            emailSettingsDlg1.EnableEmailNotifications = *(sbyte *)m_pEmailSettingsOriginal == 1;
             emailSettingsDlg1.SmtpServer = new String((sbyte *)m_pEmailSettingsOriginal + 2);
-            emailSettingsDlg1.SmtpPort = (int)(*(ushort *)((sbyte *)m_pEmailSettingsOriginal + 258));
+            emailSettingsDlg1.SmtpPort = *(ushort *)((sbyte *)m_pEmailSettingsOriginal + 258);
             emailSettingsDlg1.SendFrom = new String((sbyte *)m_pEmailSettingsOriginal + 516);
             emailSettingsDlg1.SendTo = new String((sbyte *)m_pEmailSettingsOriginal + 1028);
             emailSettingsDlg1.SendToCC = new String((sbyte *)m_pEmailSettingsOriginal + 1540);
-            emailSettingsDlg1.Resolution = (int)(*(short *)((sbyte *)m_pEmailSettingsOriginal + 2312));
-            emailSettingsDlg1.Compression = (int)(*(short *)((sbyte *)m_pEmailSettingsOriginal + 2314));
-            emailSettingsDlg1.IncludeScreenshot = (bool)(*(sbyte *)((sbyte *)m_pEmailSettingsOriginal + 2309) != 0);
-            emailSettingsDlg1.IncludeDetectionBoxes = (bool)(*(sbyte *)((sbyte *)m_pEmailSettingsOriginal + 2310) != 0);
-            emailSettingsDlg1.UseSSL = (bool)(*(sbyte *)((sbyte *)m_pEmailSettingsOriginal + 1796) != 0);
-			emailSettingsDlg1.UseAuthentication = (bool)(*(sbyte *)((sbyte *)m_pEmailSettingsOriginal + 2316) != 0);
+            emailSettingsDlg1.Resolution = *(short *)((sbyte *)m_pEmailSettingsOriginal + 2312);
+            emailSettingsDlg1.Compression = *(short *)((sbyte *)m_pEmailSettingsOriginal + 2314);
+            emailSettingsDlg1.IncludeScreenshot = *((sbyte *)m_pEmailSettingsOriginal + 2309) != 0;
+            emailSettingsDlg1.IncludeDetectionBoxes = *((sbyte *)m_pEmailSettingsOriginal + 2310) != 0;
+            emailSettingsDlg1.UseSSL = *((sbyte *)m_pEmailSettingsOriginal + 1796) != 0;
+			emailSettingsDlg1.UseAuthentication = *((sbyte *)m_pEmailSettingsOriginal + 2316) != 0;
 			emailSettingsDlg1.Username = new String((sbyte *)m_pEmailSettingsOriginal + 1797);
 			emailSettingsDlg1.Password = new String((sbyte *)m_pEmailSettingsOriginal + 2053);
 		}

@@ -18,20 +18,20 @@ namespace ValroZo
 
         private Container components;
         /// <summary>
-        /// If InitializeComponent throws, flag stays false and the half-built form is disposed
+        /// If InitializeComponent throws, bInitialized stays false and the half-built form is disposed
         /// before the exception leaves the constructor.
         /// </summary>
         public LoadingForm()
         {
-            bool flag = false;
+            bool bInitialized = false;
             try
             {
                 this.InitializeComponent();
-                flag = true;
+                bInitialized = true;
             }
             finally
             {
-                if (!flag)
+                if (!bInitialized)
                 {
                     base.Dispose(true);
                 }

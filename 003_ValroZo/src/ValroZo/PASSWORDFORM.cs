@@ -40,11 +40,11 @@ namespace ValroZo
         /// </summary>
         public unsafe void SetInstalledPath(sbyte* pPath)
         {
-            Module1.strcpy_s(this.m_pInstalledPath, (uint)260, pPath);
+            Module1.strcpy_s(this.m_pInstalledPath, 260u, pPath);
         }
         public unsafe void SetIniFile(sbyte* pFilename)
         {
-            Module1.strcpy_s(this.m_pIniFile, (uint)260, pFilename);
+            Module1.strcpy_s(this.m_pIniFile, 260u, pFilename);
         }
         public void SetDescription(string sDesc)
         {
@@ -55,7 +55,7 @@ namespace ValroZo
         /// </summary>
         public unsafe void SetOriginalConfig(sbyte* pOldPassword)
         {
-            Module1.strcpy_s(this.m_pOldPassword, (uint)256, pOldPassword);
+            Module1.strcpy_s(this.m_pOldPassword, 256u, pOldPassword);
         }
         /// <summary>
         /// nDim is the size of the caller's buffer. The new password and its terminator must fit in
@@ -147,32 +147,28 @@ namespace ValroZo
         /// </summary>
         protected unsafe void Cleanup()
         {
-            sbyte* ptr = this.m_pInstalledPath;
-            if (ptr != null)
+            sbyte* pInstalledPath = this.m_pInstalledPath;
+            if (pInstalledPath != null)
             {
-                sbyte* ptr2 = ptr;
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr2);
+                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pInstalledPath);
                 this.m_pInstalledPath = null;
             }
-            sbyte* ptr3 = this.m_pIniFile;
-            if (ptr3 != null)
+            sbyte* pIniFile = this.m_pIniFile;
+            if (pIniFile != null)
             {
-                sbyte* ptr4 = ptr3;
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr4);
+                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pIniFile);
                 this.m_pIniFile = null;
             }
-            sbyte* ptr5 = this.m_pOldPassword;
-            if (ptr5 != null)
+            sbyte* pOldPassword = this.m_pOldPassword;
+            if (pOldPassword != null)
             {
-                sbyte* ptr6 = ptr5;
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr6);
+                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pOldPassword);
                 this.m_pOldPassword = null;
             }
-            sbyte* ptr7 = this.m_pNewPassword;
-            if (ptr7 != null)
+            sbyte* pNewPassword = this.m_pNewPassword;
+            if (pNewPassword != null)
             {
-                sbyte* ptr8 = ptr7;
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr8);
+                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pNewPassword);
                 this.m_pNewPassword = null;
             }
         }

@@ -72,7 +72,7 @@ namespace ValroZo
 			// Set before InitializeComponent so it holds even if initialisation throws.
 			this.m_bAllowHiResAnalytic = true;
 
-			bool flag = false;
+			bool bInitialized = false;
 			
 			try
 			{
@@ -89,16 +89,16 @@ namespace ValroZo
 
 				this.m_nPatternNo = 0;
 
-				flag = true;
+				bInitialized = true;
 
 			}
 			finally
 
 			{
 
-				// If anything above threw, flag is still false and the base form is disposed
+				// If anything above threw, bInitialized is still false and the base form is disposed
 				// before the exception leaves the constructor.
-				if (flag == false)
+				if (bInitialized == false)
 
 				{
 
@@ -667,7 +667,7 @@ namespace ValroZo
 
 			LeaveCamera(true);
 
-			if((EErr) SaveConfigToServer() != EErr.N_NOERROR)
+			if(SaveConfigToServer() != EErr.N_NOERROR)
 
 				profileDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
 
@@ -819,11 +819,9 @@ namespace ValroZo
 		private unsafe void profileDlg1_ButtonResetPattern(object sender, EventArgs e)
 		{
 
-			bool t = true;
-
 			// Profiles are reset only when the user confirms. They are reset in m_pConfigTemp for
 			// the current camera, and the view returns to pattern 0.
-			if (profileDlg1.ShowMessageBox(m_sMsgResetProfiles1, m_sMsgResetProfiles2, 1) == t)
+			if (profileDlg1.ShowMessageBox(m_sMsgResetProfiles1, m_sMsgResetProfiles2, 1))
 
 			{
 

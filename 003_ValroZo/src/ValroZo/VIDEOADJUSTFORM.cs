@@ -101,7 +101,7 @@ namespace ValroZo
         /// </summary>
         public unsafe void SetInstalledPath(sbyte* pPath)
         {
-            Module1.strcpy_s(this.m_pInstalledPath, (uint)260, pPath);
+            Module1.strcpy_s(this.m_pInstalledPath, 260u, pPath);
         }
         public void SetGeneralForm(GeneralForm pGeneralForm)
         {
@@ -387,11 +387,11 @@ namespace ValroZo
         /// </summary>
         private void videoAdjustDlg1_PatternChanged(object sender, GarneNix.SimpleEventArgs e)
         {
-            int num = (int)e.nParam1;
-            if (this.m_nPatternNo != num)
+            int nPatternNo = (int)e.nParam1;
+            if (this.m_nPatternNo != nPatternNo)
             {
                 this.RefreshFromGUI();
-                this.m_nPatternNo = num;
+                this.m_nPatternNo = nPatternNo;
                 this.FillGUI();
             }
         }
