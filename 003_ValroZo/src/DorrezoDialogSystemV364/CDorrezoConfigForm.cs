@@ -616,7 +616,7 @@ namespace DorrezoDialogSystemV364
                     Activate();
                     TopMost = false;
 
-                    if (ShowMessageBox(m_sMsgConfigInUse1, m_sMsgConfigInUse2, 1) == true)
+                    if (ShowMessageBox(m_sMsgConfigInUse1, m_sMsgConfigInUse2, (int)MessageBoxType.MB_QUESTION) == true)
                     {
                         if (m_pLoadingForm != null)
                         {
@@ -767,7 +767,7 @@ namespace DorrezoDialogSystemV364
                     break;
             }
 
-            ShowMessageBox(sTitle, sDescription, 2);
+            ShowMessageBox(sTitle, sDescription, (int)MessageBoxType.MB_WARNING);
         }
 
         //=============================================================================

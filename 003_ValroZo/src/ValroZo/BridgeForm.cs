@@ -188,13 +188,13 @@ public partial class BridgeForm : CVstConfigCamForm
 
     protected override void OnConfigAccessLost()
     {
-        bridgeDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, 2);
+        bridgeDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
         ButtonCancelInternal();
     }
 
     protected override void OnConnectionLost()
     {
-        bridgeDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2);
+        bridgeDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
         ButtonCancelInternal();
     }
 
@@ -356,7 +356,7 @@ public partial class BridgeForm : CVstConfigCamForm
         LeaveCamera(bFillConfig: true);
         if (SaveConfigToServer() != 0)
         {
-            bridgeDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+            bridgeDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
         }
 
         Close();
@@ -464,7 +464,7 @@ public partial class BridgeForm : CVstConfigCamForm
         RefreshFromGUI();
         if (SaveConfigToServer() != 0)
         {
-            bridgeDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+            bridgeDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
             bridgeDlg1.PushTestButton(false);
         }
     }

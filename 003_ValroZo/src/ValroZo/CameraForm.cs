@@ -86,14 +86,14 @@ namespace ValroZo
         protected override void OnConfigAccessLost()
         {
             cameraDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2,
-                2L);
+                (long)MessageBoxType.MB_WARNING);
             ButtonCancelInternal();
         }
 
         protected override void OnConnectionLost()
         {
             cameraDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2,
-                2L);
+                (long)MessageBoxType.MB_WARNING);
             ButtonCancelInternal();
         }
 

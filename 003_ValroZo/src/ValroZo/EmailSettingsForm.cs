@@ -278,9 +278,9 @@ namespace ValroZo
             Module1.CopyStringAnsi(pBody, 1024, m_sTestBody);
 
             if (Module1.RequestTestEmail(m_pSystemConnection, &oSmtpSettings, pSubject, pBody, &nSmtpErrorCode) == EErr.VSTERR_NONE && nSmtpErrorCode == 0)
-                emailSettingsDlg1.ShowMessageBox(m_sMsgTestSucceed1, m_sMsgTestSucceed2, 3L);
+                emailSettingsDlg1.ShowMessageBox(m_sMsgTestSucceed1, m_sMsgTestSucceed2, (long)MessageBoxType.MB_INFORMATION);
             else
-                emailSettingsDlg1.ShowMessageBox(m_sMsgTestFailed1, m_sMsgTestFailed2 + " " + nSmtpErrorCode, 2L);
+                emailSettingsDlg1.ShowMessageBox(m_sMsgTestFailed1, m_sMsgTestFailed2 + " " + nSmtpErrorCode, (long)MessageBoxType.MB_WARNING);
         }
 
 		#region Windows Form Designer generated code

@@ -26,7 +26,7 @@ namespace ValroZo
         /// </summary>
         protected override void OnConfigAccessLost()
         {
-            generalDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, 2);
+            generalDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
             if (m_pVideoAdjustForm != null)
                 m_pVideoAdjustForm.OnConfigAccessLost();
             if (m_pSubForm != null)
@@ -36,7 +36,7 @@ namespace ValroZo
 
         protected override void OnConnectionLost()
         {
-            generalDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2);
+            generalDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
             if (m_pVideoAdjustForm != null)
                 m_pVideoAdjustForm.OnConnectionLost();
             if (m_pSubForm != null)
@@ -290,7 +290,7 @@ namespace ValroZo
                 return true;
             m_nCamNo = i - 1;
             generalDlg1.SelectCamera(m_nCamNo);
-            generalDlg1.ShowMessageBox(sTitle, sDesc, 2);
+            generalDlg1.ShowMessageBox(sTitle, sDesc, (long)MessageBoxType.MB_WARNING);
             return false;
         }
 
@@ -536,7 +536,7 @@ namespace ValroZo
             }
             // A failed save is reported, but the form closes anyway.
             if (SaveConfigToServer() != EErr.ERR_NONE)
-                generalDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+                generalDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
             Close();
         }
 

@@ -691,63 +691,63 @@ namespace ValroZo
                     // two-part message and keeps the dialog open.
                     if (patternDlg1.GetPatternCount() <= 0)
                     {
-                        patternDlg1.ShowMessageBox(m_sMsgEmptyProfile1, m_sMsgEmptyProfile2, 2);
+                        patternDlg1.ShowMessageBox(m_sMsgEmptyProfile1, m_sMsgEmptyProfile2, (long)MessageBoxType.MB_WARNING);
                         return false;
                     }
                     break;
             case PATTERN_TYPE_TOUR:
                     if (patternDlg1.GetPatternCount() <= 0)
                     {
-                        patternDlg1.ShowMessageBox(m_sMsgEmptyTour1, m_sMsgEmptyTour2, 2);
+                        patternDlg1.ShowMessageBox(m_sMsgEmptyTour1, m_sMsgEmptyTour2, (long)MessageBoxType.MB_WARNING);
                         return false;
                     }
                     break;
             case PATTERN_TYPE_ALARM:
                     if (patternDlg1.GetPatternCount() <= 0)
                     {
-                        patternDlg1.ShowMessageBox(m_sMsgEmptyAlarm1, m_sMsgEmptyAlarm2, 2);
+                        patternDlg1.ShowMessageBox(m_sMsgEmptyAlarm1, m_sMsgEmptyAlarm2, (long)MessageBoxType.MB_WARNING);
                         return false;
                     }
                     break;
             case PATTERN_TYPE_MASK:
                     if (patternDlg1.GetPatternCount() <= 0)
                     {
-                        patternDlg1.ShowMessageBox(m_sMsgEmptyMask1, m_sMsgEmptyMask2, 2);
+                        patternDlg1.ShowMessageBox(m_sMsgEmptyMask1, m_sMsgEmptyMask2, (long)MessageBoxType.MB_WARNING);
                         return false;
                     }
                     break;
             case PATTERN_TYPE_DETECTION:
                     if (patternDlg1.GetPatternCount() <= 0)
                     {
-                        patternDlg1.ShowMessageBox(m_sMsgEmptyDetection1, m_sMsgEmptyDetection2, 2);
+                        patternDlg1.ShowMessageBox(m_sMsgEmptyDetection1, m_sMsgEmptyDetection2, (long)MessageBoxType.MB_WARNING);
                         return false;
                     }
                     break;
             case PATTERN_TYPE_TRANSITION:
                     if (patternDlg1.GetPatternCount() <= 0)
                     {
-                        patternDlg1.ShowMessageBox(m_sMsgEmptyTransition1, m_sMsgEmptyTransition2, 2);
+                        patternDlg1.ShowMessageBox(m_sMsgEmptyTransition1, m_sMsgEmptyTransition2, (long)MessageBoxType.MB_WARNING);
                         return false;
                     }
                     break;
             case PATTERN_TYPE_VIDEO_ADJUST:
                     if (patternDlg1.GetPatternCount() <= 0)
                     {
-                        patternDlg1.ShowMessageBox(m_sMsgEmptyVideoAdjust1, m_sMsgEmptyVideoAdjust2, 2);
+                        patternDlg1.ShowMessageBox(m_sMsgEmptyVideoAdjust1, m_sMsgEmptyVideoAdjust2, (long)MessageBoxType.MB_WARNING);
                         return false;
                     }
                     break;
             case PATTERN_TYPE_MOTION:
                     if (patternDlg1.GetPatternCount() <= 0)
                     {
-                        patternDlg1.ShowMessageBox(m_sMsgEmptyMotion1, m_sMsgEmptyMotion2, 2);
+                        patternDlg1.ShowMessageBox(m_sMsgEmptyMotion1, m_sMsgEmptyMotion2, (long)MessageBoxType.MB_WARNING);
                         return false;
                     }
                     break;
             case PATTERN_TYPE_CAMERA:
                     if (patternDlg1.GetPatternCount() <= 0)
                     {
-                        patternDlg1.ShowMessageBox(m_sMsgEmptyCamera1, m_sMsgEmptyCamera2, 2);
+                        patternDlg1.ShowMessageBox(m_sMsgEmptyCamera1, m_sMsgEmptyCamera2, (long)MessageBoxType.MB_WARNING);
                         return false;
                     }
                     break;

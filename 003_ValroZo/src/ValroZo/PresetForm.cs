@@ -235,7 +235,7 @@ namespace ValroZo
 		protected override void OnConfigAccessLost()
 		{
 
-			presetDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, 2);
+			presetDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
 
 			ButtonCancelInternal();
 
@@ -244,7 +244,7 @@ namespace ValroZo
 		protected override void OnConnectionLost()
 		{
 
-			presetDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2);
+			presetDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
 
 			ButtonCancelInternal();
 
@@ -585,7 +585,7 @@ namespace ValroZo
 
 			if(SaveConfigToServer() != EErr.N_NOERROR)
 
-				presetDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+				presetDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
 
 			Close();
 

@@ -260,7 +260,7 @@ namespace ValroZo
 		protected override void OnConfigAccessLost()
 		{
 
-			profileDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, 2);
+			profileDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
 			
 			// Sub forms are closed before the cancel path stops the live viewer and closes this
 			// form.
@@ -277,7 +277,7 @@ namespace ValroZo
 		protected override void OnConnectionLost()
 		{
 
-			profileDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2);
+			profileDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
 
 			profileDlg1.CloseSubForms();
 
@@ -669,7 +669,7 @@ namespace ValroZo
 
 			if(SaveConfigToServer() != EErr.N_NOERROR)
 
-				profileDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+				profileDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
 
 			Close();
 
@@ -821,7 +821,7 @@ namespace ValroZo
 
 			// Profiles are reset only when the user confirms. They are reset in m_pConfigTemp for
 			// the current camera, and the view returns to pattern 0.
-			if (profileDlg1.ShowMessageBox(m_sMsgResetProfiles1, m_sMsgResetProfiles2, 1))
+			if (profileDlg1.ShowMessageBox(m_sMsgResetProfiles1, m_sMsgResetProfiles2, (long)MessageBoxType.MB_QUESTION))
 
 			{
 

@@ -248,13 +248,13 @@ namespace ValroZo
 
         protected override void OnConfigAccessLost()
         {
-            this.recordingDlg1.ShowMessageBox(this.m_sMsgAccessLost1, this.m_sMsgAccessLost2, 2L);
+            this.recordingDlg1.ShowMessageBox(this.m_sMsgAccessLost1, this.m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
             this.ButtonCancelInternal();
         }
 
         protected override void OnConnectionLost()
         {
-            this.recordingDlg1.ShowMessageBox(this.m_sMsgConnectionLost1, this.m_sMsgConnectionLost2, 2L);
+            this.recordingDlg1.ShowMessageBox(this.m_sMsgConnectionLost1, this.m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
             this.ButtonCancelInternal();
         }
 
@@ -485,7 +485,7 @@ namespace ValroZo
             {
                 if (this.SaveConfigToServer() != EErr.ERR_NONE)
                 {
-                    this.recordingDlg1.ShowMessageBox(this.m_sMsgSavingFailed1, this.m_sMsgSavingFailed2, 2L);
+                    this.recordingDlg1.ShowMessageBox(this.m_sMsgSavingFailed1, this.m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
                 }
                 this.Close();
             }

@@ -232,13 +232,13 @@ namespace ValroZo
 
 		protected override void OnConfigAccessLost()
 		{
-			this.scheduleDlg1.ShowMessageBox(this.m_sMsgAccessLost1, this.m_sMsgAccessLost2, 2L);
+			this.scheduleDlg1.ShowMessageBox(this.m_sMsgAccessLost1, this.m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
 			this.ButtonCancelInternal();
 		}
 
 		protected override void OnConnectionLost()
 		{
-			this.scheduleDlg1.ShowMessageBox(this.m_sMsgConnectionLost1, this.m_sMsgConnectionLost2, 2L);
+			this.scheduleDlg1.ShowMessageBox(this.m_sMsgConnectionLost1, this.m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
 			this.ButtonCancelInternal();
 		}
 
@@ -354,7 +354,7 @@ namespace ValroZo
 			// closes whether or not the save succeeds.
 			if (this.SaveConfigToServer() != EErr.ERR_NONE)
 			{
-				this.scheduleDlg1.ShowMessageBox(this.m_sMsgSavingFailed1, this.m_sMsgSavingFailed2, 2L);
+				this.scheduleDlg1.ShowMessageBox(this.m_sMsgSavingFailed1, this.m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
 			}
 			this.Close();
 		}

@@ -528,7 +528,7 @@ namespace ValroZo
 			// Order matters: warn the user, then notify or close child windows, then close this
 			// form. Child forms would otherwise stay open against a configuration this dialog no
 			// longer holds.
-			systemDlg1.ShowMessageBox (m_sMsgAccessLost1, m_sMsgAccessLost2, 2L);
+			systemDlg1.ShowMessageBox (m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
 			ActivationForm pActivationForm = m_pActivationForm;
 			if (pActivationForm != null)
 			{
@@ -551,7 +551,7 @@ namespace ValroZo
 		protected override void OnConnectionLost ()
 		{
 			// Same teardown order as on access loss, with the connection-lost message.
-			systemDlg1.ShowMessageBox (m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2L);
+			systemDlg1.ShowMessageBox (m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
 			ActivationForm pActivationForm = m_pActivationForm;
             if (pActivationForm != null)
 			{
@@ -704,7 +704,7 @@ namespace ValroZo
 			// We save the preferences.
 			if (SaveConfigToServer (m_bSaveNetworkSettings, m_pNetworkSettings) != EErr.ERR_VEC_OK)
 			{
-				systemDlg1.ShowMessageBox (m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2L);
+				systemDlg1.ShowMessageBox (m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
 			}
 
 			Close ();
@@ -849,7 +849,7 @@ namespace ValroZo
 			}
 			if (UserAccountForm.bIsReservedUsername (new string (m_pUserAccountTemp->szUserName)))
 			{
-				systemDlg1.ShowMessageBox (m_sMsgRemoveRefused1, m_sMsgRemoveRefused2, 2L);
+				systemDlg1.ShowMessageBox (m_sMsgRemoveRefused1, m_sMsgRemoveRefused2, (long)MessageBoxType.MB_WARNING);
 				return;
 			}
 			Module1.btl (m_pUserAccountList, nIndex);
@@ -906,11 +906,11 @@ namespace ValroZo
 			Module1.ConfigServerSystemSetCompressedFilename (m_pConfigTemp, pFileName);
 			if (Module1.ConfigServerSystemExport (m_pConfigTemp))
 			{
-				systemDlg1.ShowMessageBox (m_sMsgExportSucceed, m_sMsgExportSucceed2, 3L);
+				systemDlg1.ShowMessageBox (m_sMsgExportSucceed, m_sMsgExportSucceed2, (long)MessageBoxType.MB_INFORMATION);
 			}
 			else
 			{
-				systemDlg1.ShowMessageBox (m_sMsgExportFailed, m_sMsgExportFailed2, 2L);
+				systemDlg1.ShowMessageBox (m_sMsgExportFailed, m_sMsgExportFailed2, (long)MessageBoxType.MB_WARNING);
 			}
 		}
 
@@ -930,7 +930,7 @@ namespace ValroZo
 			Module1.ConfigServerSystemSetCompressedFilename (pConfigImport, pFileName);
 			if (!Module1.ConfigServerSystemLoadFromCompressedFile (pConfigImport))
 			{
-				systemDlg1.ShowMessageBox (m_sMsgImportFailed, m_sMsgImportFailed2, 2L);
+				systemDlg1.ShowMessageBox (m_sMsgImportFailed, m_sMsgImportFailed2, (long)MessageBoxType.MB_WARNING);
 			}
 			else
 			{
@@ -951,7 +951,7 @@ namespace ValroZo
 				if (!ShowPasswordForm (m_sMsgImportPassword, m_pUserAccountTemp->szPassword, m_pUserAccountTemp->szPassword) ||
 				    !Module1.ConfigServerSystem_CopyConfigTo (pConfigImport, m_pConfigTemp, false))
 				{
-					systemDlg1.ShowMessageBox (m_sMsgImportFailed, m_sMsgImportFailed3, 2L);
+					systemDlg1.ShowMessageBox (m_sMsgImportFailed, m_sMsgImportFailed3, (long)MessageBoxType.MB_WARNING);
 				}
 				else
 				{
@@ -963,7 +963,7 @@ namespace ValroZo
 					{
 						Module1.btk (m_pUserAccountList, nAdmin, &oAdmin);
 					}
-					systemDlg1.ShowMessageBox (m_sMsgImportSucceed, m_sMsgImportSucceed2, 3L);
+					systemDlg1.ShowMessageBox (m_sMsgImportSucceed, m_sMsgImportSucceed2, (long)MessageBoxType.MB_INFORMATION);
 				}
 			}
 			Module1.ConfigServerSystemClear (pConfigImport);

@@ -80,7 +80,7 @@ namespace ValroZo
 
 		protected override void OnConfigAccessLost()
 		{
-			this.tourDlg1.ShowMessageBox(this.m_sMsgAccessLost1, this.m_sMsgAccessLost2, 2L);
+			this.tourDlg1.ShowMessageBox(this.m_sMsgAccessLost1, this.m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
 			// The sub form is closed before this form is cancelled.
 			Form pSubForm = this.m_pSubForm;
 			if (pSubForm != null)
@@ -92,7 +92,7 @@ namespace ValroZo
 
 		protected override void OnConnectionLost()
 		{
-			this.tourDlg1.ShowMessageBox(this.m_sMsgConnectionLost1, this.m_sMsgConnectionLost2, 2L);
+			this.tourDlg1.ShowMessageBox(this.m_sMsgConnectionLost1, this.m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
 			
 			Form pSubForm = this.m_pSubForm;
 			if (pSubForm != null)
@@ -338,7 +338,7 @@ namespace ValroZo
 			this.LeaveCamera(true);
 			if (this.SaveConfigToServer() != 0)
 			{
-				this.tourDlg1.ShowMessageBox(this.m_sMsgSavingFailed1, this.m_sMsgSavingFailed2, 2L);
+				this.tourDlg1.ShowMessageBox(this.m_sMsgSavingFailed1, this.m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
 			}
 			// The form closes even when saving fails, after the message is shown.
 			base.Close();

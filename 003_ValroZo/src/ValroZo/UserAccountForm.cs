@@ -281,12 +281,12 @@ namespace ValroZo
 
 			if (sUsername == "")
 			{
-				userAccountDlg1.ShowMessageBox (m_sMsgUsernameEmpty1, m_sMsgUsernameEmpty2, 2L);
+				userAccountDlg1.ShowMessageBox (m_sMsgUsernameEmpty1, m_sMsgUsernameEmpty2, (long)MessageBoxType.MB_WARNING);
 				return false;
 			}
 			if (userAccountDlg1.Password != userAccountDlg1.PasswordConfirm)
 			{
-				userAccountDlg1.ShowMessageBox (m_sMsgPasswordMismatch1, m_sMsgPasswordMismatch2, 2L);
+				userAccountDlg1.ShowMessageBox (m_sMsgPasswordMismatch1, m_sMsgPasswordMismatch2, (long)MessageBoxType.MB_WARNING);
 				return false;
 			}
 			if (string.Compare (sUsername, new string (m_pUserAccountOriginal->szUserName), true) == 0)
@@ -295,7 +295,7 @@ namespace ValroZo
 			}
 			if (bIsReservedUsername (sUsername))
 			{
-				userAccountDlg1.ShowMessageBox (m_sMsgUsernameReserved1, m_sMsgUsernameReserved2, 2L);
+				userAccountDlg1.ShowMessageBox (m_sMsgUsernameReserved1, m_sMsgUsernameReserved2, (long)MessageBoxType.MB_WARNING);
 				return false;
 			}
 			for (i = 0; i < Module1.bsv (m_pUserList); i++)
@@ -303,7 +303,7 @@ namespace ValroZo
 				Module1.bsw (m_pUserList, i, &oUserAccount);
 				if (string.Compare (sUsername, new string (oUserAccount.szUserName), true) == 0)
 				{
-					userAccountDlg1.ShowMessageBox (m_sMsgUsernameExist1, m_sMsgUsernameExist2, 2L);
+					userAccountDlg1.ShowMessageBox (m_sMsgUsernameExist1, m_sMsgUsernameExist2, (long)MessageBoxType.MB_WARNING);
 					return false;
 				}
 			}

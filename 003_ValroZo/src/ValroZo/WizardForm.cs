@@ -335,7 +335,7 @@ namespace ValroZo
 
 			if (SaveConfigToServer() != EErr.VSTERR_NONE)
 			{
-				ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+				ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (int)MessageBoxType.MB_WARNING);
 			}
 			Close();
 		}

@@ -144,14 +144,14 @@ public partial class ZoneForm : CDorrezoConfigCamForm
     protected override void OnConfigAccessLost()
     {
         // On lost access, the sub-form is closed and the dialog cancels, so nothing is saved.
-        zoneDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, 2);
+        zoneDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
         m_pSubForm?.Close();
         ButtonCancelInternal();
     }
 
     protected override void OnConnectionLost()
     {
-        zoneDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2);
+        zoneDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
         m_pSubForm?.Close();
         ButtonCancelInternal();
     }
@@ -293,7 +293,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         LeaveCamera(bFillConfig: true);
         if (SaveConfigToServer() != 0)
         {
-            zoneDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+            zoneDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
         }
 
         Close();
