@@ -198,9 +198,8 @@ namespace ValroZo
 
             SetCameraTypes();
 
-            int nlCamNo = Module1.FindCamera4(m_pUserPermissionManager, m_nCamNo);
-            m_nCamNo = nlCamNo;
-            alarmDlg1.SelectCamera(nlCamNo);
+            m_nCamNo = Module1.FindCamera4(m_pUserPermissionManager, m_nCamNo);
+            alarmDlg1.SelectCamera(m_nCamNo);
             int nLastUnlockedCamera = 0;
             for (ii = 0; ii < m_nCamCount; ++ii)
             {

@@ -536,10 +536,10 @@ namespace ValroZo
 		private void DisposeManaged()
 		{
             Cleanup();
-			IContainer obj = this.components;
-			if (obj != null)
+			IContainer container = this.components;
+			if (container != null)
 			{
-				obj.Dispose();
+				container.Dispose();
 			}
 		}
 

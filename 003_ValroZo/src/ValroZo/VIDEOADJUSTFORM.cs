@@ -185,10 +185,10 @@ namespace ValroZo
         private void ReleaseManaged()
         {
             this.Cleanup();
-            IContainer iContainer = this.components;
-            if (iContainer != null)
+            IContainer container = this.components;
+            if (container != null)
             {
-                iContainer.Dispose();
+                container.Dispose();
             }
         }
         private void ReleaseUnmanaged()
