@@ -198,9 +198,8 @@ namespace ValroZo
 
             SetCameraTypes();
 
-            int nlCamNo = Module1.FindCamera4(m_pUserPermissionManager, m_nCamNo);
-            m_nCamNo = nlCamNo;
-            alarmDlg1.SelectCamera(nlCamNo);
+            m_nCamNo = Module1.FindCamera4(m_pUserPermissionManager, m_nCamNo);
+            alarmDlg1.SelectCamera(m_nCamNo);
             int nLastUnlockedCamera = 0;
             for (ii = 0; ii < m_nCamCount; ++ii)
             {
@@ -214,14 +213,13 @@ namespace ValroZo
 
         private unsafe void LoadOemSkin()
         {
-            string sFormTitle = null;
-            string sCaptionFile = new string((sbyte*)m_pInstalledPath) + "\\" + "Captions";
-            sFormTitle = null;
+            string sTitle = null;
+            string sCaptionFolder = new string(m_pInstalledPath) + "\\" + "Captions";
 
-            Module1.agv(ref sFormTitle, "LABELS", "LB_WINDOW_TITLE", "Alarm Configuration", sCaptionFile, "Alarm.ini");
-            this.Text = sFormTitle;
+            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Alarm Configuration", sCaptionFolder, "Alarm.ini");
+            this.Text = sTitle;
 
-            alarmDlg1.LoadOemSkin(new string((sbyte*)m_pInstalledPath));
+            alarmDlg1.LoadOemSkin(new string(m_pInstalledPath));
         }
 
         /// <summary>

@@ -188,13 +188,13 @@ public partial class BridgeForm : CVstConfigCamForm
 
     protected override void OnConfigAccessLost()
     {
-        bridgeDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, 2);
+        bridgeDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
         ButtonCancelInternal();
     }
 
     protected override void OnConnectionLost()
     {
-        bridgeDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2);
+        bridgeDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
         ButtonCancelInternal();
     }
 
@@ -323,7 +323,7 @@ public partial class BridgeForm : CVstConfigCamForm
         bridgeDlg1.Visible = false;
         bridgeDlg1.Size = DialogSize();
         ClientSize = bridgeDlg1.Size;
-        string sTitle = null!;
+        string sTitle = null;
         agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Bridge Configuration", new string(m_pInstalledPath) + "\\Captions", "Bridge.ini");
         Text = sTitle;
         bridgeDlg1.LoadOemSkin(new string(m_pInstalledPath));
@@ -356,7 +356,7 @@ public partial class BridgeForm : CVstConfigCamForm
         LeaveCamera(bFillConfig: true);
         if (SaveConfigToServer() != 0)
         {
-            bridgeDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+            bridgeDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
         }
 
         Close();
@@ -464,7 +464,7 @@ public partial class BridgeForm : CVstConfigCamForm
         RefreshFromGUI();
         if (SaveConfigToServer() != 0)
         {
-            bridgeDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+            bridgeDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
             bridgeDlg1.PushTestButton(false);
         }
     }

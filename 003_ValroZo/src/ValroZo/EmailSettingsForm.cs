@@ -136,19 +136,18 @@ namespace ValroZo
 
 		unsafe protected void LoadOemSkin()
         {
-			string sFilePath = null;
+			string sTitle = null;
 
-            string sInstalledPath = new String(m_pInstalledPath) + @"\Captions";
+            string sCaptionFolder = new String(m_pInstalledPath) + @"\Captions";
 
-            sFilePath = null;
-            Module1.agv(ref sFilePath, "LABELS", "LB_WINDOW_TITLE", "Email Settings", sInstalledPath, "EmailSettings.ini");
-			Text = sFilePath;
-            Module1.agv(ref m_sTestSubject, "MESSAGES", "MSG_TEST_SUBJECT", "Test E-mail", sInstalledPath, "EmailSettings.ini");
-            Module1.agv(ref m_sTestBody, "MESSAGES", "MSG_TEST_BODY", "This is a test e-mail sent by the video server.", sInstalledPath, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestSucceed1, "MESSAGES", "MSG_TEST_SUCCEED1", "Test E-mail Sent", sInstalledPath, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestSucceed2, "MESSAGES", "MSG_TEST_SUCCEED2", "The server sent the test e-mail.", sInstalledPath, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestFailed1, "MESSAGES", "MSG_TEST_FAILED1", "Test E-mail Failed", sInstalledPath, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestFailed2, "MESSAGES", "MSG_TEST_FAILED2", "The server could not send the test e-mail. SMTP error:", sInstalledPath, "EmailSettings.ini");
+            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Email Settings", sCaptionFolder, "EmailSettings.ini");
+			Text = sTitle;
+            Module1.agv(ref m_sTestSubject, "MESSAGES", "MSG_TEST_SUBJECT", "Test E-mail", sCaptionFolder, "EmailSettings.ini");
+            Module1.agv(ref m_sTestBody, "MESSAGES", "MSG_TEST_BODY", "This is a test e-mail sent by the video server.", sCaptionFolder, "EmailSettings.ini");
+            Module1.agv(ref m_sMsgTestSucceed1, "MESSAGES", "MSG_TEST_SUCCEED1", "Test E-mail Sent", sCaptionFolder, "EmailSettings.ini");
+            Module1.agv(ref m_sMsgTestSucceed2, "MESSAGES", "MSG_TEST_SUCCEED2", "The server sent the test e-mail.", sCaptionFolder, "EmailSettings.ini");
+            Module1.agv(ref m_sMsgTestFailed1, "MESSAGES", "MSG_TEST_FAILED1", "Test E-mail Failed", sCaptionFolder, "EmailSettings.ini");
+            Module1.agv(ref m_sMsgTestFailed2, "MESSAGES", "MSG_TEST_FAILED2", "The server could not send the test e-mail. SMTP error:", sCaptionFolder, "EmailSettings.ini");
 
             emailSettingsDlg1.LoadOemSkin(new String(m_pInstalledPath));
         }
@@ -159,15 +158,15 @@ namespace ValroZo
             *(sbyte *)m_pEmailSettingsTemp = emailSettingsDlg1.EnableEmailNotifications ? (sbyte)1 : (sbyte)0;
             Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 2, 256, emailSettingsDlg1.SmtpServer);
             // Stored in 16 bits; FillGUI reads them back unsigned.
-            short dNewVal = (short)emailSettingsDlg1.SmtpPort;
-            *(short *)((sbyte *)m_pEmailSettingsTemp + 258) = dNewVal;
+            short nValue = (short)emailSettingsDlg1.SmtpPort;
+            *(short *)((sbyte *)m_pEmailSettingsTemp + 258) = nValue;
             Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 1028, 256, emailSettingsDlg1.SendTo);
             Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 1540, 256, emailSettingsDlg1.SendToCC);
             Module1.CopyStringAnsi((sbyte *)m_pEmailSettingsTemp + 516, 256, emailSettingsDlg1.SendFrom);
-            dNewVal = (short)emailSettingsDlg1.Resolution;
-            *(short *)((sbyte *)m_pEmailSettingsTemp + 2312) = dNewVal;
-            dNewVal = (short)emailSettingsDlg1.Compression;
-            *(short *)((sbyte *)m_pEmailSettingsTemp + 2314) = dNewVal;
+            nValue = (short)emailSettingsDlg1.Resolution;
+            *(short *)((sbyte *)m_pEmailSettingsTemp + 2312) = nValue;
+            nValue = (short)emailSettingsDlg1.Compression;
+            *(short *)((sbyte *)m_pEmailSettingsTemp + 2314) = nValue;
             *(bool *)((sbyte *)m_pEmailSettingsTemp + 2309) = emailSettingsDlg1.IncludeScreenshot;
             *(bool *)((sbyte *)m_pEmailSettingsTemp + 2310) = emailSettingsDlg1.IncludeDetectionBoxes;
             *(bool *)((sbyte *)m_pEmailSettingsTemp + 1796) = emailSettingsDlg1.UseSSL;
@@ -184,18 +183,18 @@ namespace ValroZo
 		{
             // Only a byte equal to 1 enables notifications; the other flags treat any nonzero byte
             // as true.
-            emailSettingsDlg1.EnableEmailNotifications = (bool)(*(sbyte *)m_pEmailSettingsOriginal == 1);
+            emailSettingsDlg1.EnableEmailNotifications = *(sbyte *)m_pEmailSettingsOriginal == 1;
             emailSettingsDlg1.SmtpServer = new String((sbyte *)m_pEmailSettingsOriginal + 2);
-            emailSettingsDlg1.SmtpPort = (int)(*(ushort *)((sbyte *)m_pEmailSettingsOriginal + 258));
+            emailSettingsDlg1.SmtpPort = *(ushort *)((sbyte *)m_pEmailSettingsOriginal + 258);
             emailSettingsDlg1.SendFrom = new String((sbyte *)m_pEmailSettingsOriginal + 516);
             emailSettingsDlg1.SendTo = new String((sbyte *)m_pEmailSettingsOriginal + 1028);
             emailSettingsDlg1.SendToCC = new String((sbyte *)m_pEmailSettingsOriginal + 1540);
-            emailSettingsDlg1.Resolution = (int)(*(short *)((sbyte *)m_pEmailSettingsOriginal + 2312));
-            emailSettingsDlg1.Compression = (int)(*(short *)((sbyte *)m_pEmailSettingsOriginal + 2314));
-            emailSettingsDlg1.IncludeScreenshot = (bool)(*(sbyte *)((sbyte *)m_pEmailSettingsOriginal + 2309) != 0);
-            emailSettingsDlg1.IncludeDetectionBoxes = (bool)(*(sbyte *)((sbyte *)m_pEmailSettingsOriginal + 2310) != 0);
-            emailSettingsDlg1.UseSSL = (bool)(*(sbyte *)((sbyte *)m_pEmailSettingsOriginal + 1796) != 0);
-			emailSettingsDlg1.UseAuthentication = (bool)(*(sbyte *)((sbyte *)m_pEmailSettingsOriginal + 2316) != 0);
+            emailSettingsDlg1.Resolution = *(short *)((sbyte *)m_pEmailSettingsOriginal + 2312);
+            emailSettingsDlg1.Compression = *(short *)((sbyte *)m_pEmailSettingsOriginal + 2314);
+            emailSettingsDlg1.IncludeScreenshot = *((sbyte *)m_pEmailSettingsOriginal + 2309) != 0;
+            emailSettingsDlg1.IncludeDetectionBoxes = *((sbyte *)m_pEmailSettingsOriginal + 2310) != 0;
+            emailSettingsDlg1.UseSSL = *((sbyte *)m_pEmailSettingsOriginal + 1796) != 0;
+			emailSettingsDlg1.UseAuthentication = *((sbyte *)m_pEmailSettingsOriginal + 2316) != 0;
 			emailSettingsDlg1.Username = new String((sbyte *)m_pEmailSettingsOriginal + 1797);
 			emailSettingsDlg1.Password = new String((sbyte *)m_pEmailSettingsOriginal + 2053);
 		}
@@ -279,9 +278,9 @@ namespace ValroZo
             Module1.CopyStringAnsi(pBody, 1024, m_sTestBody);
 
             if (Module1.RequestTestEmail(m_pSystemConnection, &oSmtpSettings, pSubject, pBody, &nSmtpErrorCode) == EErr.VSTERR_NONE && nSmtpErrorCode == 0)
-                emailSettingsDlg1.ShowMessageBox(m_sMsgTestSucceed1, m_sMsgTestSucceed2, 3L);
+                emailSettingsDlg1.ShowMessageBox(m_sMsgTestSucceed1, m_sMsgTestSucceed2, (long)MessageBoxType.MB_INFORMATION);
             else
-                emailSettingsDlg1.ShowMessageBox(m_sMsgTestFailed1, m_sMsgTestFailed2 + " " + nSmtpErrorCode, 2L);
+                emailSettingsDlg1.ShowMessageBox(m_sMsgTestFailed1, m_sMsgTestFailed2 + " " + nSmtpErrorCode, (long)MessageBoxType.MB_WARNING);
         }
 
 		#region Windows Form Designer generated code

@@ -26,7 +26,7 @@ namespace ValroZo
         /// </summary>
         protected override void OnConfigAccessLost()
         {
-            generalDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, 2);
+            generalDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
             if (m_pVideoAdjustForm != null)
                 m_pVideoAdjustForm.OnConfigAccessLost();
             if (m_pSubForm != null)
@@ -36,7 +36,7 @@ namespace ValroZo
 
         protected override void OnConnectionLost()
         {
-            generalDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2);
+            generalDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
             if (m_pVideoAdjustForm != null)
                 m_pVideoAdjustForm.OnConnectionLost();
             if (m_pSubForm != null)
@@ -77,10 +77,10 @@ namespace ValroZo
         private void LoadOemSkin()
         {
             string sFolder = new string(m_pInstalledPath) + "\\Captions";
-            string s = null;
+            string sTitle = null;
 
-            Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "General Settings", sFolder, "General.ini");
-            Text = s;
+            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "General Settings", sFolder, "General.ini");
+            Text = sTitle;
             Module1.agv(ref m_sMsgInvalidSource1, "MESSAGES", "MSG_INVALID_SOURCE1", "Invalid Video Source", sFolder, "General.ini");
             Module1.agv(ref m_sMsgInvalidSource2, "MESSAGES", "MSG_INVALID_SOURCE2", "The camera needs a video source: an analog input or a network address.", sFolder, "General.ini");
             Module1.agv(ref m_sMsgSameSource1, "MESSAGES", "MSG_SAME_SOURCE1", "Video Source in Use", sFolder, "General.ini");
@@ -290,7 +290,7 @@ namespace ValroZo
                 return true;
             m_nCamNo = i - 1;
             generalDlg1.SelectCamera(m_nCamNo);
-            generalDlg1.ShowMessageBox(sTitle, sDesc, 2);
+            generalDlg1.ShowMessageBox(sTitle, sDesc, (long)MessageBoxType.MB_WARNING);
             return false;
         }
 
@@ -462,7 +462,7 @@ namespace ValroZo
             m_nCamNo = Module1.FindAllowedCamera(m_pUserPermissionManager, m_nCamNo);
             generalDlg1.SelectCamera(m_nCamNo);
             for (i = 0; i < nCount; i++)
-                generalDlg1.LockCamera(i, !(Module1.IsCameraAllowed(m_pUserPermissionManager, i)) == true);
+                generalDlg1.LockCamera(i, !Module1.IsCameraAllowed(m_pUserPermissionManager, i));
         }
 
         /// <summary>
@@ -472,7 +472,6 @@ namespace ValroZo
         internal static void FillVideoFormats(DialogInterface.ICameraSettingsDlg pDlg, string sLabelMjpeg)
         {
             int i;
-            string t;
 
             pDlg.ClearStreamProfileList();
             pDlg.AddStreamProfile(12, sLabelMjpeg);
@@ -482,8 +481,7 @@ namespace ValroZo
             // OnStreamProfilesReceived fills in.
             for (i = 1; i <= 16; i++)
             {
-                t = "#" + i.ToString("d2");
-                pDlg.AddStreamProfile(23, t);
+                pDlg.AddStreamProfile(23, "#" + i.ToString("d2"));
             }
 
             pDlg.SetProtocolSupportStreamID(23, false);
@@ -538,7 +536,7 @@ namespace ValroZo
             }
             // A failed save is reported, but the form closes anyway.
             if (SaveConfigToServer() != EErr.ERR_NONE)
-                generalDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+                generalDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
             Close();
         }
 

@@ -235,7 +235,7 @@ namespace ValroZo
 		protected override void OnConfigAccessLost()
 		{
 
-			presetDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, 2);
+			presetDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
 
 			ButtonCancelInternal();
 
@@ -244,7 +244,7 @@ namespace ValroZo
 		protected override void OnConnectionLost()
 		{
 
-			presetDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2);
+			presetDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
 
 			ButtonCancelInternal();
 
@@ -512,15 +512,15 @@ namespace ValroZo
 		private unsafe void LoadOemSkin()
 		{
 
-			string str = null;
+			string sTitle = null;
 
 			// Captions are read from the Captions folder under the install path. The title falls
 			// back to "Preset Configuration".
-			string pDirPath = new string(m_pInstalledPath) + "\\Captions";
+			string sCaptionFolder = new string(m_pInstalledPath) + "\\Captions";
 
-			Module1.agv(ref str, "LABELS", "LB_WINDOW_TITLE", "Preset Configuration", pDirPath, "Preset.ini");
+			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Preset Configuration", sCaptionFolder, "Preset.ini");
 			
-			this.Text = str;
+			this.Text = sTitle;
 
 			this.presetDlg1.LoadOemSkin(new string(m_pInstalledPath));
 		}
@@ -583,9 +583,9 @@ namespace ValroZo
 			// save fails.
 			LeaveCamera(true);
 
-			if((EErr) SaveConfigToServer() != EErr.N_NOERROR)
+			if(SaveConfigToServer() != EErr.N_NOERROR)
 
-				presetDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+				presetDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
 
 			Close();
 
@@ -651,7 +651,7 @@ namespace ValroZo
 		private unsafe void presetDlg1_PtzStart(object sender, SimpleEventArgs e)
 		{
 
-			Module1.ManualPtzStart(m_pLiveViewer,(byte) ((EMotionTypePtzSdk) ((int) e.nParam1)));
+			Module1.ManualPtzStart(m_pLiveViewer,(byte) e.nParam1);
 			
 		}
 		
@@ -666,14 +666,14 @@ namespace ValroZo
 		{
 
 			// The flags send pan and tilt only. The zoom handler below sends zoom only.
-			Module1.PtzAbsoluteMove(m_pLiveViewer,(int) e.nParam1,(int) e.nParam2, (int) 0.0, true, true, false);
+			Module1.PtzAbsoluteMove(m_pLiveViewer,(int) e.nParam1,(int) e.nParam2, 0f, true, true, false);
 
 		}
 		
 		private unsafe void presetDlg1_ZoomSliderChanged(object sender, SimpleEventArgs e)
 		{
 
-			Module1.PtzAbsoluteMove(m_pLiveViewer, (float) 0.0, (float) 0.0, (int) e.nParam1, false, false, true);
+			Module1.PtzAbsoluteMove(m_pLiveViewer, 0f, 0f, (int) e.nParam1, false, false, true);
 
 		}
 

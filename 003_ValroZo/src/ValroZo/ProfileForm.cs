@@ -72,7 +72,7 @@ namespace ValroZo
 			// Set before InitializeComponent so it holds even if initialisation throws.
 			this.m_bAllowHiResAnalytic = true;
 
-			bool flag = false;
+			bool bInitialized = false;
 			
 			try
 			{
@@ -89,16 +89,16 @@ namespace ValroZo
 
 				this.m_nPatternNo = 0;
 
-				flag = true;
+				bInitialized = true;
 
 			}
 			finally
 
 			{
 
-				// If anything above threw, flag is still false and the base form is disposed
+				// If anything above threw, bInitialized is still false and the base form is disposed
 				// before the exception leaves the constructor.
-				if (flag == false)
+				if (bInitialized == false)
 
 				{
 
@@ -260,7 +260,7 @@ namespace ValroZo
 		protected override void OnConfigAccessLost()
 		{
 
-			profileDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, 2);
+			profileDlg1.ShowMessageBox(m_sMsgAccessLost1, m_sMsgAccessLost2, (long)MessageBoxType.MB_WARNING);
 			
 			// Sub forms are closed before the cancel path stops the live viewer and closes this
 			// form.
@@ -277,7 +277,7 @@ namespace ValroZo
 		protected override void OnConnectionLost()
 		{
 
-			profileDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, 2);
+			profileDlg1.ShowMessageBox(m_sMsgConnectionLost1, m_sMsgConnectionLost2, (long)MessageBoxType.MB_WARNING);
 
 			profileDlg1.CloseSubForms();
 
@@ -383,27 +383,27 @@ namespace ValroZo
 		private unsafe void LoadOemSkin()
 		{
 
-			string str = null;
+			string sTitle = null;
 
-			string pDirPath = new string(m_pInstalledPath) + "\\Captions";
+			string sCaptionFolder = new string(m_pInstalledPath) + "\\Captions";
 
-			Module1.agv(ref str, "LABELS", "LB_WINDOW_TITLE", "Profile Configuration", pDirPath, "Profile.ini");
+			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Profile Configuration", sCaptionFolder, "Profile.ini");
 
-			this.Text = str;
+			this.Text = sTitle;
 
-			Module1.agv(ref m_sLabelNoHome, "LABELS", "LB_NO_HOME", "No home position", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoTour, "LABELS", "LB_NO_TOUR", "No tour", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoMask, "LABELS", "LB_NO_MASK", "No masking", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoAlarm, "LABELS", "LB_NO_ALARM", "No alarm", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoDetection, "LABELS", "LB_NO_DETECTION", "No detection", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoTransition, "LABELS", "LB_NO_TRANSITION", "No transition", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoMotion, "LABELS", "LB_NO_MOTION", "No motion", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoVideoAdjust, "LABELS", "LB_NO_VIDEO_ADJUST", "No video adjustment", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelSelectProfile, "LABELS", "LB_SELECT_PROFILE", "Select a profile", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelCurrentProfile, "LABELS", "LB_CURRENT_PROFILE", "Current profile", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelCurrentProfileSpecialDay, "LABELS", "LB_CURRENT_PROFILE_SPECIAL_DAY", "Current profile (special day)", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sMsgResetProfiles1, "MESSAGES", "MSG_RESET_PROFILES1", "Reset Profiles", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sMsgResetProfiles2, "MESSAGES", "MSG_RESET_PROFILES2", "All the profiles of this camera will be replaced by one default profile. Do you want to continue?", pDirPath, "Profile.ini");
+			Module1.agv(ref m_sLabelNoHome, "LABELS", "LB_NO_HOME", "No home position", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sLabelNoTour, "LABELS", "LB_NO_TOUR", "No tour", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sLabelNoMask, "LABELS", "LB_NO_MASK", "No masking", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sLabelNoAlarm, "LABELS", "LB_NO_ALARM", "No alarm", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sLabelNoDetection, "LABELS", "LB_NO_DETECTION", "No detection", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sLabelNoTransition, "LABELS", "LB_NO_TRANSITION", "No transition", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sLabelNoMotion, "LABELS", "LB_NO_MOTION", "No motion", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sLabelNoVideoAdjust, "LABELS", "LB_NO_VIDEO_ADJUST", "No video adjustment", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sLabelSelectProfile, "LABELS", "LB_SELECT_PROFILE", "Select a profile", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sLabelCurrentProfile, "LABELS", "LB_CURRENT_PROFILE", "Current profile", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sLabelCurrentProfileSpecialDay, "LABELS", "LB_CURRENT_PROFILE_SPECIAL_DAY", "Current profile (special day)", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sMsgResetProfiles1, "MESSAGES", "MSG_RESET_PROFILES1", "Reset Profiles", sCaptionFolder, "Profile.ini");
+			Module1.agv(ref m_sMsgResetProfiles2, "MESSAGES", "MSG_RESET_PROFILES2", "All the profiles of this camera will be replaced by one default profile. Do you want to continue?", sCaptionFolder, "Profile.ini");
 
 			this.profileDlg1.LoadOemSkin(new string(m_pInstalledPath));
 
@@ -667,9 +667,9 @@ namespace ValroZo
 
 			LeaveCamera(true);
 
-			if((EErr) SaveConfigToServer() != EErr.N_NOERROR)
+			if(SaveConfigToServer() != EErr.N_NOERROR)
 
-				profileDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, 2);
+				profileDlg1.ShowMessageBox(m_sMsgSavingFailed1, m_sMsgSavingFailed2, (long)MessageBoxType.MB_WARNING);
 
 			Close();
 
@@ -819,11 +819,9 @@ namespace ValroZo
 		private unsafe void profileDlg1_ButtonResetPattern(object sender, EventArgs e)
 		{
 
-			bool t = true;
-
 			// Profiles are reset only when the user confirms. They are reset in m_pConfigTemp for
 			// the current camera, and the view returns to pattern 0.
-			if (profileDlg1.ShowMessageBox(m_sMsgResetProfiles1, m_sMsgResetProfiles2, 1) == t)
+			if (profileDlg1.ShowMessageBox(m_sMsgResetProfiles1, m_sMsgResetProfiles2, (long)MessageBoxType.MB_QUESTION))
 
 			{
 

@@ -101,7 +101,7 @@ namespace ValroZo
         /// </summary>
         public unsafe void SetInstalledPath(sbyte* pPath)
         {
-            Module1.strcpy_s(this.m_pInstalledPath, (uint)260, pPath);
+            Module1.strcpy_s(this.m_pInstalledPath, 260u, pPath);
         }
         public void SetGeneralForm(GeneralForm pGeneralForm)
         {
@@ -185,10 +185,10 @@ namespace ValroZo
         private void ReleaseManaged()
         {
             this.Cleanup();
-            IContainer iContainer = this.components;
-            if (iContainer != null)
+            IContainer container = this.components;
+            if (container != null)
             {
-                iContainer.Dispose();
+                container.Dispose();
             }
         }
         private void ReleaseUnmanaged()
@@ -241,13 +241,12 @@ namespace ValroZo
         }
         protected unsafe void LoadOemSkin()
         {
-            string s = null;
+            string sTitle = null;
             string sFolderName = new string(this.m_pInstalledPath) + "\\Captions";
-            s = null;
             // The title is read from Captions\VideoAdjust.ini, key LB_WINDOW_TITLE under LABELS,
             // with "Video Adjustment" as the default text.
-            Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "Video Adjustment", sFolderName, "VideoAdjust.ini");
-            this.Text = s;
+            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Video Adjustment", sFolderName, "VideoAdjust.ini");
+            this.Text = sTitle;
             this.videoAdjustDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
         }
         /// <summary>
@@ -388,11 +387,11 @@ namespace ValroZo
         /// </summary>
         private void videoAdjustDlg1_PatternChanged(object sender, GarneNix.SimpleEventArgs e)
         {
-            int num = (int)e.nParam1;
-            if (this.m_nPatternNo != num)
+            int nPatternNo = (int)e.nParam1;
+            if (this.m_nPatternNo != nPatternNo)
             {
                 this.RefreshFromGUI();
-                this.m_nPatternNo = num;
+                this.m_nPatternNo = nPatternNo;
                 this.FillGUI();
             }
         }
