@@ -221,13 +221,13 @@ namespace Tests
         public void Pattern_DeleteReorderAddRenameKeepRecordsAndOrigins()
         {
             CLinkedList* pList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
-            Module1.bsr(pList, sizeof(stCfgFileAlarm));
+            Module1.LinkedListSetElemSize(pList, sizeof(stCfgFileAlarm));
             stCfgFileAlarm oAlarm = default;
             for (int i = 0; i < 3; i++)
             {
                 *(int*)&oAlarm = i;
                 Module1.CopyStringAnsi(oAlarm.szName, 256, "A" + i);
-                Module1.bsu(pList, &oAlarm);
+                Module1.LinkedListAdd(pList, &oAlarm);
             }
             IntPtr pPath = Marshal.StringToHGlobalAnsi(Path.GetTempPath());
             using (PatternForm f = new PatternForm())
@@ -249,12 +249,12 @@ namespace Tests
 
                 CLinkedList* pModified;
                 f.GetModifiedConfig(&pModified);
-                Assert.Equal(3, Module1.bsv(pModified));
+                Assert.Equal(3, Module1.LinkedListGetCount(pModified));
                 var aNames = new List<string>();
                 var aInputs = new List<int>();
                 for (int i = 0; i < 3; i++)
                 {
-                    Module1.bsw(pModified, i, &oAlarm);
+                    Module1.LinkedListGet(pModified, i, &oAlarm);
                     aNames.Add(new string(oAlarm.szName));
                     aInputs.Add(*(int*)&oAlarm);
                 }

@@ -368,12 +368,12 @@ internal partial class Module1
             return;
         }
 
-        int windowCount = bsv((CLinkedList*)((byte*)e + 4));
+        int windowCount = LinkedListGetCount((CLinkedList*)((byte*)e + 4));
         bool downsampled = false;
         uint tickCount = GetTickCount();
         for (int index = 0; index < windowCount; index++)
         {
-            bsw((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
+            LinkedListGet((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
             bool isVisible = *((byte*)e + 49) != 0;
             if (!isVisible)
             {
@@ -393,8 +393,8 @@ internal partial class Module1
 
                 *(int*)((byte*)e + 52) = (int)tickCount;
                 // Stores the updated timestamp back into the list entry. The entry at offset 28 is
-                // a working copy filled by bsw.
-                btk((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
+                // a working copy filled by LinkedListGet.
+                LinkedListReplace((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
             }
 
             byte* source;
@@ -521,13 +521,13 @@ internal partial class Module1
             return;
         }
 
-        int windowCount = bsv((CLinkedList*)((byte*)e + 4));
+        int windowCount = LinkedListGetCount((CLinkedList*)((byte*)e + 4));
         int index = 0;
         if (0 < windowCount)
         {
             do
             {
-                bsw((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
+                LinkedListGet((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
                 if (*(int*)((byte*)e + 28) != 0)
                 {
                     uint displayHandle = (uint)(*(int*)((byte*)e + 56));

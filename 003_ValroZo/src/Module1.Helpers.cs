@@ -27,24 +27,24 @@ unsafe partial class Module1
     }
 
     /// <summary> Sets the record size of the list. </summary>
-    internal static void bsr(CLinkedList* l, int nElemSize)
+    internal static void LinkedListSetElemSize(CLinkedList* l, int nElemSize)
     {
         ListOf(l);
         l->m_nElemSize = nElemSize;
     }
 
     /// <summary> Appends a copy of the record at p. </summary>
-    internal static void bsu(CLinkedList* l, void* p)
+    internal static void LinkedListAdd(CLinkedList* l, void* p)
     {
         byte[] a = new byte[l->m_nElemSize];
         Marshal.Copy((IntPtr)p, a, 0, a.Length);
         ListOf(l).Add(a);
     }
 
-    internal static int bsv(CLinkedList* l) => l->m_nHandle == 0 ? 0 : ListOf(l).Count;
+    internal static int LinkedListGetCount(CLinkedList* l) => l->m_nHandle == 0 ? 0 : ListOf(l).Count;
 
     /// <summary> Copies record nIndex to p; false when there is none. </summary>
-    internal static bool bsw(CLinkedList* l, int nIndex, void* p)
+    internal static bool LinkedListGet(CLinkedList* l, int nIndex, void* p)
     {
         List<byte[]> o = ListOf(l);
         if (nIndex < 0 || nIndex >= o.Count) return false;
@@ -52,9 +52,9 @@ unsafe partial class Module1
         return true;
     }
 
-    internal static void btj(CLinkedList* l) => ListOf(l).Clear();
+    internal static void LinkedListClear(CLinkedList* l) => ListOf(l).Clear();
 
-    internal static bool btk(CLinkedList* l, int nIndex, void* p)
+    internal static bool LinkedListReplace(CLinkedList* l, int nIndex, void* p)
     {
         List<byte[]> o = ListOf(l);
         if (nIndex < 0 || nIndex >= o.Count) return false;
@@ -62,13 +62,13 @@ unsafe partial class Module1
         return true;
     }
 
-    internal static void btl(CLinkedList* l, int nIndex)
+    internal static void LinkedListRemove(CLinkedList* l, int nIndex)
     {
         List<byte[]> o = ListOf(l);
         if (nIndex >= 0 && nIndex < o.Count) o.RemoveAt(nIndex);
     }
 
-    internal static void btm(CLinkedList* l, int nIndex1, int nIndex2)
+    internal static void LinkedListSwap(CLinkedList* l, int nIndex1, int nIndex2)
     {
         List<byte[]> o = ListOf(l);
         if (nIndex1 < 0 || nIndex2 < 0 || nIndex1 >= o.Count || nIndex2 >= o.Count) return;
@@ -109,7 +109,7 @@ unsafe partial class Module1
     static void DisplayListLock(CDisplayWindowList* e)
     {
         if (e->m_hSemaphore == 0) e->m_hSemaphore = CreateSemaphore(1, 1);
-        if (e->m_oList.m_nElemSize == 0) bsr(&e->m_oList, 40);
+        if (e->m_oList.m_nElemSize == 0) LinkedListSetElemSize(&e->m_oList, 40);
         WaitForSingleObject(e->m_hSemaphore, uint.MaxValue);
     }
 
@@ -130,16 +130,16 @@ unsafe partial class Module1
         *(int*)(p + 24) = (int)GetTickCount();
         *(int*)(p + 28) = VVDSCreateWindow(0, hWnd, 0, 0, r.Width, r.Height);
         *(int*)(p + 36) = (int)hWnd;
-        bsu(&e->m_oList, p);
+        LinkedListAdd(&e->m_oList, p);
         ReleaseSemaphore(e->m_hSemaphore, 1, null);
     }
 
     internal static void bae(CDisplayWindowList* e, HWND__* hWnd)
     {
         DisplayListLock(e);
-        for (int i = bsv(&e->m_oList) - 1; i >= 0; i--)
+        for (int i = LinkedListGetCount(&e->m_oList) - 1; i >= 0; i--)
         {
-            if (bsw(&e->m_oList, i, (byte*)e + 28) && *(int*)((byte*)e + 64) == (int)hWnd) btl(&e->m_oList, i);
+            if (LinkedListGet(&e->m_oList, i, (byte*)e + 28) && *(int*)((byte*)e + 64) == (int)hWnd) LinkedListRemove(&e->m_oList, i);
         }
         ReleaseSemaphore(e->m_hSemaphore, 1, null);
     }
@@ -147,7 +147,7 @@ unsafe partial class Module1
     internal static void baf(CDisplayWindowList* e)
     {
         DisplayListLock(e);
-        btj(&e->m_oList);
+        LinkedListClear(&e->m_oList);
         ReleaseSemaphore(e->m_hSemaphore, 1, null);
     }
 
@@ -285,21 +285,21 @@ unsafe partial class Module1
     internal static void auh(std.cr* e, cf* oP)
     {
         if (((CLinkedList*)e)->m_nElemSize == 0)
-            bsr((CLinkedList*)e, sizeof(cf));
-        bsu((CLinkedList*)e, oP);
+            LinkedListSetElemSize((CLinkedList*)e, sizeof(cf));
+        LinkedListAdd((CLinkedList*)e, oP);
     }
-    internal static void auq(std.cr* e) => btj((CLinkedList*)e);
+    internal static void auq(std.cr* e) => LinkedListClear((CLinkedList*)e);
     internal static void auo(std.cq* e) { }
     internal static void auu(std.cs* e) { }
     internal static bool bef(std.cr* pPoints, std.cq* e1, std.cs* e2, bool* bConvex)
     {
         *bConvex = false;
-        return bsv((CLinkedList*)pPoints) >= 3;
+        return LinkedListGetCount((CLinkedList*)pPoints) >= 3;
     }
 
     internal static void bea(hn* e, int nNodeIndex)
     {
-        btl((CLinkedList*)((byte*)e + 4), nNodeIndex);
+        LinkedListRemove((CLinkedList*)((byte*)e + 4), nNodeIndex);
         ((byte*)e)[65] = 0;
     }
 
@@ -311,10 +311,10 @@ unsafe partial class Module1
         float x = *(float*)((byte*)oP + 4), y = *(float*)((byte*)oP + 8);
         cf a, b;
         bool bInside = false;
-        for (int i = 0, n = bsv(l); i < n; i++)
+        for (int i = 0, n = LinkedListGetCount(l); i < n; i++)
         {
-            bsw(l, i, &a);
-            bsw(l, (i + 1) % n, &b);
+            LinkedListGet(l, i, &a);
+            LinkedListGet(l, (i + 1) % n, &b);
             float x1 = *(float*)((byte*)&a + 4), y1 = *(float*)((byte*)&a + 8), x2 = *(float*)((byte*)&b + 4), y2 = *(float*)((byte*)&b + 8);
             if ((y1 > y) != (y2 > y) && x < x1 + (y - y1) * (x2 - x1) / (y2 - y1)) bInside = !bInside;
         }

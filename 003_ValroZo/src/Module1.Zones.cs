@@ -307,12 +307,12 @@ internal unsafe partial class Module1
 
         CLinkedList* list = (CLinkedList*)(message + 4);
         int* currentError = (int*)(message + 28);
-        int count = bsv(list);
+        int count = LinkedListGetCount(list);
         for (int index = 0; index < count; index++)
         {
-            // bsw fills the current entry at offset 28; on a match the text held at offset 544 is
+            // LinkedListGet fills the current entry at offset 28; on a match the text held at offset 544 is
             // copied, and nDim is the destination size in characters.
-            if (bsw(list, index, (void*)currentError) && *currentError == (int)eErr)
+            if (LinkedListGet(list, index, (void*)currentError) && *currentError == (int)eErr)
             {
                 wcscpy_s(pStr, (uint)nDim, (char*)(message + 544));
                 // The semaphore is released on both the found and the not-found paths so later

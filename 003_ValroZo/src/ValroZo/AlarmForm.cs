@@ -432,12 +432,12 @@ namespace ValroZo
 
             RefreshFromGUI();
 
-            Module1.bsr(&oList, sizeof(stCfgFileAlarm));
+            Module1.LinkedListSetElemSize(&oList, sizeof(stCfgFileAlarm));
             for (i = 0; i < nCount; i++)
             {
                 aOutputs[i] = new System.Collections.Generic.List<stCfgFileAlarmOutput>();
                 if (Module1.ConfigServerSystem_GetAlarm(m_pConfigTemp, m_nCamNo, i, &oAlarm))
-                    Module1.bsu(&oList, &oAlarm);
+                    Module1.LinkedListAdd(&oList, &oAlarm);
                 for (j = 0; Module1.ConfigServerSystem_GetCustomAlarmOutputAt(m_pConfigTemp, m_nCamNo, i, j, &oOutput); j++)
                     aOutputs[i].Add(oOutput);
             }
@@ -454,7 +454,7 @@ namespace ValroZo
                 oForm.GetModifiedConfig(&pModifiedList);
                 // Clearing the alarms clears the variable rules under them too.
                 Module1.ConfigServerSystem_ClearAlarms(m_pConfigTemp, m_nCamNo);
-                for (i = 0; Module1.bsw(pModifiedList, i, &oAlarm); i++)
+                for (i = 0; Module1.LinkedListGet(pModifiedList, i, &oAlarm); i++)
                 {
                     Module1.ConfigServerSystem_AddAlarm(m_pConfigTemp, m_nCamNo, &oAlarm);
                     if (oForm.GetOriginalIndex(i) < 0)
@@ -469,7 +469,7 @@ namespace ValroZo
                 FillGUI();
             }
             oForm.Dispose();
-            Module1.btj(&oList);
+            Module1.LinkedListClear(&oList);
         }
     }
 }

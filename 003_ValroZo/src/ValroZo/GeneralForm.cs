@@ -557,12 +557,12 @@ namespace ValroZo
             int i;
 
             RefreshFromGUI();
-            Module1.bsr(&oList, sizeof(stCfgCameraPattern));
+            Module1.LinkedListSetElemSize(&oList, sizeof(stCfgCameraPattern));
             for (i = 0; i < m_nCamCount && i < 32; i++)
             {
                 oCamera.nCamNo = i;
                 Module1.CopyStringAnsi(oCamera.szName, 256, m_sCameraNameArray[i]);
-                Module1.bsu(&oList, &oCamera);
+                Module1.LinkedListAdd(&oList, &oCamera);
             }
 
             PatternForm oForm = new PatternForm();
@@ -574,7 +574,7 @@ namespace ValroZo
             if (oForm.bSelectedAccept() == true)
             {
                 oForm.GetModifiedConfig(&pModified);
-                for (i = 0; Module1.bsw(pModified, i, &oCamera); i++)
+                for (i = 0; Module1.LinkedListGet(pModified, i, &oCamera); i++)
                 {
                     Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, oCamera.nCamNo, null, 0, &eCamType, &eLicense, &bThermal, 0);
                     Module1.ConfigServerSystemSetCameraDetails(m_pConfigTemp, oCamera.nCamNo, oCamera.szName, eCamType, eLicense, bThermal, 0);
@@ -582,7 +582,7 @@ namespace ValroZo
                 }
             }
             oForm.Dispose();
-            Module1.btj(&oList);
+            Module1.LinkedListClear(&oList);
             FillGUI();
         }
 

@@ -145,7 +145,7 @@ namespace ValroZo
         {
             if (m_pPatternList != null)
             {
-                Module1.btj(m_pPatternList);
+                Module1.LinkedListClear(m_pPatternList);
                 Module1.bso(null, m_pPatternList);
                 m_pPatternList = null;
             }
@@ -190,40 +190,40 @@ namespace ValroZo
             m_nPatternType = nPatternType;
             // m_pPatternList is this form's own list. Entries from the caller's list are added
             // into it, so edits here act on m_pPatternList and not on pPatternList directly.
-            Module1.btj(m_pPatternList);
+            Module1.LinkedListClear(m_pPatternList);
             m_aOriginalIndex.Clear();
 
             switch (m_nPatternType)
             {
-            // Each case passes a type-specific constant to bsr and reuses the matching scratch
+            // Each case passes a type-specific constant to LinkedListSetElemSize and reuses the matching scratch
             // record for every entry. That record must match the layout used by this pattern type.
             case PATTERN_TYPE_PROFILE:
-                    Module1.bsr(m_pPatternList, 328);
-                    iTemp = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 328);
+                    iTemp = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < iTemp; i++)
                     {
-                        // An entry is added only when bsw returns true for index i, so an index
+                        // An entry is added only when LinkedListGet returns true for index i, so an index
                         // for which it returns false is left out of this form's list.
-                        if (Module1.bsw(pPatternList, i, m_pProfile))
-                            Module1.bsu(m_pPatternList, m_pProfile);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pProfile))
+                            Module1.LinkedListAdd(m_pPatternList, m_pProfile);
                     }
                     break;
             case PATTERN_TYPE_TOUR:
-                    Module1.bsr(m_pPatternList, 8468);
-                    iTemp = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 8468);
+                    iTemp = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < iTemp; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pTourPattern))
-                            Module1.bsu(m_pPatternList, m_pTourPattern);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pTourPattern))
+                            Module1.LinkedListAdd(m_pPatternList, m_pTourPattern);
                     }
                     break;
             case PATTERN_TYPE_ALARM:
-                    Module1.bsr(m_pPatternList, 1272);
-                    iTemp = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 1272);
+                    iTemp = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < iTemp; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pAlarm))
-                            Module1.bsu(m_pPatternList, m_pAlarm);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pAlarm))
+                            Module1.LinkedListAdd(m_pPatternList, m_pAlarm);
                     }
                     break;
             // Mask, detection and transition patterns share the zone record and the same copying.
@@ -231,43 +231,43 @@ namespace ValroZo
             case PATTERN_TYPE_MASK:
             case PATTERN_TYPE_DETECTION:
             case PATTERN_TYPE_TRANSITION:
-                    Module1.bsr(m_pPatternList, 276);
-                    iTemp = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 276);
+                    iTemp = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < iTemp; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pZone))
-                            Module1.bsu(m_pPatternList, m_pZone);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pZone))
+                            Module1.LinkedListAdd(m_pPatternList, m_pZone);
                     }
                     break;
             case PATTERN_TYPE_VIDEO_ADJUST:
-                    Module1.bsr(m_pPatternList, 260);
-                    iTemp = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 260);
+                    iTemp = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < iTemp; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pVideoAdjust))
-                            Module1.bsu(m_pPatternList, m_pVideoAdjust);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pVideoAdjust))
+                            Module1.LinkedListAdd(m_pPatternList, m_pVideoAdjust);
                     }
                     break;
             case PATTERN_TYPE_MOTION:
-                    Module1.bsr(m_pPatternList, 386);
-                    iTemp = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 386);
+                    iTemp = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < iTemp; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pMotionZone))
-                            Module1.bsu(m_pPatternList, m_pMotionZone);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pMotionZone))
+                            Module1.LinkedListAdd(m_pPatternList, m_pMotionZone);
                     }
                     break;
             case PATTERN_TYPE_CAMERA:
-                    Module1.bsr(m_pPatternList, 260);
-                    iTemp = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 260);
+                    iTemp = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < iTemp; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pCameraPattern))
-                            Module1.bsu(m_pPatternList, m_pCameraPattern);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pCameraPattern))
+                            Module1.LinkedListAdd(m_pPatternList, m_pCameraPattern);
                     }
                     break;
             }
-            for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+            for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                 m_aOriginalIndex.Add(i);
         }
 
@@ -448,14 +448,14 @@ namespace ValroZo
             Int32 iCount;
 
             // The count is read once, before the loop. All records of one type share the scratch
-            // buffer for that type, which each bsw call refills in turn.
-            iCount = Module1.bsv(m_pPatternList);
+            // buffer for that type, which each LinkedListGet call refills in turn.
+            iCount = Module1.LinkedListGetCount(m_pPatternList);
 
             switch (m_nPatternType) {
                 case PATTERN_TYPE_PROFILE:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pProfile))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pProfile))
                         {
                             // When GetPatternName returns false for a row, that entry is left as
                             // it was. sBuffer is reused across rows and is only used after a
@@ -468,7 +468,7 @@ namespace ValroZo
                                 // reorders are applied to the list as they happen, which keeps
                                 // that true.
                                 Module1.CopyStringAnsi((sbyte*)m_pProfile, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pProfile);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pProfile);
                             }
                         }
                     }
@@ -476,12 +476,12 @@ namespace ValroZo
                 case PATTERN_TYPE_TOUR:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pTourPattern))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pTourPattern))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 Module1.CopyStringAnsi((sbyte*)m_pTourPattern, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pTourPattern);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pTourPattern);
                             }
                         }
                     }
@@ -489,7 +489,7 @@ namespace ValroZo
                 case PATTERN_TYPE_ALARM:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pAlarm))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pAlarm))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
@@ -497,7 +497,7 @@ namespace ValroZo
                                 // record. FillActiveX reads the name from the same offset, so the
                                 // two places must always use the same offset.
                                 Module1.CopyStringAnsi((sbyte*)m_pAlarm + 8, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pAlarm);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pAlarm);
                             }
                         }
                     }
@@ -507,12 +507,12 @@ namespace ValroZo
                 case PATTERN_TYPE_TRANSITION:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pZone))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pZone))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 Module1.CopyStringAnsi((sbyte*)m_pZone, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pZone);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pZone);
                             }
                         }
                     }
@@ -520,12 +520,12 @@ namespace ValroZo
                 case PATTERN_TYPE_VIDEO_ADJUST:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pVideoAdjust))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pVideoAdjust))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 Module1.CopyStringAnsi((sbyte*)m_pVideoAdjust, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pVideoAdjust);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pVideoAdjust);
                             }
                         }
                     }
@@ -533,12 +533,12 @@ namespace ValroZo
                 case PATTERN_TYPE_MOTION:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pMotionZone))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pMotionZone))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 Module1.CopyStringAnsi((sbyte*)m_pMotionZone, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pMotionZone);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pMotionZone);
                             }
                         }
                     }
@@ -546,12 +546,12 @@ namespace ValroZo
                 case PATTERN_TYPE_CAMERA:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pCameraPattern))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pCameraPattern))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 Module1.CopyStringAnsi((sbyte*)m_pCameraPattern, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pCameraPattern);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pCameraPattern);
                             }
                         }
                     }
@@ -577,73 +577,73 @@ namespace ValroZo
                         // to a limit should also update the matching caption default.
                         patternDlg1.SetListLimit(16, m_sMsgFullProfile1, m_sMsgFullProfile2);
                         // j is read once from m_pPatternList. Row i in the control is added only
-                        // when bsw succeeds, which is what keeps rows and list indices aligned.
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        // when LinkedListGet succeeds, which is what keeps rows and list indices aligned.
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pProfile))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pProfile))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pProfile));
                         }
                         break;
                 case PATTERN_TYPE_TOUR:
                         patternDlg1.SetStrings(m_sLabelDescTour, m_sLabelNewTour, m_sLabelNameTour);
                         patternDlg1.SetListLimit(16, m_sMsgFullTour1, m_sMsgFullTour2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pTourPattern))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pTourPattern))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pTourPattern));
                         }
                         break;
                 case PATTERN_TYPE_ALARM:
                         patternDlg1.SetStrings(m_sLabelDescAlarm, m_sLabelNewAlarm, m_sLabelNameAlarm);
                         patternDlg1.SetListLimit(16, m_sMsgFullAlarm1, m_sMsgFullAlarm2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pAlarm))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pAlarm))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pAlarm + 8));
                         }
                         break;
                 case PATTERN_TYPE_MASK:
                         patternDlg1.SetStrings(m_sLabelDescMask, m_sLabelNewMask, m_sLabelNameMask);
                         patternDlg1.SetListLimit(16, m_sMsgFullMask1, m_sMsgFullMask2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pZone))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pZone))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pZone));
                         }
                         break;
                 case PATTERN_TYPE_DETECTION:
                         patternDlg1.SetStrings(m_sLabelDescDetection, m_sLabelNewDetection, m_sLabelNameDetection);
                         patternDlg1.SetListLimit(16, m_sMsgFullDetection1, m_sMsgFullDetection2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pZone))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pZone))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pZone));
                         }
                         break;
                 case PATTERN_TYPE_TRANSITION:
                         patternDlg1.SetStrings(m_sLabelDescTransition, m_sLabelNewTransition, m_sLabelNameTransition);
                         patternDlg1.SetListLimit(16, m_sMsgFullTransition1, m_sMsgFullTransition2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pZone))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pZone))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pZone));
                         }
                         break;
                 case PATTERN_TYPE_VIDEO_ADJUST:
                         patternDlg1.SetStrings(m_sLabelDescVideoAdjust, m_sLabelNewVideoAdjust, m_sLabelNameVideoAdjust);
                         patternDlg1.SetListLimit(16, m_sMsgFullVideoAdjust1, m_sMsgFullVideoAdjust2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pVideoAdjust))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pVideoAdjust))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pVideoAdjust));
                         }
                         break;
                 case PATTERN_TYPE_MOTION:
                         patternDlg1.SetStrings(m_sLabelDescMotion, m_sLabelNewMotion, m_sLabelNameMotion);
                         patternDlg1.SetListLimit(16, m_sMsgFullMotion1, m_sMsgFullMotion2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pMotionZone))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pMotionZone))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pMotionZone));
                         }
                         break;
@@ -651,9 +651,9 @@ namespace ValroZo
                         patternDlg1.SetStrings(m_sLabelDescCamera, m_sLabelNewCamera, m_sLabelNameCamera);
                         // 32 here matches the default MSG_FULL_CAMERA2 text.
                         patternDlg1.SetListLimit(32, m_sMsgFullCamera1, m_sMsgFullCamera2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pCameraPattern))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pCameraPattern))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pCameraPattern));
                         }
                         break;
@@ -788,7 +788,7 @@ namespace ValroZo
             // Removes the entry at the index the control reports, at the moment it is deleted. The
             // list must stay index-aligned with the control's rows for RefreshFromActiveX to put
             // names on the right records.
-            Module1.btl(m_pPatternList, (Int32)e.nParam1);
+            Module1.LinkedListRemove(m_pPatternList, (Int32)e.nParam1);
             m_aOriginalIndex.RemoveAt((Int32)e.nParam1);
         }
 
@@ -796,7 +796,7 @@ namespace ValroZo
         {
             // Applies the control's reorder to the list using the two indices from the event,
             // keeping list order identical to row order.
-            Module1.btm(m_pPatternList, (Int32)e.nParam1, (Int32)e.nParam2);
+            Module1.LinkedListSwap(m_pPatternList, (Int32)e.nParam1, (Int32)e.nParam2);
             Int32 nOriginalIndex = m_aOriginalIndex[(Int32)e.nParam1];
             m_aOriginalIndex[(Int32)e.nParam1] = m_aOriginalIndex[(Int32)e.nParam2];
             m_aOriginalIndex[(Int32)e.nParam2] = nOriginalIndex;
@@ -836,7 +836,7 @@ namespace ValroZo
                 m_pVideoAdjust->nContrast = 50;
                 m_pVideoAdjust->nSaturation = 75;
             }
-            Module1.bsu(m_pPatternList, pRecord);
+            Module1.LinkedListAdd(m_pPatternList, pRecord);
             m_aOriginalIndex.Add(-1);
         }
 

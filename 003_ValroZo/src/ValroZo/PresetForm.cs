@@ -44,7 +44,7 @@ namespace ValroZo
 			// The working copy of the current camera's presets, one record per dialog line.
 			m_pPresetList = (CLinkedList*) Module1.AllocateZeroed(sizeof(CLinkedList));
 
-			Module1.bsr(m_pPresetList, sizeof(stCfgFilePreset));
+			Module1.LinkedListSetElemSize(m_pPresetList, sizeof(stCfgFilePreset));
 
 		}
 
@@ -55,7 +55,7 @@ namespace ValroZo
 
 			{
 
-				Module1.btj(m_pPresetList);
+				Module1.LinkedListClear(m_pPresetList);
 
 				Module1.bso(null, m_pPresetList);
 
@@ -307,7 +307,7 @@ namespace ValroZo
 
 			presetDlg1.ClearPresetList();
 
-			Module1.btj(m_pPresetList);
+			Module1.LinkedListClear(m_pPresetList);
 
 			int nCount = Module1.ConfigServerSystemGetPresetCount(m_pConfigTemp, m_nCamNo);
 
@@ -319,7 +319,7 @@ namespace ValroZo
 
 				{
 
-					Module1.bsu(m_pPresetList, &oPreset);
+					Module1.LinkedListAdd(m_pPresetList, &oPreset);
 
 					presetDlg1.AddPreset(new string(oPreset.szName));
 
@@ -348,7 +348,7 @@ namespace ValroZo
 
 			{
 
-				if (Module1.bsw(m_pPresetList, i, &oPreset) && presetDlg1.GetPresetName(i, ref sName))
+				if (Module1.LinkedListGet(m_pPresetList, i, &oPreset) && presetDlg1.GetPresetName(i, ref sName))
 
 				{
 
@@ -422,7 +422,7 @@ namespace ValroZo
 
 			stCfgFilePreset oPreset;
 
-			for (int i = 0; Module1.bsw(m_pPresetList, i, &oPreset); i++)
+			for (int i = 0; Module1.LinkedListGet(m_pPresetList, i, &oPreset); i++)
 
 			{
 
@@ -637,14 +637,14 @@ namespace ValroZo
 		private unsafe void presetDlg1_SwitchOrder(object sender, SimpleEventArgs e)
 		{
 			
-			Module1.btm(m_pPresetList, (int) e.nParam1, (int) e.nParam2);
+			Module1.LinkedListSwap(m_pPresetList, (int) e.nParam1, (int) e.nParam2);
 
 		}
 
 		private unsafe void presetDlg1_PresetDeleted(object sender, SimpleEventArgs e)
 		{
 
-			Module1.btl(m_pPresetList, (int) e.nParam1);
+			Module1.LinkedListRemove(m_pPresetList, (int) e.nParam1);
 
 		}
 		
@@ -713,7 +713,7 @@ namespace ValroZo
 
 			ReadPtzPosition(&oPreset);
 
-			Module1.bsu(m_pPresetList, &oPreset);
+			Module1.LinkedListAdd(m_pPresetList, &oPreset);
 
 		}
 
@@ -722,13 +722,13 @@ namespace ValroZo
 
 			stCfgFilePreset oPreset;
 
-			if (Module1.bsw(m_pPresetList, (int) e.nParam1, &oPreset))
+			if (Module1.LinkedListGet(m_pPresetList, (int) e.nParam1, &oPreset))
 
 			{
 
 				ReadPtzPosition(&oPreset);
 
-				Module1.btk(m_pPresetList, (int) e.nParam1, &oPreset);
+				Module1.LinkedListReplace(m_pPresetList, (int) e.nParam1, &oPreset);
 
 			} // END if
 
@@ -739,7 +739,7 @@ namespace ValroZo
 
 			stCfgFilePreset oPreset;
 
-			if (Module1.bsw(m_pPresetList, (int) e.nParam1, &oPreset))
+			if (Module1.LinkedListGet(m_pPresetList, (int) e.nParam1, &oPreset))
 
 				Module1.PtzAbsoluteMove(m_pLiveViewer, oPreset.fPan, oPreset.fTilt, oPreset.fZoom, true, true, true);
 

@@ -759,7 +759,7 @@ namespace ValroZo
 
 			CLinkedList* pProfileList = (CLinkedList*) Module1.AllocateZeroed(sizeof(CLinkedList));
 
-			Module1.bsr(pProfileList, sizeof(stCfgFileProfile));
+			Module1.LinkedListSetElemSize(pProfileList, sizeof(stCfgFileProfile));
 
 			for (int i = 0; i < Module1.ConfigServerSystem_GetProfileCount(m_pConfigTemp, m_nCamNo); i++)
 
@@ -767,7 +767,7 @@ namespace ValroZo
 
 				if (Module1.ConfigServerSystem_GetProfile(m_pConfigTemp, m_nCamNo, i, &oProfile))
 
-					Module1.bsu(pProfileList, &oProfile);
+					Module1.LinkedListAdd(pProfileList, &oProfile);
 
 			} // END for
 
@@ -790,11 +790,11 @@ namespace ValroZo
 
 				Module1.ConfigServerSystem_ClearProfiles(m_pConfigTemp, m_nCamNo);
 
-				for (int i = 0; i < Module1.bsv(pModifiedList); i++)
+				for (int i = 0; i < Module1.LinkedListGetCount(pModifiedList); i++)
 
 				{
 
-					if (Module1.bsw(pModifiedList, i, &oProfile))
+					if (Module1.LinkedListGet(pModifiedList, i, &oProfile))
 
 						Module1.ConfigServerSystem_AddProfile(m_pConfigTemp, m_nCamNo, &oProfile);
 
@@ -810,7 +810,7 @@ namespace ValroZo
 
 			oPatternForm.Dispose();
 
-			Module1.btj(pProfileList);
+			Module1.LinkedListClear(pProfileList);
 
 			Module1.bso(null, pProfileList);
 

@@ -107,7 +107,7 @@ namespace ValroZo
 			this.m_bClosing = false;
 			this.m_oSchedule = new int[7, 24];
 			this.m_pSpecialDayList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
-			Module1.bsr(this.m_pSpecialDayList, sizeof(stCfgFileSpecialDay));
+			Module1.LinkedListSetElemSize(this.m_pSpecialDayList, sizeof(stCfgFileSpecialDay));
 		}
 
 		/// <summary>
@@ -118,7 +118,7 @@ namespace ValroZo
 		{
 			if (this.m_pSpecialDayList != null)
 			{
-				Module1.btj(this.m_pSpecialDayList);
+				Module1.LinkedListClear(this.m_pSpecialDayList);
 				Module1.bso(null, this.m_pSpecialDayList);
 				this.m_pSpecialDayList = null;
 			}
@@ -176,12 +176,12 @@ namespace ValroZo
 					Module1.ConfigServerSystemSetSchedule2(this.m_pConfigTemp, this.m_nCamNo, j, i, this.m_oSchedule[i, j]);
 				}
 			}
-			Module1.btj(this.m_pSpecialDayList);
+			Module1.LinkedListClear(this.m_pSpecialDayList);
 			Module1.ConfigServerSystemClearSpecialDays(this.m_pConfigTemp, this.m_nCamNo);
 			for (i = 0; this.scheduleDlg1.GetSpecialDay(i, ref nDay, ref nMonth, ref nYear, ref nWeekDay); i++)
 			{
 				oSpecialDay = new stCfgFileSpecialDay { nYear = nYear, nMonth = nMonth, nDay = nDay, nProfile = nWeekDay };
-				Module1.bsu(this.m_pSpecialDayList, &oSpecialDay);
+				Module1.LinkedListAdd(this.m_pSpecialDayList, &oSpecialDay);
 				Module1.ConfigServerSystemAddSpecialDay(this.m_pConfigTemp, this.m_nCamNo, &oSpecialDay);
 			}
 		}
@@ -205,7 +205,7 @@ namespace ValroZo
 					}
 				}
 				Module1.ConfigServerSystemClearSpecialDays(this.m_pConfigTemp, nCamNo);
-				for (int i = 0; Module1.bsw(this.m_pSpecialDayList, i, &oSpecialDay); i++)
+				for (int i = 0; Module1.LinkedListGet(this.m_pSpecialDayList, i, &oSpecialDay); i++)
 				{
 					Module1.ConfigServerSystemAddSpecialDay(this.m_pConfigTemp, nCamNo, &oSpecialDay);
 				}

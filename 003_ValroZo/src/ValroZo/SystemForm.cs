@@ -65,7 +65,7 @@ namespace ValroZo
 			m_pEmailSettingsTemp = (stCfgFileEmailSettings*)Module1.AllocateZeroed (sizeof (stCfgFileEmailSettings));
 			m_pFtpSettingsTemp = (stCfgFileFtpSettings*)Module1.AllocateZeroed (sizeof (stCfgFileFtpSettings));
 			m_pUserAccountList = (CLinkedList*)Module1.AllocateZeroed (sizeof (CLinkedList));
-			Module1.bsr (m_pUserAccountList, sizeof (stCfgFileUserAccount));
+			Module1.LinkedListSetElemSize (m_pUserAccountList, sizeof (stCfgFileUserAccount));
 			m_pUserAccountTemp = (stCfgFileUserAccount*)Module1.AllocateZeroed (sizeof (stCfgFileUserAccount));
 			m_pNetworkSettings = (stNetworkSettings*)Module1.AllocateZeroed (sizeof (stNetworkSettings));
 			m_pConfigTempOriginal = Module1.CreateConfigServerSystem ();
@@ -84,7 +84,7 @@ namespace ValroZo
 			Marshal.FreeHGlobal ((IntPtr)m_pRegInfo);
 			Marshal.FreeHGlobal ((IntPtr)m_pEmailSettingsTemp);
 			Marshal.FreeHGlobal ((IntPtr)m_pFtpSettingsTemp);
-			Module1.btj (m_pUserAccountList);
+			Module1.LinkedListClear (m_pUserAccountList);
 			Marshal.FreeHGlobal ((IntPtr)m_pUserAccountList);
 			Marshal.FreeHGlobal ((IntPtr)m_pUserAccountTemp);
 			Marshal.FreeHGlobal ((IntPtr)m_pNetworkSettings);
@@ -238,12 +238,12 @@ namespace ValroZo
 			}
 
 			// The accounts are kept in m_pUserAccountList, in the order of the dialog's list.
-			Module1.btj (m_pUserAccountList);
+			Module1.LinkedListClear (m_pUserAccountList);
 			systemDlg1.ClearUsers ();
 			for (i = 0; i < Module1.ConfigServerSystemGetUserAccountCount (m_pConfigTemp); i++)
 			{
 				Module1.ConfigServerSystemGetUserAccount (m_pConfigTemp, i, m_pUserAccountTemp);
-				Module1.bsu (m_pUserAccountList, m_pUserAccountTemp);
+				Module1.LinkedListAdd (m_pUserAccountList, m_pUserAccountTemp);
 				systemDlg1.AddUser (new string (m_pUserAccountTemp->szUserName));
 			}
 		}
@@ -334,9 +334,9 @@ namespace ValroZo
 
 			// What the user, e-mail and FTP forms left in the temp records.
 			Module1.ConfigServerSystemClearUserAccounts (m_pConfigTemp);
-			for (i = 0; i < Module1.bsv (m_pUserAccountList); i++)
+			for (i = 0; i < Module1.LinkedListGetCount (m_pUserAccountList); i++)
 			{
-				Module1.bsw (m_pUserAccountList, i, m_pUserAccountTemp);
+				Module1.LinkedListGet (m_pUserAccountList, i, m_pUserAccountTemp);
 				Module1.ConfigServerSystemAddUserAccount (m_pConfigTemp, m_pUserAccountTemp);
 			}
 			Module1.ConfigServerSystemSetEmailSettings (m_pConfigTemp, m_pEmailSettingsTemp);
@@ -808,7 +808,7 @@ namespace ValroZo
 			*m_pUserAccountTemp = new stCfgFileUserAccount ();
 			if (ShowUserAccountForm ())
 			{
-				Module1.bsu (m_pUserAccountList, m_pUserAccountTemp);
+				Module1.LinkedListAdd (m_pUserAccountList, m_pUserAccountTemp);
 				systemDlg1.AddUser (new string (m_pUserAccountTemp->szUserName));
 			}
 		}
@@ -819,7 +819,7 @@ namespace ValroZo
 			int nIndex = (int)e.nParam1;
 			bool bAccepted;
 
-			if (!Module1.bsw (m_pUserAccountList, nIndex, m_pUserAccountTemp))
+			if (!Module1.LinkedListGet (m_pUserAccountList, nIndex, m_pUserAccountTemp))
 			{
 				return;
 			}
@@ -834,7 +834,7 @@ namespace ValroZo
 			}
 			if (bAccepted)
 			{
-				Module1.btk (m_pUserAccountList, nIndex, m_pUserAccountTemp);
+				Module1.LinkedListReplace (m_pUserAccountList, nIndex, m_pUserAccountTemp);
 				systemDlg1.ModifyUser (nIndex, new string (m_pUserAccountTemp->szUserName));
 			}
 		}
@@ -844,7 +844,7 @@ namespace ValroZo
 		{
 			int nIndex = (int)e.nParam1;
 
-			if (!Module1.bsw (m_pUserAccountList, nIndex, m_pUserAccountTemp))
+			if (!Module1.LinkedListGet (m_pUserAccountList, nIndex, m_pUserAccountTemp))
 			{
 				return;
 			}
@@ -853,7 +853,7 @@ namespace ValroZo
 				systemDlg1.ShowMessageBox (m_sMsgRemoveRefused1, m_sMsgRemoveRefused2, 2L);
 				return;
 			}
-			Module1.btl (m_pUserAccountList, nIndex);
+			Module1.LinkedListRemove (m_pUserAccountList, nIndex);
 			systemDlg1.DeleteUser (nIndex);
 		}
 
@@ -962,7 +962,7 @@ namespace ValroZo
 					FillGUI ();
 					if (nAdmin >= 0)
 					{
-						Module1.btk (m_pUserAccountList, nAdmin, &oAdmin);
+						Module1.LinkedListReplace (m_pUserAccountList, nAdmin, &oAdmin);
 					}
 					systemDlg1.ShowMessageBox (m_sMsgImportSucceed, m_sMsgImportSucceed2, 3L);
 				}

@@ -38,18 +38,18 @@ namespace ValroZo
 			this.m_pTourPresetList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
 			this.m_pPresetList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
 			this.m_pPresetNumberList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
-			Module1.bsr(this.m_pTourPresetList, sizeof(stCfgFileTourPreset));
-			Module1.bsr(this.m_pPresetList, sizeof(stCfgFilePreset));
-			Module1.bsr(this.m_pPresetNumberList, sizeof(int));
+			Module1.LinkedListSetElemSize(this.m_pTourPresetList, sizeof(stCfgFileTourPreset));
+			Module1.LinkedListSetElemSize(this.m_pPresetList, sizeof(stCfgFilePreset));
+			Module1.LinkedListSetElemSize(this.m_pPresetNumberList, sizeof(int));
 		}
 
 		protected override unsafe void Cleanup()
 		{
 			if (this.m_pTourPresetList != null)
 			{
-				Module1.btj(this.m_pTourPresetList);
-				Module1.btj(this.m_pPresetList);
-				Module1.btj(this.m_pPresetNumberList);
+				Module1.LinkedListClear(this.m_pTourPresetList);
+				Module1.LinkedListClear(this.m_pPresetList);
+				Module1.LinkedListClear(this.m_pPresetNumberList);
 				Module1.bso(null, this.m_pTourPresetList);
 				Module1.bso(null, this.m_pPresetList);
 				Module1.bso(null, this.m_pPresetNumberList);
@@ -153,32 +153,32 @@ namespace ValroZo
 			}
 			this.tourDlg1.SetPattern(this.m_nPatternNo < nCount ? this.m_nPatternNo : -1);
 			this.tourDlg1.ClearPresetList();
-			Module1.btj(this.m_pPresetList);
-			Module1.btj(this.m_pPresetNumberList);
+			Module1.LinkedListClear(this.m_pPresetList);
+			Module1.LinkedListClear(this.m_pPresetNumberList);
 			nCount = Module1.ConfigServerSystemGetPresetCount(this.m_pConfigTemp, this.m_nCamNo);
 			for (int i = 0; i < nCount; i++)
 			{
 				if (Module1.ConfigServerSystemGetPreset(this.m_pConfigTemp, this.m_nCamNo, i, &oPreset))
 				{
 					this.tourDlg1.AddPreset(new string(oPreset.szName));
-					Module1.bsu(this.m_pPresetList, &oPreset);
-					Module1.bsu(this.m_pPresetNumberList, &oPreset.nPresetNo);
+					Module1.LinkedListAdd(this.m_pPresetList, &oPreset);
+					Module1.LinkedListAdd(this.m_pPresetNumberList, &oPreset.nPresetNo);
 				}
 			}
 			this.tourDlg1.ClearTourPresetList();
-			Module1.btj(this.m_pTourPresetList);
+			Module1.LinkedListClear(this.m_pTourPresetList);
 			nCount = Module1.ConfigServerSystemGetTourPresetCount(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo);
 			for (int i = 0; i < nCount; i++)
 			{
 				if (Module1.ConfigServerSystemGetTourPreset(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo, i, &oTourPreset))
 				{
 					// The line shows the combo entry of the step's preset number.
-					int nEntry = Module1.bsv(this.m_pPresetNumberList) - 1;
-					while (nEntry > 0 && !(Module1.bsw(this.m_pPresetNumberList, nEntry, &nPresetNo) && nPresetNo == oTourPreset.nPresetNo))
+					int nEntry = Module1.LinkedListGetCount(this.m_pPresetNumberList) - 1;
+					while (nEntry > 0 && !(Module1.LinkedListGet(this.m_pPresetNumberList, nEntry, &nPresetNo) && nPresetNo == oTourPreset.nPresetNo))
 					{
 						nEntry--;
 					}
-					Module1.bsu(this.m_pTourPresetList, &oTourPreset);
+					Module1.LinkedListAdd(this.m_pTourPresetList, &oTourPreset);
 					this.tourDlg1.AddTourPreset(nEntry < 0 ? 0 : nEntry);
 				}
 			}
@@ -205,8 +205,8 @@ namespace ValroZo
 			for (int i = 0; i < this.tourDlg1.GetTourPresetCount(); i++)
 			{
 				// A step whose combo entry names no preset (the camera has none) is dropped.
-				if (Module1.bsw(this.m_pTourPresetList, i, &oTourPreset)
-					&& Module1.bsw(this.m_pPresetNumberList, this.tourDlg1.GetTourPresetNumber(i), &nPresetNo))
+				if (Module1.LinkedListGet(this.m_pTourPresetList, i, &oTourPreset)
+					&& Module1.LinkedListGet(this.m_pPresetNumberList, this.tourDlg1.GetTourPresetNumber(i), &nPresetNo))
 				{
 					oTourPreset.nPresetNo = nPresetNo;
 					Module1.ConfigServerSystemAddTourPreset(this.m_pConfigTemp, this.m_nCamNo, this.m_nPatternNo, &oTourPreset);
@@ -303,7 +303,7 @@ namespace ValroZo
 		{
 			int nNextPos;
 			int num = nCurrentTourPos + 1;
-			if (num < Module1.bsv(this.m_pTourPresetList))
+			if (num < Module1.LinkedListGetCount(this.m_pTourPresetList))
 			{
 				nNextPos = num;
 			}
@@ -402,12 +402,12 @@ namespace ValroZo
 
 		private unsafe void tourDlg1_PresetDeleted(object sender, GarneNix.SimpleEventArgs e)
 		{
-			Module1.btl(this.m_pTourPresetList, (int)e.nParam1);
+			Module1.LinkedListRemove(this.m_pTourPresetList, (int)e.nParam1);
 		}
 
 		private unsafe void tourDlg1_SwitchOrder(object sender, GarneNix.SimpleEventArgs e)
 		{
-			Module1.btm(this.m_pTourPresetList, (int)e.nParam1, (int)e.nParam2);
+			Module1.LinkedListSwap(this.m_pTourPresetList, (int)e.nParam1, (int)e.nParam2);
 		}
 
 		private void tourDlg1_TourStop(object sender, EventArgs e)
@@ -431,8 +431,8 @@ namespace ValroZo
 		private unsafe void tourDlg1_PresetAdded(object sender, GarneNix.StringEventArgs e)
 		{
 			stCfgFileTourPreset oTourPreset = new stCfgFileTourPreset();
-			Module1.bsw(this.m_pPresetNumberList, 0, &oTourPreset.nPresetNo);
-			Module1.bsu(this.m_pTourPresetList, &oTourPreset);
+			Module1.LinkedListGet(this.m_pPresetNumberList, 0, &oTourPreset.nPresetNo);
+			Module1.LinkedListAdd(this.m_pTourPresetList, &oTourPreset);
 		}
 
 		/// <summary>
@@ -441,7 +441,7 @@ namespace ValroZo
 		private unsafe void tourDlg1_PresetTest(object sender, GarneNix.SimpleEventArgs e)
 		{
 			stCfgFilePreset oPreset;
-			if (Module1.bsw(this.m_pPresetList, (int)e.nParam1, &oPreset))
+			if (Module1.LinkedListGet(this.m_pPresetList, (int)e.nParam1, &oPreset))
 			{
 				Module1.PtzAbsoluteMove(this.m_pLiveViewer, oPreset.fPan, oPreset.fTilt, oPreset.fZoom, true, true, true);
 			}
@@ -462,12 +462,12 @@ namespace ValroZo
 			this.tourDlg1.SetTestTourButtonState(0);
 			this.RefreshFromGUI();
 			CLinkedList* pTourList = (CLinkedList*)Module1.AllocateZeroed(sizeof(CLinkedList));
-			Module1.bsr(pTourList, sizeof(stCfgFileTour));
+			Module1.LinkedListSetElemSize(pTourList, sizeof(stCfgFileTour));
 			for (int i = 0; i < Module1.ConfigServerSystemGetTourCount(this.m_pConfigTemp, this.m_nCamNo); i++)
 			{
 				if (Module1.ConfigServerSystemGetTour(this.m_pConfigTemp, this.m_nCamNo, i, &oTour))
 				{
-					Module1.bsu(pTourList, &oTour);
+					Module1.LinkedListAdd(pTourList, &oTour);
 				}
 			}
 			PatternForm oPatternForm = new PatternForm();
@@ -481,9 +481,9 @@ namespace ValroZo
 				CConfigServerSystem* pOriginal = Module1.CreateConfigServerSystem();
 				Module1.ConfigServerSystem_CopyConfigTo(this.m_pConfigTemp, pOriginal, false);
 				Module1.ConfigServerSystemClearTours(this.m_pConfigTemp, this.m_nCamNo);
-				for (int i = 0; i < Module1.bsv(pModifiedList); i++)
+				for (int i = 0; i < Module1.LinkedListGetCount(pModifiedList); i++)
 				{
-					if (Module1.bsw(pModifiedList, i, &oTour))
+					if (Module1.LinkedListGet(pModifiedList, i, &oTour))
 					{
 						Module1.ConfigServerSystemAddTour(this.m_pConfigTemp, this.m_nCamNo, &oTour);
 						int nOriginal = oPatternForm.GetOriginalIndex(i);
@@ -500,7 +500,7 @@ namespace ValroZo
 				for (int i = 0; Module1.ConfigServerSystem_GetProfile(pOriginal, this.m_nCamNo, i, &oProfile); i++)
 				{
 					int nTour = 0;
-					for (int j = 0; j < Module1.bsv(pModifiedList); j++)
+					for (int j = 0; j < Module1.LinkedListGetCount(pModifiedList); j++)
 					{
 						if (oProfile.aPattern[0] > 0 && oPatternForm.GetOriginalIndex(j) == oProfile.aPattern[0] - 1)
 						{
@@ -517,7 +517,7 @@ namespace ValroZo
 			}
 			this.m_pSubForm = null;
 			oPatternForm.Dispose();
-			Module1.btj(pTourList);
+			Module1.LinkedListClear(pTourList);
 			Module1.bso(null, pTourList);
 		}
 

@@ -298,9 +298,9 @@ namespace ValroZo
 				userAccountDlg1.ShowMessageBox (m_sMsgUsernameReserved1, m_sMsgUsernameReserved2, 2L);
 				return false;
 			}
-			for (i = 0; i < Module1.bsv (m_pUserList); i++)
+			for (i = 0; i < Module1.LinkedListGetCount (m_pUserList); i++)
 			{
-				Module1.bsw (m_pUserList, i, &oUserAccount);
+				Module1.LinkedListGet (m_pUserList, i, &oUserAccount);
 				if (string.Compare (sUsername, new string (oUserAccount.szUserName), true) == 0)
 				{
 					userAccountDlg1.ShowMessageBox (m_sMsgUsernameExist1, m_sMsgUsernameExist2, 2L);

@@ -356,10 +356,10 @@ namespace ValroZo
             int i;
 
             this.RefreshFromGUI();
-            Module1.bsr(&oList, sizeof(stCfgFileVideoAdjustPattern));
+            Module1.LinkedListSetElemSize(&oList, sizeof(stCfgFileVideoAdjustPattern));
             for (i = 0; Module1.ConfigServerSystem_GetVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, i, &oPattern); i++)
             {
-                Module1.bsu(&oList, &oPattern);
+                Module1.LinkedListAdd(&oList, &oPattern);
             }
             PatternForm oForm = new PatternForm();
             this.m_pSubForm = oForm;
@@ -371,14 +371,14 @@ namespace ValroZo
             {
                 oForm.GetModifiedConfig(&pModified);
                 Module1.ConfigServerSystem_ClearVideoAdjustPatterns(this.m_pConfigTemp, this.m_nCamNo);
-                for (i = 0; Module1.bsw(pModified, i, &oPattern); i++)
+                for (i = 0; Module1.LinkedListGet(pModified, i, &oPattern); i++)
                 {
                     Module1.ConfigServerSystem_AddVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, &oPattern);
                 }
                 this.m_nPatternNo = 0;
             }
             oForm.Dispose();
-            Module1.btj(&oList);
+            Module1.LinkedListClear(&oList);
             this.FillGUI();
         }
         /// <summary>

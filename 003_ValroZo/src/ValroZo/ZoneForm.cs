@@ -1075,14 +1075,14 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         int nSize = nType == 5 ? sizeof(stCfgFileMotionZonePattern) : sizeof(stCfgFileZonePattern);
         byte* pRecord = stackalloc byte[sizeof(stCfgFileMotionZonePattern)];
         CLinkedList* pList = (CLinkedList*)AllocateZeroed(sizeof(CLinkedList));
-        bsr(pList, nSize);
+        LinkedListSetElemSize(pList, nSize);
         Dictionary<string, List<stCfgFileZone>> oZonesByName = new Dictionary<string, List<stCfgFileZone>>();
         Dictionary<string, List<stCfgFileZonePoint[]>> oPointsByName = new Dictionary<string, List<stCfgFileZonePoint[]>>();
         int nCount = ConfigServerSystem_GetZonePatternCount(m_pConfigTemp, nType, m_nCamNo);
         for (int i = 0; i < nCount; i++)
         {
             ConfigServerSystem_GetZonePattern(m_pConfigTemp, nType, m_nCamNo, i, (stCfgFileZonePattern*)pRecord, (stCfgFileMotionZonePattern*)pRecord);
-            bsu(pList, pRecord);
+            LinkedListAdd(pList, pRecord);
             List<stCfgFileZone> oZones = new List<stCfgFileZone>();
             List<stCfgFileZonePoint[]> oPoints = new List<stCfgFileZonePoint[]>();
             stCfgFileZone oZone;
@@ -1117,7 +1117,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
             oForm.GetModifiedConfig(&pModified);
             // Clearing the patterns also clears the zones under them; they are added back below.
             ConfigServerSystem_ClearZonePatterns(m_pConfigTemp, nType, m_nCamNo);
-            for (int i = 0; bsw(pModified, i, pRecord); i++)
+            for (int i = 0; LinkedListGet(pModified, i, pRecord); i++)
             {
                 ConfigServerSystem_AddZonePattern(m_pConfigTemp, nType, m_nCamNo, (stCfgFileZonePattern*)pRecord, (stCfgFileMotionZonePattern*)pRecord);
                 List<stCfgFileZone> oZones;
@@ -1140,7 +1140,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         }
 
         oForm.Dispose();
-        btj(pList);
+        LinkedListClear(pList);
         Marshal.FreeHGlobal((IntPtr)pList);
         m_nPatternNo = 0;
         FillGUI();
