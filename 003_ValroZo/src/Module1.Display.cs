@@ -505,9 +505,9 @@ internal partial class Module1
         uint buffer = (uint)(*(int*)((byte*)e + 68));
         if (buffer != 0)
         {
-            // Releases the buffer through the allocator returned by bsm, then zeroes the pointer
+            // Releases the buffer through the allocator returned by GetMemoryPool, then zeroes the pointer
             // and the field at offset 72 so a second call does nothing.
-            bso(bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), buffer);
+            FreeMemory(GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), buffer);
             *(int*)((byte*)e + 68) = 0;
         }
 

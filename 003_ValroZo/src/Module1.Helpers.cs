@@ -79,7 +79,7 @@ unsafe partial class Module1
 
     //-----------------------------------------------------------------------
     // Memory pool: blocks come from the process heap, zeroed; the pool token is not needed.
-    internal static void* bsm(uint nMaxSize, bool bFlag, double f1, double f2, double f3, double f4, double f5, double f6) => null;
+    internal static void* GetMemoryPool(uint nMaxSize, bool bFlag, double f1, double f2, double f3, double f4, double f5, double f6) => null;
 
     internal static void* AllocateZeroed(int nSize)
     {
@@ -88,8 +88,8 @@ unsafe partial class Module1
         return p;
     }
 
-    internal static void bso(void* pPool, void* p) { if (p != null) Marshal.FreeHGlobal((IntPtr)p); }
-    internal static void bso(void* pPool, uint p) => bso(pPool, (void*)p);
+    internal static void FreeMemory(void* pPool, void* p) { if (p != null) Marshal.FreeHGlobal((IntPtr)p); }
+    internal static void FreeMemory(void* pPool, uint p) => FreeMemory(pPool, (void*)p);
 
     //-----------------------------------------------------------------------
     /// <summary> Clears every right and every enabled camera of the permission manager. </summary>
@@ -257,9 +257,9 @@ unsafe partial class Module1
     internal static NewBlock @new(uint nSize) => new NewBlock { m_p = AllocateZeroed((int)nSize) };
     internal static void* afb(uint nSize) => AllocateZeroed((int)nSize);
     internal static void* btt(uint nSize) => AllocateZeroed((int)nSize);
-    internal static void bsl(void* p) => bso(null, p);
-    internal static void delete(void* p, uint nSize) => bso(null, p);
-    internal static void delete(int p, uint nSize) => bso(null, (uint)p);
+    internal static void bsl(void* p) => FreeMemory(null, p);
+    internal static void delete(void* p, uint nSize) => FreeMemory(null, p);
+    internal static void delete(int p, uint nSize) => FreeMemory(null, (uint)p);
     internal static void memmove(void* pDest, void* pSrc, uint nSize) => Buffer.MemoryCopy(pSrc, pDest, nSize, nSize);
     internal static void _invalid_parameter_noinfo_noreturn() => throw new ArgumentException();
 

@@ -285,9 +285,9 @@ internal unsafe partial class Module1
 
     internal static void vstIppFree(void* ptr)
     {
-        // The arguments passed to bsm are kept as they stand; the pointer is handed to bso for
+        // The arguments passed to GetMemoryPool are kept as they stand; the pointer is handed to FreeMemory for
         // release.
-        bso(bsm(0x1312D00u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), ptr);
+        FreeMemory(GetMemoryPool(0x1312D00u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), ptr);
     }
 
     internal static void YV12toRgb24Reverse(byte* pRgb, byte* pYV12, int Width, int Height)

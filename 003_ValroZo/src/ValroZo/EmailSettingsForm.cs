@@ -111,19 +111,19 @@ namespace ValroZo
             {
                 // The allocator arguments must match those used for the allocation, or the memory
                 // goes back to a different pool.
-                Module1.bso(Module1.bsm(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pInstalledPath);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pInstalledPath);
                 m_pInstalledPath = null;
             }
             stCfgFileEmailSettings * pEmailSettingsOriginal = m_pEmailSettingsOriginal;
             if (pEmailSettingsOriginal != null)
             {
-                Module1.bso(Module1.bsm(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsOriginal);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsOriginal);
                 m_pEmailSettingsOriginal = null;
             }
             stCfgFileEmailSettings * pEmailSettingsTemp = m_pEmailSettingsTemp;
             if (pEmailSettingsTemp != null)
             {
-                Module1.bso(Module1.bsm(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsTemp);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsTemp);
                 m_pEmailSettingsTemp = null;
             }
         }

@@ -97,17 +97,17 @@ namespace ValroZo
         { 
             if (m_pInstalledPath != IntPtr.Zero)
             { 
-                Module1.bso(null, (void*)m_pInstalledPath);
+                Module1.FreeMemory(null, (void*)m_pInstalledPath);
                 m_pInstalledPath = IntPtr.Zero;
             }
             if (m_pFtpSettingsOriginal != IntPtr.Zero)
             { 
-                Module1.bso(null, (void*)m_pFtpSettingsOriginal);
+                Module1.FreeMemory(null, (void*)m_pFtpSettingsOriginal);
                 m_pFtpSettingsOriginal = IntPtr.Zero;
             }
             if (m_pFtpSettingsTemp != IntPtr.Zero)
             { 
-                Module1.bso(null, (void*)m_pFtpSettingsTemp);
+                Module1.FreeMemory(null, (void*)m_pFtpSettingsTemp);
                 m_pFtpSettingsTemp = IntPtr.Zero;
             }
         }

@@ -142,7 +142,7 @@ namespace ValroZo
             base.ResumeLayout(false);
         }
         /// <summary>
-        /// Each non-null buffer is passed to Module1.bso once and its field is nulled, so a repeat
+        /// Each non-null buffer is passed to Module1.FreeMemory once and its field is nulled, so a repeat
         /// call from the other Dispose path skips it.
         /// </summary>
         protected unsafe void Cleanup()
@@ -151,28 +151,28 @@ namespace ValroZo
             if (ptr != null)
             {
                 sbyte* ptr2 = ptr;
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr2);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr2);
                 this.m_pInstalledPath = null;
             }
             sbyte* ptr3 = this.m_pIniFile;
             if (ptr3 != null)
             {
                 sbyte* ptr4 = ptr3;
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr4);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr4);
                 this.m_pIniFile = null;
             }
             sbyte* ptr5 = this.m_pOldPassword;
             if (ptr5 != null)
             {
                 sbyte* ptr6 = ptr5;
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr6);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr6);
                 this.m_pOldPassword = null;
             }
             sbyte* ptr7 = this.m_pNewPassword;
             if (ptr7 != null)
             {
                 sbyte* ptr8 = ptr7;
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr8);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)ptr8);
                 this.m_pNewPassword = null;
             }
         }

@@ -146,17 +146,17 @@ namespace ValroZo
             if (m_pPatternList != null)
             {
                 Module1.LinkedListClear(m_pPatternList);
-                Module1.bso(null, m_pPatternList);
+                Module1.FreeMemory(null, m_pPatternList);
                 m_pPatternList = null;
             }
-            Module1.bso(null, m_pInstalledPath);
-            Module1.bso(null, m_pProfile);
-            Module1.bso(null, m_pAlarm);
-            Module1.bso(null, m_pTourPattern);
-            Module1.bso(null, m_pZone);
-            Module1.bso(null, m_pVideoAdjust);
-            Module1.bso(null, m_pMotionZone);
-            Module1.bso(null, m_pCameraPattern);
+            Module1.FreeMemory(null, m_pInstalledPath);
+            Module1.FreeMemory(null, m_pProfile);
+            Module1.FreeMemory(null, m_pAlarm);
+            Module1.FreeMemory(null, m_pTourPattern);
+            Module1.FreeMemory(null, m_pZone);
+            Module1.FreeMemory(null, m_pVideoAdjust);
+            Module1.FreeMemory(null, m_pMotionZone);
+            Module1.FreeMemory(null, m_pCameraPattern);
             m_pInstalledPath = null;
             m_pProfile = null;
             m_pAlarm = null;

@@ -57,7 +57,7 @@ namespace ValroZo
 
 				Module1.LinkedListClear(m_pPresetList);
 
-				Module1.bso(null, m_pPresetList);
+				Module1.FreeMemory(null, m_pPresetList);
 
 				m_pPresetList = null;
 

@@ -812,7 +812,7 @@ namespace ValroZo
 
 			Module1.LinkedListClear(pProfileList);
 
-			Module1.bso(null, pProfileList);
+			Module1.FreeMemory(null, pProfileList);
 
 		}
 

@@ -266,13 +266,13 @@ namespace ValroZo
                 // The block is freed through the same memory pool parameters in both places. The
                 // pointer is then nulled so that a second Cleanup call, from FormClosing and again
                 // from Dispose, does nothing.
-                Module1.bso(Module1.bsm(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pSupportedRecordRes);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pSupportedRecordRes);
                 this.m_pSupportedRecordRes = null;
             }
             stDrivesInfo* pDrivesInfo = this.m_pDrivesInfo;
             if (pDrivesInfo != null)
             {
-                Module1.bso(Module1.bsm(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pDrivesInfo);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pDrivesInfo);
                 this.m_pDrivesInfo = null;
             }
         }

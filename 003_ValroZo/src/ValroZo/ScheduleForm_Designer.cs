@@ -119,7 +119,7 @@ namespace ValroZo
 			if (this.m_pSpecialDayList != null)
 			{
 				Module1.LinkedListClear(this.m_pSpecialDayList);
-				Module1.bso(null, this.m_pSpecialDayList);
+				Module1.FreeMemory(null, this.m_pSpecialDayList);
 				this.m_pSpecialDayList = null;
 			}
 		}

@@ -50,9 +50,9 @@ namespace ValroZo
 				Module1.LinkedListClear(this.m_pTourPresetList);
 				Module1.LinkedListClear(this.m_pPresetList);
 				Module1.LinkedListClear(this.m_pPresetNumberList);
-				Module1.bso(null, this.m_pTourPresetList);
-				Module1.bso(null, this.m_pPresetList);
-				Module1.bso(null, this.m_pPresetNumberList);
+				Module1.FreeMemory(null, this.m_pTourPresetList);
+				Module1.FreeMemory(null, this.m_pPresetList);
+				Module1.FreeMemory(null, this.m_pPresetNumberList);
 				this.m_pTourPresetList = null;
 				this.m_pPresetList = null;
 				this.m_pPresetNumberList = null;
@@ -511,14 +511,14 @@ namespace ValroZo
 					Module1.ConfigServerSystem_ReplaceProfile(this.m_pConfigTemp, this.m_nCamNo, i, &oProfile);
 				}
 				Module1.ConfigServerSystemClear(pOriginal);
-				Module1.bso(null, pOriginal);
+				Module1.FreeMemory(null, pOriginal);
 				this.m_nPatternNo = 0;
 				this.FillGUI();
 			}
 			this.m_pSubForm = null;
 			oPatternForm.Dispose();
 			Module1.LinkedListClear(pTourList);
-			Module1.bso(null, pTourList);
+			Module1.FreeMemory(null, pTourList);
 		}
 
 		[HandleProcessCorruptedStateExceptions]

@@ -185,17 +185,17 @@ namespace ValroZo
             // second Cleanup call frees nothing twice.
             if (m_pInstalledPath != null)
             {
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pInstalledPath);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pInstalledPath);
                 m_pInstalledPath = null;
             }
             if(m_pUserAccountOriginal != null)
             {
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountOriginal);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountOriginal);
                 m_pUserAccountOriginal = null;
             }
             if(m_pUserAccountTemp != null)
             {
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountTemp);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountTemp);
                 m_pUserAccountTemp = null;
             }
         }

@@ -46,10 +46,10 @@ namespace ValroZo
             if (this.m_pConfigTemp != null)
             {
                 Module1.ConfigServerSystemClear(this.m_pConfigTemp);
-                Module1.bso(null, this.m_pConfigTemp);
+                Module1.FreeMemory(null, this.m_pConfigTemp);
                 this.m_pConfigTemp = null;
             }
-            Module1.bso(null, this.m_pInstalledPath);
+            Module1.FreeMemory(null, this.m_pInstalledPath);
             this.m_pInstalledPath = null;
         }
         /// <summary>
