@@ -221,7 +221,7 @@ unsafe partial class Module1
 
     //-----------------------------------------------------------------------
     /// <summary> Reads a caption from sFolder\sFile; sDefault when the file or key is missing. </summary>
-    internal static void agv(ref string sValue, string sSection, string sKey, string sDefault, string sFolder, string sFile)
+    internal static void ReadIniString(ref string sValue, string sSection, string sKey, string sDefault, string sFolder, string sFile)
     {
         var oIni = new VstTools.CIniFileTools();
         sValue = oIni.SetNewPathAndFileName(sFolder, "\\", sFile) ? oIni.Read(sSection, sKey, sDefault) : sDefault;

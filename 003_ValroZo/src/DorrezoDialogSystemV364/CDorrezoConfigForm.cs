@@ -522,13 +522,13 @@ namespace DorrezoDialogSystemV364
             if (Module1.CheckLicenses(pValidator, m_pConfigTemp, &bTooManyPtz, &bTooManyFixed, &bTooManyRecord, &bTooManyCameras) == true)
                 return null;
             if (bTooManyPtz == true)
-                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_PTZ", "The licence does not allow this many PTZ cameras.", sFolder, "General.ini");
+                Module1.ReadIniString(ref sMsg, "MESSAGES", "MSG_TOO_MANY_PTZ", "The licence does not allow this many PTZ cameras.", sFolder, "General.ini");
             else if (bTooManyFixed == true)
-                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_FIXED", "The licence does not allow this many fixed cameras.", sFolder, "General.ini");
+                Module1.ReadIniString(ref sMsg, "MESSAGES", "MSG_TOO_MANY_FIXED", "The licence does not allow this many fixed cameras.", sFolder, "General.ini");
             else if (bTooManyRecord == true)
-                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_RECORD", "The licence does not allow this many recording cameras.", sFolder, "General.ini");
+                Module1.ReadIniString(ref sMsg, "MESSAGES", "MSG_TOO_MANY_RECORD", "The licence does not allow this many recording cameras.", sFolder, "General.ini");
             else
-                Module1.agv(ref sMsg, "MESSAGES", "MSG_TOO_MANY_CAMERAS", "The licence does not allow this many cameras.", sFolder, "General.ini");
+                Module1.ReadIniString(ref sMsg, "MESSAGES", "MSG_TOO_MANY_CAMERAS", "The licence does not allow this many cameras.", sFolder, "General.ini");
             return sMsg;
         }
 
@@ -701,27 +701,27 @@ namespace DorrezoDialogSystemV364
             // back to the English default given when Global.ini lacks it.
             sFileName = new string(m_pInstalledPath) + "\\Captions";
 
-            Module1.agv(ref m_sMsgAccessLost1, "MESSAGES", "MSG_ACCESS_LOST_1", "Access Lost", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgAccessLost2, "MESSAGES", "MSG_ACCESS_LOST_2", "You were disconnected from the configuration of the server by another user.", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgConnectionLost1, "MESSAGES", "MSG_CONNECTION_LOST_1", "Connection Lost", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgConnectionLost2, "MESSAGES", "MSG_CONNECTION_LOST_2", "The connection with the server has been lost.", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgConnectionFailed1, "MESSAGES", "MSG_CONNECTION_FAILED_1", "Connection Failed", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgConnectionFailed2, "MESSAGES", "MSG_CONNECTION_FAILED_2", "The connection with the server failed.", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgLoadingConfig1, "MESSAGES", "MSG_LOADING_CONFIG_1", "Loading", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgLoadingConfig2, "MESSAGES", "MSG_LOADING_CONFIG_2", "Connecting, Please Wait...", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgSavingFailed1, "MESSAGES", "MSG_SAVING_FAILED_1", "Saving Failed", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgSavingFailed2, "MESSAGES", "MSG_SAVING_FAILED_2", "The system failed to save the configuration.", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgConfigInUse1, "MESSAGES", "MSG_CONFIG_IN_USE_1", "Configuration in use", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgConfigInUse2, "MESSAGES", "MSG_CONFIG_IN_USE_2", "Another user is currently configuring the system. Do you want to disconnect him?", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgInvalidBridgeCam1, "MESSAGES", "MSG_INVALID_BRIDGE_CAM_1", "Cannot Configure Bridges", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgInvalidBridgeCam2, "MESSAGES", "MSG_INVALID_BRIDGE_CAM_2", "You need at least one fixed and one PTZ camera to define bridges.", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgInvalidUsername, "MESSAGES", "MSG_INVALID_USERNAME", "The specified username is invalid.", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgInvalidPassword, "MESSAGES", "MSG_INVALID_PASSWORD", "The specified password is invalid.", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgInvalidDialog, "MESSAGES", "MSG_INVALID_DIALOG", "The requested configuration dialog is invalid.", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgWrongVersion, "MESSAGES", "MSG_WRONG_VERSION", "Wrong Version", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgUnknownError, "MESSAGES", "MSG_UNKNOWN_ERROR", "Unknown Error", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgConnecting, "MESSAGES", "MSG_CONNECTING", "Connecting...", sFileName, "Global.ini");
-            Module1.agv(ref m_sMsgUnsupportedFormat, "MESSAGES", "MSG_UNSUPPORTED_FORMAT", "Unsupported Video Format", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgAccessLost1, "MESSAGES", "MSG_ACCESS_LOST_1", "Access Lost", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgAccessLost2, "MESSAGES", "MSG_ACCESS_LOST_2", "You were disconnected from the configuration of the server by another user.", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgConnectionLost1, "MESSAGES", "MSG_CONNECTION_LOST_1", "Connection Lost", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgConnectionLost2, "MESSAGES", "MSG_CONNECTION_LOST_2", "The connection with the server has been lost.", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgConnectionFailed1, "MESSAGES", "MSG_CONNECTION_FAILED_1", "Connection Failed", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgConnectionFailed2, "MESSAGES", "MSG_CONNECTION_FAILED_2", "The connection with the server failed.", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgLoadingConfig1, "MESSAGES", "MSG_LOADING_CONFIG_1", "Loading", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgLoadingConfig2, "MESSAGES", "MSG_LOADING_CONFIG_2", "Connecting, Please Wait...", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgSavingFailed1, "MESSAGES", "MSG_SAVING_FAILED_1", "Saving Failed", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgSavingFailed2, "MESSAGES", "MSG_SAVING_FAILED_2", "The system failed to save the configuration.", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgConfigInUse1, "MESSAGES", "MSG_CONFIG_IN_USE_1", "Configuration in use", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgConfigInUse2, "MESSAGES", "MSG_CONFIG_IN_USE_2", "Another user is currently configuring the system. Do you want to disconnect him?", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidBridgeCam1, "MESSAGES", "MSG_INVALID_BRIDGE_CAM_1", "Cannot Configure Bridges", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidBridgeCam2, "MESSAGES", "MSG_INVALID_BRIDGE_CAM_2", "You need at least one fixed and one PTZ camera to define bridges.", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidUsername, "MESSAGES", "MSG_INVALID_USERNAME", "The specified username is invalid.", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidPassword, "MESSAGES", "MSG_INVALID_PASSWORD", "The specified password is invalid.", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidDialog, "MESSAGES", "MSG_INVALID_DIALOG", "The requested configuration dialog is invalid.", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgWrongVersion, "MESSAGES", "MSG_WRONG_VERSION", "Wrong Version", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgUnknownError, "MESSAGES", "MSG_UNKNOWN_ERROR", "Unknown Error", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgConnecting, "MESSAGES", "MSG_CONNECTING", "Connecting...", sFileName, "Global.ini");
+            Module1.ReadIniString(ref m_sMsgUnsupportedFormat, "MESSAGES", "MSG_UNSUPPORTED_FORMAT", "Unsupported Video Format", sFileName, "Global.ini");
 
             DorrezoTools.COemGlobal.Load(new string(m_pInstalledPath));
         }

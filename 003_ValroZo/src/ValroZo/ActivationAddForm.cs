@@ -54,16 +54,16 @@ namespace ValroZo
 			string sFileName = new string(m_pInstalledPath) + "\\Captions";
 			string sTitle = null;
 
-			Module1.agv(ref sTitle, "LABELS", m_bRemovalMode ? "LB_REMOVAL_TITLE" : "LB_ACTIVATION_TITLE", m_bRemovalMode ? "License Removal" : "License Activation", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref sTitle, "LABELS", m_bRemovalMode ? "LB_REMOVAL_TITLE" : "LB_ACTIVATION_TITLE", m_bRemovalMode ? "License Removal" : "License Activation", sFileName, "Activation.ini");
 			Text = sTitle;
-			Module1.agv(ref m_sMsgActivateSucceed1, "MESSAGES", "MSG_ACTIVATE_SUCCEED_1", "Activation Succeeded", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgActivateSucceed2, "MESSAGES", "MSG_ACTIVATE_SUCCEED_2", "The license has been activated.", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgRemovalSucceed1, "MESSAGES", "MSG_REMOVAL_SUCCEED_1", "Removal Succeeded", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgRemovalSucceed2, "MESSAGES", "MSG_REMOVAL_SUCCEED_2", "The license has been removed.", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgActivateFailed1, "MESSAGES", "MSG_ACTIVATE_FAILED_1", "Activation Failed", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgActivateFailed2, "MESSAGES", "MSG_ACTIVATE_FAILED_2", "The license server refused the request.", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgRemoveByPhoneSucceed1, "MESSAGES", "MSG_REMOVE_BY_PHONE_SUCCEED_1", "License Removed", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgRemoveByPhoneSucceed2, "MESSAGES", "MSG_REMOVE_BY_PHONE_SUCCEED_2", "Communicate this removal code by phone:", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgActivateSucceed1, "MESSAGES", "MSG_ACTIVATE_SUCCEED_1", "Activation Succeeded", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgActivateSucceed2, "MESSAGES", "MSG_ACTIVATE_SUCCEED_2", "The license has been activated.", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgRemovalSucceed1, "MESSAGES", "MSG_REMOVAL_SUCCEED_1", "Removal Succeeded", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgRemovalSucceed2, "MESSAGES", "MSG_REMOVAL_SUCCEED_2", "The license has been removed.", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgActivateFailed1, "MESSAGES", "MSG_ACTIVATE_FAILED_1", "Activation Failed", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgActivateFailed2, "MESSAGES", "MSG_ACTIVATE_FAILED_2", "The license server refused the request.", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgRemoveByPhoneSucceed1, "MESSAGES", "MSG_REMOVE_BY_PHONE_SUCCEED_1", "License Removed", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgRemoveByPhoneSucceed2, "MESSAGES", "MSG_REMOVE_BY_PHONE_SUCCEED_2", "Communicate this removal code by phone:", sFileName, "Activation.ini");
 			activationAddDlg1.LoadOemSkin(new string(m_pInstalledPath));
 		}
 

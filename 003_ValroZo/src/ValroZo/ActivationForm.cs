@@ -43,14 +43,14 @@ namespace ValroZo
 			string sFileName = new string(m_pInstalledPath) + "\\Captions";
 			string sTitle = null;
 
-			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Licenses", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Licenses", sFileName, "Activation.ini");
 			Text = sTitle;
-			Module1.agv(ref m_sMsgValidateOnlineSucceed1, "MESSAGES", "MSG_VALIDATE_ONLINE_SUCCEED_1", "Validation Succeeded", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgValidateOnlineSucceed2, "MESSAGES", "MSG_VALIDATE_ONLINE_SUCCEED_2", "The licenses have been validated.", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgValidateOnlineInaccessible1, "MESSAGES", "MSG_VALIDATE_ONLINE_INACCESSIBLE_1", "Validation Failed", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgValidateOnlineInaccessible2, "MESSAGES", "MSG_VALIDATE_ONLINE_INACCESSIBLE_2", "The license server could not be reached.", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgValidateOnlineFailed1, "MESSAGES", "MSG_VALIDATE_ONLINE_FAILED_1", "Validation Failed", sFileName, "Activation.ini");
-			Module1.agv(ref m_sMsgValidateOnlineFailed2, "MESSAGES", "MSG_VALIDATE_ONLINE_FAILED_2", "The license server refused the licenses.", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgValidateOnlineSucceed1, "MESSAGES", "MSG_VALIDATE_ONLINE_SUCCEED_1", "Validation Succeeded", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgValidateOnlineSucceed2, "MESSAGES", "MSG_VALIDATE_ONLINE_SUCCEED_2", "The licenses have been validated.", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgValidateOnlineInaccessible1, "MESSAGES", "MSG_VALIDATE_ONLINE_INACCESSIBLE_1", "Validation Failed", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgValidateOnlineInaccessible2, "MESSAGES", "MSG_VALIDATE_ONLINE_INACCESSIBLE_2", "The license server could not be reached.", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgValidateOnlineFailed1, "MESSAGES", "MSG_VALIDATE_ONLINE_FAILED_1", "Validation Failed", sFileName, "Activation.ini");
+			Module1.ReadIniString(ref m_sMsgValidateOnlineFailed2, "MESSAGES", "MSG_VALIDATE_ONLINE_FAILED_2", "The license server refused the licenses.", sFileName, "Activation.ini");
 			activationDlg1.LoadOemSkin(new string(m_pInstalledPath));
 		}
 

@@ -218,7 +218,7 @@ namespace ValroZo
             string sCaptionFile = new string((sbyte*)m_pInstalledPath) + "\\" + "Captions";
             sFormTitle = null;
 
-            Module1.agv(ref sFormTitle, "LABELS", "LB_WINDOW_TITLE", "Alarm Configuration", sCaptionFile, "Alarm.ini");
+            Module1.ReadIniString(ref sFormTitle, "LABELS", "LB_WINDOW_TITLE", "Alarm Configuration", sCaptionFile, "Alarm.ini");
             this.Text = sFormTitle;
 
             alarmDlg1.LoadOemSkin(new string((sbyte*)m_pInstalledPath));

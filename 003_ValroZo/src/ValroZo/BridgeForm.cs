@@ -324,7 +324,7 @@ public partial class BridgeForm : CVstConfigCamForm
         bridgeDlg1.Size = DialogSize();
         ClientSize = bridgeDlg1.Size;
         string sTitle = null!;
-        agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Bridge Configuration", new string(m_pInstalledPath) + "\\Captions", "Bridge.ini");
+        ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Bridge Configuration", new string(m_pInstalledPath) + "\\Captions", "Bridge.ini");
         Text = sTitle;
         bridgeDlg1.LoadOemSkin(new string(m_pInstalledPath));
         EnableJoystick(bEnable: true);

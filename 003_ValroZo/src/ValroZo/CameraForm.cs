@@ -182,7 +182,7 @@ namespace ValroZo
 
             sFilePath = null;
             // The default title is used when the ini file or the key is absent.
-            Module1.agv(ref sFilePath, "LABELS", "LB_WINDOW_TITLE", "Camera Configuration", sInstalledPath, "Camera.ini");
+            Module1.ReadIniString(ref sFilePath, "LABELS", "LB_WINDOW_TITLE", "Camera Configuration", sInstalledPath, "Camera.ini");
             Text = sFilePath;
 
             cameraDlg1.LoadOemSkin(new String(m_pInstalledPath));

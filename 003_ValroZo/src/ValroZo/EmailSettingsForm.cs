@@ -141,14 +141,14 @@ namespace ValroZo
             string sInstalledPath = new String(m_pInstalledPath) + @"\Captions";
 
             sFilePath = null;
-            Module1.agv(ref sFilePath, "LABELS", "LB_WINDOW_TITLE", "Email Settings", sInstalledPath, "EmailSettings.ini");
+            Module1.ReadIniString(ref sFilePath, "LABELS", "LB_WINDOW_TITLE", "Email Settings", sInstalledPath, "EmailSettings.ini");
 			Text = sFilePath;
-            Module1.agv(ref m_sTestSubject, "MESSAGES", "MSG_TEST_SUBJECT", "Test E-mail", sInstalledPath, "EmailSettings.ini");
-            Module1.agv(ref m_sTestBody, "MESSAGES", "MSG_TEST_BODY", "This is a test e-mail sent by the video server.", sInstalledPath, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestSucceed1, "MESSAGES", "MSG_TEST_SUCCEED1", "Test E-mail Sent", sInstalledPath, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestSucceed2, "MESSAGES", "MSG_TEST_SUCCEED2", "The server sent the test e-mail.", sInstalledPath, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestFailed1, "MESSAGES", "MSG_TEST_FAILED1", "Test E-mail Failed", sInstalledPath, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestFailed2, "MESSAGES", "MSG_TEST_FAILED2", "The server could not send the test e-mail. SMTP error:", sInstalledPath, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sTestSubject, "MESSAGES", "MSG_TEST_SUBJECT", "Test E-mail", sInstalledPath, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sTestBody, "MESSAGES", "MSG_TEST_BODY", "This is a test e-mail sent by the video server.", sInstalledPath, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sMsgTestSucceed1, "MESSAGES", "MSG_TEST_SUCCEED1", "Test E-mail Sent", sInstalledPath, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sMsgTestSucceed2, "MESSAGES", "MSG_TEST_SUCCEED2", "The server sent the test e-mail.", sInstalledPath, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sMsgTestFailed1, "MESSAGES", "MSG_TEST_FAILED1", "Test E-mail Failed", sInstalledPath, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sMsgTestFailed2, "MESSAGES", "MSG_TEST_FAILED2", "The server could not send the test e-mail. SMTP error:", sInstalledPath, "EmailSettings.ini");
 
             emailSettingsDlg1.LoadOemSkin(new String(m_pInstalledPath));
         }

@@ -131,7 +131,7 @@ namespace ValroZo
             var tempstrArray = Marshal.PtrToStringAnsi(m_pInstalledPath);
             string tempString = tempstrArray + @"\" + "Captions";
             sCaption = "";
-            Module1.agv(ref sCaption, "LABELS", "LB_WINDOW_TITLE", "FTP Settings", tempString, "FtpSettings.ini");
+            Module1.ReadIniString(ref sCaption, "LABELS", "LB_WINDOW_TITLE", "FTP Settings", tempString, "FtpSettings.ini");
             Text = sCaption;
 
             ftpSettingsDlg1.LoadOemSkin(tempstrArray);

@@ -79,22 +79,22 @@ namespace ValroZo
             string sFolder = new string(m_pInstalledPath) + "\\Captions";
             string s = null;
 
-            Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "General Settings", sFolder, "General.ini");
+            Module1.ReadIniString(ref s, "LABELS", "LB_WINDOW_TITLE", "General Settings", sFolder, "General.ini");
             Text = s;
-            Module1.agv(ref m_sMsgInvalidSource1, "MESSAGES", "MSG_INVALID_SOURCE1", "Invalid Video Source", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidSource2, "MESSAGES", "MSG_INVALID_SOURCE2", "The camera needs a video source: an analog input or a network address.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgSameSource1, "MESSAGES", "MSG_SAME_SOURCE1", "Video Source in Use", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgSameSource2, "MESSAGES", "MSG_SAME_SOURCE2", "Two cameras cannot have the same analog input.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidPort1, "MESSAGES", "MSG_INVALID_PORT1", "Invalid Port Number", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidPort2, "MESSAGES", "MSG_INVALID_PORT2", "The camera needs a COM port, or a network port between 1-65535.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidProtocol1, "MESSAGES", "MSG_INVALID_PROTOCOL1", "Invalid Protocol", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidProtocol2, "MESSAGES", "MSG_INVALID_PROTOCOL2", "No protocol is selected for ", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidProtocol3, "MESSAGES", "MSG_INVALID_PROTOCOL3", ".", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidCamId1, "MESSAGES", "MSG_INVALID_CAM_ID1", "Invalid Camera ID", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidCamId2, "MESSAGES", "MSG_INVALID_CAM_ID2", "The camera ID must be 1 or more.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgSamePortAsAlarm1, "MESSAGES", "MSG_SAME_PORT_AS_ALARM1", "COM Port in use by alarm device", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgSamePortAsAlarm2, "MESSAGES", "MSG_SAME_PORT_AS_ALARM2", "The camera's COM port is already in use by an alarm device.", sFolder, "General.ini");
-            Module1.agv(ref m_sLabelMjpeg, "LABELS", "LB_MJPEG", "MJPEG", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidSource1, "MESSAGES", "MSG_INVALID_SOURCE1", "Invalid Video Source", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidSource2, "MESSAGES", "MSG_INVALID_SOURCE2", "The camera needs a video source: an analog input or a network address.", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgSameSource1, "MESSAGES", "MSG_SAME_SOURCE1", "Video Source in Use", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgSameSource2, "MESSAGES", "MSG_SAME_SOURCE2", "Two cameras cannot have the same analog input.", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidPort1, "MESSAGES", "MSG_INVALID_PORT1", "Invalid Port Number", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidPort2, "MESSAGES", "MSG_INVALID_PORT2", "The camera needs a COM port, or a network port between 1-65535.", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidProtocol1, "MESSAGES", "MSG_INVALID_PROTOCOL1", "Invalid Protocol", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidProtocol2, "MESSAGES", "MSG_INVALID_PROTOCOL2", "No protocol is selected for ", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidProtocol3, "MESSAGES", "MSG_INVALID_PROTOCOL3", ".", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidCamId1, "MESSAGES", "MSG_INVALID_CAM_ID1", "Invalid Camera ID", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidCamId2, "MESSAGES", "MSG_INVALID_CAM_ID2", "The camera ID must be 1 or more.", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgSamePortAsAlarm1, "MESSAGES", "MSG_SAME_PORT_AS_ALARM1", "COM Port in use by alarm device", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgSamePortAsAlarm2, "MESSAGES", "MSG_SAME_PORT_AS_ALARM2", "The camera's COM port is already in use by an alarm device.", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sLabelMjpeg, "LABELS", "LB_MJPEG", "MJPEG", sFolder, "General.ini");
             generalDlg1.LoadOemSkin(new string(m_pInstalledPath));
         }
 

@@ -190,7 +190,7 @@ namespace ValroZo
             string s = null;
             string sFolderName = new string(this.m_pInstalledPath) + "\\Captions";
             s = null;
-            Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "User Account Configuration", sFolderName, new string(this.m_pIniFile));
+            Module1.ReadIniString(ref s, "LABELS", "LB_WINDOW_TITLE", "User Account Configuration", sFolderName, new string(this.m_pIniFile));
             this.Text = s;
             this.passwordDlg1.LoadOemSkin(new string(this.m_pInstalledPath), new string(this.m_pIniFile));
         }

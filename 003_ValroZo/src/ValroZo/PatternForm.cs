@@ -357,82 +357,82 @@ namespace ValroZo
             sValue = null;
             // Each call supplies an English default as well as the key, so every caption field has
             // a value to show.
-            Module1.agv(ref sValue, "LABELS", "LB_WINDOW_TITLE", "Configuration", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref sValue, "LABELS", "LB_WINDOW_TITLE", "Configuration", sFilename, "Pattern.ini");
             Text = sValue;
 
-            Module1.agv(ref m_sLabelDescProfile, "LABELS", "LB_DESC_PROFILE", "This list defines the number of profiles that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewProfile, "LABELS", "LB_NEW_PROFILE", "New Profile", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameProfile, "LABELS", "LB_NAME_PROFILE", "Profile Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescProfile, "LABELS", "LB_DESC_PROFILE", "This list defines the number of profiles that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewProfile, "LABELS", "LB_NEW_PROFILE", "New Profile", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameProfile, "LABELS", "LB_NAME_PROFILE", "Profile Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescTour, "LABELS", "LB_DESC_TOUR", "This list defines the number of tour pattern that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewTour, "LABELS", "LB_NEW_TOUR", "New Tour Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameTour, "LABELS", "LB_NAME_TOUR", "Tour Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescTour, "LABELS", "LB_DESC_TOUR", "This list defines the number of tour pattern that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewTour, "LABELS", "LB_NEW_TOUR", "New Tour Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameTour, "LABELS", "LB_NAME_TOUR", "Tour Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescCamera, "LABELS", "LB_DESC_CAMERA", "This list defines the order of the cameras.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewCamera, "LABELS", "LB_NEW_CAMERA", "New Camera Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameCamera, "LABELS", "LB_NAME_CAMERA", "Camera Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescCamera, "LABELS", "LB_DESC_CAMERA", "This list defines the order of the cameras.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewCamera, "LABELS", "LB_NEW_CAMERA", "New Camera Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameCamera, "LABELS", "LB_NAME_CAMERA", "Camera Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescAlarm, "LABELS", "LB_DESC_ALARM", "This list defines the number of alarm pattern that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewAlarm, "LABELS", "LB_NEW_ALARM", "New Alarm Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameAlarm, "LABELS", "LB_NAME_ALARM", "Alarm Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescAlarm, "LABELS", "LB_DESC_ALARM", "This list defines the number of alarm pattern that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewAlarm, "LABELS", "LB_NEW_ALARM", "New Alarm Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameAlarm, "LABELS", "LB_NAME_ALARM", "Alarm Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescMask, "LABELS", "LB_DESC_MASK", "This list defines the number of masking zones that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewMask, "LABELS", "LB_NEW_MASK", "New Masking Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameMask, "LABELS", "LB_NAME_MASK", "Masking Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescMask, "LABELS", "LB_DESC_MASK", "This list defines the number of masking zones that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewMask, "LABELS", "LB_NEW_MASK", "New Masking Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameMask, "LABELS", "LB_NAME_MASK", "Masking Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescDetection, "LABELS", "LB_DESC_DETECTION", "This list defines the number of detection zones that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewDetection, "LABELS", "LB_NEW_DETECTION", "New Detection Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameDetection, "LABELS", "LB_NAME_DETECTION", "Detection Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescDetection, "LABELS", "LB_DESC_DETECTION", "This list defines the number of detection zones that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewDetection, "LABELS", "LB_NEW_DETECTION", "New Detection Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameDetection, "LABELS", "LB_NAME_DETECTION", "Detection Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescTransition, "LABELS", "LB_DESC_TRANSITION", "This list defines the number of transition zones that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewTransition, "LABELS", "LB_NEW_TRANSITION", "New Transition Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameTransition, "LABELS", "LB_NAME_TRANSITION", "Transition Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescTransition, "LABELS", "LB_DESC_TRANSITION", "This list defines the number of transition zones that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewTransition, "LABELS", "LB_NEW_TRANSITION", "New Transition Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameTransition, "LABELS", "LB_NAME_TRANSITION", "Transition Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescVideoAdjust, "LABELS", "LB_DESC_VIDEO_ADJUST", "This list defines the number of video adjustment pattern that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewVideoAdjust, "LABELS", "LB_NEW_VIDEO_ADJUST", "New Video Adjustment", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameVideoAdjust, "LABELS", "LB_NAME_VIDEO_ADJUST", "Video Adjustment Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescVideoAdjust, "LABELS", "LB_DESC_VIDEO_ADJUST", "This list defines the number of video adjustment pattern that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewVideoAdjust, "LABELS", "LB_NEW_VIDEO_ADJUST", "New Video Adjustment", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameVideoAdjust, "LABELS", "LB_NAME_VIDEO_ADJUST", "Video Adjustment Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescMotion, "LABELS", "LB_DESC_MOTION", "This list defines the number of motion zones pattern that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewMotion, "LABELS", "LB_NEW_MOTION", "New Motion Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameMotion, "LABELS", "LB_NAME_MOTION", "Motion Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescMotion, "LABELS", "LB_DESC_MOTION", "This list defines the number of motion zones pattern that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewMotion, "LABELS", "LB_NEW_MOTION", "New Motion Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameMotion, "LABELS", "LB_NAME_MOTION", "Motion Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sMsgEmptyProfile1, "MESSAGES", "MSG_EMPTY_PROFILE1", "Invalid Profile List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyProfile2, "MESSAGES", "MSG_EMPTY_PROFILE2", "You must define at least 1 profile in the list. Please add a profile.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyTour1, "MESSAGES", "MSG_EMPTY_TOUR1", "Invalid Tour List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyTour2, "MESSAGES", "MSG_EMPTY_TOUR2", "You must define at least 1 tour pattern in the list. Please add a new tour.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyCamera1, "MESSAGES", "MSG_EMPTY_CAMERA1", "Invalid Camera List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyCamera2, "MESSAGES", "MSG_EMPTY_CAMERA2", "You must define at least 1 camera pattern in the list. Please add a new camera.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyAlarm1, "MESSAGES", "MSG_EMPTY_ALARM1", "Invalid Alarm List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyAlarm2, "MESSAGES", "MSG_EMPTY_ALARM2", "You must define at least 1 alarm pattern in the list. Please add a new pattern.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyMask1, "MESSAGES", "MSG_EMPTY_MASK1", "Invalid Detection Mask List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyMask2, "MESSAGES", "MSG_EMPTY_MASK2", "You must define at least 1 detection mask in the list. Please add a new mask.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyDetection1, "MESSAGES", "MSG_EMPTY_DETECTION1", "Invalid Detection Zone List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyDetection2, "MESSAGES", "MSG_EMPTY_DETECTION2", "You must define at least 1 detection zone in the list. Please add a new zone.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyTransition1, "MESSAGES", "MSG_EMPTY_TRANSITION1", "Invalid Transition Zone List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyTransition2, "MESSAGES", "MSG_EMPTY_TRANSITION2", "You must define at least 1 transition zone in the list. Please add a new zone.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyVideoAdjust1, "MESSAGES", "MSG_EMPTY_VIDEO_ADJUST1", "Invalid Video Adjustment Pattern List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyVideoAdjust2, "MESSAGES", "MSG_EMPTY_VIDEO_ADJUST2", "You must define at least 1 video adjustment pattern in the list. Please add a new video adjustment.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyMotion1, "MESSAGES", "MSG_EMPTY_MOTION1", "Invalid Motion Zone Pattern List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyMotion2, "MESSAGES", "MSG_EMPTY_MOTION2", "You must define at least 1 motion zone pattern in the list. Please add a new pattern.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyProfile1, "MESSAGES", "MSG_EMPTY_PROFILE1", "Invalid Profile List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyProfile2, "MESSAGES", "MSG_EMPTY_PROFILE2", "You must define at least 1 profile in the list. Please add a profile.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyTour1, "MESSAGES", "MSG_EMPTY_TOUR1", "Invalid Tour List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyTour2, "MESSAGES", "MSG_EMPTY_TOUR2", "You must define at least 1 tour pattern in the list. Please add a new tour.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyCamera1, "MESSAGES", "MSG_EMPTY_CAMERA1", "Invalid Camera List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyCamera2, "MESSAGES", "MSG_EMPTY_CAMERA2", "You must define at least 1 camera pattern in the list. Please add a new camera.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyAlarm1, "MESSAGES", "MSG_EMPTY_ALARM1", "Invalid Alarm List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyAlarm2, "MESSAGES", "MSG_EMPTY_ALARM2", "You must define at least 1 alarm pattern in the list. Please add a new pattern.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyMask1, "MESSAGES", "MSG_EMPTY_MASK1", "Invalid Detection Mask List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyMask2, "MESSAGES", "MSG_EMPTY_MASK2", "You must define at least 1 detection mask in the list. Please add a new mask.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyDetection1, "MESSAGES", "MSG_EMPTY_DETECTION1", "Invalid Detection Zone List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyDetection2, "MESSAGES", "MSG_EMPTY_DETECTION2", "You must define at least 1 detection zone in the list. Please add a new zone.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyTransition1, "MESSAGES", "MSG_EMPTY_TRANSITION1", "Invalid Transition Zone List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyTransition2, "MESSAGES", "MSG_EMPTY_TRANSITION2", "You must define at least 1 transition zone in the list. Please add a new zone.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyVideoAdjust1, "MESSAGES", "MSG_EMPTY_VIDEO_ADJUST1", "Invalid Video Adjustment Pattern List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyVideoAdjust2, "MESSAGES", "MSG_EMPTY_VIDEO_ADJUST2", "You must define at least 1 video adjustment pattern in the list. Please add a new video adjustment.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyMotion1, "MESSAGES", "MSG_EMPTY_MOTION1", "Invalid Motion Zone Pattern List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyMotion2, "MESSAGES", "MSG_EMPTY_MOTION2", "You must define at least 1 motion zone pattern in the list. Please add a new pattern.", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sMsgFullProfile1, "MESSAGES", "MSG_FULL_PROFILE1", "Profile List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullProfile2, "MESSAGES", "MSG_FULL_PROFILE2", "You cannot add more than 16 profiles.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullTour1, "MESSAGES", "MSG_FULL_TOUR1", "Tour Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullTour2, "MESSAGES", "MSG_FULL_TOUR2", "You cannot add more than 16 tour patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullCamera1, "MESSAGES", "MSG_FULL_CAMERA1", "Camera Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullCamera2, "MESSAGES", "MSG_FULL_CAMERA2", "You cannot add more than 32 camera patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullAlarm1, "MESSAGES", "MSG_FULL_ALARM1", "Alarm Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullAlarm2, "MESSAGES", "MSG_FULL_ALARM2", "You cannot add more than 16 alarm patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullMask1, "MESSAGES", "MSG_FULL_MASK1", "Masking Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullMask2, "MESSAGES", "MSG_FULL_MASK2", "You cannot add more than 16 masking patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullDetection1, "MESSAGES", "MSG_FULL_DETECTION1", "Detection Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullDetection2, "MESSAGES", "MSG_FULL_DETECTION2", "You cannot add more than 16 detection patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullTransition1, "MESSAGES", "MSG_FULL_TRANSITION1", "Transition Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullTransition2, "MESSAGES", "MSG_FULL_TRANSITION2", "You cannot add more than 16 transition patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullVideoAdjust1, "MESSAGES", "MSG_FULL_VIDEO_ADJUST1", "Video Adjustment Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullVideoAdjust2, "MESSAGES", "MSG_FULL_VIDEO_ADJUST2", "You cannot add more than 16 video adjustment patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullMotion1, "MESSAGES", "MSG_FULL_MOTION1", "Motion Zone Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullMotion2, "MESSAGES", "MSG_FULL_MOTION2", "You cannot add more than 16 motion patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullProfile1, "MESSAGES", "MSG_FULL_PROFILE1", "Profile List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullProfile2, "MESSAGES", "MSG_FULL_PROFILE2", "You cannot add more than 16 profiles.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullTour1, "MESSAGES", "MSG_FULL_TOUR1", "Tour Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullTour2, "MESSAGES", "MSG_FULL_TOUR2", "You cannot add more than 16 tour patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullCamera1, "MESSAGES", "MSG_FULL_CAMERA1", "Camera Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullCamera2, "MESSAGES", "MSG_FULL_CAMERA2", "You cannot add more than 32 camera patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullAlarm1, "MESSAGES", "MSG_FULL_ALARM1", "Alarm Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullAlarm2, "MESSAGES", "MSG_FULL_ALARM2", "You cannot add more than 16 alarm patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullMask1, "MESSAGES", "MSG_FULL_MASK1", "Masking Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullMask2, "MESSAGES", "MSG_FULL_MASK2", "You cannot add more than 16 masking patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullDetection1, "MESSAGES", "MSG_FULL_DETECTION1", "Detection Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullDetection2, "MESSAGES", "MSG_FULL_DETECTION2", "You cannot add more than 16 detection patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullTransition1, "MESSAGES", "MSG_FULL_TRANSITION1", "Transition Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullTransition2, "MESSAGES", "MSG_FULL_TRANSITION2", "You cannot add more than 16 transition patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullVideoAdjust1, "MESSAGES", "MSG_FULL_VIDEO_ADJUST1", "Video Adjustment Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullVideoAdjust2, "MESSAGES", "MSG_FULL_VIDEO_ADJUST2", "You cannot add more than 16 video adjustment patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullMotion1, "MESSAGES", "MSG_FULL_MOTION1", "Motion Zone Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullMotion2, "MESSAGES", "MSG_FULL_MOTION2", "You cannot add more than 16 motion patterns.", sFilename, "Pattern.ini");
 
             patternDlg1.LoadOemSkin(new String(m_pInstalledPath));
         }

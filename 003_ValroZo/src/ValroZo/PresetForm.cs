@@ -518,7 +518,7 @@ namespace ValroZo
 			// back to "Preset Configuration".
 			string pDirPath = new string(m_pInstalledPath) + "\\Captions";
 
-			Module1.agv(ref str, "LABELS", "LB_WINDOW_TITLE", "Preset Configuration", pDirPath, "Preset.ini");
+			Module1.ReadIniString(ref str, "LABELS", "LB_WINDOW_TITLE", "Preset Configuration", pDirPath, "Preset.ini");
 			
 			this.Text = str;
 

@@ -387,23 +387,23 @@ namespace ValroZo
 
 			string pDirPath = new string(m_pInstalledPath) + "\\Captions";
 
-			Module1.agv(ref str, "LABELS", "LB_WINDOW_TITLE", "Profile Configuration", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref str, "LABELS", "LB_WINDOW_TITLE", "Profile Configuration", pDirPath, "Profile.ini");
 
 			this.Text = str;
 
-			Module1.agv(ref m_sLabelNoHome, "LABELS", "LB_NO_HOME", "No home position", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoTour, "LABELS", "LB_NO_TOUR", "No tour", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoMask, "LABELS", "LB_NO_MASK", "No masking", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoAlarm, "LABELS", "LB_NO_ALARM", "No alarm", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoDetection, "LABELS", "LB_NO_DETECTION", "No detection", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoTransition, "LABELS", "LB_NO_TRANSITION", "No transition", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoMotion, "LABELS", "LB_NO_MOTION", "No motion", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelNoVideoAdjust, "LABELS", "LB_NO_VIDEO_ADJUST", "No video adjustment", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelSelectProfile, "LABELS", "LB_SELECT_PROFILE", "Select a profile", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelCurrentProfile, "LABELS", "LB_CURRENT_PROFILE", "Current profile", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sLabelCurrentProfileSpecialDay, "LABELS", "LB_CURRENT_PROFILE_SPECIAL_DAY", "Current profile (special day)", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sMsgResetProfiles1, "MESSAGES", "MSG_RESET_PROFILES1", "Reset Profiles", pDirPath, "Profile.ini");
-			Module1.agv(ref m_sMsgResetProfiles2, "MESSAGES", "MSG_RESET_PROFILES2", "All the profiles of this camera will be replaced by one default profile. Do you want to continue?", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoHome, "LABELS", "LB_NO_HOME", "No home position", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoTour, "LABELS", "LB_NO_TOUR", "No tour", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoMask, "LABELS", "LB_NO_MASK", "No masking", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoAlarm, "LABELS", "LB_NO_ALARM", "No alarm", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoDetection, "LABELS", "LB_NO_DETECTION", "No detection", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoTransition, "LABELS", "LB_NO_TRANSITION", "No transition", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoMotion, "LABELS", "LB_NO_MOTION", "No motion", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoVideoAdjust, "LABELS", "LB_NO_VIDEO_ADJUST", "No video adjustment", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelSelectProfile, "LABELS", "LB_SELECT_PROFILE", "Select a profile", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelCurrentProfile, "LABELS", "LB_CURRENT_PROFILE", "Current profile", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelCurrentProfileSpecialDay, "LABELS", "LB_CURRENT_PROFILE_SPECIAL_DAY", "Current profile (special day)", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sMsgResetProfiles1, "MESSAGES", "MSG_RESET_PROFILES1", "Reset Profiles", pDirPath, "Profile.ini");
+			Module1.ReadIniString(ref m_sMsgResetProfiles2, "MESSAGES", "MSG_RESET_PROFILES2", "All the profiles of this camera will be replaced by one default profile. Do you want to continue?", pDirPath, "Profile.ini");
 
 			this.profileDlg1.LoadOemSkin(new string(m_pInstalledPath));
 

@@ -333,13 +333,13 @@ namespace ValroZo
 			// Each caption comes from Captions\Recording.ini under the install path. The literal
 			// is used when the key is absent. Some defaults are padded with spaces, for example
 			// "Low " and "HD  ".
-			Module1.agv(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Recording Configuration", text2, "Recording.ini");
+			Module1.ReadIniString(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Recording Configuration", text2, "Recording.ini");
 			this.Text = oemDescription;
-			Module1.agv(ref this.m_sOemResSameAsSource, "LABELS", "LB_RES_SAME_AS_SOURCE", "Same As Source", text2, "Recording.ini");
-			Module1.agv(ref this.m_sOemResLow, "LABELS", "LB_RES_LOW", "Low ", text2, "Recording.ini");
-			Module1.agv(ref this.m_sOemResMedium, "LABELS", "LB_RES_MEDIUM", "Med ", text2, "Recording.ini");
-			Module1.agv(ref this.m_sOemResHigh, "LABELS", "LB_RES_HIGH", "High", text2, "Recording.ini");
-            Module1.agv(ref this.m_sOemResHidef, "LABELS", "LB_RES_HIDEF", "HD  ", text2, "Recording.ini");
+			Module1.ReadIniString(ref this.m_sOemResSameAsSource, "LABELS", "LB_RES_SAME_AS_SOURCE", "Same As Source", text2, "Recording.ini");
+			Module1.ReadIniString(ref this.m_sOemResLow, "LABELS", "LB_RES_LOW", "Low ", text2, "Recording.ini");
+			Module1.ReadIniString(ref this.m_sOemResMedium, "LABELS", "LB_RES_MEDIUM", "Med ", text2, "Recording.ini");
+			Module1.ReadIniString(ref this.m_sOemResHigh, "LABELS", "LB_RES_HIGH", "High", text2, "Recording.ini");
+            Module1.ReadIniString(ref this.m_sOemResHidef, "LABELS", "LB_RES_HIDEF", "HD  ", text2, "Recording.ini");
 			this.recordingDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
 		}
 

@@ -317,7 +317,7 @@ namespace ValroZo
 			string oemDescription = null;
 			text = new string(this.m_pInstalledPath) + "\\Captions";
 			oemDescription = null;
-			Module1.agv(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Schedule Configuration", text, "Schedule.ini");
+			Module1.ReadIniString(ref oemDescription, "LABELS", "LB_WINDOW_TITLE", "Schedule Configuration", text, "Schedule.ini");
 			this.Text = oemDescription;
 			this.scheduleDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
 		}

@@ -591,51 +591,51 @@ namespace ValroZo
 
 
             // We load the system dialog box messages.
-            Module1.agv(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
+            Module1.ReadIniString(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
                                "System Configuration",
                                sFileName, "System.ini");
             this.Text = sMessage;
 			
-            Module1.agv(ref m_sMsgRemoveRefused1, "MESSAGES", "MSG_DELETE_REFUSED_1", 
+            Module1.ReadIniString(ref m_sMsgRemoveRefused1, "MESSAGES", "MSG_DELETE_REFUSED_1", 
 							   "Delete Refused", sFileName, "System.ini");
-            Module1.agv(ref m_sMsgRemoveRefused2, "MESSAGES", "MSG_DELETE_REFUSED_2", 
+            Module1.ReadIniString(ref m_sMsgRemoveRefused2, "MESSAGES", "MSG_DELETE_REFUSED_2", 
 							   "You cannot delete the administrator and autologon accounts.", 
 							   sFileName, "System.ini");
-            Module1.agv(ref m_sMsgRemoveLicenseConfirm1, "MESSAGES", "MSG_REMOVE_LICENSE_CONFIRM1", 
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseConfirm1, "MESSAGES", "MSG_REMOVE_LICENSE_CONFIRM1", 
 							   "Remove License", sFileName, "System.ini");
-            Module1.agv(ref m_sMsgRemoveLicenseConfirm2, "MESSAGES", "MSG_REMOVE_LICENSE_CONFIRM2", 
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseConfirm2, "MESSAGES", "MSG_REMOVE_LICENSE_CONFIRM2", 
 							   "Are you sure you want to completely remove the license from this system?", 
 							   sFileName, "System.ini");
-            Module1.agv(ref m_sMsgRemoveLicenseFailed1, "MESSAGES", "MSG_REMOVE_LICENSE_FAILED1", 
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseFailed1, "MESSAGES", "MSG_REMOVE_LICENSE_FAILED1", 
 							   "License Removal Failed", sFileName, "System.ini");
-            Module1.agv(ref m_sMsgRemoveLicenseFailed2, "MESSAGES", "MSG_REMOVE_LICENSE_FAILED2", 
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseFailed2, "MESSAGES", "MSG_REMOVE_LICENSE_FAILED2", 
 							   "The system failed to remove the license.", sFileName, "System.ini");
-            Module1.agv(ref m_sMsgOldActivation1, "MESSAGES", "MSG_OLD_ACTIVATION1", 
+            Module1.ReadIniString(ref m_sMsgOldActivation1, "MESSAGES", "MSG_OLD_ACTIVATION1", 
 							   "Old Activation Code In Use", sFileName, "System.ini");
-            Module1.agv(ref m_sMsgOldActivation2, "MESSAGES", "MSG_OLD_ACTIVATION2", 
+            Module1.ReadIniString(ref m_sMsgOldActivation2, "MESSAGES", "MSG_OLD_ACTIVATION2", 
 							   "You will need a new license certificate code to use the new activation system. Do you want to continue?", 
 							   sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportPassword, "MESSAGES", "MSG_IMPORT_PASSWORD", 
+			Module1.ReadIniString(ref m_sMsgImportPassword, "MESSAGES", "MSG_IMPORT_PASSWORD", 
 							   "Enter administrator password of file to import.", 
 							   sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportFailed, "MESSAGES", "MSG_IMPORT_FAILED1", 
+			Module1.ReadIniString(ref m_sMsgImportFailed, "MESSAGES", "MSG_IMPORT_FAILED1", 
 							   "Import Failed", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportFailed2, "MESSAGES", "MSG_IMPORT_FAILED2", 
+			Module1.ReadIniString(ref m_sMsgImportFailed2, "MESSAGES", "MSG_IMPORT_FAILED2", 
 							   "The configuration file is not valid.", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportFailed3, "MESSAGES", "MSG_IMPORT_FAILED3", 
+			Module1.ReadIniString(ref m_sMsgImportFailed3, "MESSAGES", "MSG_IMPORT_FAILED3", 
 							   "The importation failed.", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportSucceed, "MESSAGES", "MSG_IMPORT_SUCCEED1", 
+			Module1.ReadIniString(ref m_sMsgImportSucceed, "MESSAGES", "MSG_IMPORT_SUCCEED1", 
 							   "Import Succeed", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportSucceed2, "MESSAGES", "MSG_IMPORT_SUCCEED2", 
+			Module1.ReadIniString(ref m_sMsgImportSucceed2, "MESSAGES", "MSG_IMPORT_SUCCEED2", 
 							   "The importation of the configuration file succeeded.", 
 							   sFileName, "System.ini");
-			Module1.agv(ref m_sMsgExportFailed, "MESSAGES", "MSG_EXPORT_FAILED1", 
+			Module1.ReadIniString(ref m_sMsgExportFailed, "MESSAGES", "MSG_EXPORT_FAILED1", 
 							   "Export Failed", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgExportFailed2, "MESSAGES", "MSG_EXPORT_FAILED2", 
+			Module1.ReadIniString(ref m_sMsgExportFailed2, "MESSAGES", "MSG_EXPORT_FAILED2", 
 							   "The configuration file could not be saved.", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgExportSucceed, "MESSAGES", "MSG_EXPORT_SUCCEED1", 
+			Module1.ReadIniString(ref m_sMsgExportSucceed, "MESSAGES", "MSG_EXPORT_SUCCEED1", 
 							   "Export Succeed", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgExportSucceed2, "MESSAGES", "MSG_EXPORT_SUCCEED2", 
+			Module1.ReadIniString(ref m_sMsgExportSucceed2, "MESSAGES", "MSG_EXPORT_SUCCEED2", 
 							   "The configuration file has been saved.", sFileName, "System.ini");
 
 

@@ -289,7 +289,7 @@ namespace ValroZo
 			string text = null;
 			string sDir = new string(this.m_pInstalledPath) + "\\Captions";
 			string text2 = null;
-			Module1.agv(ref text2, "LABELS", "LB_WINDOW_TITLE", "Tour Configuration", sDir
+			Module1.ReadIniString(ref text2, "LABELS", "LB_WINDOW_TITLE", "Tour Configuration", sDir
 				, "Tour.ini");
 			text = text2;
 			base.Text = text;

@@ -223,28 +223,28 @@ namespace ValroZo
 
 
 			// We load the user account dialog box messages.
-			Module1.agv(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
+			Module1.ReadIniString(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
 							   "User Account Configuration",
 							   sFileName, "UserAccount.ini");
 			this.Text = sMessage;
 			
-			Module1.agv (ref m_sMsgUsernameExist1, "MESSAGES", "MSG_USERNAME_EXIST1", 
+			Module1.ReadIniString (ref m_sMsgUsernameExist1, "MESSAGES", "MSG_USERNAME_EXIST1", 
 							   "Invalid Username", sFileName, "UserAccount.ini");
-            Module1.agv (ref m_sMsgUsernameExist2, "MESSAGES", "MSG_USERNAME_EXIST2", 
+            Module1.ReadIniString (ref m_sMsgUsernameExist2, "MESSAGES", "MSG_USERNAME_EXIST2", 
 							   "The username specified already exist. Please use a different name.", 
 							   sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgUsernameReserved1, "MESSAGES", "MSG_USERNAME_RESERVED1", 
+			Module1.ReadIniString (ref m_sMsgUsernameReserved1, "MESSAGES", "MSG_USERNAME_RESERVED1", 
 							   "Invalid Username", sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgUsernameReserved2, "MESSAGES", "MSG_USERNAME_RESERVED2", 
+			Module1.ReadIniString (ref m_sMsgUsernameReserved2, "MESSAGES", "MSG_USERNAME_RESERVED2", 
 							   "The username specified is reserved. Please use a different name.", 
 							   sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgUsernameEmpty1, "MESSAGES", "MSG_USERNAME_EMPTY1", 
+			Module1.ReadIniString (ref m_sMsgUsernameEmpty1, "MESSAGES", "MSG_USERNAME_EMPTY1", 
 							   "Invalid Username", sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgUsernameEmpty2, "MESSAGES", "MSG_USERNAME_EMPTY2", 
+			Module1.ReadIniString (ref m_sMsgUsernameEmpty2, "MESSAGES", "MSG_USERNAME_EMPTY2", 
 							   "The username cannot be empty.", sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgPasswordMismatch1, "MESSAGES", "MSG_PASSWORD_MISMATCH1", 
+			Module1.ReadIniString (ref m_sMsgPasswordMismatch1, "MESSAGES", "MSG_PASSWORD_MISMATCH1", 
 							   "Invalid Password", sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgPasswordMismatch2, "MESSAGES", "MSG_PASSWORD_MISMATCH2", 
+			Module1.ReadIniString (ref m_sMsgPasswordMismatch2, "MESSAGES", "MSG_PASSWORD_MISMATCH2", 
 							   "The 2 passwords are not the same.", sFileName, "UserAccount.ini");
 			
 

@@ -246,7 +246,7 @@ namespace ValroZo
             s = null;
             // The title is read from Captions\VideoAdjust.ini, key LB_WINDOW_TITLE under LABELS,
             // with "Video Adjustment" as the default text.
-            Module1.agv(ref s, "LABELS", "LB_WINDOW_TITLE", "Video Adjustment", sFolderName, "VideoAdjust.ini");
+            Module1.ReadIniString(ref s, "LABELS", "LB_WINDOW_TITLE", "Video Adjustment", sFolderName, "VideoAdjust.ini");
             this.Text = s;
             this.videoAdjustDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
         }

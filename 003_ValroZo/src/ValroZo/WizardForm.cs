@@ -70,10 +70,10 @@ namespace ValroZo
 			string sTitle = null;
 			VstTools.CIniFileTools oIniFile = new VstTools.CIniFileTools();
 
-			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Setup Wizard", sPath + "\\Captions", "Wizard.ini");
+			Module1.ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Setup Wizard", sPath + "\\Captions", "Wizard.ini");
 			Text = sTitle;
 			// The General form's stream profile label.
-			Module1.agv(ref m_sLabelMjpeg, "LABELS", "LB_MJPEG", "MJPEG", sPath + "\\Captions", "General.ini");
+			Module1.ReadIniString(ref m_sLabelMjpeg, "LABELS", "LB_MJPEG", "MJPEG", sPath + "\\Captions", "General.ini");
 			if (oIniFile.SetNewPathAndFileName(sPath, "\\Captions\\", "Wizard.ini"))
 			{
 				oIniFile.LoadOemStringsFromTag(Controls);

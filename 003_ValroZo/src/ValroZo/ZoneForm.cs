@@ -221,7 +221,7 @@ public partial class ZoneForm : CDorrezoConfigCamForm
         string ret = null!;
         string ppath = new string(m_pInstalledPath) + "\\Captions";
         ret = null!;
-        agv(ref ret, "LABELS", "LB_WINDOW_TITLE", "Zones Configuration", ppath, "Zone.ini");
+        ReadIniString(ref ret, "LABELS", "LB_WINDOW_TITLE", "Zones Configuration", ppath, "Zone.ini");
         Text = ret;
         zoneDlg1.LoadOemSkin(new string(m_pInstalledPath));
     }
