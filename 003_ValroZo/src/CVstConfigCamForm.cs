@@ -139,7 +139,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
         }
         if (m_pDisplayWindowList != null)
         {
-            Module1.baf(m_pDisplayWindowList);
+            Module1.DisplayListRemoveAll(m_pDisplayWindowList);
             Module1.FreeDownsampleBuffer(m_pDisplayWindowList);
             Marshal.FreeHGlobal((IntPtr)m_pDisplayWindowList);
             m_pDisplayWindowList = null;
@@ -283,11 +283,11 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
 
     public void DisplayWindowAdd(HWND__* hWnd, [MarshalAs(UnmanagedType.U1)] bool bKeepRatio, [MarshalAs(UnmanagedType.U1)] bool bEnableTextOverlay)
     {
-        Module1.bad(m_pDisplayWindowList, hWnd, bKeepRatio, bEnableTextOverlay);
+        Module1.DisplayListAdd(m_pDisplayWindowList, hWnd, bKeepRatio, bEnableTextOverlay);
     }
     public void DisplayWindowRemove(HWND__* hWnd)
     {
-        Module1.bae(m_pDisplayWindowList, hWnd);
+        Module1.DisplayListRemove(m_pDisplayWindowList, hWnd);
     }
 
     /// <summary>
@@ -351,7 +351,7 @@ public unsafe partial class CVstConfigCamForm : CVstConfigForm
 
     protected void DisplayWindowRemoveAll()
     {
-        Module1.baf(m_pDisplayWindowList);
+        Module1.DisplayListRemoveAll(m_pDisplayWindowList);
     }
 
     protected void DisplayWindowPaintAllBlack()

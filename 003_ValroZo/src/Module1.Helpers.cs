@@ -93,7 +93,7 @@ unsafe partial class Module1
 
     //-----------------------------------------------------------------------
     /// <summary> Clears every right and every enabled camera of the permission manager. </summary>
-    internal static void bbm(CUserPermissionManager* e) { for (int i = 0; i < sizeof(CUserPermissionManager); i++) ((byte*)e)[i] = 0; }
+    internal static void ClearPermissions(CUserPermissionManager* e) { for (int i = 0; i < sizeof(CUserPermissionManager); i++) ((byte*)e)[i] = 0; }
 
     internal static bool bbr(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit2(e, nCamNo);
     internal static bool bbs(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit3(e, nCamNo);
@@ -113,7 +113,7 @@ unsafe partial class Module1
         WaitForSingleObject(e->m_hSemaphore, uint.MaxValue);
     }
 
-    internal static void bad(CDisplayWindowList* e, HWND__* hWnd, bool bKeepRatio, bool bEnableTextOverlay)
+    internal static void DisplayListAdd(CDisplayWindowList* e, HWND__* hWnd, bool bKeepRatio, bool bEnableTextOverlay)
     {
         DisplayListLock(e);
         byte* p = (byte*)e + 28;
@@ -134,7 +134,7 @@ unsafe partial class Module1
         ReleaseSemaphore(e->m_hSemaphore, 1, null);
     }
 
-    internal static void bae(CDisplayWindowList* e, HWND__* hWnd)
+    internal static void DisplayListRemove(CDisplayWindowList* e, HWND__* hWnd)
     {
         DisplayListLock(e);
         for (int i = LinkedListGetCount(&e->m_oList) - 1; i >= 0; i--)
@@ -144,7 +144,7 @@ unsafe partial class Module1
         ReleaseSemaphore(e->m_hSemaphore, 1, null);
     }
 
-    internal static void baf(CDisplayWindowList* e)
+    internal static void DisplayListRemoveAll(CDisplayWindowList* e)
     {
         DisplayListLock(e);
         LinkedListClear(&e->m_oList);
@@ -195,16 +195,16 @@ unsafe partial class Module1
 
     //-----------------------------------------------------------------------
     // Config access and transfer on the connection.
-    internal static EErr aqd(CVstSystemConnectionWrapper* connection, bool bWizardMode) => (EErr)Server.RequestAccess(connection->m_nIndex, false);
-    internal static EErr aqe(CVstSystemConnectionWrapper* connection, bool bWizardMode) => (EErr)Server.RequestAccess(connection->m_nIndex, true);
-    internal static void aqf(CVstSystemConnectionWrapper* connection) => Server.ReleaseAccess(connection->m_nIndex);
+    internal static EErr RequestConfigAccess(CVstSystemConnectionWrapper* connection, bool bWizardMode) => (EErr)Server.RequestAccess(connection->m_nIndex, false);
+    internal static EErr ForceConfigAccess(CVstSystemConnectionWrapper* connection, bool bWizardMode) => (EErr)Server.RequestAccess(connection->m_nIndex, true);
+    internal static void ReleaseConfigAccess(CVstSystemConnectionWrapper* connection) => Server.ReleaseAccess(connection->m_nIndex);
     /// <summary> Receives the configuration into a temporary file (see GetReceivedConfigFileName); 0 on success. </summary>
-    internal static int aqg(CVstSystemConnectionWrapper* connection) => Server.ReceiveConfig(connection->m_nIndex);
+    internal static int ReceiveConfig(CVstSystemConnectionWrapper* connection) => Server.ReceiveConfig(connection->m_nIndex);
     internal static void GetReceivedConfigFileName(CVstSystemConnectionWrapper* connection, sbyte* pFileName, int nDim) => Server.GetConfigFileName(connection->m_nIndex, pFileName, nDim);
     /// <summary> Sends the received file (saved by the caller) back to the server, with the network settings unless null. </summary>
     internal static EErr SendConfig(CVstSystemConnectionWrapper* connection, stNetworkSettings* pNetworkSettings) => (EErr)Server.SendConfig(connection->m_nIndex, (byte*)pNetworkSettings, sizeof(stNetworkSettings));
     /// <summary> Live video adjustment preview: the server applies the flagged values to the camera. </summary>
-    internal static void aqv(CVstSystemConnectionWrapper* connection, int nCamNo, bool bBrightness, int nBrightness, bool bContrast, int nContrast, bool bSaturation, int nSaturation) => Viewer.AdjustVideo(nCamNo, bBrightness, nBrightness, bContrast, nContrast, bSaturation, nSaturation);
+    internal static void AdjustVideo(CVstSystemConnectionWrapper* connection, int nCamNo, bool bBrightness, int nBrightness, bool bContrast, int nContrast, bool bSaturation, int nSaturation) => Viewer.AdjustVideo(nCamNo, bBrightness, nBrightness, bContrast, nContrast, bSaturation, nSaturation);
     internal static void SyncNetworkSettings(CVstSystemConnectionWrapper* connection, stNetworkSettings* pNetworkSettings) => Server.SyncNetworkSettings(connection->m_nIndex, (byte*)pNetworkSettings, sizeof(stNetworkSettings));
     internal static EErr RequestSupportedRecordRes(CVstSystemConnectionWrapper* connection, int nCamNo, stSupportedRecordRes* p) => (EErr)Server.SupportedRecordRes(connection->m_nIndex, nCamNo, (byte*)p);
     internal static EErr RequestStopTour(CVstSystemConnectionWrapper* connection, int nCamNo) => (EErr)Server.Request(connection->m_nIndex, "stop tour, camera " + nCamNo);

@@ -311,22 +311,22 @@ namespace DorrezoDialogSystemV364
             // prompt.
             if (bForceAccess == true)
             {
-                nConnectionResult = Module1.aqe(m_pSystemConnection, bWizardMode);
+                nConnectionResult = Module1.ForceConfigAccess(m_pSystemConnection, bWizardMode);
             }
             else
             {
-                nConnectionResult = Module1.aqd(m_pSystemConnection, bWizardMode);
+                nConnectionResult = Module1.RequestConfigAccess(m_pSystemConnection, bWizardMode);
             }
             if (nConnectionResult != EErr.VSTERR_NONE)
             {
                 Module1.Close(m_pSystemConnection);
                 return nConnectionResult;
             }
-            // Set only after access is granted, so CloseConnection calls aqf and Close exactly once
+            // Set only after access is granted, so CloseConnection calls ReleaseConfigAccess and Close exactly once
             // for an open session and nothing for a half-open one.
             m_bConnectionOpened = true;
 
-            if (Module1.aqg(m_pSystemConnection) != 0)
+            if (Module1.ReceiveConfig(m_pSystemConnection) != 0)
             {
                 // From here on m_bConnectionOpened is true, so CloseConnection is the path that
                 // releases both the session and the link.
@@ -393,7 +393,7 @@ namespace DorrezoDialogSystemV364
             }
             if (m_bConnectionOpened == true)
             {
-                Module1.aqf(m_pSystemConnection);
+                Module1.ReleaseConfigAccess(m_pSystemConnection);
                 Module1.Close(m_pSystemConnection);
                 m_bConnectionOpened = false;
             }
@@ -409,7 +409,7 @@ namespace DorrezoDialogSystemV364
                 *m_pConfigFileName = 0;
             }
 
-            Module1.bbm(m_pUserPermissionManager);
+            Module1.ClearPermissions(m_pUserPermissionManager);
             Module1.ConfigServerSystemClear(m_pConfigTemp);
 
             // Ports and camera count fall back to fixed defaults until a new configuration is

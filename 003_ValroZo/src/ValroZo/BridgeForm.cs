@@ -101,7 +101,7 @@ public partial class BridgeForm : CVstConfigCamForm
         }
         if (m_pFixedDisplayList != null)
         {
-            baf(m_pFixedDisplayList);
+            DisplayListRemoveAll(m_pFixedDisplayList);
             FreeDownsampleBuffer(m_pFixedDisplayList);
             Marshal.FreeHGlobal((IntPtr)m_pFixedDisplayList);
             m_pFixedDisplayList = null;
@@ -166,8 +166,8 @@ public partial class BridgeForm : CVstConfigCamForm
         }
 
         bridgeDlg1.EnablePtzAccess(IsCameraControlAllowed(m_pUserPermissionManager, m_nPtzCamNo));
-        bad(m_pFixedDisplayList, (HWND__*)bridgeDlg1.GetBigFixedWnd().ToPointer(), false, true);
-        bad(m_pFixedDisplayList, (HWND__*)bridgeDlg1.GetSmallFixedWnd().ToPointer(), false, true);
+        DisplayListAdd(m_pFixedDisplayList, (HWND__*)bridgeDlg1.GetBigFixedWnd().ToPointer(), false, true);
+        DisplayListAdd(m_pFixedDisplayList, (HWND__*)bridgeDlg1.GetSmallFixedWnd().ToPointer(), false, true);
         DisplayWindowAdd((HWND__*)bridgeDlg1.GetBigPtzWnd().ToPointer(), false, true);
         DisplayWindowAdd((HWND__*)bridgeDlg1.GetSmallPtzWnd().ToPointer(), false, true);
         EnterCamera();

@@ -320,7 +320,7 @@ namespace ValroZo
             CVstSystemConnectionWrapper* pSystemConnection = this.m_pSystemConnection;
             if (pSystemConnection != null)
             {
-                Module1.aqv(pSystemConnection, this.m_nCamNo, true, (int)e.nParam1, false, 50, false, 75);
+                Module1.AdjustVideo(pSystemConnection, this.m_nCamNo, true, (int)e.nParam1, false, 50, false, 75);
             }
         }
         /// <summary>
@@ -331,7 +331,7 @@ namespace ValroZo
             CVstSystemConnectionWrapper* pSystemConnection = this.m_pSystemConnection;
             if (pSystemConnection != null)
             {
-                Module1.aqv(pSystemConnection, this.m_nCamNo, false, 50, true, (int)e.nParam1, false, 75);
+                Module1.AdjustVideo(pSystemConnection, this.m_nCamNo, false, 50, true, (int)e.nParam1, false, 75);
             }
         }
         /// <summary>
@@ -342,7 +342,7 @@ namespace ValroZo
             CVstSystemConnectionWrapper* pSystemConnection = this.m_pSystemConnection;
             if (pSystemConnection != null)
             {
-                Module1.aqv(pSystemConnection, this.m_nCamNo, false, 50, false, 50, true, (int)e.nParam1);
+                Module1.AdjustVideo(pSystemConnection, this.m_nCamNo, false, 50, false, 50, true, (int)e.nParam1);
             }
         }
         /// <summary>
