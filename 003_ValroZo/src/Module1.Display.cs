@@ -110,7 +110,7 @@ internal partial class Module1
         return (CTriangleIndex**)memory;
     }
 
-    internal static unsafe bool Normalize(cl* e)
+    internal static unsafe bool Normalize(CVector* e)
     {
         // Zero or negative length returns false and leaves the vector untouched, which avoids
         // dividing by zero.
@@ -125,7 +125,7 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe bool IsInsideCircumcircle(ga* e, cf* oP)
+    internal static unsafe bool IsInsideCircumcircle(CTriangle* e, CPoint* oP)
     {
         float x0 = *(float*)((byte*)e + 32);
         float y0 = *(float*)((byte*)e + 36);
@@ -219,11 +219,11 @@ internal partial class Module1
         return e;
     }
 
-    internal static unsafe cf** CopyRange(cf** _First, cf** _Last, cf** _Dest)
+    internal static unsafe CPoint** CopyRange(CPoint** _First, CPoint** _Last, CPoint** _Dest)
     {
         uint byteCount = (uint)((byte*)_Last - (byte*)_First);
         memmove(_Dest, _First, byteCount);
-        return (cf**)((byte*)_Dest + byteCount);
+        return (CPoint**)((byte*)_Dest + byteCount);
     }
 
     internal static unsafe ex*** CopyRange(ex*** _First, ex*** _Last, ex*** _Dest)
@@ -240,11 +240,11 @@ internal partial class Module1
         return (fe***)((byte*)_Dest + byteCount);
     }
 
-    internal static unsafe cf*** CopyRange(cf*** _First, cf*** _Last, cf*** _Dest)
+    internal static unsafe CPoint*** CopyRange(CPoint*** _First, CPoint*** _Last, CPoint*** _Dest)
     {
         uint byteCount = (uint)((byte*)_Last - (byte*)_First);
         memmove(_Dest, _First, byteCount);
-        return (cf***)((byte*)_Dest + byteCount);
+        return (CPoint***)((byte*)_Dest + byteCount);
     }
 
     internal static unsafe std.fh** CopyRange(std.fh** _First, std.fh** _Last, std.fh** _Dest)

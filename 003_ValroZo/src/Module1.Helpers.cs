@@ -279,37 +279,37 @@ unsafe partial class Module1
     internal static void buh(std.am* e) { }
 
     /// <summary> Length of the vector (x at +4, y at +8). </summary>
-    internal static float arj(cl* e) => (float)Math.Sqrt(*(float*)((byte*)e + 4) * *(float*)((byte*)e + 4) + *(float*)((byte*)e + 8) * *(float*)((byte*)e + 8));
+    internal static float arj(CVector* e) => (float)Math.Sqrt(*(float*)((byte*)e + 4) * *(float*)((byte*)e + 4) + *(float*)((byte*)e + 8) * *(float*)((byte*)e + 8));
 
-    // Polygon: points (cf: x at +4, y at +8) in the list at +4; +24 and +44 hold no built data here.
-    internal static void auh(std.cr* e, cf* oP)
+    // Polygon: points (CPoint: x at +4, y at +8) in the list at +4; +24 and +44 hold no built data here.
+    internal static void auh(std.PointList* e, CPoint* oP)
     {
         if (((CLinkedList*)e)->m_nElemSize == 0)
-            LinkedListSetElemSize((CLinkedList*)e, sizeof(cf));
+            LinkedListSetElemSize((CLinkedList*)e, sizeof(CPoint));
         LinkedListAdd((CLinkedList*)e, oP);
     }
-    internal static void auq(std.cr* e) => LinkedListClear((CLinkedList*)e);
+    internal static void auq(std.PointList* e) => LinkedListClear((CLinkedList*)e);
     internal static void auo(std.cq* e) { }
     internal static void auu(std.cs* e) { }
-    internal static bool bef(std.cr* pPoints, std.cq* e1, std.cs* e2, bool* bConvex)
+    internal static bool bef(std.PointList* pPoints, std.cq* e1, std.cs* e2, bool* bConvex)
     {
         *bConvex = false;
         return LinkedListGetCount((CLinkedList*)pPoints) >= 3;
     }
 
-    internal static void bea(hn* e, int nNodeIndex)
+    internal static void bea(CPolygon* e, int nNodeIndex)
     {
         LinkedListRemove((CLinkedList*)((byte*)e + 4), nNodeIndex);
         ((byte*)e)[65] = 0;
     }
 
     /// <summary> Whether oP lies inside the built polygon (even-odd rule). </summary>
-    internal static bool bec(hn* e, cf* oP)
+    internal static bool bec(CPolygon* e, CPoint* oP)
     {
         if (!PolygonBuild(e)) return false;
         CLinkedList* l = (CLinkedList*)((byte*)e + 4);
         float x = *(float*)((byte*)oP + 4), y = *(float*)((byte*)oP + 8);
-        cf a, b;
+        CPoint a, b;
         bool bInside = false;
         for (int i = 0, n = LinkedListGetCount(l); i < n; i++)
         {
@@ -321,10 +321,10 @@ unsafe partial class Module1
         return bInside;
     }
 
-    internal static void biy(ic* e) => PolygonBuild((hn*)((byte*)e + 48));
+    internal static void biy(CCrossingLine* e) => PolygonBuild((CPolygon*)((byte*)e + 48));
 
     /// <summary> The crossing direction: the unit normal (+36, +40) of the line from point +8 to point +20. </summary>
-    internal static void bje(ib* e)
+    internal static void bje(CDirection* e)
     {
         byte* d = (byte*)e;
         float dx = *(float*)(d + 24) - *(float*)(d + 12), dy = *(float*)(d + 28) - *(float*)(d + 16);
@@ -333,9 +333,9 @@ unsafe partial class Module1
         *(float*)(d + 40) = len > 0 ? dx / len : 0;
     }
 
-    internal static void bjf(cf* a, cf* b)
+    internal static void bjf(CPoint* a, CPoint* b)
     {
-        cf t = *a;
+        CPoint t = *a;
         *a = *b;
         *b = t;
     }

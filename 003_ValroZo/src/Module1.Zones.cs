@@ -394,7 +394,7 @@ internal unsafe partial class Module1
         return false;
     }
 
-    internal static int ZoneBaseCheckObject(CZoneBase* e, EObjectType* eObjType, cf* oP, cl* oV, int* nEventNo)
+    internal static int ZoneBaseCheckObject(CZoneBase* e, EObjectType* eObjType, CPoint* oP, CVector* oV, int* nEventNo)
     {
         return 0;
     }
@@ -438,12 +438,12 @@ internal unsafe partial class Module1
 
     internal static void DetectionDeleteNode(CZoneFixedDetection* e, int nNodeIndex)
     {
-        bea((hn*)((byte*)e + 44), nNodeIndex);
+        bea((CPolygon*)((byte*)e + 44), nNodeIndex);
     }
 
     internal static void DetectionFinish(CZoneFixedDetection* e)
     {
-        PolygonBuild((hn*)((byte*)e + 44));
+        PolygonBuild((CPolygon*)((byte*)e + 44));
     }
 
     internal static void DetectionReset(CZoneFixedDetection* e)
@@ -454,7 +454,7 @@ internal unsafe partial class Module1
         auu((std.cs*)(polygon + 44));
     }
 
-    internal static int DetectionCheckObject(CZoneFixedDetection* e, EObjectType* eObjType, cf* oP, cl* oV, int* nEventNo)
+    internal static int DetectionCheckObject(CZoneFixedDetection* e, EObjectType* eObjType, CPoint* oP, CVector* oV, int* nEventNo)
     {
         byte* zone = (byte*)e;
         int weight = 0;
@@ -492,7 +492,7 @@ internal unsafe partial class Module1
 
         // Returns -1 when the point is outside the polygon, 0 on a hit with no score, else score
         // plus weight, e.g. base 30 plus weight 4 gives 34.
-        if (bec((hn*)(zone + 44), oP))
+        if (bec((CPolygon*)(zone + 44), oP))
         {
             int score = *(int*)(zone + 16);
             if (score != 0 && weight != 0)
@@ -503,7 +503,7 @@ internal unsafe partial class Module1
         return -1;
     }
 
-    internal static void PolygonAddPoint(hn* e, cf* oP)
+    internal static void PolygonAddPoint(CPolygon* e, CPoint* oP)
     {
         byte* polygon = (byte*)e;
         // Byte 65 marks the polygon as built; adding a point discards the built data so it is
@@ -514,28 +514,28 @@ internal unsafe partial class Module1
             auo((std.cq*)(polygon + 24));
             auu((std.cs*)(polygon + 44));
         }
-        auh((std.cr*)(polygon + 4), oP);
+        auh((std.PointList*)(polygon + 4), oP);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool PolygonBuild(hn* e)
+    internal static bool PolygonBuild(CPolygon* e)
     {
         byte* polygon = (byte*)e;
         // A build is attempted only when none is current; the result flag is stored so repeat
         // calls are cheap.
         if (polygon[65] == 0)
-            *(bool*)(polygon + 65) = bef((std.cr*)(polygon + 4), (std.cq*)(polygon + 24), (std.cs*)(polygon + 44), (bool*)(polygon + 64));
+            *(bool*)(polygon + 65) = bef((std.PointList*)(polygon + 4), (std.cq*)(polygon + 24), (std.cs*)(polygon + 44), (bool*)(polygon + 64));
         return polygon[65] != 0;
     }
 
-    internal static void PolygonClear(hn* e)
+    internal static void PolygonClear(CPolygon* e)
     {
         byte* polygon = (byte*)e;
         polygon[65] = 0;
         auo((std.cq*)(polygon + 24));
         auu((std.cs*)(polygon + 44));
         // Unlike Reset, Clear also empties the point list at offset 4.
-        auq((std.cr*)(polygon + 4));
+        auq((std.PointList*)(polygon + 4));
     }
 
     internal static void DestroyListAllocator(std.ho* e)
@@ -787,12 +787,12 @@ internal unsafe partial class Module1
 
     internal static void MaskDeleteNode(CZoneFixedMask* e, int nNodeIndex)
     {
-        bea((hn*)((byte*)e + 44), nNodeIndex);
+        bea((CPolygon*)((byte*)e + 44), nNodeIndex);
     }
 
     internal static void MaskFinish(CZoneFixedMask* e)
     {
-        PolygonBuild((hn*)((byte*)e + 44));
+        PolygonBuild((CPolygon*)((byte*)e + 44));
     }
 
     internal static void MaskReset(CZoneFixedMask* e)
@@ -820,12 +820,12 @@ internal unsafe partial class Module1
 
     internal static void TransitionDeleteNode(CZoneFixedTransition* e, int nNodeIndex)
     {
-        bea((hn*)((byte*)e + 92), nNodeIndex);
+        bea((CPolygon*)((byte*)e + 92), nNodeIndex);
     }
 
     internal static void TransitionFinish(CZoneFixedTransition* e)
     {
-        biy((ic*)((byte*)e + 44));
+        biy((CCrossingLine*)((byte*)e + 44));
     }
 
     internal static void TransitionReset(CZoneFixedTransition* e)
@@ -845,16 +845,16 @@ internal unsafe partial class Module1
         {
             int mode = (*(int*)(zone + 164) + 1) % 3;
             *(int*)(zone + 164) = mode;
-            ib* direction = (ib*)(zone + 48);
+            CDirection* direction = (CDirection*)(zone + 48);
             switch (mode)
             {
                 case 0:
-                    bjf((cf*)((byte*)direction + 8), (cf*)((byte*)direction + 20));
+                    bjf((CPoint*)((byte*)direction + 8), (CPoint*)((byte*)direction + 20));
                     bje(direction);
                     zone[52] = 0;
                     break;
                 case 1:
-                    bjf((cf*)((byte*)direction + 8), (cf*)((byte*)direction + 20));
+                    bjf((CPoint*)((byte*)direction + 8), (CPoint*)((byte*)direction + 20));
                     bje(direction);
                     break;
                 case 2:
@@ -864,7 +864,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static int TransitionCheckObject(CZoneFixedTransition* e, EObjectType* eObjType, cf* oP, cl* oV, int* nEventNo)
+    internal static int TransitionCheckObject(CZoneFixedTransition* e, EObjectType* eObjType, CPoint* oP, CVector* oV, int* nEventNo)
     {
         byte* zone = (byte*)e;
         int weight = 0;
@@ -901,7 +901,7 @@ internal unsafe partial class Module1
         byte* crossing = zone + 44;
         // A hit needs the point inside the polygon at offset 92 and movement along the allowed
         // direction.
-        if (bec((hn*)(crossing + 48), oP) && DirectionMatches((ib*)(crossing + 4), oV))
+        if (bec((CPolygon*)(crossing + 48), oP) && DirectionMatches((CDirection*)(crossing + 4), oV))
         {
             int score = *(int*)(zone + 16);
             if (score != 0 && weight != 0)
@@ -912,19 +912,19 @@ internal unsafe partial class Module1
         return -1;
     }
 
-    internal static void CrossingSetLine(ic* e, cf* oPA, cf* oPB)
+    internal static void CrossingSetLine(CCrossingLine* e, CPoint* oPA, CPoint* oPB)
     {
         byte* crossing = (byte*)e;
         *(float*)(crossing + 16) = *(float*)((byte*)oPA + 4);
         *(float*)(crossing + 20) = *(float*)((byte*)oPA + 8);
         *(float*)(crossing + 28) = *(float*)((byte*)oPB + 4);
         *(float*)(crossing + 32) = *(float*)((byte*)oPB + 8);
-        bje((ib*)(crossing + 4));
+        bje((CDirection*)(crossing + 4));
         crossing[116] = 1;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool DirectionMatches(ib* e, cl* oV)
+    internal static bool DirectionMatches(CDirection* e, CVector* oV)
     {
         byte* direction = (byte*)e;
         // Dot product of the direction unit vector with the motion vector; above 0.5 means within
