@@ -114,7 +114,7 @@ internal partial class Module1
     {
         // Zero or negative length returns false and leaves the vector untouched, which avoids
         // dividing by zero.
-        float length = arj(e);
+        float length = VectorLength(e);
         if (length <= 0f)
         {
             return false;
@@ -385,7 +385,7 @@ internal partial class Module1
                     uint idleHandle = (uint)(*(int*)((byte*)e + 56));
                     if (idleHandle != 0 && bUpdateOverlayText)
                     {
-                        anm(idleHandle, pOverlayText);
+                        SetWindowTextOverlay(idleHandle, pOverlayText);
                     }
 
                     continue;
@@ -429,7 +429,7 @@ internal partial class Module1
 
             if (bUpdateOverlayText)
             {
-                anm(displayHandle, pOverlayText);
+                SetWindowTextOverlay(displayHandle, pOverlayText);
             }
 
             if (*(int*)((byte*)e + 28) == 0)
@@ -441,19 +441,19 @@ internal partial class Module1
             switch (nFrameFormat)
             {
                 case 1:
-                    anr(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
+                    VVDSDrawRGB16(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
                     break;
                 case 2:
-                    anq(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
+                    VVDSDrawRGB24(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
                     break;
                 case 3:
-                    anp(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
+                    VVDSDrawRGB32(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
                     break;
                 case 6:
-                    ann(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
+                    VVDSDrawYV12(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
                     break;
                 case 7:
-                    ano(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
+                    VVDSDrawYV12B(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
                     break;
             }
         }
@@ -462,7 +462,7 @@ internal partial class Module1
         if (previewHandle != 0)
         {
             // The preview gets the full-size frame, not the downsampled copy.
-            bah(e, (sbyte*)pFrame, (uint)width, (uint)height, 0u, 0u, 640u, 480u, previewHandle);
+            DrawPreview(e, (sbyte*)pFrame, (uint)width, (uint)height, 0u, 0u, 640u, 480u, previewHandle);
         }
 
         // Released on every path after a successful wait. continue statements stay inside the
@@ -472,9 +472,9 @@ internal partial class Module1
 
     internal static unsafe bool DownsampleFrame(CDisplayWindowList* e, byte* pFrame, int width, int height, int nFrameFormat)
     {
-        // baj is called before the buffer at offset 68 is written. Formats 4 and 5 leave it
+        // EnsureDownsampleBuffer is called before the buffer at offset 68 is written. Formats 4 and 5 leave it
         // unchanged.
-        baj(e, width, height);
+        EnsureDownsampleBuffer(e, width, height);
         switch (nFrameFormat)
         {
             case 1:
@@ -533,8 +533,8 @@ internal partial class Module1
                     uint displayHandle = (uint)(*(int*)((byte*)e + 56));
                     if (displayHandle != 0)
                     {
-                        anm(displayHandle, null);
-                        ans(*(int*)((byte*)e + 56));
+                        SetWindowTextOverlay(displayHandle, null);
+                        VVDSFillWithBlack(*(int*)((byte*)e + 56));
                     }
                 }
 
@@ -598,9 +598,9 @@ internal partial class Module1
 
     internal unsafe static void WindowToVideoPoint(int nSrcWidth, int nSrcHeight, int nWndX1, int nWndY1, int nWndWidth, int nWndHeight, int* nVideoX1, int* nVideoY1, int* nVideoWidth, int* nVideoHeight, int nMaxStretchPercent)
     {
-        // When bvd reports a field-format source, its height is doubled so the aspect ratio
+        // When IsInterlaced reports a field-format source, its height is doubled so the aspect ratio
         // matches the displayed frame.
-        if (bvd(nSrcWidth, nSrcHeight))
+        if (IsInterlaced(nSrcWidth, nSrcHeight))
         {
             nSrcHeight <<= 1;
         }
@@ -716,7 +716,7 @@ internal partial class Module1
 
     internal unsafe static void WindowToVideoPointNoClamp(int nSrcWidth, int nSrcHeight, int nWndX1, int nWndY1, int nWndWidth, int nWndHeight, int* nVideoX1, int* nVideoY1, int* nVideoWidth, int* nVideoHeight, int nMaxStretchPercent)
     {
-        if (bvd(nSrcWidth, nSrcHeight))
+        if (IsInterlaced(nSrcWidth, nSrcHeight))
         {
             nSrcHeight <<= 1;
         }
@@ -804,7 +804,7 @@ internal partial class Module1
 
     internal unsafe static void WindowToVideoRect(int nSrcWidth, int nSrcHeight, int nWndX1, int nWndY1, int nWndX2, int nWndY2, int nWndWidth, int nWndHeight, int* nVideoX1, int* nVideoY1, int* nVideoX2, int* nVideoY2, int* nVideoWidth, int* nVideoHeight, int nMaxStretchPercent)
     {
-        if (bvd(nSrcWidth, nSrcHeight))
+        if (IsInterlaced(nSrcWidth, nSrcHeight))
         {
             nSrcHeight <<= 1;
         }

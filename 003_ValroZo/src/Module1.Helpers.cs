@@ -151,14 +151,8 @@ unsafe partial class Module1
         ReleaseSemaphore(e->m_hSemaphore, 1, null);
     }
 
-    // The display calls DisplayFrame and ClearOverlayText make with a window handle.
-    internal static void anm(uint hWindow, char* pText) => VVDSSetTextOverlay((int)hWindow, pText);
-    internal static int ann(int hWindow, byte* p, int nSrcW, int nSrcH, int nDstX, int nDstY, int nDstW, int nDstH, float fAspectRatio, uint nMaxStretchPercent) => VVDSDrawYV12(hWindow, p, nSrcW, nSrcH, nDstX, nDstY, nDstW, nDstH, fAspectRatio, nMaxStretchPercent);
-    internal static int ano(int hWindow, byte* p, int nSrcW, int nSrcH, int nDstX, int nDstY, int nDstW, int nDstH, float fAspectRatio, uint nMaxStretchPercent) => VVDSDrawYV12B(hWindow, p, nSrcW, nSrcH, nDstX, nDstY, nDstW, nDstH, fAspectRatio, nMaxStretchPercent);
-    internal static int anp(int hWindow, byte* p, int nSrcW, int nSrcH, int nDstX, int nDstY, int nDstW, int nDstH, float fAspectRatio, uint nMaxStretchPercent) => VVDSDrawRGB32(hWindow, p, nSrcW, nSrcH, nDstX, nDstY, nDstW, nDstH, fAspectRatio, nMaxStretchPercent);
-    internal static int anq(int hWindow, byte* p, int nSrcW, int nSrcH, int nDstX, int nDstY, int nDstW, int nDstH, float fAspectRatio, uint nMaxStretchPercent) => VVDSDrawRGB24(hWindow, p, nSrcW, nSrcH, nDstX, nDstY, nDstW, nDstH, fAspectRatio, nMaxStretchPercent);
-    internal static int anr(int hWindow, byte* p, int nSrcW, int nSrcH, int nDstX, int nDstY, int nDstW, int nDstH, float fAspectRatio, uint nMaxStretchPercent) => VVDSDrawRGB16(hWindow, p, nSrcW, nSrcH, nDstX, nDstY, nDstW, nDstH, fAspectRatio, nMaxStretchPercent);
-    internal static int ans(int hWindow) => VVDSFillWithBlack(hWindow);
+    // The text overlay call DisplayFrame and ClearOverlayText make with an unsigned window handle.
+    internal static void SetWindowTextOverlay(uint hWindow, char* pText) => VVDSSetTextOverlay((int)hWindow, pText);
 
     //-----------------------------------------------------------------------
     // Wrapper objects: 12 zeroed bytes, loaded flag set, and a new instance of the library behind them.
@@ -279,32 +273,32 @@ unsafe partial class Module1
     internal static void buh(std.am* e) { }
 
     /// <summary> Length of the vector (x at +4, y at +8). </summary>
-    internal static float arj(CVector* e) => (float)Math.Sqrt(*(float*)((byte*)e + 4) * *(float*)((byte*)e + 4) + *(float*)((byte*)e + 8) * *(float*)((byte*)e + 8));
+    internal static float VectorLength(CVector* e) => (float)Math.Sqrt(*(float*)((byte*)e + 4) * *(float*)((byte*)e + 4) + *(float*)((byte*)e + 8) * *(float*)((byte*)e + 8));
 
     // Polygon: points (CPoint: x at +4, y at +8) in the list at +4; +24 and +44 hold no built data here.
-    internal static void auh(std.PointList* e, CPoint* oP)
+    internal static void PointListAdd(std.PointList* e, CPoint* oP)
     {
         if (((CLinkedList*)e)->m_nElemSize == 0)
             LinkedListSetElemSize((CLinkedList*)e, sizeof(CPoint));
         LinkedListAdd((CLinkedList*)e, oP);
     }
-    internal static void auq(std.PointList* e) => LinkedListClear((CLinkedList*)e);
+    internal static void PointListClear(std.PointList* e) => LinkedListClear((CLinkedList*)e);
     internal static void auo(std.cq* e) { }
     internal static void auu(std.cs* e) { }
-    internal static bool bef(std.PointList* pPoints, std.cq* e1, std.cs* e2, bool* bConvex)
+    internal static bool Triangulate(std.PointList* pPoints, std.cq* e1, std.cs* e2, bool* bConvex)
     {
         *bConvex = false;
         return LinkedListGetCount((CLinkedList*)pPoints) >= 3;
     }
 
-    internal static void bea(CPolygon* e, int nNodeIndex)
+    internal static void PolygonDeleteNode(CPolygon* e, int nNodeIndex)
     {
         LinkedListRemove((CLinkedList*)((byte*)e + 4), nNodeIndex);
         ((byte*)e)[65] = 0;
     }
 
     /// <summary> Whether oP lies inside the built polygon (even-odd rule). </summary>
-    internal static bool bec(CPolygon* e, CPoint* oP)
+    internal static bool PolygonContains(CPolygon* e, CPoint* oP)
     {
         if (!PolygonBuild(e)) return false;
         CLinkedList* l = (CLinkedList*)((byte*)e + 4);
@@ -321,10 +315,10 @@ unsafe partial class Module1
         return bInside;
     }
 
-    internal static void biy(CCrossingLine* e) => PolygonBuild((CPolygon*)((byte*)e + 48));
+    internal static void CrossingFinish(CCrossingLine* e) => PolygonBuild((CPolygon*)((byte*)e + 48));
 
     /// <summary> The crossing direction: the unit normal (+36, +40) of the line from point +8 to point +20. </summary>
-    internal static void bje(CDirection* e)
+    internal static void DirectionUpdate(CDirection* e)
     {
         byte* d = (byte*)e;
         float dx = *(float*)(d + 24) - *(float*)(d + 12), dy = *(float*)(d + 28) - *(float*)(d + 16);
@@ -333,7 +327,7 @@ unsafe partial class Module1
         *(float*)(d + 40) = len > 0 ? dx / len : 0;
     }
 
-    internal static void bjf(CPoint* a, CPoint* b)
+    internal static void SwapPoints(CPoint* a, CPoint* b)
     {
         CPoint t = *a;
         *a = *b;
@@ -370,10 +364,10 @@ unsafe partial class Module1
     }
 
     /// <summary> Interlaced sources (as wide as at least twice their height) show every other line. </summary>
-    internal static bool bvd(int nSrcWidth, int nSrcHeight) => nSrcWidth >= nSrcHeight * 2;
+    internal static bool IsInterlaced(int nSrcWidth, int nSrcHeight) => nSrcWidth >= nSrcHeight * 2;
 
     /// <summary> Makes the downsample buffer (+68, size at +72) big enough for a half-height frame. </summary>
-    internal static void baj(CDisplayWindowList* e, int nWidth, int nHeight)
+    internal static void EnsureDownsampleBuffer(CDisplayWindowList* e, int nWidth, int nHeight)
     {
         int nSize = nWidth * (nHeight / 2) * 4;
         if (*(int*)((byte*)e + 72) >= nSize) return;
@@ -382,7 +376,7 @@ unsafe partial class Module1
         *(int*)((byte*)e + 72) = nSize;
     }
 
-    internal static void bah(CDisplayWindowList* e, sbyte* pFrame, uint nWidth, uint nHeight, uint nDstX, uint nDstY, uint nDstW, uint nDstH, uint hPreview) =>
+    internal static void DrawPreview(CDisplayWindowList* e, sbyte* pFrame, uint nWidth, uint nHeight, uint nDstX, uint nDstY, uint nDstW, uint nDstH, uint hPreview) =>
         VVDSDrawRGB24((int)hPreview, (byte*)pFrame, (int)nWidth, (int)nHeight, (int)nDstX, (int)nDstY, (int)nDstW, (int)nDstH, 0f, 0u);
 
     /// <summary> Keeps every other line of a frame with nBpp bytes per pixel. </summary>

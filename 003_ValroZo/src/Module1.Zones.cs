@@ -438,7 +438,7 @@ internal unsafe partial class Module1
 
     internal static void DetectionDeleteNode(CZoneFixedDetection* e, int nNodeIndex)
     {
-        bea((CPolygon*)((byte*)e + 44), nNodeIndex);
+        PolygonDeleteNode((CPolygon*)((byte*)e + 44), nNodeIndex);
     }
 
     internal static void DetectionFinish(CZoneFixedDetection* e)
@@ -492,7 +492,7 @@ internal unsafe partial class Module1
 
         // Returns -1 when the point is outside the polygon, 0 on a hit with no score, else score
         // plus weight, e.g. base 30 plus weight 4 gives 34.
-        if (bec((CPolygon*)(zone + 44), oP))
+        if (PolygonContains((CPolygon*)(zone + 44), oP))
         {
             int score = *(int*)(zone + 16);
             if (score != 0 && weight != 0)
@@ -514,7 +514,7 @@ internal unsafe partial class Module1
             auo((std.cq*)(polygon + 24));
             auu((std.cs*)(polygon + 44));
         }
-        auh((std.PointList*)(polygon + 4), oP);
+        PointListAdd((std.PointList*)(polygon + 4), oP);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -524,7 +524,7 @@ internal unsafe partial class Module1
         // A build is attempted only when none is current; the result flag is stored so repeat
         // calls are cheap.
         if (polygon[65] == 0)
-            *(bool*)(polygon + 65) = bef((std.PointList*)(polygon + 4), (std.cq*)(polygon + 24), (std.cs*)(polygon + 44), (bool*)(polygon + 64));
+            *(bool*)(polygon + 65) = Triangulate((std.PointList*)(polygon + 4), (std.cq*)(polygon + 24), (std.cs*)(polygon + 44), (bool*)(polygon + 64));
         return polygon[65] != 0;
     }
 
@@ -535,7 +535,7 @@ internal unsafe partial class Module1
         auo((std.cq*)(polygon + 24));
         auu((std.cs*)(polygon + 44));
         // Unlike Reset, Clear also empties the point list at offset 4.
-        auq((std.PointList*)(polygon + 4));
+        PointListClear((std.PointList*)(polygon + 4));
     }
 
     internal static void DestroyListAllocator(std.ho* e)
@@ -787,7 +787,7 @@ internal unsafe partial class Module1
 
     internal static void MaskDeleteNode(CZoneFixedMask* e, int nNodeIndex)
     {
-        bea((CPolygon*)((byte*)e + 44), nNodeIndex);
+        PolygonDeleteNode((CPolygon*)((byte*)e + 44), nNodeIndex);
     }
 
     internal static void MaskFinish(CZoneFixedMask* e)
@@ -820,12 +820,12 @@ internal unsafe partial class Module1
 
     internal static void TransitionDeleteNode(CZoneFixedTransition* e, int nNodeIndex)
     {
-        bea((CPolygon*)((byte*)e + 92), nNodeIndex);
+        PolygonDeleteNode((CPolygon*)((byte*)e + 92), nNodeIndex);
     }
 
     internal static void TransitionFinish(CZoneFixedTransition* e)
     {
-        biy((CCrossingLine*)((byte*)e + 44));
+        CrossingFinish((CCrossingLine*)((byte*)e + 44));
     }
 
     internal static void TransitionReset(CZoneFixedTransition* e)
@@ -849,13 +849,13 @@ internal unsafe partial class Module1
             switch (mode)
             {
                 case 0:
-                    bjf((CPoint*)((byte*)direction + 8), (CPoint*)((byte*)direction + 20));
-                    bje(direction);
+                    SwapPoints((CPoint*)((byte*)direction + 8), (CPoint*)((byte*)direction + 20));
+                    DirectionUpdate(direction);
                     zone[52] = 0;
                     break;
                 case 1:
-                    bjf((CPoint*)((byte*)direction + 8), (CPoint*)((byte*)direction + 20));
-                    bje(direction);
+                    SwapPoints((CPoint*)((byte*)direction + 8), (CPoint*)((byte*)direction + 20));
+                    DirectionUpdate(direction);
                     break;
                 case 2:
                     zone[52] = 1;
@@ -901,7 +901,7 @@ internal unsafe partial class Module1
         byte* crossing = zone + 44;
         // A hit needs the point inside the polygon at offset 92 and movement along the allowed
         // direction.
-        if (bec((CPolygon*)(crossing + 48), oP) && DirectionMatches((CDirection*)(crossing + 4), oV))
+        if (PolygonContains((CPolygon*)(crossing + 48), oP) && DirectionMatches((CDirection*)(crossing + 4), oV))
         {
             int score = *(int*)(zone + 16);
             if (score != 0 && weight != 0)
@@ -919,7 +919,7 @@ internal unsafe partial class Module1
         *(float*)(crossing + 20) = *(float*)((byte*)oPA + 8);
         *(float*)(crossing + 28) = *(float*)((byte*)oPB + 4);
         *(float*)(crossing + 32) = *(float*)((byte*)oPB + 8);
-        bje((CDirection*)(crossing + 4));
+        DirectionUpdate((CDirection*)(crossing + 4));
         crossing[116] = 1;
     }
 
