@@ -423,17 +423,17 @@ internal unsafe partial class Module1
 
     internal static void InitZoneBaseAtanOne()
     {
-        wz = (float)Math.Atan(1.0);
+        floatZoneBaseAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitZoneBaseCotOne()
     {
-        xc = (float)(1.0 / Math.Tan(1.0));
+        floatZoneBaseCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitZoneBaseTanOne()
     {
-        xl = (float)Math.Tan(1.0);
+        floatZoneBaseTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void DetectionDeleteNode(CZoneFixedDetection* e, int nNodeIndex)
@@ -659,17 +659,17 @@ internal unsafe partial class Module1
 
     internal static void InitDetectionAtanOne()
     {
-        xq = (float)Math.Atan(1.0);
+        floatDetectionAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitDetectionCotOne()
     {
-        xu = (float)(1.0 / Math.Tan(1.0));
+        floatDetectionCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitDetectionTanOne()
     {
-        ya = (float)Math.Tan(1.0);
+        floatDetectionTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void DimensionAddNode(CZoneFixedDimension* e, int nX, int nY)
@@ -690,17 +690,17 @@ internal unsafe partial class Module1
 
     internal static void InitDimensionAtanOne()
     {
-        yi = (float)Math.Atan(1.0);
+        floatDimensionAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitDimensionCotOne()
     {
-        yk = (float)(1.0 / Math.Tan(1.0));
+        floatDimensionCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitDimensionTanOne()
     {
-        yo = (float)Math.Tan(1.0);
+        floatDimensionTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void FaceAddNode(CZoneFixedDimensionFace* e, int nX, int nY)
@@ -731,17 +731,17 @@ internal unsafe partial class Module1
 
     internal static void InitFaceAtanOne()
     {
-        yx = (float)Math.Atan(1.0);
+        floatFaceAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitFaceCotOne()
     {
-        yy = (float)(1.0 / Math.Tan(1.0));
+        floatFaceCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitFaceTanOne()
     {
-        zc = (float)Math.Tan(1.0);
+        floatFaceTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void LicenseAddNode(CZoneFixedDimensionLicense* e, int nX, int nY)
@@ -772,17 +772,17 @@ internal unsafe partial class Module1
 
     internal static void InitLicenseAtanOne()
     {
-        zg = (float)Math.Atan(1.0);
+        floatLicenseAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitLicenseCotOne()
     {
-        zi = (float)(1.0 / Math.Tan(1.0));
+        floatLicenseCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitLicenseTanOne()
     {
-        zp = (float)Math.Tan(1.0);
+        floatLicenseTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void MaskDeleteNode(CZoneFixedMask* e, int nNodeIndex)
@@ -805,17 +805,17 @@ internal unsafe partial class Module1
 
     internal static void InitMaskAtanOne()
     {
-        zy = (float)Math.Atan(1.0);
+        floatMaskAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitMaskCotOne()
     {
-        aac = (float)(1.0 / Math.Tan(1.0));
+        floatMaskCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitMaskTanOne()
     {
-        aam = (float)Math.Tan(1.0);
+        floatMaskTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void TransitionDeleteNode(CZoneFixedTransition* e, int nNodeIndex)
@@ -939,17 +939,17 @@ internal unsafe partial class Module1
 
     internal static void InitTransitionAtanOne()
     {
-        aaz = (float)Math.Atan(1.0);
+        floatTransitionAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitTransitionCotOne()
     {
-        abe = (float)(1.0 / Math.Tan(1.0));
+        floatTransitionCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitTransitionTanOne()
     {
-        abs = (float)Math.Tan(1.0);
+        floatTransitionTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void PtzDimensionAddNode(CZonePtzDimension* e, int nX, int nY)
