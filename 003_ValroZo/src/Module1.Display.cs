@@ -16,7 +16,7 @@ internal partial class Module1
     internal static unsafe std.fh** AllocatePointers(std.fy* e, uint _Count)
     {
         // Four bytes per pointer. Counts over 0x3FFFFFFF would wrap when shifted, so the size is
-        // forced to uint.MaxValue and afb is asked for it instead of getting a small wrapped size.
+        // forced to uint.MaxValue and AllocateLarge is asked for it instead of getting a small wrapped size.
         // A count of zero returns null.
         uint size = _Count << 2;
         if (_Count > 1073741823u)
@@ -25,11 +25,11 @@ internal partial class Module1
         }
 
         void* memory;
-        // Requests of 4096 bytes or more go through afb and smaller ones through @new. Memory from
+        // Requests of 4096 bytes or more go through AllocateLarge and smaller ones through @new. Memory from
         // this method must be released by whichever path allocated it.
         if (size >= 4096u)
         {
-            memory = afb(size);
+            memory = AllocateLarge(size);
         }
         else if (size != 0u)
         {
@@ -71,7 +71,7 @@ internal partial class Module1
         void* memory;
         if (size >= 4096u)
         {
-            memory = afb(size);
+            memory = AllocateLarge(size);
         }
         else if (size != 0u)
         {
@@ -85,7 +85,7 @@ internal partial class Module1
         return (cm**)memory;
     }
 
-    internal static unsafe CTriangleIndex** AllocatePointers(std.da* e, uint _Count)
+    internal static unsafe CTriangleIndex** AllocatePointers(std.TriangleIndexPtrAllocator* e, uint _Count)
     {
         uint size = _Count << 2;
         if (_Count > 1073741823u)
@@ -96,7 +96,7 @@ internal partial class Module1
         void* memory;
         if (size >= 4096u)
         {
-            memory = afb(size);
+            memory = AllocateLarge(size);
         }
         else if (size != 0u)
         {
@@ -554,16 +554,16 @@ internal partial class Module1
 
     internal static unsafe int PutBackFail(std.gd* e, int _Meta)
     {
-        sbyte* next = buq((std.al*)e);
+        sbyte* next = gptr((std.al*)e);
         // Steps back one character only if there is a previous one. The character must match
         // _Meta, or _Meta must be -1, or bit 2 at offset 60 must be clear. When that bit is clear
         // the stored character may be overwritten.
-        if (next != null && next > bur((std.al*)e) && (-1 == _Meta || (sbyte)_Meta == *(next - 1) || (*(int*)((byte*)e + 60) & 2) == 0))
+        if (next != null && next > eback((std.al*)e) && (-1 == _Meta || (sbyte)_Meta == *(next - 1) || (*(int*)((byte*)e + 60) & 2) == 0))
         {
-            bun((std.al*)e, -1);
+            gbump((std.al*)e, -1);
             if (-1 != _Meta)
             {
-                *buq((std.al*)e) = (sbyte)_Meta;
+                *gptr((std.al*)e) = (sbyte)_Meta;
             }
 
             // Returns 0 when putting back end-of-file, and -1 when the step is refused.

@@ -249,16 +249,16 @@ unsafe partial class Module1
     static float floatZoneBaseAtanOne, floatZoneBaseCotOne, floatZoneBaseTanOne, floatDetectionAtanOne, floatDetectionCotOne, floatDetectionTanOne, floatDimensionAtanOne, floatDimensionCotOne, floatDimensionTanOne, floatFaceAtanOne, floatFaceCotOne, floatFaceTanOne, floatLicenseAtanOne, floatLicenseCotOne, floatLicenseTanOne, floatMaskAtanOne, floatMaskCotOne, floatMaskTanOne, floatTransitionAtanOne, floatTransitionCotOne, floatTransitionTanOne;
 
     internal static NewBlock @new(uint nSize) => new NewBlock { m_p = AllocateZeroed((int)nSize) };
-    internal static void* afb(uint nSize) => AllocateZeroed((int)nSize);
-    internal static void* btt(uint nSize) => AllocateZeroed((int)nSize);
-    internal static void bsl(void* p) => FreeMemory(null, p);
+    internal static void* AllocateLarge(uint nSize) => AllocateZeroed((int)nSize);
+    internal static void* AllocateBuffer(uint nSize) => AllocateZeroed((int)nSize);
+    internal static void FreeBuffer(void* p) => FreeMemory(null, p);
     internal static void delete(void* p, uint nSize) => FreeMemory(null, p);
     internal static void delete(int p, uint nSize) => FreeMemory(null, (uint)p);
     internal static void memmove(void* pDest, void* pSrc, uint nSize) => Buffer.MemoryCopy(pSrc, pDest, nSize, nSize);
     internal static void _invalid_parameter_noinfo_noreturn() => throw new ArgumentException();
 
     /// <summary> A list's head node, linked to itself. </summary>
-    internal static int bfh(std.hu* e, int pNext, int pPrev)
+    internal static int CreateListHeadNode(std.hu* e, int pNext, int pPrev)
     {
         int* p = (int*)AllocateZeroed(24);
         p[0] = p[1] = (int)p;
@@ -266,9 +266,9 @@ unsafe partial class Module1
     }
 
     // Stream buffer pointers: begin at +8, current at +16.
-    internal static sbyte* bur(std.al* e) => *(sbyte**)((byte*)e + 8);
-    internal static sbyte* buq(std.al* e) => *(sbyte**)((byte*)e + 16);
-    internal static void bun(std.al* e, int nCount) => *(sbyte**)((byte*)e + 16) += nCount;
+    internal static sbyte* eback(std.al* e) => *(sbyte**)((byte*)e + 8);
+    internal static sbyte* gptr(std.al* e) => *(sbyte**)((byte*)e + 16);
+    internal static void gbump(std.al* e, int nCount) => *(sbyte**)((byte*)e + 16) += nCount;
     internal static void ban(std.gc* e) { }
     internal static void buh(std.am* e) { }
 

@@ -333,11 +333,11 @@ internal unsafe partial class Module1
         // The byte size is twice the character count, e.g. 12 characters need 24 bytes; a negative
         // count becomes -1.
         int size = (uint)length <= int.MaxValue ? length << 1 : -1;
-        char* wideString = (char*)btt((uint)size);
+        char* wideString = (char*)AllocateBuffer((uint)size);
         MultiByteToWideChar(0u, 0u, pString, -1, wideString, length);
         OutputDebugStringW(wideString);
         // The buffer is freed only after OutputDebugStringW has used it.
-        bsl((void*)wideString);
+        FreeBuffer((void*)wideString);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -560,7 +560,7 @@ internal unsafe partial class Module1
         delete(*(void**)e, 24u);
     }
 
-    internal static void FreeListNode(std.ht* e, std.hv* _Pnode)
+    internal static void FreeListNode(std.ht* e, std.ListNode* _Pnode)
     {
         delete((void*)_Pnode, 24u);
     }
@@ -570,7 +570,7 @@ internal unsafe partial class Module1
         FreeContainerProxy(e);
     }
 
-    internal static int* AllocateInts(std.ge* e, uint _Count)
+    internal static int* AllocateInts(std.IntAllocator* e, uint _Count)
     {
         uint size = _Count << 2;
         // Counts above 0x3FFFFFFF would overflow when multiplied by 4, so the size saturates to
@@ -579,25 +579,25 @@ internal unsafe partial class Module1
             size = uint.MaxValue;
         else if (size < 0x1000u)
             return size != 0u ? (int*)@new(size) : null;
-        return (int*)afb(size);
+        return (int*)AllocateLarge(size);
     }
 
     internal static std.hu* InitList(std.hu* e)
     {
         *(int*)e = 0;
         *(int*)((byte*)e + 4) = 0;
-        *(int*)e = bfh(e, 0, 0);
+        *(int*)e = CreateListHeadNode(e, 0, 0);
         return e;
     }
 
-    internal static int** AllocatePointers(std.hz* e, uint _Count)
+    internal static int** AllocatePointers(std.IntPtrAllocator* e, uint _Count)
     {
         uint size = _Count << 2;
         if (_Count > 0x3FFFFFFFu)
             size = uint.MaxValue;
         else if (size < 0x1000u)
             return size != 0u ? (int**)@new(size) : null;
-        return (int**)afb(size);
+        return (int**)AllocateLarge(size);
     }
 
     internal static void FreeContainerProxy(std.hx* e)
@@ -616,15 +616,15 @@ internal unsafe partial class Module1
             *(int*)(deque + 12) = 0;
     }
 
-    internal static std.hv* AllocateNodes(std.hy* e, uint _Count)
+    internal static std.ListNode* AllocateNodes(std.ListNodeAllocator* e, uint _Count)
     {
         uint size = 24 * _Count;
         // 0x0AAAAAAA is the largest count whose 24-byte nodes fit in 32 bits.
         if (_Count > 0x0AAAAAAAu)
             size = uint.MaxValue;
         else if (size < 0x1000u)
-            return size != 0u ? (std.hv*)@new(size) : null;
-        return (std.hv*)afb(size);
+            return size != 0u ? (std.ListNode*)@new(size) : null;
+        return (std.ListNode*)AllocateLarge(size);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
