@@ -17,7 +17,7 @@ namespace Tests
 
             Assert.True(Module1.IsCameraAllowed(pManager, 6));
             Assert.False(Module1.HasCameraPermissionBit6(pManager, 6));
-            Assert.Equal(5, Module1.FindCamera4(pManager, 6));
+            Assert.Equal(5, Module1.FindCameraWithPermissionBit6(pManager, 6));
             Module1.ClearPermissions(pManager);
             Assert.False(Module1.IsCameraAllowed(pManager, 6));
         }

@@ -95,13 +95,6 @@ unsafe partial class Module1
     /// <summary> Clears every right and every enabled camera of the permission manager. </summary>
     internal static void ClearPermissions(CUserPermissionManager* e) { for (int i = 0; i < sizeof(CUserPermissionManager); i++) ((byte*)e)[i] = 0; }
 
-    internal static bool bbr(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit2(e, nCamNo);
-    internal static bool bbs(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit3(e, nCamNo);
-    internal static bool bbt(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit4(e, nCamNo);
-    internal static bool bbu(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit5(e, nCamNo);
-    internal static bool bbv(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit6(e, nCamNo);
-    internal static bool bbw(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit7(e, nCamNo);
-
     //-----------------------------------------------------------------------
     // Display window list. An entry (40 bytes, working copy at +28): int +0 active, ints +4..+16 client
     // rectangle (left, top, right, bottom), byte +20 keep ratio, +21 visible, +22 text overlay, int +24 last

@@ -65,15 +65,15 @@ internal unsafe partial class Module1
         return (cameraRights & 0x1) == 1 && (cameraRights & 0x2) == 2;
     }
 
-    internal static int FindCamera1(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit4(CUserPermissionManager* e, int nPreferedCamNo)
     {
         // The preferred camera wins when permitted; otherwise the lowest permitted number in
         // 0..255 is taken.
-        if (bbt(e, nPreferedCamNo))
+        if (HasCameraPermissionBit4(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbt(e, camNo))
+            if (HasCameraPermissionBit4(e, camNo))
                 return camNo;
         }
         // Returns 0 when no camera passes, which cannot be told apart from camera 0 being the
@@ -81,61 +81,61 @@ internal unsafe partial class Module1
         return 0;
     }
 
-    internal static int FindCamera2(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit5(CUserPermissionManager* e, int nPreferedCamNo)
     {
-        if (bbu(e, nPreferedCamNo))
+        if (HasCameraPermissionBit5(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbu(e, camNo))
+            if (HasCameraPermissionBit5(e, camNo))
                 return camNo;
         }
         return 0;
     }
 
-    internal static int FindCamera3(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit3(CUserPermissionManager* e, int nPreferedCamNo)
     {
-        if (bbs(e, nPreferedCamNo))
+        if (HasCameraPermissionBit3(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbs(e, camNo))
+            if (HasCameraPermissionBit3(e, camNo))
                 return camNo;
         }
         return 0;
     }
 
-    internal static int FindCamera4(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit6(CUserPermissionManager* e, int nPreferedCamNo)
     {
-        if (bbv(e, nPreferedCamNo))
+        if (HasCameraPermissionBit6(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbv(e, camNo))
+            if (HasCameraPermissionBit6(e, camNo))
                 return camNo;
         }
         return 0;
     }
 
-    internal static int FindCamera5(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit2(CUserPermissionManager* e, int nPreferedCamNo)
     {
-        if (bbr(e, nPreferedCamNo))
+        if (HasCameraPermissionBit2(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbr(e, camNo))
+            if (HasCameraPermissionBit2(e, camNo))
                 return camNo;
         }
         return 0;
     }
 
-    internal static int FindCamera6(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit7(CUserPermissionManager* e, int nPreferedCamNo)
     {
-        if (bbw(e, nPreferedCamNo))
+        if (HasCameraPermissionBit7(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbw(e, camNo))
+            if (HasCameraPermissionBit7(e, camNo))
                 return camNo;
         }
         return 0;

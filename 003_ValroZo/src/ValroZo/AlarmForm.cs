@@ -198,7 +198,7 @@ namespace ValroZo
 
             SetCameraTypes();
 
-            int nlCamNo = Module1.FindCamera4(m_pUserPermissionManager, m_nCamNo);
+            int nlCamNo = Module1.FindCameraWithPermissionBit6(m_pUserPermissionManager, m_nCamNo);
             m_nCamNo = nlCamNo;
             alarmDlg1.SelectCamera(nlCamNo);
             int nLastUnlockedCamera = 0;
