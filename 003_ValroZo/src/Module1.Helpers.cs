@@ -237,7 +237,7 @@ unsafe partial class Module1
     }
 
     //-----------------------------------------------------------------------
-    // What the code no job reaches yet (STL plumbing, zone engine, validator, frame downsampling) calls.
+    // What the code that nothing reaches yet (STL plumbing, zone engine, validator, frame downsampling) calls.
     static float floatAtanOne1, floatAtanOne2, floatAtanOne3, floatCotOne1, floatCotOne2, floatCotOne3, floatTanOne1, floatTanOne2, floatTanOne3;
     static float floatZoneBaseAtanOne, floatZoneBaseCotOne, floatZoneBaseTanOne, floatDetectionAtanOne, floatDetectionCotOne, floatDetectionTanOne, floatDimensionAtanOne, floatDimensionCotOne, floatDimensionTanOne, floatFaceAtanOne, floatFaceCotOne, floatFaceTanOne, floatLicenseAtanOne, floatLicenseCotOne, floatLicenseTanOne, floatMaskAtanOne, floatMaskCotOne, floatMaskTanOne, floatTransitionAtanOne, floatTransitionCotOne, floatTransitionTanOne;
 
