@@ -539,17 +539,17 @@ internal partial class Module1
 		// so for an unknown type the flag is never read.
 		switch (nZoneType)
 		{
-		case 0:
+		case ZoneTypeMasking:
 		{
 			byte result4 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSClearMaskingPatterns(*(int*)((nint)pSystem + 8L), nCamNo) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result4 != 0;
 		}
-		case 1:
+		case ZoneTypePriority:
 		{
 			byte result3 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSClearPriorityPatterns(*(int*)((nint)pSystem + 8L), nCamNo) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result3 != 0;
 		}
-		case 2:
+		case ZoneTypeTransition:
 		{
 			byte result2 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSClearTransitionPatterns(*(int*)((nint)pSystem + 8L), nCamNo) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result2 != 0;
@@ -571,17 +571,17 @@ internal partial class Module1
 		// the chosen type is passed on, so the other pointer may be left unset by the caller.
 		switch (nZoneType)
 		{
-		case 0:
+		case ZoneTypeMasking:
 		{
 			byte result4 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSAddMaskingPattern(*(int*)((nint)pSystem + 8L), nCamNo, pZonePattern) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result4 != 0;
 		}
-		case 1:
+		case ZoneTypePriority:
 		{
 			byte result3 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSAddPriorityPattern(*(int*)((nint)pSystem + 8L), nCamNo, pZonePattern) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result3 != 0;
 		}
-		case 2:
+		case ZoneTypeTransition:
 		{
 			byte result2 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSAddTransitionPattern(*(int*)((nint)pSystem + 8L), nCamNo, pZonePattern) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result2 != 0;
@@ -606,11 +606,11 @@ internal partial class Module1
 		// to get 0.
 		switch (nZoneType)
 		{
-		case 0:
+		case ZoneTypeMasking:
 			return VCSSGetMaskingPatternCount(*(int*)((nint)pSystem + 8L), nCamNo);
-		case 1:
+		case ZoneTypePriority:
 			return VCSSGetPriorityPatternCount(*(int*)((nint)pSystem + 8L), nCamNo);
-		case 2:
+		case ZoneTypeTransition:
 			return VCSSGetTransitionPatternCount(*(int*)((nint)pSystem + 8L), nCamNo);
 		case 5:
 			return VCSSGetMotionZonePatternCount(*(int*)((nint)pSystem + 8L), nCamNo);
@@ -626,17 +626,17 @@ internal partial class Module1
 		// left as the caller supplied it.
 		switch (nZoneType)
 		{
-		case 0:
+		case ZoneTypeMasking:
 		{
 			byte result4 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSGetMaskingPattern(*(int*)((nint)pSystem + 8L), nCamNo, nPattern, pZonePattern) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result4 != 0;
 		}
-		case 1:
+		case ZoneTypePriority:
 		{
 			byte result3 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSGetPriorityPattern(*(int*)((nint)pSystem + 8L), nCamNo, nPattern, pZonePattern) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result3 != 0;
 		}
-		case 2:
+		case ZoneTypeTransition:
 		{
 			byte result2 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSGetTransitionPattern(*(int*)((nint)pSystem + 8L), nCamNo, nPattern, pZonePattern) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result2 != 0;
@@ -656,7 +656,7 @@ internal partial class Module1
 	{
 		// The dimension type is only used by zone type 4. It is worked out before the switch, so
 		// it is computed for every zone type, even while the store is disabled.
-		EDimensionType type = (EDimensionType)0;
+		EDimensionType type = EDimensionType.DIMENSION_NONE;
 		// The order sets priority. An array camera takes the array dimension whatever its license,
 		// and LPR wins over face. For example, an array camera with an LPR license gets
 		// DIMENSION_ARRAY.
@@ -676,19 +676,19 @@ internal partial class Module1
 		// Zone type 5 and any unknown type return false. nReserved is not used.
 		switch (nZoneType)
 		{
-		case 0:
+		case ZoneTypeMasking:
 		{
 			// Only masking zones pass the camera type to the store. Priority and transition zones
 			// are keyed by camera and pattern alone.
 			byte result4 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSClearMaskingZones(*(int*)((nint)pSystem + 8L), nCamNo, nPattern, eCamType) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result4 != 0;
 		}
-		case 1:
+		case ZoneTypePriority:
 		{
 			byte result3 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSClearPriorityZones(*(int*)((nint)pSystem + 8L), nCamNo, nPattern) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result3 != 0;
 		}
-		case 2:
+		case ZoneTypeTransition:
 		{
 			byte result2 = ((*(byte*)((nint)pSystem + 4L) != 0) ? (VCSSClearTransitionZones(*(int*)((nint)pSystem + 8L), nCamNo, nPattern) ? ((byte)1) : ((byte)0)) : ((byte)0));
 			return result2 != 0;
@@ -714,17 +714,17 @@ internal partial class Module1
 		// is enabled. eLicenseType and nReserved are ignored.
 		switch (nZoneType)
 		{
-		case 0:
+		case ZoneTypeMasking:
 		{
 			byte result3 = (VCSSAddMaskingZone(*(int*)((nint)pSystem + 8L), nCamNo, nPattern, eCamType, pZone) ? ((byte)1) : ((byte)0));
 			return result3 != 0;
 		}
-		case 1:
+		case ZoneTypePriority:
 		{
 			byte result2 = (VCSSAddPriorityZone(*(int*)((nint)pSystem + 8L), nCamNo, nPattern, pZone) ? ((byte)1) : ((byte)0));
 			return result2 != 0;
 		}
-		case 2:
+		case ZoneTypeTransition:
 		{
 			byte result = (VCSSAddTransitionZone(*(int*)((nint)pSystem + 8L), nCamNo, nPattern, pZone) ? ((byte)1) : ((byte)0));
 			return result != 0;
@@ -742,7 +742,7 @@ internal partial class Module1
 		}
 		// The dimension type is derived the same way as in ClearZones, so a count and a clear for
 		// the same camera address the same set of dimension objects.
-		EDimensionType type = (EDimensionType)0;
+		EDimensionType type = EDimensionType.DIMENSION_NONE;
 		if (eCamType == ECamType.CAM_TYPE_ARRAY)
 		{
 			type = EDimensionType.DIMENSION_ARRAY;
@@ -759,11 +759,11 @@ internal partial class Module1
 		// rather than the pattern switches.
 		switch (nZoneType)
 		{
-		case 0:
+		case ZoneTypeMasking:
 			return VCSSGetMaskingZoneCount(*(int*)((nint)pSystem + 8L), nCamNo, nPattern, eCamType);
-		case 1:
+		case ZoneTypePriority:
 			return VCSSGetPriorityZoneCount(*(int*)((nint)pSystem + 8L), nCamNo, nPattern);
-		case 2:
+		case ZoneTypeTransition:
 			return VCSSGetTransitionZoneCount(*(int*)((nint)pSystem + 8L), nCamNo, nPattern);
 		case 4:
 			return VCSSGetDimensionObjectCount(*(int*)((nint)pSystem + 8L), nCamNo, type);

@@ -312,7 +312,7 @@ internal unsafe partial class Module1
         {
             // LinkedListGet fills the current entry at offset 28; on a match the text held at offset 544 is
             // copied, and nDim is the destination size in characters.
-            if (LinkedListGet(list, index, (void*)currentError) && *currentError == (int)eErr)
+            if (LinkedListGet(list, index, currentError) && *currentError == (int)eErr)
             {
                 wcscpy_s(pStr, (uint)nDim, (char*)(message + 544));
                 // The semaphore is released on both the found and the not-found paths so later
@@ -337,7 +337,7 @@ internal unsafe partial class Module1
         MultiByteToWideChar(0u, 0u, pString, -1, wideString, length);
         OutputDebugStringW(wideString);
         // The buffer is freed only after OutputDebugStringW has used it.
-        FreeBuffer((void*)wideString);
+        FreeBuffer(wideString);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -562,7 +562,7 @@ internal unsafe partial class Module1
 
     internal static void FreeListNode(std.ht* e, std.ListNode* _Pnode)
     {
-        delete((void*)_Pnode, 24u);
+        delete(_Pnode, 24u);
     }
 
     internal static void DestroyContainerProxy(std.hx* e)
@@ -722,7 +722,7 @@ internal unsafe partial class Module1
     internal static int FaceHeightFromWidth(CZoneFixedDimensionFace* e, int nWidth)
     {
         // Rounds half away from zero, e.g. width 100 gives 141.1, so 141.
-        float height = (float)((float)nWidth * 1.411f);
+        float height = (float)nWidth * 1.411f;
         if (height >= 0.0)
             return (int)(height + 0.5);
         else

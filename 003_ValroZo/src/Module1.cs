@@ -46,7 +46,7 @@ unsafe partial class Module1
     internal static uint GetAllocatorMaxSize(std.StringAllocator* allocator)
     {
         // Reports int.MaxValue (2147483647) as the largest size the string allocator accepts.
-        return 2147483647u;
+        return int.MaxValue;
     }
 
     internal static void* AllocateAligned(uint _Bytes)
@@ -143,7 +143,7 @@ unsafe partial class Module1
         // the form is replaced.
         IntPtr handlePtr = new IntPtr(*(int*)root);
         GCHandle handle = (GCHandle)handlePtr;
-        handle.Target = (object)form;
+        handle.Target = form;
         return root;
     }
 
@@ -165,7 +165,7 @@ unsafe partial class Module1
     {
         // Starts with a null target; SetBridgeFormTarget fills in the form later. Until then the
         // Get call returns null.
-        IntPtr handlePtr = (IntPtr)GCHandle.Alloc((object)null);
+        IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
         *(int*)root = (int)handlePtr.ToPointer();
         return root;
     }
@@ -249,7 +249,7 @@ unsafe partial class Module1
     {
         IntPtr handlePtr = new IntPtr(*(int*)root);
         GCHandle handle = (GCHandle)handlePtr;
-        handle.Target = (object)form;
+        handle.Target = form;
         return root;
     }
 
@@ -271,7 +271,7 @@ unsafe partial class Module1
     {
         // The handle is created with a null target, and SetConfigCamFormTarget attaches the form
         // afterwards.
-        IntPtr handlePtr = (IntPtr)GCHandle.Alloc((object)null);
+        IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
         *(int*)root = (int)handlePtr.ToPointer();
         return root;
     }
@@ -298,7 +298,7 @@ unsafe partial class Module1
     {
         IntPtr handlePtr = new IntPtr(*(int*)root);
         GCHandle handle = (GCHandle)handlePtr;
-        handle.Target = (object)form;
+        handle.Target = form;
         return root;
     }
 
@@ -318,7 +318,7 @@ unsafe partial class Module1
     internal static ConfigFormRoot* AllocateConfigFormRoot(ConfigFormRoot* root)
     {
         // The target starts as null until SetConfigFormTarget is called.
-        IntPtr handlePtr = (IntPtr)GCHandle.Alloc((object)null);
+        IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
         *(int*)root = (int)handlePtr.ToPointer();
         return root;
     }
