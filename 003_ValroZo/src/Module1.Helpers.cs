@@ -27,24 +27,24 @@ unsafe partial class Module1
     }
 
     /// <summary> Sets the record size of the list. </summary>
-    internal static void bsr(CLinkedList* l, int nElemSize)
+    internal static void LinkedListSetElemSize(CLinkedList* l, int nElemSize)
     {
         ListOf(l);
         l->m_nElemSize = nElemSize;
     }
 
     /// <summary> Appends a copy of the record at p. </summary>
-    internal static void bsu(CLinkedList* l, void* p)
+    internal static void LinkedListAdd(CLinkedList* l, void* p)
     {
         byte[] a = new byte[l->m_nElemSize];
         Marshal.Copy((IntPtr)p, a, 0, a.Length);
         ListOf(l).Add(a);
     }
 
-    internal static int bsv(CLinkedList* l) => l->m_nHandle == 0 ? 0 : ListOf(l).Count;
+    internal static int LinkedListGetCount(CLinkedList* l) => l->m_nHandle == 0 ? 0 : ListOf(l).Count;
 
     /// <summary> Copies record nIndex to p; false when there is none. </summary>
-    internal static bool bsw(CLinkedList* l, int nIndex, void* p)
+    internal static bool LinkedListGet(CLinkedList* l, int nIndex, void* p)
     {
         List<byte[]> o = ListOf(l);
         if (nIndex < 0 || nIndex >= o.Count) return false;
@@ -52,9 +52,9 @@ unsafe partial class Module1
         return true;
     }
 
-    internal static void btj(CLinkedList* l) => ListOf(l).Clear();
+    internal static void LinkedListClear(CLinkedList* l) => ListOf(l).Clear();
 
-    internal static bool btk(CLinkedList* l, int nIndex, void* p)
+    internal static bool LinkedListReplace(CLinkedList* l, int nIndex, void* p)
     {
         List<byte[]> o = ListOf(l);
         if (nIndex < 0 || nIndex >= o.Count) return false;
@@ -62,13 +62,13 @@ unsafe partial class Module1
         return true;
     }
 
-    internal static void btl(CLinkedList* l, int nIndex)
+    internal static void LinkedListRemove(CLinkedList* l, int nIndex)
     {
         List<byte[]> o = ListOf(l);
         if (nIndex >= 0 && nIndex < o.Count) o.RemoveAt(nIndex);
     }
 
-    internal static void btm(CLinkedList* l, int nIndex1, int nIndex2)
+    internal static void LinkedListSwap(CLinkedList* l, int nIndex1, int nIndex2)
     {
         List<byte[]> o = ListOf(l);
         if (nIndex1 < 0 || nIndex2 < 0 || nIndex1 >= o.Count || nIndex2 >= o.Count) return;
@@ -79,7 +79,7 @@ unsafe partial class Module1
 
     //-----------------------------------------------------------------------
     // Memory pool: blocks come from the process heap, zeroed; the pool token is not needed.
-    internal static void* bsm(uint nMaxSize, bool bFlag, double f1, double f2, double f3, double f4, double f5, double f6) => null;
+    internal static void* GetMemoryPool(uint nMaxSize, bool bFlag, double f1, double f2, double f3, double f4, double f5, double f6) => null;
 
     internal static void* AllocateZeroed(int nSize)
     {
@@ -88,19 +88,12 @@ unsafe partial class Module1
         return p;
     }
 
-    internal static void bso(void* pPool, void* p) { if (p != null) Marshal.FreeHGlobal((IntPtr)p); }
-    internal static void bso(void* pPool, uint p) => bso(pPool, (void*)p);
+    internal static void FreeMemory(void* pPool, void* p) { if (p != null) Marshal.FreeHGlobal((IntPtr)p); }
+    internal static void FreeMemory(void* pPool, uint p) => FreeMemory(pPool, (void*)p);
 
     //-----------------------------------------------------------------------
     /// <summary> Clears every right and every enabled camera of the permission manager. </summary>
-    internal static void bbm(CUserPermissionManager* e) { for (int i = 0; i < sizeof(CUserPermissionManager); i++) ((byte*)e)[i] = 0; }
-
-    internal static bool bbr(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit2(e, nCamNo);
-    internal static bool bbs(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit3(e, nCamNo);
-    internal static bool bbt(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit4(e, nCamNo);
-    internal static bool bbu(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit5(e, nCamNo);
-    internal static bool bbv(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit6(e, nCamNo);
-    internal static bool bbw(CUserPermissionManager* e, int nCamNo) => HasCameraPermissionBit7(e, nCamNo);
+    internal static void ClearPermissions(CUserPermissionManager* e) { for (int i = 0; i < sizeof(CUserPermissionManager); i++) ((byte*)e)[i] = 0; }
 
     //-----------------------------------------------------------------------
     // Display window list. An entry (40 bytes, working copy at +28): int +0 active, ints +4..+16 client
@@ -109,11 +102,11 @@ unsafe partial class Module1
     static void DisplayListLock(CDisplayWindowList* e)
     {
         if (e->m_hSemaphore == 0) e->m_hSemaphore = CreateSemaphore(1, 1);
-        if (e->m_oList.m_nElemSize == 0) bsr(&e->m_oList, 40);
+        if (e->m_oList.m_nElemSize == 0) LinkedListSetElemSize(&e->m_oList, 40);
         WaitForSingleObject(e->m_hSemaphore, uint.MaxValue);
     }
 
-    internal static void bad(CDisplayWindowList* e, HWND__* hWnd, bool bKeepRatio, bool bEnableTextOverlay)
+    internal static void DisplayListAdd(CDisplayWindowList* e, HWND__* hWnd, bool bKeepRatio, bool bEnableTextOverlay)
     {
         DisplayListLock(e);
         byte* p = (byte*)e + 28;
@@ -130,35 +123,29 @@ unsafe partial class Module1
         *(int*)(p + 24) = (int)GetTickCount();
         *(int*)(p + 28) = VVDSCreateWindow(0, hWnd, 0, 0, r.Width, r.Height);
         *(int*)(p + 36) = (int)hWnd;
-        bsu(&e->m_oList, p);
+        LinkedListAdd(&e->m_oList, p);
         ReleaseSemaphore(e->m_hSemaphore, 1, null);
     }
 
-    internal static void bae(CDisplayWindowList* e, HWND__* hWnd)
+    internal static void DisplayListRemove(CDisplayWindowList* e, HWND__* hWnd)
     {
         DisplayListLock(e);
-        for (int i = bsv(&e->m_oList) - 1; i >= 0; i--)
+        for (int i = LinkedListGetCount(&e->m_oList) - 1; i >= 0; i--)
         {
-            if (bsw(&e->m_oList, i, (byte*)e + 28) && *(int*)((byte*)e + 64) == (int)hWnd) btl(&e->m_oList, i);
+            if (LinkedListGet(&e->m_oList, i, (byte*)e + 28) && *(int*)((byte*)e + 64) == (int)hWnd) LinkedListRemove(&e->m_oList, i);
         }
         ReleaseSemaphore(e->m_hSemaphore, 1, null);
     }
 
-    internal static void baf(CDisplayWindowList* e)
+    internal static void DisplayListRemoveAll(CDisplayWindowList* e)
     {
         DisplayListLock(e);
-        btj(&e->m_oList);
+        LinkedListClear(&e->m_oList);
         ReleaseSemaphore(e->m_hSemaphore, 1, null);
     }
 
-    // The display calls DisplayFrame and ClearOverlayText make with a window handle.
-    internal static void anm(uint hWindow, char* pText) => VVDSSetTextOverlay((int)hWindow, pText);
-    internal static int ann(int hWindow, byte* p, int nSrcW, int nSrcH, int nDstX, int nDstY, int nDstW, int nDstH, float fAspectRatio, uint nMaxStretchPercent) => VVDSDrawYV12(hWindow, p, nSrcW, nSrcH, nDstX, nDstY, nDstW, nDstH, fAspectRatio, nMaxStretchPercent);
-    internal static int ano(int hWindow, byte* p, int nSrcW, int nSrcH, int nDstX, int nDstY, int nDstW, int nDstH, float fAspectRatio, uint nMaxStretchPercent) => VVDSDrawYV12B(hWindow, p, nSrcW, nSrcH, nDstX, nDstY, nDstW, nDstH, fAspectRatio, nMaxStretchPercent);
-    internal static int anp(int hWindow, byte* p, int nSrcW, int nSrcH, int nDstX, int nDstY, int nDstW, int nDstH, float fAspectRatio, uint nMaxStretchPercent) => VVDSDrawRGB32(hWindow, p, nSrcW, nSrcH, nDstX, nDstY, nDstW, nDstH, fAspectRatio, nMaxStretchPercent);
-    internal static int anq(int hWindow, byte* p, int nSrcW, int nSrcH, int nDstX, int nDstY, int nDstW, int nDstH, float fAspectRatio, uint nMaxStretchPercent) => VVDSDrawRGB24(hWindow, p, nSrcW, nSrcH, nDstX, nDstY, nDstW, nDstH, fAspectRatio, nMaxStretchPercent);
-    internal static int anr(int hWindow, byte* p, int nSrcW, int nSrcH, int nDstX, int nDstY, int nDstW, int nDstH, float fAspectRatio, uint nMaxStretchPercent) => VVDSDrawRGB16(hWindow, p, nSrcW, nSrcH, nDstX, nDstY, nDstW, nDstH, fAspectRatio, nMaxStretchPercent);
-    internal static int ans(int hWindow) => VVDSFillWithBlack(hWindow);
+    // The text overlay call DisplayFrame and ClearOverlayText make with an unsigned window handle.
+    internal static void SetWindowTextOverlay(uint hWindow, char* pText) => VVDSSetTextOverlay((int)hWindow, pText);
 
     //-----------------------------------------------------------------------
     // Wrapper objects: 12 zeroed bytes, loaded flag set, and a new instance of the library behind them.
@@ -195,16 +182,16 @@ unsafe partial class Module1
 
     //-----------------------------------------------------------------------
     // Config access and transfer on the connection.
-    internal static EErr aqd(CVstSystemConnectionWrapper* connection, bool bWizardMode) => (EErr)Server.RequestAccess(connection->m_nIndex, false);
-    internal static EErr aqe(CVstSystemConnectionWrapper* connection, bool bWizardMode) => (EErr)Server.RequestAccess(connection->m_nIndex, true);
-    internal static void aqf(CVstSystemConnectionWrapper* connection) => Server.ReleaseAccess(connection->m_nIndex);
+    internal static EErr RequestConfigAccess(CVstSystemConnectionWrapper* connection, bool bWizardMode) => (EErr)Server.RequestAccess(connection->m_nIndex, false);
+    internal static EErr ForceConfigAccess(CVstSystemConnectionWrapper* connection, bool bWizardMode) => (EErr)Server.RequestAccess(connection->m_nIndex, true);
+    internal static void ReleaseConfigAccess(CVstSystemConnectionWrapper* connection) => Server.ReleaseAccess(connection->m_nIndex);
     /// <summary> Receives the configuration into a temporary file (see GetReceivedConfigFileName); 0 on success. </summary>
-    internal static int aqg(CVstSystemConnectionWrapper* connection) => Server.ReceiveConfig(connection->m_nIndex);
+    internal static int ReceiveConfig(CVstSystemConnectionWrapper* connection) => Server.ReceiveConfig(connection->m_nIndex);
     internal static void GetReceivedConfigFileName(CVstSystemConnectionWrapper* connection, sbyte* pFileName, int nDim) => Server.GetConfigFileName(connection->m_nIndex, pFileName, nDim);
     /// <summary> Sends the received file (saved by the caller) back to the server, with the network settings unless null. </summary>
     internal static EErr SendConfig(CVstSystemConnectionWrapper* connection, stNetworkSettings* pNetworkSettings) => (EErr)Server.SendConfig(connection->m_nIndex, (byte*)pNetworkSettings, sizeof(stNetworkSettings));
     /// <summary> Live video adjustment preview: the server applies the flagged values to the camera. </summary>
-    internal static void aqv(CVstSystemConnectionWrapper* connection, int nCamNo, bool bBrightness, int nBrightness, bool bContrast, int nContrast, bool bSaturation, int nSaturation) => Viewer.AdjustVideo(nCamNo, bBrightness, nBrightness, bContrast, nContrast, bSaturation, nSaturation);
+    internal static void AdjustVideo(CVstSystemConnectionWrapper* connection, int nCamNo, bool bBrightness, int nBrightness, bool bContrast, int nContrast, bool bSaturation, int nSaturation) => Viewer.AdjustVideo(nCamNo, bBrightness, nBrightness, bContrast, nContrast, bSaturation, nSaturation);
     internal static void SyncNetworkSettings(CVstSystemConnectionWrapper* connection, stNetworkSettings* pNetworkSettings) => Server.SyncNetworkSettings(connection->m_nIndex, (byte*)pNetworkSettings, sizeof(stNetworkSettings));
     internal static EErr RequestSupportedRecordRes(CVstSystemConnectionWrapper* connection, int nCamNo, stSupportedRecordRes* p) => (EErr)Server.SupportedRecordRes(connection->m_nIndex, nCamNo, (byte*)p);
     internal static EErr RequestStopTour(CVstSystemConnectionWrapper* connection, int nCamNo) => (EErr)Server.Request(connection->m_nIndex, "stop tour, camera " + nCamNo);
@@ -221,7 +208,7 @@ unsafe partial class Module1
 
     //-----------------------------------------------------------------------
     /// <summary> Reads a caption from sFolder\sFile; sDefault when the file or key is missing. </summary>
-    internal static void agv(ref string sValue, string sSection, string sKey, string sDefault, string sFolder, string sFile)
+    internal static void ReadIniString(ref string sValue, string sSection, string sKey, string sDefault, string sFolder, string sFile)
     {
         var oIni = new VstTools.CIniFileTools();
         sValue = oIni.SetNewPathAndFileName(sFolder, "\\", sFile) ? oIni.Read(sSection, sKey, sDefault) : sDefault;
@@ -250,21 +237,21 @@ unsafe partial class Module1
     }
 
     //-----------------------------------------------------------------------
-    // What the code no job reaches yet (STL plumbing, zone engine, validator, frame downsampling) calls.
+    // What the code that nothing reaches yet (STL plumbing, zone engine, validator, frame downsampling) calls.
     static float floatAtanOne1, floatAtanOne2, floatAtanOne3, floatCotOne1, floatCotOne2, floatCotOne3, floatTanOne1, floatTanOne2, floatTanOne3;
-    static float wz, xc, xl, xq, xu, ya, yi, yk, yo, yx, yy, zc, zg, zi, zp, zy, aac, aam, aaz, abe, abs;
+    static float floatZoneBaseAtanOne, floatZoneBaseCotOne, floatZoneBaseTanOne, floatDetectionAtanOne, floatDetectionCotOne, floatDetectionTanOne, floatDimensionAtanOne, floatDimensionCotOne, floatDimensionTanOne, floatFaceAtanOne, floatFaceCotOne, floatFaceTanOne, floatLicenseAtanOne, floatLicenseCotOne, floatLicenseTanOne, floatMaskAtanOne, floatMaskCotOne, floatMaskTanOne, floatTransitionAtanOne, floatTransitionCotOne, floatTransitionTanOne;
 
     internal static NewBlock @new(uint nSize) => new NewBlock { m_p = AllocateZeroed((int)nSize) };
-    internal static void* afb(uint nSize) => AllocateZeroed((int)nSize);
-    internal static void* btt(uint nSize) => AllocateZeroed((int)nSize);
-    internal static void bsl(void* p) => bso(null, p);
-    internal static void delete(void* p, uint nSize) => bso(null, p);
-    internal static void delete(int p, uint nSize) => bso(null, (uint)p);
+    internal static void* AllocateLarge(uint nSize) => AllocateZeroed((int)nSize);
+    internal static void* AllocateBuffer(uint nSize) => AllocateZeroed((int)nSize);
+    internal static void FreeBuffer(void* p) => FreeMemory(null, p);
+    internal static void delete(void* p, uint nSize) => FreeMemory(null, p);
+    internal static void delete(int p, uint nSize) => FreeMemory(null, (uint)p);
     internal static void memmove(void* pDest, void* pSrc, uint nSize) => Buffer.MemoryCopy(pSrc, pDest, nSize, nSize);
     internal static void _invalid_parameter_noinfo_noreturn() => throw new ArgumentException();
 
     /// <summary> A list's head node, linked to itself. </summary>
-    internal static int bfh(std.hu* e, int pNext, int pPrev)
+    internal static int CreateListHeadNode(std.hu* e, int pNext, int pPrev)
     {
         int* p = (int*)AllocateZeroed(24);
         p[0] = p[1] = (int)p;
@@ -272,59 +259,59 @@ unsafe partial class Module1
     }
 
     // Stream buffer pointers: begin at +8, current at +16.
-    internal static sbyte* bur(std.al* e) => *(sbyte**)((byte*)e + 8);
-    internal static sbyte* buq(std.al* e) => *(sbyte**)((byte*)e + 16);
-    internal static void bun(std.al* e, int nCount) => *(sbyte**)((byte*)e + 16) += nCount;
+    internal static sbyte* eback(std.al* e) => *(sbyte**)((byte*)e + 8);
+    internal static sbyte* gptr(std.al* e) => *(sbyte**)((byte*)e + 16);
+    internal static void gbump(std.al* e, int nCount) => *(sbyte**)((byte*)e + 16) += nCount;
     internal static void ban(std.gc* e) { }
     internal static void buh(std.am* e) { }
 
     /// <summary> Length of the vector (x at +4, y at +8). </summary>
-    internal static float arj(cl* e) => (float)Math.Sqrt(*(float*)((byte*)e + 4) * *(float*)((byte*)e + 4) + *(float*)((byte*)e + 8) * *(float*)((byte*)e + 8));
+    internal static float VectorLength(CVector* e) => (float)Math.Sqrt(*(float*)((byte*)e + 4) * *(float*)((byte*)e + 4) + *(float*)((byte*)e + 8) * *(float*)((byte*)e + 8));
 
-    // Polygon: points (cf: x at +4, y at +8) in the list at +4; +24 and +44 hold no built data here.
-    internal static void auh(std.cr* e, cf* oP)
+    // Polygon: points (CPoint: x at +4, y at +8) in the list at +4; +24 and +44 hold no built data here.
+    internal static void PointListAdd(std.PointList* e, CPoint* oP)
     {
         if (((CLinkedList*)e)->m_nElemSize == 0)
-            bsr((CLinkedList*)e, sizeof(cf));
-        bsu((CLinkedList*)e, oP);
+            LinkedListSetElemSize((CLinkedList*)e, sizeof(CPoint));
+        LinkedListAdd((CLinkedList*)e, oP);
     }
-    internal static void auq(std.cr* e) => btj((CLinkedList*)e);
+    internal static void PointListClear(std.PointList* e) => LinkedListClear((CLinkedList*)e);
     internal static void auo(std.cq* e) { }
     internal static void auu(std.cs* e) { }
-    internal static bool bef(std.cr* pPoints, std.cq* e1, std.cs* e2, bool* bConvex)
+    internal static bool Triangulate(std.PointList* pPoints, std.cq* e1, std.cs* e2, bool* bConvex)
     {
         *bConvex = false;
-        return bsv((CLinkedList*)pPoints) >= 3;
+        return LinkedListGetCount((CLinkedList*)pPoints) >= 3;
     }
 
-    internal static void bea(hn* e, int nNodeIndex)
+    internal static void PolygonDeleteNode(CPolygon* e, int nNodeIndex)
     {
-        btl((CLinkedList*)((byte*)e + 4), nNodeIndex);
+        LinkedListRemove((CLinkedList*)((byte*)e + 4), nNodeIndex);
         ((byte*)e)[65] = 0;
     }
 
     /// <summary> Whether oP lies inside the built polygon (even-odd rule). </summary>
-    internal static bool bec(hn* e, cf* oP)
+    internal static bool PolygonContains(CPolygon* e, CPoint* oP)
     {
         if (!PolygonBuild(e)) return false;
         CLinkedList* l = (CLinkedList*)((byte*)e + 4);
         float x = *(float*)((byte*)oP + 4), y = *(float*)((byte*)oP + 8);
-        cf a, b;
+        CPoint a, b;
         bool bInside = false;
-        for (int i = 0, n = bsv(l); i < n; i++)
+        for (int i = 0, n = LinkedListGetCount(l); i < n; i++)
         {
-            bsw(l, i, &a);
-            bsw(l, (i + 1) % n, &b);
+            LinkedListGet(l, i, &a);
+            LinkedListGet(l, (i + 1) % n, &b);
             float x1 = *(float*)((byte*)&a + 4), y1 = *(float*)((byte*)&a + 8), x2 = *(float*)((byte*)&b + 4), y2 = *(float*)((byte*)&b + 8);
             if ((y1 > y) != (y2 > y) && x < x1 + (y - y1) * (x2 - x1) / (y2 - y1)) bInside = !bInside;
         }
         return bInside;
     }
 
-    internal static void biy(ic* e) => PolygonBuild((hn*)((byte*)e + 48));
+    internal static void CrossingFinish(CCrossingLine* e) => PolygonBuild((CPolygon*)((byte*)e + 48));
 
     /// <summary> The crossing direction: the unit normal (+36, +40) of the line from point +8 to point +20. </summary>
-    internal static void bje(ib* e)
+    internal static void DirectionUpdate(CDirection* e)
     {
         byte* d = (byte*)e;
         float dx = *(float*)(d + 24) - *(float*)(d + 12), dy = *(float*)(d + 28) - *(float*)(d + 16);
@@ -333,9 +320,9 @@ unsafe partial class Module1
         *(float*)(d + 40) = len > 0 ? dx / len : 0;
     }
 
-    internal static void bjf(cf* a, cf* b)
+    internal static void SwapPoints(CPoint* a, CPoint* b)
     {
-        cf t = *a;
+        CPoint t = *a;
         *a = *b;
         *b = t;
     }
@@ -370,10 +357,10 @@ unsafe partial class Module1
     }
 
     /// <summary> Interlaced sources (as wide as at least twice their height) show every other line. </summary>
-    internal static bool bvd(int nSrcWidth, int nSrcHeight) => nSrcWidth >= nSrcHeight * 2;
+    internal static bool IsInterlaced(int nSrcWidth, int nSrcHeight) => nSrcWidth >= nSrcHeight * 2;
 
     /// <summary> Makes the downsample buffer (+68, size at +72) big enough for a half-height frame. </summary>
-    internal static void baj(CDisplayWindowList* e, int nWidth, int nHeight)
+    internal static void EnsureDownsampleBuffer(CDisplayWindowList* e, int nWidth, int nHeight)
     {
         int nSize = nWidth * (nHeight / 2) * 4;
         if (*(int*)((byte*)e + 72) >= nSize) return;
@@ -382,7 +369,7 @@ unsafe partial class Module1
         *(int*)((byte*)e + 72) = nSize;
     }
 
-    internal static void bah(CDisplayWindowList* e, sbyte* pFrame, uint nWidth, uint nHeight, uint nDstX, uint nDstY, uint nDstW, uint nDstH, uint hPreview) =>
+    internal static void DrawPreview(CDisplayWindowList* e, sbyte* pFrame, uint nWidth, uint nHeight, uint nDstX, uint nDstY, uint nDstW, uint nDstH, uint hPreview) =>
         VVDSDrawRGB24((int)hPreview, (byte*)pFrame, (int)nWidth, (int)nHeight, (int)nDstX, (int)nDstY, (int)nDstW, (int)nDstH, 0f, 0u);
 
     /// <summary> Keeps every other line of a frame with nBpp bytes per pixel. </summary>

@@ -198,7 +198,7 @@ namespace ValroZo
 
             SetCameraTypes();
 
-            m_nCamNo = Module1.FindCamera4(m_pUserPermissionManager, m_nCamNo);
+            m_nCamNo = Module1.FindCameraWithPermissionBit6(m_pUserPermissionManager, m_nCamNo);
             alarmDlg1.SelectCamera(m_nCamNo);
             int nLastUnlockedCamera = 0;
             for (ii = 0; ii < m_nCamCount; ++ii)
@@ -216,7 +216,7 @@ namespace ValroZo
             string sTitle = null;
             string sCaptionFolder = new string(m_pInstalledPath) + "\\" + "Captions";
 
-            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Alarm Configuration", sCaptionFolder, "Alarm.ini");
+            Module1.ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Alarm Configuration", sCaptionFolder, "Alarm.ini");
             this.Text = sTitle;
 
             alarmDlg1.LoadOemSkin(new string(m_pInstalledPath));
@@ -430,12 +430,12 @@ namespace ValroZo
 
             RefreshFromGUI();
 
-            Module1.bsr(&oList, sizeof(stCfgFileAlarm));
+            Module1.LinkedListSetElemSize(&oList, sizeof(stCfgFileAlarm));
             for (i = 0; i < nCount; i++)
             {
                 aOutputs[i] = new System.Collections.Generic.List<stCfgFileAlarmOutput>();
                 if (Module1.ConfigServerSystem_GetAlarm(m_pConfigTemp, m_nCamNo, i, &oAlarm))
-                    Module1.bsu(&oList, &oAlarm);
+                    Module1.LinkedListAdd(&oList, &oAlarm);
                 for (j = 0; Module1.ConfigServerSystem_GetCustomAlarmOutputAt(m_pConfigTemp, m_nCamNo, i, j, &oOutput); j++)
                     aOutputs[i].Add(oOutput);
             }
@@ -452,7 +452,7 @@ namespace ValroZo
                 oForm.GetModifiedConfig(&pModifiedList);
                 // Clearing the alarms clears the variable rules under them too.
                 Module1.ConfigServerSystem_ClearAlarms(m_pConfigTemp, m_nCamNo);
-                for (i = 0; Module1.bsw(pModifiedList, i, &oAlarm); i++)
+                for (i = 0; Module1.LinkedListGet(pModifiedList, i, &oAlarm); i++)
                 {
                     Module1.ConfigServerSystem_AddAlarm(m_pConfigTemp, m_nCamNo, &oAlarm);
                     if (oForm.GetOriginalIndex(i) < 0)
@@ -467,7 +467,7 @@ namespace ValroZo
                 FillGUI();
             }
             oForm.Dispose();
-            Module1.btj(&oList);
+            Module1.LinkedListClear(&oList);
         }
     }
 }

@@ -101,7 +101,7 @@ public partial class BridgeForm : CVstConfigCamForm
         }
         if (m_pFixedDisplayList != null)
         {
-            baf(m_pFixedDisplayList);
+            DisplayListRemoveAll(m_pFixedDisplayList);
             FreeDownsampleBuffer(m_pFixedDisplayList);
             Marshal.FreeHGlobal((IntPtr)m_pFixedDisplayList);
             m_pFixedDisplayList = null;
@@ -166,8 +166,8 @@ public partial class BridgeForm : CVstConfigCamForm
         }
 
         bridgeDlg1.EnablePtzAccess(IsCameraControlAllowed(m_pUserPermissionManager, m_nPtzCamNo));
-        bad(m_pFixedDisplayList, (HWND__*)bridgeDlg1.GetBigFixedWnd().ToPointer(), false, true);
-        bad(m_pFixedDisplayList, (HWND__*)bridgeDlg1.GetSmallFixedWnd().ToPointer(), false, true);
+        DisplayListAdd(m_pFixedDisplayList, (HWND__*)bridgeDlg1.GetBigFixedWnd().ToPointer(), false, true);
+        DisplayListAdd(m_pFixedDisplayList, (HWND__*)bridgeDlg1.GetSmallFixedWnd().ToPointer(), false, true);
         DisplayWindowAdd((HWND__*)bridgeDlg1.GetBigPtzWnd().ToPointer(), false, true);
         DisplayWindowAdd((HWND__*)bridgeDlg1.GetSmallPtzWnd().ToPointer(), false, true);
         EnterCamera();
@@ -324,7 +324,7 @@ public partial class BridgeForm : CVstConfigCamForm
         bridgeDlg1.Size = DialogSize();
         ClientSize = bridgeDlg1.Size;
         string sTitle = null;
-        agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Bridge Configuration", new string(m_pInstalledPath) + "\\Captions", "Bridge.ini");
+        ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Bridge Configuration", new string(m_pInstalledPath) + "\\Captions", "Bridge.ini");
         Text = sTitle;
         bridgeDlg1.LoadOemSkin(new string(m_pInstalledPath));
         EnableJoystick(bEnable: true);

@@ -180,7 +180,7 @@ namespace ValroZo
             string sCaptionFolder = new string(m_pInstalledPath) + @"\Captions";
 
             // The default title is used when the ini file or the key is absent.
-            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Camera Configuration", sCaptionFolder, "Camera.ini");
+            Module1.ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Camera Configuration", sCaptionFolder, "Camera.ini");
             Text = sTitle;
 
             cameraDlg1.LoadOemSkin(new String(m_pInstalledPath));

@@ -111,19 +111,19 @@ namespace ValroZo
             {
                 // The allocator arguments must match those used for the allocation, or the memory
                 // goes back to a different pool.
-                Module1.bso(Module1.bsm(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pInstalledPath);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pInstalledPath);
                 m_pInstalledPath = null;
             }
             stCfgFileEmailSettings * pEmailSettingsOriginal = m_pEmailSettingsOriginal;
             if (pEmailSettingsOriginal != null)
             {
-                Module1.bso(Module1.bsm(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsOriginal);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsOriginal);
                 m_pEmailSettingsOriginal = null;
             }
             stCfgFileEmailSettings * pEmailSettingsTemp = m_pEmailSettingsTemp;
             if (pEmailSettingsTemp != null)
             {
-                Module1.bso(Module1.bsm(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsTemp);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pEmailSettingsTemp);
                 m_pEmailSettingsTemp = null;
             }
         }
@@ -140,14 +140,14 @@ namespace ValroZo
 
             string sCaptionFolder = new String(m_pInstalledPath) + @"\Captions";
 
-            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Email Settings", sCaptionFolder, "EmailSettings.ini");
+            Module1.ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Email Settings", sCaptionFolder, "EmailSettings.ini");
 			Text = sTitle;
-            Module1.agv(ref m_sTestSubject, "MESSAGES", "MSG_TEST_SUBJECT", "Test E-mail", sCaptionFolder, "EmailSettings.ini");
-            Module1.agv(ref m_sTestBody, "MESSAGES", "MSG_TEST_BODY", "This is a test e-mail sent by the video server.", sCaptionFolder, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestSucceed1, "MESSAGES", "MSG_TEST_SUCCEED1", "Test E-mail Sent", sCaptionFolder, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestSucceed2, "MESSAGES", "MSG_TEST_SUCCEED2", "The server sent the test e-mail.", sCaptionFolder, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestFailed1, "MESSAGES", "MSG_TEST_FAILED1", "Test E-mail Failed", sCaptionFolder, "EmailSettings.ini");
-            Module1.agv(ref m_sMsgTestFailed2, "MESSAGES", "MSG_TEST_FAILED2", "The server could not send the test e-mail. SMTP error:", sCaptionFolder, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sTestSubject, "MESSAGES", "MSG_TEST_SUBJECT", "Test E-mail", sCaptionFolder, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sTestBody, "MESSAGES", "MSG_TEST_BODY", "This is a test e-mail sent by the video server.", sCaptionFolder, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sMsgTestSucceed1, "MESSAGES", "MSG_TEST_SUCCEED1", "Test E-mail Sent", sCaptionFolder, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sMsgTestSucceed2, "MESSAGES", "MSG_TEST_SUCCEED2", "The server sent the test e-mail.", sCaptionFolder, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sMsgTestFailed1, "MESSAGES", "MSG_TEST_FAILED1", "Test E-mail Failed", sCaptionFolder, "EmailSettings.ini");
+            Module1.ReadIniString(ref m_sMsgTestFailed2, "MESSAGES", "MSG_TEST_FAILED2", "The server could not send the test e-mail. SMTP error:", sCaptionFolder, "EmailSettings.ini");
 
             emailSettingsDlg1.LoadOemSkin(new String(m_pInstalledPath));
         }

@@ -97,17 +97,17 @@ namespace ValroZo
         { 
             if (m_pInstalledPath != IntPtr.Zero)
             { 
-                Module1.bso(null, (void*)m_pInstalledPath);
+                Module1.FreeMemory(null, (void*)m_pInstalledPath);
                 m_pInstalledPath = IntPtr.Zero;
             }
             if (m_pFtpSettingsOriginal != IntPtr.Zero)
             { 
-                Module1.bso(null, (void*)m_pFtpSettingsOriginal);
+                Module1.FreeMemory(null, (void*)m_pFtpSettingsOriginal);
                 m_pFtpSettingsOriginal = IntPtr.Zero;
             }
             if (m_pFtpSettingsTemp != IntPtr.Zero)
             { 
-                Module1.bso(null, (void*)m_pFtpSettingsTemp);
+                Module1.FreeMemory(null, (void*)m_pFtpSettingsTemp);
                 m_pFtpSettingsTemp = IntPtr.Zero;
             }
         }
@@ -131,7 +131,7 @@ namespace ValroZo
             var sInstalledPath = Marshal.PtrToStringAnsi(m_pInstalledPath);
             string sCaptionFolder = sInstalledPath + @"\" + "Captions";
             sCaption = "";
-            Module1.agv(ref sCaption, "LABELS", "LB_WINDOW_TITLE", "FTP Settings", sCaptionFolder, "FtpSettings.ini");
+            Module1.ReadIniString(ref sCaption, "LABELS", "LB_WINDOW_TITLE", "FTP Settings", sCaptionFolder, "FtpSettings.ini");
             Text = sCaption;
 
             ftpSettingsDlg1.LoadOemSkin(sInstalledPath);

@@ -79,22 +79,22 @@ namespace ValroZo
             string sFolder = new string(m_pInstalledPath) + "\\Captions";
             string sTitle = null;
 
-            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "General Settings", sFolder, "General.ini");
+            Module1.ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "General Settings", sFolder, "General.ini");
             Text = sTitle;
-            Module1.agv(ref m_sMsgInvalidSource1, "MESSAGES", "MSG_INVALID_SOURCE1", "Invalid Video Source", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidSource2, "MESSAGES", "MSG_INVALID_SOURCE2", "The camera needs a video source: an analog input or a network address.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgSameSource1, "MESSAGES", "MSG_SAME_SOURCE1", "Video Source in Use", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgSameSource2, "MESSAGES", "MSG_SAME_SOURCE2", "Two cameras cannot have the same analog input.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidPort1, "MESSAGES", "MSG_INVALID_PORT1", "Invalid Port Number", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidPort2, "MESSAGES", "MSG_INVALID_PORT2", "The camera needs a COM port, or a network port between 1-65535.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidProtocol1, "MESSAGES", "MSG_INVALID_PROTOCOL1", "Invalid Protocol", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidProtocol2, "MESSAGES", "MSG_INVALID_PROTOCOL2", "No protocol is selected for ", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidProtocol3, "MESSAGES", "MSG_INVALID_PROTOCOL3", ".", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidCamId1, "MESSAGES", "MSG_INVALID_CAM_ID1", "Invalid Camera ID", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgInvalidCamId2, "MESSAGES", "MSG_INVALID_CAM_ID2", "The camera ID must be 1 or more.", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgSamePortAsAlarm1, "MESSAGES", "MSG_SAME_PORT_AS_ALARM1", "COM Port in use by alarm device", sFolder, "General.ini");
-            Module1.agv(ref m_sMsgSamePortAsAlarm2, "MESSAGES", "MSG_SAME_PORT_AS_ALARM2", "The camera's COM port is already in use by an alarm device.", sFolder, "General.ini");
-            Module1.agv(ref m_sLabelMjpeg, "LABELS", "LB_MJPEG", "MJPEG", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidSource1, "MESSAGES", "MSG_INVALID_SOURCE1", "Invalid Video Source", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidSource2, "MESSAGES", "MSG_INVALID_SOURCE2", "The camera needs a video source: an analog input or a network address.", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgSameSource1, "MESSAGES", "MSG_SAME_SOURCE1", "Video Source in Use", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgSameSource2, "MESSAGES", "MSG_SAME_SOURCE2", "Two cameras cannot have the same analog input.", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidPort1, "MESSAGES", "MSG_INVALID_PORT1", "Invalid Port Number", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidPort2, "MESSAGES", "MSG_INVALID_PORT2", "The camera needs a COM port, or a network port between 1-65535.", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidProtocol1, "MESSAGES", "MSG_INVALID_PROTOCOL1", "Invalid Protocol", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidProtocol2, "MESSAGES", "MSG_INVALID_PROTOCOL2", "No protocol is selected for ", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidProtocol3, "MESSAGES", "MSG_INVALID_PROTOCOL3", ".", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidCamId1, "MESSAGES", "MSG_INVALID_CAM_ID1", "Invalid Camera ID", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgInvalidCamId2, "MESSAGES", "MSG_INVALID_CAM_ID2", "The camera ID must be 1 or more.", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgSamePortAsAlarm1, "MESSAGES", "MSG_SAME_PORT_AS_ALARM1", "COM Port in use by alarm device", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sMsgSamePortAsAlarm2, "MESSAGES", "MSG_SAME_PORT_AS_ALARM2", "The camera's COM port is already in use by an alarm device.", sFolder, "General.ini");
+            Module1.ReadIniString(ref m_sLabelMjpeg, "LABELS", "LB_MJPEG", "MJPEG", sFolder, "General.ini");
             generalDlg1.LoadOemSkin(new string(m_pInstalledPath));
         }
 
@@ -555,12 +555,12 @@ namespace ValroZo
             int i;
 
             RefreshFromGUI();
-            Module1.bsr(&oList, sizeof(stCfgCameraPattern));
+            Module1.LinkedListSetElemSize(&oList, sizeof(stCfgCameraPattern));
             for (i = 0; i < m_nCamCount && i < 32; i++)
             {
                 oCamera.nCamNo = i;
                 Module1.CopyStringAnsi(oCamera.szName, 256, m_sCameraNameArray[i]);
-                Module1.bsu(&oList, &oCamera);
+                Module1.LinkedListAdd(&oList, &oCamera);
             }
 
             PatternForm oForm = new PatternForm();
@@ -572,7 +572,7 @@ namespace ValroZo
             if (oForm.bSelectedAccept() == true)
             {
                 oForm.GetModifiedConfig(&pModified);
-                for (i = 0; Module1.bsw(pModified, i, &oCamera); i++)
+                for (i = 0; Module1.LinkedListGet(pModified, i, &oCamera); i++)
                 {
                     Module1.ConfigServerSystemGetCameraDetails(m_pConfigTemp, oCamera.nCamNo, null, 0, &eCamType, &eLicense, &bThermal, 0);
                     Module1.ConfigServerSystemSetCameraDetails(m_pConfigTemp, oCamera.nCamNo, oCamera.szName, eCamType, eLicense, bThermal, 0);
@@ -580,7 +580,7 @@ namespace ValroZo
                 }
             }
             oForm.Dispose();
-            Module1.btj(&oList);
+            Module1.LinkedListClear(&oList);
             FillGUI();
         }
 

@@ -150,25 +150,25 @@ namespace ValroZo
             sbyte* pInstalledPath = this.m_pInstalledPath;
             if (pInstalledPath != null)
             {
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pInstalledPath);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pInstalledPath);
                 this.m_pInstalledPath = null;
             }
             sbyte* pIniFile = this.m_pIniFile;
             if (pIniFile != null)
             {
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pIniFile);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pIniFile);
                 this.m_pIniFile = null;
             }
             sbyte* pOldPassword = this.m_pOldPassword;
             if (pOldPassword != null)
             {
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pOldPassword);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pOldPassword);
                 this.m_pOldPassword = null;
             }
             sbyte* pNewPassword = this.m_pNewPassword;
             if (pNewPassword != null)
             {
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pNewPassword);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), pNewPassword);
                 this.m_pNewPassword = null;
             }
         }
@@ -185,7 +185,7 @@ namespace ValroZo
         {
             string sTitle = null;
             string sFolderName = new string(this.m_pInstalledPath) + "\\Captions";
-            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "User Account Configuration", sFolderName, new string(this.m_pIniFile));
+            Module1.ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "User Account Configuration", sFolderName, new string(this.m_pIniFile));
             this.Text = sTitle;
             this.passwordDlg1.LoadOemSkin(new string(this.m_pInstalledPath), new string(this.m_pIniFile));
         }

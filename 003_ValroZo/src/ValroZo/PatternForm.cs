@@ -145,18 +145,18 @@ namespace ValroZo
         {
             if (m_pPatternList != null)
             {
-                Module1.btj(m_pPatternList);
-                Module1.bso(null, m_pPatternList);
+                Module1.LinkedListClear(m_pPatternList);
+                Module1.FreeMemory(null, m_pPatternList);
                 m_pPatternList = null;
             }
-            Module1.bso(null, m_pInstalledPath);
-            Module1.bso(null, m_pProfile);
-            Module1.bso(null, m_pAlarm);
-            Module1.bso(null, m_pTourPattern);
-            Module1.bso(null, m_pZone);
-            Module1.bso(null, m_pVideoAdjust);
-            Module1.bso(null, m_pMotionZone);
-            Module1.bso(null, m_pCameraPattern);
+            Module1.FreeMemory(null, m_pInstalledPath);
+            Module1.FreeMemory(null, m_pProfile);
+            Module1.FreeMemory(null, m_pAlarm);
+            Module1.FreeMemory(null, m_pTourPattern);
+            Module1.FreeMemory(null, m_pZone);
+            Module1.FreeMemory(null, m_pVideoAdjust);
+            Module1.FreeMemory(null, m_pMotionZone);
+            Module1.FreeMemory(null, m_pCameraPattern);
             m_pInstalledPath = null;
             m_pProfile = null;
             m_pAlarm = null;
@@ -190,7 +190,7 @@ namespace ValroZo
             m_nPatternType = nPatternType;
             // m_pPatternList is this form's own list. Entries from the caller's list are added
             // into it, so edits here act on m_pPatternList and not on pPatternList directly.
-            Module1.btj(m_pPatternList);
+            Module1.LinkedListClear(m_pPatternList);
             m_aOriginalIndex.Clear();
 
             switch (m_nPatternType)
@@ -198,32 +198,32 @@ namespace ValroZo
             // Each case passes a type-specific constant to bsr and reuses the matching scratch
             // record for every entry. That record must match the layout used by this pattern type.
             case PATTERN_TYPE_PROFILE:
-                    Module1.bsr(m_pPatternList, 328);
-                    nCount = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 328);
+                    nCount = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < nCount; i++)
                     {
                         // An entry is added only when bsw returns true for index i, so an index
                         // for which it returns false is left out of this form's list.
-                        if (Module1.bsw(pPatternList, i, m_pProfile))
-                            Module1.bsu(m_pPatternList, m_pProfile);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pProfile))
+                            Module1.LinkedListAdd(m_pPatternList, m_pProfile);
                     }
                     break;
             case PATTERN_TYPE_TOUR:
-                    Module1.bsr(m_pPatternList, 8468);
-                    nCount = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 8468);
+                    nCount = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < nCount; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pTourPattern))
-                            Module1.bsu(m_pPatternList, m_pTourPattern);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pTourPattern))
+                            Module1.LinkedListAdd(m_pPatternList, m_pTourPattern);
                     }
                     break;
             case PATTERN_TYPE_ALARM:
-                    Module1.bsr(m_pPatternList, 1272);
-                    nCount = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 1272);
+                    nCount = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < nCount; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pAlarm))
-                            Module1.bsu(m_pPatternList, m_pAlarm);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pAlarm))
+                            Module1.LinkedListAdd(m_pPatternList, m_pAlarm);
                     }
                     break;
             // Mask, detection and transition patterns share the zone record and the same copying.
@@ -231,43 +231,43 @@ namespace ValroZo
             case PATTERN_TYPE_MASK:
             case PATTERN_TYPE_DETECTION:
             case PATTERN_TYPE_TRANSITION:
-                    Module1.bsr(m_pPatternList, 276);
-                    nCount = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 276);
+                    nCount = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < nCount; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pZone))
-                            Module1.bsu(m_pPatternList, m_pZone);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pZone))
+                            Module1.LinkedListAdd(m_pPatternList, m_pZone);
                     }
                     break;
             case PATTERN_TYPE_VIDEO_ADJUST:
-                    Module1.bsr(m_pPatternList, 260);
-                    nCount = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 260);
+                    nCount = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < nCount; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pVideoAdjust))
-                            Module1.bsu(m_pPatternList, m_pVideoAdjust);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pVideoAdjust))
+                            Module1.LinkedListAdd(m_pPatternList, m_pVideoAdjust);
                     }
                     break;
             case PATTERN_TYPE_MOTION:
-                    Module1.bsr(m_pPatternList, 386);
-                    nCount = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 386);
+                    nCount = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < nCount; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pMotionZone))
-                            Module1.bsu(m_pPatternList, m_pMotionZone);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pMotionZone))
+                            Module1.LinkedListAdd(m_pPatternList, m_pMotionZone);
                     }
                     break;
             case PATTERN_TYPE_CAMERA:
-                    Module1.bsr(m_pPatternList, 260);
-                    nCount = Module1.bsv(pPatternList);
+                    Module1.LinkedListSetElemSize(m_pPatternList, 260);
+                    nCount = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < nCount; i++)
                     {
-                        if (Module1.bsw(pPatternList, i, m_pCameraPattern))
-                            Module1.bsu(m_pPatternList, m_pCameraPattern);
+                        if (Module1.LinkedListGet(pPatternList, i, m_pCameraPattern))
+                            Module1.LinkedListAdd(m_pPatternList, m_pCameraPattern);
                     }
                     break;
             }
-            for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+            for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                 m_aOriginalIndex.Add(i);
         }
 
@@ -357,82 +357,82 @@ namespace ValroZo
             sValue = null;
             // Each call supplies an English default as well as the key, so every caption field has
             // a value to show.
-            Module1.agv(ref sValue, "LABELS", "LB_WINDOW_TITLE", "Configuration", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref sValue, "LABELS", "LB_WINDOW_TITLE", "Configuration", sFilename, "Pattern.ini");
             Text = sValue;
 
-            Module1.agv(ref m_sLabelDescProfile, "LABELS", "LB_DESC_PROFILE", "This list defines the number of profiles that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewProfile, "LABELS", "LB_NEW_PROFILE", "New Profile", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameProfile, "LABELS", "LB_NAME_PROFILE", "Profile Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescProfile, "LABELS", "LB_DESC_PROFILE", "This list defines the number of profiles that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewProfile, "LABELS", "LB_NEW_PROFILE", "New Profile", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameProfile, "LABELS", "LB_NAME_PROFILE", "Profile Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescTour, "LABELS", "LB_DESC_TOUR", "This list defines the number of tour pattern that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewTour, "LABELS", "LB_NEW_TOUR", "New Tour Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameTour, "LABELS", "LB_NAME_TOUR", "Tour Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescTour, "LABELS", "LB_DESC_TOUR", "This list defines the number of tour pattern that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewTour, "LABELS", "LB_NEW_TOUR", "New Tour Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameTour, "LABELS", "LB_NAME_TOUR", "Tour Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescCamera, "LABELS", "LB_DESC_CAMERA", "This list defines the order of the cameras.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewCamera, "LABELS", "LB_NEW_CAMERA", "New Camera Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameCamera, "LABELS", "LB_NAME_CAMERA", "Camera Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescCamera, "LABELS", "LB_DESC_CAMERA", "This list defines the order of the cameras.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewCamera, "LABELS", "LB_NEW_CAMERA", "New Camera Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameCamera, "LABELS", "LB_NAME_CAMERA", "Camera Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescAlarm, "LABELS", "LB_DESC_ALARM", "This list defines the number of alarm pattern that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewAlarm, "LABELS", "LB_NEW_ALARM", "New Alarm Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameAlarm, "LABELS", "LB_NAME_ALARM", "Alarm Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescAlarm, "LABELS", "LB_DESC_ALARM", "This list defines the number of alarm pattern that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewAlarm, "LABELS", "LB_NEW_ALARM", "New Alarm Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameAlarm, "LABELS", "LB_NAME_ALARM", "Alarm Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescMask, "LABELS", "LB_DESC_MASK", "This list defines the number of masking zones that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewMask, "LABELS", "LB_NEW_MASK", "New Masking Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameMask, "LABELS", "LB_NAME_MASK", "Masking Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescMask, "LABELS", "LB_DESC_MASK", "This list defines the number of masking zones that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewMask, "LABELS", "LB_NEW_MASK", "New Masking Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameMask, "LABELS", "LB_NAME_MASK", "Masking Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescDetection, "LABELS", "LB_DESC_DETECTION", "This list defines the number of detection zones that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewDetection, "LABELS", "LB_NEW_DETECTION", "New Detection Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameDetection, "LABELS", "LB_NAME_DETECTION", "Detection Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescDetection, "LABELS", "LB_DESC_DETECTION", "This list defines the number of detection zones that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewDetection, "LABELS", "LB_NEW_DETECTION", "New Detection Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameDetection, "LABELS", "LB_NAME_DETECTION", "Detection Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescTransition, "LABELS", "LB_DESC_TRANSITION", "This list defines the number of transition zones that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewTransition, "LABELS", "LB_NEW_TRANSITION", "New Transition Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameTransition, "LABELS", "LB_NAME_TRANSITION", "Transition Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescTransition, "LABELS", "LB_DESC_TRANSITION", "This list defines the number of transition zones that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewTransition, "LABELS", "LB_NEW_TRANSITION", "New Transition Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameTransition, "LABELS", "LB_NAME_TRANSITION", "Transition Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescVideoAdjust, "LABELS", "LB_DESC_VIDEO_ADJUST", "This list defines the number of video adjustment pattern that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewVideoAdjust, "LABELS", "LB_NEW_VIDEO_ADJUST", "New Video Adjustment", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameVideoAdjust, "LABELS", "LB_NAME_VIDEO_ADJUST", "Video Adjustment Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescVideoAdjust, "LABELS", "LB_DESC_VIDEO_ADJUST", "This list defines the number of video adjustment pattern that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewVideoAdjust, "LABELS", "LB_NEW_VIDEO_ADJUST", "New Video Adjustment", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameVideoAdjust, "LABELS", "LB_NAME_VIDEO_ADJUST", "Video Adjustment Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sLabelDescMotion, "LABELS", "LB_DESC_MOTION", "This list defines the number of motion zones pattern that you need.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNewMotion, "LABELS", "LB_NEW_MOTION", "New Motion Pattern", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sLabelNameMotion, "LABELS", "LB_NAME_MOTION", "Motion Pattern Name", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelDescMotion, "LABELS", "LB_DESC_MOTION", "This list defines the number of motion zones pattern that you need.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNewMotion, "LABELS", "LB_NEW_MOTION", "New Motion Pattern", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sLabelNameMotion, "LABELS", "LB_NAME_MOTION", "Motion Pattern Name", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sMsgEmptyProfile1, "MESSAGES", "MSG_EMPTY_PROFILE1", "Invalid Profile List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyProfile2, "MESSAGES", "MSG_EMPTY_PROFILE2", "You must define at least 1 profile in the list. Please add a profile.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyTour1, "MESSAGES", "MSG_EMPTY_TOUR1", "Invalid Tour List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyTour2, "MESSAGES", "MSG_EMPTY_TOUR2", "You must define at least 1 tour pattern in the list. Please add a new tour.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyCamera1, "MESSAGES", "MSG_EMPTY_CAMERA1", "Invalid Camera List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyCamera2, "MESSAGES", "MSG_EMPTY_CAMERA2", "You must define at least 1 camera pattern in the list. Please add a new camera.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyAlarm1, "MESSAGES", "MSG_EMPTY_ALARM1", "Invalid Alarm List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyAlarm2, "MESSAGES", "MSG_EMPTY_ALARM2", "You must define at least 1 alarm pattern in the list. Please add a new pattern.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyMask1, "MESSAGES", "MSG_EMPTY_MASK1", "Invalid Detection Mask List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyMask2, "MESSAGES", "MSG_EMPTY_MASK2", "You must define at least 1 detection mask in the list. Please add a new mask.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyDetection1, "MESSAGES", "MSG_EMPTY_DETECTION1", "Invalid Detection Zone List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyDetection2, "MESSAGES", "MSG_EMPTY_DETECTION2", "You must define at least 1 detection zone in the list. Please add a new zone.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyTransition1, "MESSAGES", "MSG_EMPTY_TRANSITION1", "Invalid Transition Zone List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyTransition2, "MESSAGES", "MSG_EMPTY_TRANSITION2", "You must define at least 1 transition zone in the list. Please add a new zone.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyVideoAdjust1, "MESSAGES", "MSG_EMPTY_VIDEO_ADJUST1", "Invalid Video Adjustment Pattern List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyVideoAdjust2, "MESSAGES", "MSG_EMPTY_VIDEO_ADJUST2", "You must define at least 1 video adjustment pattern in the list. Please add a new video adjustment.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyMotion1, "MESSAGES", "MSG_EMPTY_MOTION1", "Invalid Motion Zone Pattern List", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgEmptyMotion2, "MESSAGES", "MSG_EMPTY_MOTION2", "You must define at least 1 motion zone pattern in the list. Please add a new pattern.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyProfile1, "MESSAGES", "MSG_EMPTY_PROFILE1", "Invalid Profile List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyProfile2, "MESSAGES", "MSG_EMPTY_PROFILE2", "You must define at least 1 profile in the list. Please add a profile.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyTour1, "MESSAGES", "MSG_EMPTY_TOUR1", "Invalid Tour List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyTour2, "MESSAGES", "MSG_EMPTY_TOUR2", "You must define at least 1 tour pattern in the list. Please add a new tour.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyCamera1, "MESSAGES", "MSG_EMPTY_CAMERA1", "Invalid Camera List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyCamera2, "MESSAGES", "MSG_EMPTY_CAMERA2", "You must define at least 1 camera pattern in the list. Please add a new camera.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyAlarm1, "MESSAGES", "MSG_EMPTY_ALARM1", "Invalid Alarm List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyAlarm2, "MESSAGES", "MSG_EMPTY_ALARM2", "You must define at least 1 alarm pattern in the list. Please add a new pattern.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyMask1, "MESSAGES", "MSG_EMPTY_MASK1", "Invalid Detection Mask List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyMask2, "MESSAGES", "MSG_EMPTY_MASK2", "You must define at least 1 detection mask in the list. Please add a new mask.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyDetection1, "MESSAGES", "MSG_EMPTY_DETECTION1", "Invalid Detection Zone List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyDetection2, "MESSAGES", "MSG_EMPTY_DETECTION2", "You must define at least 1 detection zone in the list. Please add a new zone.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyTransition1, "MESSAGES", "MSG_EMPTY_TRANSITION1", "Invalid Transition Zone List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyTransition2, "MESSAGES", "MSG_EMPTY_TRANSITION2", "You must define at least 1 transition zone in the list. Please add a new zone.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyVideoAdjust1, "MESSAGES", "MSG_EMPTY_VIDEO_ADJUST1", "Invalid Video Adjustment Pattern List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyVideoAdjust2, "MESSAGES", "MSG_EMPTY_VIDEO_ADJUST2", "You must define at least 1 video adjustment pattern in the list. Please add a new video adjustment.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyMotion1, "MESSAGES", "MSG_EMPTY_MOTION1", "Invalid Motion Zone Pattern List", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgEmptyMotion2, "MESSAGES", "MSG_EMPTY_MOTION2", "You must define at least 1 motion zone pattern in the list. Please add a new pattern.", sFilename, "Pattern.ini");
 
-            Module1.agv(ref m_sMsgFullProfile1, "MESSAGES", "MSG_FULL_PROFILE1", "Profile List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullProfile2, "MESSAGES", "MSG_FULL_PROFILE2", "You cannot add more than 16 profiles.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullTour1, "MESSAGES", "MSG_FULL_TOUR1", "Tour Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullTour2, "MESSAGES", "MSG_FULL_TOUR2", "You cannot add more than 16 tour patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullCamera1, "MESSAGES", "MSG_FULL_CAMERA1", "Camera Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullCamera2, "MESSAGES", "MSG_FULL_CAMERA2", "You cannot add more than 32 camera patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullAlarm1, "MESSAGES", "MSG_FULL_ALARM1", "Alarm Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullAlarm2, "MESSAGES", "MSG_FULL_ALARM2", "You cannot add more than 16 alarm patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullMask1, "MESSAGES", "MSG_FULL_MASK1", "Masking Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullMask2, "MESSAGES", "MSG_FULL_MASK2", "You cannot add more than 16 masking patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullDetection1, "MESSAGES", "MSG_FULL_DETECTION1", "Detection Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullDetection2, "MESSAGES", "MSG_FULL_DETECTION2", "You cannot add more than 16 detection patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullTransition1, "MESSAGES", "MSG_FULL_TRANSITION1", "Transition Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullTransition2, "MESSAGES", "MSG_FULL_TRANSITION2", "You cannot add more than 16 transition patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullVideoAdjust1, "MESSAGES", "MSG_FULL_VIDEO_ADJUST1", "Video Adjustment Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullVideoAdjust2, "MESSAGES", "MSG_FULL_VIDEO_ADJUST2", "You cannot add more than 16 video adjustment patterns.", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullMotion1, "MESSAGES", "MSG_FULL_MOTION1", "Motion Zone Pattern List Full", sFilename, "Pattern.ini");
-            Module1.agv(ref m_sMsgFullMotion2, "MESSAGES", "MSG_FULL_MOTION2", "You cannot add more than 16 motion patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullProfile1, "MESSAGES", "MSG_FULL_PROFILE1", "Profile List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullProfile2, "MESSAGES", "MSG_FULL_PROFILE2", "You cannot add more than 16 profiles.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullTour1, "MESSAGES", "MSG_FULL_TOUR1", "Tour Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullTour2, "MESSAGES", "MSG_FULL_TOUR2", "You cannot add more than 16 tour patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullCamera1, "MESSAGES", "MSG_FULL_CAMERA1", "Camera Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullCamera2, "MESSAGES", "MSG_FULL_CAMERA2", "You cannot add more than 32 camera patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullAlarm1, "MESSAGES", "MSG_FULL_ALARM1", "Alarm Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullAlarm2, "MESSAGES", "MSG_FULL_ALARM2", "You cannot add more than 16 alarm patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullMask1, "MESSAGES", "MSG_FULL_MASK1", "Masking Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullMask2, "MESSAGES", "MSG_FULL_MASK2", "You cannot add more than 16 masking patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullDetection1, "MESSAGES", "MSG_FULL_DETECTION1", "Detection Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullDetection2, "MESSAGES", "MSG_FULL_DETECTION2", "You cannot add more than 16 detection patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullTransition1, "MESSAGES", "MSG_FULL_TRANSITION1", "Transition Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullTransition2, "MESSAGES", "MSG_FULL_TRANSITION2", "You cannot add more than 16 transition patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullVideoAdjust1, "MESSAGES", "MSG_FULL_VIDEO_ADJUST1", "Video Adjustment Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullVideoAdjust2, "MESSAGES", "MSG_FULL_VIDEO_ADJUST2", "You cannot add more than 16 video adjustment patterns.", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullMotion1, "MESSAGES", "MSG_FULL_MOTION1", "Motion Zone Pattern List Full", sFilename, "Pattern.ini");
+            Module1.ReadIniString(ref m_sMsgFullMotion2, "MESSAGES", "MSG_FULL_MOTION2", "You cannot add more than 16 motion patterns.", sFilename, "Pattern.ini");
 
             patternDlg1.LoadOemSkin(new String(m_pInstalledPath));
         }
@@ -449,13 +449,13 @@ namespace ValroZo
 
             // The count is read once, before the loop. All records of one type share the scratch
             // buffer for that type, which each bsw call refills in turn.
-            iCount = Module1.bsv(m_pPatternList);
+            iCount = Module1.LinkedListGetCount(m_pPatternList);
 
             switch (m_nPatternType) {
                 case PATTERN_TYPE_PROFILE:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pProfile))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pProfile))
                         {
                             // When GetPatternName returns false for a row, that entry is left as
                             // it was. sBuffer is reused across rows and is only used after a
@@ -468,7 +468,7 @@ namespace ValroZo
                                 // reorders are applied to the list as they happen, which keeps
                                 // that true.
                                 Module1.CopyStringAnsi((sbyte*)m_pProfile, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pProfile);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pProfile);
                             }
                         }
                     }
@@ -476,12 +476,12 @@ namespace ValroZo
                 case PATTERN_TYPE_TOUR:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pTourPattern))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pTourPattern))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 Module1.CopyStringAnsi((sbyte*)m_pTourPattern, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pTourPattern);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pTourPattern);
                             }
                         }
                     }
@@ -489,7 +489,7 @@ namespace ValroZo
                 case PATTERN_TYPE_ALARM:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pAlarm))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pAlarm))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
@@ -497,7 +497,7 @@ namespace ValroZo
                                 // record. FillGUI reads the name from the same offset, so the
                                 // two places must always use the same offset.
                                 Module1.CopyStringAnsi((sbyte*)m_pAlarm + 8, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pAlarm);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pAlarm);
                             }
                         }
                     }
@@ -507,12 +507,12 @@ namespace ValroZo
                 case PATTERN_TYPE_TRANSITION:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pZone))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pZone))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 Module1.CopyStringAnsi((sbyte*)m_pZone, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pZone);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pZone);
                             }
                         }
                     }
@@ -520,12 +520,12 @@ namespace ValroZo
                 case PATTERN_TYPE_VIDEO_ADJUST:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pVideoAdjust))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pVideoAdjust))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 Module1.CopyStringAnsi((sbyte*)m_pVideoAdjust, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pVideoAdjust);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pVideoAdjust);
                             }
                         }
                     }
@@ -533,12 +533,12 @@ namespace ValroZo
                 case PATTERN_TYPE_MOTION:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pMotionZone))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pMotionZone))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 Module1.CopyStringAnsi((sbyte*)m_pMotionZone, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pMotionZone);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pMotionZone);
                             }
                         }
                     }
@@ -546,12 +546,12 @@ namespace ValroZo
                 case PATTERN_TYPE_CAMERA:
                     for (Int32 i = 0; i < iCount; i++)
                     {
-                        if (Module1.bsw(m_pPatternList, i, m_pCameraPattern))
+                        if (Module1.LinkedListGet(m_pPatternList, i, m_pCameraPattern))
                         {
                             if (patternDlg1.GetPatternName(i, ref sBuffer) == true)
                             {
                                 Module1.CopyStringAnsi((sbyte*)m_pCameraPattern, 256, sBuffer);
-                                Module1.btk(m_pPatternList, i, m_pCameraPattern);
+                                Module1.LinkedListReplace(m_pPatternList, i, m_pCameraPattern);
                             }
                         }
                     }
@@ -578,72 +578,72 @@ namespace ValroZo
                         patternDlg1.SetListLimit(16, m_sMsgFullProfile1, m_sMsgFullProfile2);
                         // j is read once from m_pPatternList. Row i in the control is added only
                         // when bsw succeeds, which is what keeps rows and list indices aligned.
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pProfile))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pProfile))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pProfile));
                         }
                         break;
                 case PATTERN_TYPE_TOUR:
                         patternDlg1.SetStrings(m_sLabelDescTour, m_sLabelNewTour, m_sLabelNameTour);
                         patternDlg1.SetListLimit(16, m_sMsgFullTour1, m_sMsgFullTour2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pTourPattern))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pTourPattern))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pTourPattern));
                         }
                         break;
                 case PATTERN_TYPE_ALARM:
                         patternDlg1.SetStrings(m_sLabelDescAlarm, m_sLabelNewAlarm, m_sLabelNameAlarm);
                         patternDlg1.SetListLimit(16, m_sMsgFullAlarm1, m_sMsgFullAlarm2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pAlarm))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pAlarm))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pAlarm + 8));
                         }
                         break;
                 case PATTERN_TYPE_MASK:
                         patternDlg1.SetStrings(m_sLabelDescMask, m_sLabelNewMask, m_sLabelNameMask);
                         patternDlg1.SetListLimit(16, m_sMsgFullMask1, m_sMsgFullMask2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pZone))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pZone))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pZone));
                         }
                         break;
                 case PATTERN_TYPE_DETECTION:
                         patternDlg1.SetStrings(m_sLabelDescDetection, m_sLabelNewDetection, m_sLabelNameDetection);
                         patternDlg1.SetListLimit(16, m_sMsgFullDetection1, m_sMsgFullDetection2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pZone))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pZone))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pZone));
                         }
                         break;
                 case PATTERN_TYPE_TRANSITION:
                         patternDlg1.SetStrings(m_sLabelDescTransition, m_sLabelNewTransition, m_sLabelNameTransition);
                         patternDlg1.SetListLimit(16, m_sMsgFullTransition1, m_sMsgFullTransition2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pZone))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pZone))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pZone));
                         }
                         break;
                 case PATTERN_TYPE_VIDEO_ADJUST:
                         patternDlg1.SetStrings(m_sLabelDescVideoAdjust, m_sLabelNewVideoAdjust, m_sLabelNameVideoAdjust);
                         patternDlg1.SetListLimit(16, m_sMsgFullVideoAdjust1, m_sMsgFullVideoAdjust2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pVideoAdjust))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pVideoAdjust))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pVideoAdjust));
                         }
                         break;
                 case PATTERN_TYPE_MOTION:
                         patternDlg1.SetStrings(m_sLabelDescMotion, m_sLabelNewMotion, m_sLabelNameMotion);
                         patternDlg1.SetListLimit(16, m_sMsgFullMotion1, m_sMsgFullMotion2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pMotionZone))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pMotionZone))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pMotionZone));
                         }
                         break;
@@ -651,9 +651,9 @@ namespace ValroZo
                         patternDlg1.SetStrings(m_sLabelDescCamera, m_sLabelNewCamera, m_sLabelNameCamera);
                         // 32 here matches the default MSG_FULL_CAMERA2 text.
                         patternDlg1.SetListLimit(32, m_sMsgFullCamera1, m_sMsgFullCamera2);
-                        for (Int32 i = 0, j = Module1.bsv(m_pPatternList); i < j; i++)
+                        for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
-                            if (Module1.bsw(m_pPatternList, i, m_pCameraPattern))
+                            if (Module1.LinkedListGet(m_pPatternList, i, m_pCameraPattern))
                                 patternDlg1.AddPattern(new String((sbyte*)m_pCameraPattern));
                         }
                         break;
@@ -788,7 +788,7 @@ namespace ValroZo
             // Removes the entry at the index the control reports, at the moment it is deleted. The
             // list must stay index-aligned with the control's rows for RefreshFromGUI to put
             // names on the right records.
-            Module1.btl(m_pPatternList, (Int32)e.nParam1);
+            Module1.LinkedListRemove(m_pPatternList, (Int32)e.nParam1);
             m_aOriginalIndex.RemoveAt((Int32)e.nParam1);
         }
 
@@ -796,7 +796,7 @@ namespace ValroZo
         {
             // Applies the control's reorder to the list using the two indices from the event,
             // keeping list order identical to row order.
-            Module1.btm(m_pPatternList, (Int32)e.nParam1, (Int32)e.nParam2);
+            Module1.LinkedListSwap(m_pPatternList, (Int32)e.nParam1, (Int32)e.nParam2);
             Int32 nOriginalIndex = m_aOriginalIndex[(Int32)e.nParam1];
             m_aOriginalIndex[(Int32)e.nParam1] = m_aOriginalIndex[(Int32)e.nParam2];
             m_aOriginalIndex[(Int32)e.nParam2] = nOriginalIndex;
@@ -836,7 +836,7 @@ namespace ValroZo
                 m_pVideoAdjust->nContrast = 50;
                 m_pVideoAdjust->nSaturation = 75;
             }
-            Module1.bsu(m_pPatternList, pRecord);
+            Module1.LinkedListAdd(m_pPatternList, pRecord);
             m_aOriginalIndex.Add(-1);
         }
 

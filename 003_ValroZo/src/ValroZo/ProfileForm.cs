@@ -387,23 +387,23 @@ namespace ValroZo
 
 			string sCaptionFolder = new string(m_pInstalledPath) + "\\Captions";
 
-			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Profile Configuration", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Profile Configuration", sCaptionFolder, "Profile.ini");
 
 			this.Text = sTitle;
 
-			Module1.agv(ref m_sLabelNoHome, "LABELS", "LB_NO_HOME", "No home position", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sLabelNoTour, "LABELS", "LB_NO_TOUR", "No tour", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sLabelNoMask, "LABELS", "LB_NO_MASK", "No masking", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sLabelNoAlarm, "LABELS", "LB_NO_ALARM", "No alarm", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sLabelNoDetection, "LABELS", "LB_NO_DETECTION", "No detection", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sLabelNoTransition, "LABELS", "LB_NO_TRANSITION", "No transition", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sLabelNoMotion, "LABELS", "LB_NO_MOTION", "No motion", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sLabelNoVideoAdjust, "LABELS", "LB_NO_VIDEO_ADJUST", "No video adjustment", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sLabelSelectProfile, "LABELS", "LB_SELECT_PROFILE", "Select a profile", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sLabelCurrentProfile, "LABELS", "LB_CURRENT_PROFILE", "Current profile", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sLabelCurrentProfileSpecialDay, "LABELS", "LB_CURRENT_PROFILE_SPECIAL_DAY", "Current profile (special day)", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sMsgResetProfiles1, "MESSAGES", "MSG_RESET_PROFILES1", "Reset Profiles", sCaptionFolder, "Profile.ini");
-			Module1.agv(ref m_sMsgResetProfiles2, "MESSAGES", "MSG_RESET_PROFILES2", "All the profiles of this camera will be replaced by one default profile. Do you want to continue?", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoHome, "LABELS", "LB_NO_HOME", "No home position", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoTour, "LABELS", "LB_NO_TOUR", "No tour", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoMask, "LABELS", "LB_NO_MASK", "No masking", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoAlarm, "LABELS", "LB_NO_ALARM", "No alarm", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoDetection, "LABELS", "LB_NO_DETECTION", "No detection", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoTransition, "LABELS", "LB_NO_TRANSITION", "No transition", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoMotion, "LABELS", "LB_NO_MOTION", "No motion", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelNoVideoAdjust, "LABELS", "LB_NO_VIDEO_ADJUST", "No video adjustment", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelSelectProfile, "LABELS", "LB_SELECT_PROFILE", "Select a profile", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelCurrentProfile, "LABELS", "LB_CURRENT_PROFILE", "Current profile", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sLabelCurrentProfileSpecialDay, "LABELS", "LB_CURRENT_PROFILE_SPECIAL_DAY", "Current profile (special day)", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sMsgResetProfiles1, "MESSAGES", "MSG_RESET_PROFILES1", "Reset Profiles", sCaptionFolder, "Profile.ini");
+			Module1.ReadIniString(ref m_sMsgResetProfiles2, "MESSAGES", "MSG_RESET_PROFILES2", "All the profiles of this camera will be replaced by one default profile. Do you want to continue?", sCaptionFolder, "Profile.ini");
 
 			this.profileDlg1.LoadOemSkin(new string(m_pInstalledPath));
 
@@ -759,7 +759,7 @@ namespace ValroZo
 
 			CLinkedList* pProfileList = (CLinkedList*) Module1.AllocateZeroed(sizeof(CLinkedList));
 
-			Module1.bsr(pProfileList, sizeof(stCfgFileProfile));
+			Module1.LinkedListSetElemSize(pProfileList, sizeof(stCfgFileProfile));
 
 			for (int i = 0; i < Module1.ConfigServerSystem_GetProfileCount(m_pConfigTemp, m_nCamNo); i++)
 
@@ -767,7 +767,7 @@ namespace ValroZo
 
 				if (Module1.ConfigServerSystem_GetProfile(m_pConfigTemp, m_nCamNo, i, &oProfile))
 
-					Module1.bsu(pProfileList, &oProfile);
+					Module1.LinkedListAdd(pProfileList, &oProfile);
 
 			} // END for
 
@@ -790,11 +790,11 @@ namespace ValroZo
 
 				Module1.ConfigServerSystem_ClearProfiles(m_pConfigTemp, m_nCamNo);
 
-				for (int i = 0; i < Module1.bsv(pModifiedList); i++)
+				for (int i = 0; i < Module1.LinkedListGetCount(pModifiedList); i++)
 
 				{
 
-					if (Module1.bsw(pModifiedList, i, &oProfile))
+					if (Module1.LinkedListGet(pModifiedList, i, &oProfile))
 
 						Module1.ConfigServerSystem_AddProfile(m_pConfigTemp, m_nCamNo, &oProfile);
 
@@ -810,9 +810,9 @@ namespace ValroZo
 
 			oPatternForm.Dispose();
 
-			Module1.btj(pProfileList);
+			Module1.LinkedListClear(pProfileList);
 
-			Module1.bso(null, pProfileList);
+			Module1.FreeMemory(null, pProfileList);
 
 		}
 

@@ -266,13 +266,13 @@ namespace ValroZo
                 // The block is freed through the same memory pool parameters in both places. The
                 // pointer is then nulled so that a second Cleanup call, from FormClosing and again
                 // from Dispose, does nothing.
-                Module1.bso(Module1.bsm(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pSupportedRecordRes);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pSupportedRecordRes);
                 this.m_pSupportedRecordRes = null;
             }
             stDrivesInfo* pDrivesInfo = this.m_pDrivesInfo;
             if (pDrivesInfo != null)
             {
-                Module1.bso(Module1.bsm(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pDrivesInfo);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000U, false, 60d, 35d, 3.75, 0.9375, 0.234375, 0.078125), (void*)pDrivesInfo);
                 this.m_pDrivesInfo = null;
             }
         }
@@ -332,13 +332,13 @@ namespace ValroZo
 			// Each caption comes from Captions\Recording.ini under the install path. The literal
 			// is used when the key is absent. Some defaults are padded with spaces, for example
 			// "Low " and "HD  ".
-			Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Recording Configuration", sCaptionFolder, "Recording.ini");
+			Module1.ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Recording Configuration", sCaptionFolder, "Recording.ini");
 			this.Text = sTitle;
-			Module1.agv(ref this.m_sOemResSameAsSource, "LABELS", "LB_RES_SAME_AS_SOURCE", "Same As Source", sCaptionFolder, "Recording.ini");
-			Module1.agv(ref this.m_sOemResLow, "LABELS", "LB_RES_LOW", "Low ", sCaptionFolder, "Recording.ini");
-			Module1.agv(ref this.m_sOemResMedium, "LABELS", "LB_RES_MEDIUM", "Med ", sCaptionFolder, "Recording.ini");
-			Module1.agv(ref this.m_sOemResHigh, "LABELS", "LB_RES_HIGH", "High", sCaptionFolder, "Recording.ini");
-            Module1.agv(ref this.m_sOemResHidef, "LABELS", "LB_RES_HIDEF", "HD  ", sCaptionFolder, "Recording.ini");
+			Module1.ReadIniString(ref this.m_sOemResSameAsSource, "LABELS", "LB_RES_SAME_AS_SOURCE", "Same As Source", sCaptionFolder, "Recording.ini");
+			Module1.ReadIniString(ref this.m_sOemResLow, "LABELS", "LB_RES_LOW", "Low ", sCaptionFolder, "Recording.ini");
+			Module1.ReadIniString(ref this.m_sOemResMedium, "LABELS", "LB_RES_MEDIUM", "Med ", sCaptionFolder, "Recording.ini");
+			Module1.ReadIniString(ref this.m_sOemResHigh, "LABELS", "LB_RES_HIGH", "High", sCaptionFolder, "Recording.ini");
+            Module1.ReadIniString(ref this.m_sOemResHidef, "LABELS", "LB_RES_HIDEF", "HD  ", sCaptionFolder, "Recording.ini");
 			this.recordingDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
 		}
 

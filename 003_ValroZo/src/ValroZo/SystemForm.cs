@@ -65,7 +65,7 @@ namespace ValroZo
 			m_pEmailSettingsTemp = (stCfgFileEmailSettings*)Module1.AllocateZeroed (sizeof (stCfgFileEmailSettings));
 			m_pFtpSettingsTemp = (stCfgFileFtpSettings*)Module1.AllocateZeroed (sizeof (stCfgFileFtpSettings));
 			m_pUserAccountList = (CLinkedList*)Module1.AllocateZeroed (sizeof (CLinkedList));
-			Module1.bsr (m_pUserAccountList, sizeof (stCfgFileUserAccount));
+			Module1.LinkedListSetElemSize (m_pUserAccountList, sizeof (stCfgFileUserAccount));
 			m_pUserAccountTemp = (stCfgFileUserAccount*)Module1.AllocateZeroed (sizeof (stCfgFileUserAccount));
 			m_pNetworkSettings = (stNetworkSettings*)Module1.AllocateZeroed (sizeof (stNetworkSettings));
 			m_pConfigTempOriginal = Module1.CreateConfigServerSystem ();
@@ -84,7 +84,7 @@ namespace ValroZo
 			Marshal.FreeHGlobal ((IntPtr)m_pRegInfo);
 			Marshal.FreeHGlobal ((IntPtr)m_pEmailSettingsTemp);
 			Marshal.FreeHGlobal ((IntPtr)m_pFtpSettingsTemp);
-			Module1.btj (m_pUserAccountList);
+			Module1.LinkedListClear (m_pUserAccountList);
 			Marshal.FreeHGlobal ((IntPtr)m_pUserAccountList);
 			Marshal.FreeHGlobal ((IntPtr)m_pUserAccountTemp);
 			Marshal.FreeHGlobal ((IntPtr)m_pNetworkSettings);
@@ -238,12 +238,12 @@ namespace ValroZo
 			}
 
 			// The accounts are kept in m_pUserAccountList, in the order of the dialog's list.
-			Module1.btj (m_pUserAccountList);
+			Module1.LinkedListClear (m_pUserAccountList);
 			systemDlg1.ClearUsers ();
 			for (i = 0; i < Module1.ConfigServerSystemGetUserAccountCount (m_pConfigTemp); i++)
 			{
 				Module1.ConfigServerSystemGetUserAccount (m_pConfigTemp, i, m_pUserAccountTemp);
-				Module1.bsu (m_pUserAccountList, m_pUserAccountTemp);
+				Module1.LinkedListAdd (m_pUserAccountList, m_pUserAccountTemp);
 				systemDlg1.AddUser (new string (m_pUserAccountTemp->szUserName));
 			}
 		}
@@ -334,9 +334,9 @@ namespace ValroZo
 
 			// What the user, e-mail and FTP forms left in the temp records.
 			Module1.ConfigServerSystemClearUserAccounts (m_pConfigTemp);
-			for (i = 0; i < Module1.bsv (m_pUserAccountList); i++)
+			for (i = 0; i < Module1.LinkedListGetCount (m_pUserAccountList); i++)
 			{
-				Module1.bsw (m_pUserAccountList, i, m_pUserAccountTemp);
+				Module1.LinkedListGet (m_pUserAccountList, i, m_pUserAccountTemp);
 				Module1.ConfigServerSystemAddUserAccount (m_pConfigTemp, m_pUserAccountTemp);
 			}
 			Module1.ConfigServerSystemSetEmailSettings (m_pConfigTemp, m_pEmailSettingsTemp);
@@ -590,51 +590,51 @@ namespace ValroZo
 
 
             // We load the system dialog box messages.
-            Module1.agv(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
+            Module1.ReadIniString(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
                                "System Configuration",
                                sFileName, "System.ini");
             this.Text = sMessage;
 			
-            Module1.agv(ref m_sMsgRemoveRefused1, "MESSAGES", "MSG_DELETE_REFUSED_1", 
+            Module1.ReadIniString(ref m_sMsgRemoveRefused1, "MESSAGES", "MSG_DELETE_REFUSED_1", 
 							   "Delete Refused", sFileName, "System.ini");
-            Module1.agv(ref m_sMsgRemoveRefused2, "MESSAGES", "MSG_DELETE_REFUSED_2", 
+            Module1.ReadIniString(ref m_sMsgRemoveRefused2, "MESSAGES", "MSG_DELETE_REFUSED_2", 
 							   "You cannot delete the administrator and autologon accounts.", 
 							   sFileName, "System.ini");
-            Module1.agv(ref m_sMsgRemoveLicenseConfirm1, "MESSAGES", "MSG_REMOVE_LICENSE_CONFIRM1", 
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseConfirm1, "MESSAGES", "MSG_REMOVE_LICENSE_CONFIRM1", 
 							   "Remove License", sFileName, "System.ini");
-            Module1.agv(ref m_sMsgRemoveLicenseConfirm2, "MESSAGES", "MSG_REMOVE_LICENSE_CONFIRM2", 
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseConfirm2, "MESSAGES", "MSG_REMOVE_LICENSE_CONFIRM2", 
 							   "Are you sure you want to completely remove the license from this system?", 
 							   sFileName, "System.ini");
-            Module1.agv(ref m_sMsgRemoveLicenseFailed1, "MESSAGES", "MSG_REMOVE_LICENSE_FAILED1", 
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseFailed1, "MESSAGES", "MSG_REMOVE_LICENSE_FAILED1", 
 							   "License Removal Failed", sFileName, "System.ini");
-            Module1.agv(ref m_sMsgRemoveLicenseFailed2, "MESSAGES", "MSG_REMOVE_LICENSE_FAILED2", 
+            Module1.ReadIniString(ref m_sMsgRemoveLicenseFailed2, "MESSAGES", "MSG_REMOVE_LICENSE_FAILED2", 
 							   "The system failed to remove the license.", sFileName, "System.ini");
-            Module1.agv(ref m_sMsgOldActivation1, "MESSAGES", "MSG_OLD_ACTIVATION1", 
+            Module1.ReadIniString(ref m_sMsgOldActivation1, "MESSAGES", "MSG_OLD_ACTIVATION1", 
 							   "Old Activation Code In Use", sFileName, "System.ini");
-            Module1.agv(ref m_sMsgOldActivation2, "MESSAGES", "MSG_OLD_ACTIVATION2", 
+            Module1.ReadIniString(ref m_sMsgOldActivation2, "MESSAGES", "MSG_OLD_ACTIVATION2", 
 							   "You will need a new license certificate code to use the new activation system. Do you want to continue?", 
 							   sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportPassword, "MESSAGES", "MSG_IMPORT_PASSWORD", 
+			Module1.ReadIniString(ref m_sMsgImportPassword, "MESSAGES", "MSG_IMPORT_PASSWORD", 
 							   "Enter administrator password of file to import.", 
 							   sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportFailed, "MESSAGES", "MSG_IMPORT_FAILED1", 
+			Module1.ReadIniString(ref m_sMsgImportFailed, "MESSAGES", "MSG_IMPORT_FAILED1", 
 							   "Import Failed", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportFailed2, "MESSAGES", "MSG_IMPORT_FAILED2", 
+			Module1.ReadIniString(ref m_sMsgImportFailed2, "MESSAGES", "MSG_IMPORT_FAILED2", 
 							   "The configuration file is not valid.", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportFailed3, "MESSAGES", "MSG_IMPORT_FAILED3", 
+			Module1.ReadIniString(ref m_sMsgImportFailed3, "MESSAGES", "MSG_IMPORT_FAILED3", 
 							   "The importation failed.", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportSucceed, "MESSAGES", "MSG_IMPORT_SUCCEED1", 
+			Module1.ReadIniString(ref m_sMsgImportSucceed, "MESSAGES", "MSG_IMPORT_SUCCEED1", 
 							   "Import Succeed", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgImportSucceed2, "MESSAGES", "MSG_IMPORT_SUCCEED2", 
+			Module1.ReadIniString(ref m_sMsgImportSucceed2, "MESSAGES", "MSG_IMPORT_SUCCEED2", 
 							   "The importation of the configuration file succeeded.", 
 							   sFileName, "System.ini");
-			Module1.agv(ref m_sMsgExportFailed, "MESSAGES", "MSG_EXPORT_FAILED1", 
+			Module1.ReadIniString(ref m_sMsgExportFailed, "MESSAGES", "MSG_EXPORT_FAILED1", 
 							   "Export Failed", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgExportFailed2, "MESSAGES", "MSG_EXPORT_FAILED2", 
+			Module1.ReadIniString(ref m_sMsgExportFailed2, "MESSAGES", "MSG_EXPORT_FAILED2", 
 							   "The configuration file could not be saved.", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgExportSucceed, "MESSAGES", "MSG_EXPORT_SUCCEED1", 
+			Module1.ReadIniString(ref m_sMsgExportSucceed, "MESSAGES", "MSG_EXPORT_SUCCEED1", 
 							   "Export Succeed", sFileName, "System.ini");
-			Module1.agv(ref m_sMsgExportSucceed2, "MESSAGES", "MSG_EXPORT_SUCCEED2", 
+			Module1.ReadIniString(ref m_sMsgExportSucceed2, "MESSAGES", "MSG_EXPORT_SUCCEED2", 
 							   "The configuration file has been saved.", sFileName, "System.ini");
 
 
@@ -807,7 +807,7 @@ namespace ValroZo
 			*m_pUserAccountTemp = new stCfgFileUserAccount ();
 			if (ShowUserAccountForm ())
 			{
-				Module1.bsu (m_pUserAccountList, m_pUserAccountTemp);
+				Module1.LinkedListAdd (m_pUserAccountList, m_pUserAccountTemp);
 				systemDlg1.AddUser (new string (m_pUserAccountTemp->szUserName));
 			}
 		}
@@ -818,7 +818,7 @@ namespace ValroZo
 			int nIndex = (int)e.nParam1;
 			bool bAccepted;
 
-			if (!Module1.bsw (m_pUserAccountList, nIndex, m_pUserAccountTemp))
+			if (!Module1.LinkedListGet (m_pUserAccountList, nIndex, m_pUserAccountTemp))
 			{
 				return;
 			}
@@ -833,7 +833,7 @@ namespace ValroZo
 			}
 			if (bAccepted)
 			{
-				Module1.btk (m_pUserAccountList, nIndex, m_pUserAccountTemp);
+				Module1.LinkedListReplace (m_pUserAccountList, nIndex, m_pUserAccountTemp);
 				systemDlg1.ModifyUser (nIndex, new string (m_pUserAccountTemp->szUserName));
 			}
 		}
@@ -843,7 +843,7 @@ namespace ValroZo
 		{
 			int nIndex = (int)e.nParam1;
 
-			if (!Module1.bsw (m_pUserAccountList, nIndex, m_pUserAccountTemp))
+			if (!Module1.LinkedListGet (m_pUserAccountList, nIndex, m_pUserAccountTemp))
 			{
 				return;
 			}
@@ -852,7 +852,7 @@ namespace ValroZo
 				systemDlg1.ShowMessageBox (m_sMsgRemoveRefused1, m_sMsgRemoveRefused2, (long)MessageBoxType.MB_WARNING);
 				return;
 			}
-			Module1.btl (m_pUserAccountList, nIndex);
+			Module1.LinkedListRemove (m_pUserAccountList, nIndex);
 			systemDlg1.DeleteUser (nIndex);
 		}
 
@@ -961,7 +961,7 @@ namespace ValroZo
 					FillGUI ();
 					if (nAdmin >= 0)
 					{
-						Module1.btk (m_pUserAccountList, nAdmin, &oAdmin);
+						Module1.LinkedListReplace (m_pUserAccountList, nAdmin, &oAdmin);
 					}
 					systemDlg1.ShowMessageBox (m_sMsgImportSucceed, m_sMsgImportSucceed2, (long)MessageBoxType.MB_INFORMATION);
 				}

@@ -185,17 +185,17 @@ namespace ValroZo
             // second Cleanup call frees nothing twice.
             if (m_pInstalledPath != null)
             {
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pInstalledPath);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pInstalledPath);
                 m_pInstalledPath = null;
             }
             if(m_pUserAccountOriginal != null)
             {
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountOriginal);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountOriginal);
                 m_pUserAccountOriginal = null;
             }
             if(m_pUserAccountTemp != null)
             {
-                Module1.bso(Module1.bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountTemp);
+                Module1.FreeMemory(Module1.GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), (void*)m_pUserAccountTemp);
                 m_pUserAccountTemp = null;
             }
         }
@@ -223,28 +223,28 @@ namespace ValroZo
 
 
 			// We load the user account dialog box messages.
-			Module1.agv(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
+			Module1.ReadIniString(ref sMessage, "LABELS", "LB_WINDOW_TITLE", 
 							   "User Account Configuration",
 							   sFileName, "UserAccount.ini");
 			this.Text = sMessage;
 			
-			Module1.agv (ref m_sMsgUsernameExist1, "MESSAGES", "MSG_USERNAME_EXIST1", 
+			Module1.ReadIniString (ref m_sMsgUsernameExist1, "MESSAGES", "MSG_USERNAME_EXIST1", 
 							   "Invalid Username", sFileName, "UserAccount.ini");
-            Module1.agv (ref m_sMsgUsernameExist2, "MESSAGES", "MSG_USERNAME_EXIST2", 
+            Module1.ReadIniString (ref m_sMsgUsernameExist2, "MESSAGES", "MSG_USERNAME_EXIST2", 
 							   "The username specified already exist. Please use a different name.", 
 							   sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgUsernameReserved1, "MESSAGES", "MSG_USERNAME_RESERVED1", 
+			Module1.ReadIniString (ref m_sMsgUsernameReserved1, "MESSAGES", "MSG_USERNAME_RESERVED1", 
 							   "Invalid Username", sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgUsernameReserved2, "MESSAGES", "MSG_USERNAME_RESERVED2", 
+			Module1.ReadIniString (ref m_sMsgUsernameReserved2, "MESSAGES", "MSG_USERNAME_RESERVED2", 
 							   "The username specified is reserved. Please use a different name.", 
 							   sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgUsernameEmpty1, "MESSAGES", "MSG_USERNAME_EMPTY1", 
+			Module1.ReadIniString (ref m_sMsgUsernameEmpty1, "MESSAGES", "MSG_USERNAME_EMPTY1", 
 							   "Invalid Username", sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgUsernameEmpty2, "MESSAGES", "MSG_USERNAME_EMPTY2", 
+			Module1.ReadIniString (ref m_sMsgUsernameEmpty2, "MESSAGES", "MSG_USERNAME_EMPTY2", 
 							   "The username cannot be empty.", sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgPasswordMismatch1, "MESSAGES", "MSG_PASSWORD_MISMATCH1", 
+			Module1.ReadIniString (ref m_sMsgPasswordMismatch1, "MESSAGES", "MSG_PASSWORD_MISMATCH1", 
 							   "Invalid Password", sFileName, "UserAccount.ini");
-			Module1.agv (ref m_sMsgPasswordMismatch2, "MESSAGES", "MSG_PASSWORD_MISMATCH2", 
+			Module1.ReadIniString (ref m_sMsgPasswordMismatch2, "MESSAGES", "MSG_PASSWORD_MISMATCH2", 
 							   "The 2 passwords are not the same.", sFileName, "UserAccount.ini");
 			
 
@@ -298,9 +298,9 @@ namespace ValroZo
 				userAccountDlg1.ShowMessageBox (m_sMsgUsernameReserved1, m_sMsgUsernameReserved2, (long)MessageBoxType.MB_WARNING);
 				return false;
 			}
-			for (i = 0; i < Module1.bsv (m_pUserList); i++)
+			for (i = 0; i < Module1.LinkedListGetCount (m_pUserList); i++)
 			{
-				Module1.bsw (m_pUserList, i, &oUserAccount);
+				Module1.LinkedListGet (m_pUserList, i, &oUserAccount);
 				if (string.Compare (sUsername, new string (oUserAccount.szUserName), true) == 0)
 				{
 					userAccountDlg1.ShowMessageBox (m_sMsgUsernameExist1, m_sMsgUsernameExist2, (long)MessageBoxType.MB_WARNING);

@@ -46,10 +46,10 @@ namespace ValroZo
             if (this.m_pConfigTemp != null)
             {
                 Module1.ConfigServerSystemClear(this.m_pConfigTemp);
-                Module1.bso(null, this.m_pConfigTemp);
+                Module1.FreeMemory(null, this.m_pConfigTemp);
                 this.m_pConfigTemp = null;
             }
-            Module1.bso(null, this.m_pInstalledPath);
+            Module1.FreeMemory(null, this.m_pInstalledPath);
             this.m_pInstalledPath = null;
         }
         /// <summary>
@@ -245,7 +245,7 @@ namespace ValroZo
             string sFolderName = new string(this.m_pInstalledPath) + "\\Captions";
             // The title is read from Captions\VideoAdjust.ini, key LB_WINDOW_TITLE under LABELS,
             // with "Video Adjustment" as the default text.
-            Module1.agv(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Video Adjustment", sFolderName, "VideoAdjust.ini");
+            Module1.ReadIniString(ref sTitle, "LABELS", "LB_WINDOW_TITLE", "Video Adjustment", sFolderName, "VideoAdjust.ini");
             this.Text = sTitle;
             this.videoAdjustDlg1.LoadOemSkin(new string(this.m_pInstalledPath));
         }
@@ -319,7 +319,7 @@ namespace ValroZo
             CVstSystemConnectionWrapper* pSystemConnection = this.m_pSystemConnection;
             if (pSystemConnection != null)
             {
-                Module1.aqv(pSystemConnection, this.m_nCamNo, true, (int)e.nParam1, false, 50, false, 75);
+                Module1.AdjustVideo(pSystemConnection, this.m_nCamNo, true, (int)e.nParam1, false, 50, false, 75);
             }
         }
         /// <summary>
@@ -330,7 +330,7 @@ namespace ValroZo
             CVstSystemConnectionWrapper* pSystemConnection = this.m_pSystemConnection;
             if (pSystemConnection != null)
             {
-                Module1.aqv(pSystemConnection, this.m_nCamNo, false, 50, true, (int)e.nParam1, false, 75);
+                Module1.AdjustVideo(pSystemConnection, this.m_nCamNo, false, 50, true, (int)e.nParam1, false, 75);
             }
         }
         /// <summary>
@@ -341,7 +341,7 @@ namespace ValroZo
             CVstSystemConnectionWrapper* pSystemConnection = this.m_pSystemConnection;
             if (pSystemConnection != null)
             {
-                Module1.aqv(pSystemConnection, this.m_nCamNo, false, 50, false, 50, true, (int)e.nParam1);
+                Module1.AdjustVideo(pSystemConnection, this.m_nCamNo, false, 50, false, 50, true, (int)e.nParam1);
             }
         }
         /// <summary>
@@ -355,10 +355,10 @@ namespace ValroZo
             int i;
 
             this.RefreshFromGUI();
-            Module1.bsr(&oList, sizeof(stCfgFileVideoAdjustPattern));
+            Module1.LinkedListSetElemSize(&oList, sizeof(stCfgFileVideoAdjustPattern));
             for (i = 0; Module1.ConfigServerSystem_GetVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, i, &oPattern); i++)
             {
-                Module1.bsu(&oList, &oPattern);
+                Module1.LinkedListAdd(&oList, &oPattern);
             }
             PatternForm oForm = new PatternForm();
             this.m_pSubForm = oForm;
@@ -370,14 +370,14 @@ namespace ValroZo
             {
                 oForm.GetModifiedConfig(&pModified);
                 Module1.ConfigServerSystem_ClearVideoAdjustPatterns(this.m_pConfigTemp, this.m_nCamNo);
-                for (i = 0; Module1.bsw(pModified, i, &oPattern); i++)
+                for (i = 0; Module1.LinkedListGet(pModified, i, &oPattern); i++)
                 {
                     Module1.ConfigServerSystem_AddVideoAdjustPattern(this.m_pConfigTemp, this.m_nCamNo, &oPattern);
                 }
                 this.m_nPatternNo = 0;
             }
             oForm.Dispose();
-            Module1.btj(&oList);
+            Module1.LinkedListClear(&oList);
             this.FillGUI();
         }
         /// <summary>

@@ -16,7 +16,7 @@ internal partial class Module1
     internal static unsafe std.fh** AllocatePointers(std.fy* e, uint _Count)
     {
         // Four bytes per pointer. Counts over 0x3FFFFFFF would wrap when shifted, so the size is
-        // forced to uint.MaxValue and afb is asked for it instead of getting a small wrapped size.
+        // forced to uint.MaxValue and AllocateLarge is asked for it instead of getting a small wrapped size.
         // A count of zero returns null.
         uint size = _Count << 2;
         if (_Count > 1073741823u)
@@ -25,11 +25,11 @@ internal partial class Module1
         }
 
         void* memory;
-        // Requests of 4096 bytes or more go through afb and smaller ones through @new. Memory from
+        // Requests of 4096 bytes or more go through AllocateLarge and smaller ones through @new. Memory from
         // this method must be released by whichever path allocated it.
         if (size >= 4096u)
         {
-            memory = afb(size);
+            memory = AllocateLarge(size);
         }
         else if (size != 0u)
         {
@@ -71,7 +71,7 @@ internal partial class Module1
         void* memory;
         if (size >= 4096u)
         {
-            memory = afb(size);
+            memory = AllocateLarge(size);
         }
         else if (size != 0u)
         {
@@ -85,7 +85,7 @@ internal partial class Module1
         return (cm**)memory;
     }
 
-    internal static unsafe CTriangleIndex** AllocatePointers(std.da* e, uint _Count)
+    internal static unsafe CTriangleIndex** AllocatePointers(std.TriangleIndexPtrAllocator* e, uint _Count)
     {
         uint size = _Count << 2;
         if (_Count > 1073741823u)
@@ -96,7 +96,7 @@ internal partial class Module1
         void* memory;
         if (size >= 4096u)
         {
-            memory = afb(size);
+            memory = AllocateLarge(size);
         }
         else if (size != 0u)
         {
@@ -110,11 +110,11 @@ internal partial class Module1
         return (CTriangleIndex**)memory;
     }
 
-    internal static unsafe bool Normalize(cl* e)
+    internal static unsafe bool Normalize(CVector* e)
     {
         // Zero or negative length returns false and leaves the vector untouched, which avoids
         // dividing by zero.
-        float length = arj(e);
+        float length = VectorLength(e);
         if (length <= 0f)
         {
             return false;
@@ -125,7 +125,7 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe bool IsInsideCircumcircle(ga* e, cf* oP)
+    internal static unsafe bool IsInsideCircumcircle(CTriangle* e, CPoint* oP)
     {
         float x0 = *(float*)((byte*)e + 32);
         float y0 = *(float*)((byte*)e + 36);
@@ -219,11 +219,11 @@ internal partial class Module1
         return e;
     }
 
-    internal static unsafe cf** CopyRange(cf** _First, cf** _Last, cf** _Dest)
+    internal static unsafe CPoint** CopyRange(CPoint** _First, CPoint** _Last, CPoint** _Dest)
     {
         uint byteCount = (uint)((byte*)_Last - (byte*)_First);
         memmove(_Dest, _First, byteCount);
-        return (cf**)((byte*)_Dest + byteCount);
+        return (CPoint**)((byte*)_Dest + byteCount);
     }
 
     internal static unsafe ex*** CopyRange(ex*** _First, ex*** _Last, ex*** _Dest)
@@ -240,11 +240,11 @@ internal partial class Module1
         return (fe***)((byte*)_Dest + byteCount);
     }
 
-    internal static unsafe cf*** CopyRange(cf*** _First, cf*** _Last, cf*** _Dest)
+    internal static unsafe CPoint*** CopyRange(CPoint*** _First, CPoint*** _Last, CPoint*** _Dest)
     {
         uint byteCount = (uint)((byte*)_Last - (byte*)_First);
         memmove(_Dest, _First, byteCount);
-        return (cf***)((byte*)_Dest + byteCount);
+        return (CPoint***)((byte*)_Dest + byteCount);
     }
 
     internal static unsafe std.fh** CopyRange(std.fh** _First, std.fh** _Last, std.fh** _Dest)
@@ -368,12 +368,12 @@ internal partial class Module1
             return;
         }
 
-        int windowCount = bsv((CLinkedList*)((byte*)e + 4));
+        int windowCount = LinkedListGetCount((CLinkedList*)((byte*)e + 4));
         bool downsampled = false;
         uint tickCount = GetTickCount();
         for (int index = 0; index < windowCount; index++)
         {
-            bsw((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
+            LinkedListGet((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
             bool isVisible = *((byte*)e + 49) != 0;
             if (!isVisible)
             {
@@ -385,7 +385,7 @@ internal partial class Module1
                     uint idleHandle = (uint)(*(int*)((byte*)e + 56));
                     if (idleHandle != 0 && bUpdateOverlayText)
                     {
-                        anm(idleHandle, pOverlayText);
+                        SetWindowTextOverlay(idleHandle, pOverlayText);
                     }
 
                     continue;
@@ -393,8 +393,8 @@ internal partial class Module1
 
                 *(int*)((byte*)e + 52) = (int)tickCount;
                 // Stores the updated timestamp back into the list entry. The entry at offset 28 is
-                // a working copy filled by bsw.
-                btk((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
+                // a working copy filled by LinkedListGet.
+                LinkedListReplace((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
             }
 
             byte* source;
@@ -429,7 +429,7 @@ internal partial class Module1
 
             if (bUpdateOverlayText)
             {
-                anm(displayHandle, pOverlayText);
+                SetWindowTextOverlay(displayHandle, pOverlayText);
             }
 
             if (*(int*)((byte*)e + 28) == 0)
@@ -441,19 +441,19 @@ internal partial class Module1
             switch (nFrameFormat)
             {
                 case 1:
-                    anr(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
+                    VVDSDrawRGB16(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
                     break;
                 case 2:
-                    anq(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
+                    VVDSDrawRGB24(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
                     break;
                 case 3:
-                    anp(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
+                    VVDSDrawRGB32(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
                     break;
                 case 6:
-                    ann(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
+                    VVDSDrawYV12(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
                     break;
                 case 7:
-                    ano(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
+                    VVDSDrawYV12B(*(int*)((byte*)e + 56), source, width, sourceHeight, 0, 0, 640, 480, fAspectRatio, nMaxStretchPercent);
                     break;
             }
         }
@@ -462,7 +462,7 @@ internal partial class Module1
         if (previewHandle != 0)
         {
             // The preview gets the full-size frame, not the downsampled copy.
-            bah(e, (sbyte*)pFrame, (uint)width, (uint)height, 0u, 0u, 640u, 480u, previewHandle);
+            DrawPreview(e, (sbyte*)pFrame, (uint)width, (uint)height, 0u, 0u, 640u, 480u, previewHandle);
         }
 
         // Released on every path after a successful wait. continue statements stay inside the
@@ -472,9 +472,9 @@ internal partial class Module1
 
     internal static unsafe bool DownsampleFrame(CDisplayWindowList* e, byte* pFrame, int width, int height, int nFrameFormat)
     {
-        // baj is called before the buffer at offset 68 is written. Formats 4 and 5 leave it
+        // EnsureDownsampleBuffer is called before the buffer at offset 68 is written. Formats 4 and 5 leave it
         // unchanged.
-        baj(e, width, height);
+        EnsureDownsampleBuffer(e, width, height);
         switch (nFrameFormat)
         {
             case 1:
@@ -505,9 +505,9 @@ internal partial class Module1
         uint buffer = (uint)(*(int*)((byte*)e + 68));
         if (buffer != 0)
         {
-            // Releases the buffer through the allocator returned by bsm, then zeroes the pointer
+            // Releases the buffer through the allocator returned by GetMemoryPool, then zeroes the pointer
             // and the field at offset 72 so a second call does nothing.
-            bso(bsm(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), buffer);
+            FreeMemory(GetMemoryPool(20000000u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), buffer);
             *(int*)((byte*)e + 68) = 0;
         }
 
@@ -521,20 +521,20 @@ internal partial class Module1
             return;
         }
 
-        int windowCount = bsv((CLinkedList*)((byte*)e + 4));
+        int windowCount = LinkedListGetCount((CLinkedList*)((byte*)e + 4));
         int index = 0;
         if (0 < windowCount)
         {
             do
             {
-                bsw((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
+                LinkedListGet((CLinkedList*)((byte*)e + 4), index, (byte*)e + 28);
                 if (*(int*)((byte*)e + 28) != 0)
                 {
                     uint displayHandle = (uint)(*(int*)((byte*)e + 56));
                     if (displayHandle != 0)
                     {
-                        anm(displayHandle, null);
-                        ans(*(int*)((byte*)e + 56));
+                        SetWindowTextOverlay(displayHandle, null);
+                        VVDSFillWithBlack(*(int*)((byte*)e + 56));
                     }
                 }
 
@@ -554,16 +554,16 @@ internal partial class Module1
 
     internal static unsafe int PutBackFail(std.gd* e, int _Meta)
     {
-        sbyte* next = buq((std.al*)e);
+        sbyte* next = gptr((std.al*)e);
         // Steps back one character only if there is a previous one. The character must match
         // _Meta, or _Meta must be -1, or bit 2 at offset 60 must be clear. When that bit is clear
         // the stored character may be overwritten.
-        if (next != null && next > bur((std.al*)e) && (-1 == _Meta || (sbyte)_Meta == *(next - 1) || (*(int*)((byte*)e + 60) & 2) == 0))
+        if (next != null && next > eback((std.al*)e) && (-1 == _Meta || (sbyte)_Meta == *(next - 1) || (*(int*)((byte*)e + 60) & 2) == 0))
         {
-            bun((std.al*)e, -1);
+            gbump((std.al*)e, -1);
             if (-1 != _Meta)
             {
-                *buq((std.al*)e) = (sbyte)_Meta;
+                *gptr((std.al*)e) = (sbyte)_Meta;
             }
 
             // Returns 0 when putting back end-of-file, and -1 when the step is refused.
@@ -598,9 +598,9 @@ internal partial class Module1
 
     internal unsafe static void WindowToVideoPoint(int nSrcWidth, int nSrcHeight, int nWndX1, int nWndY1, int nWndWidth, int nWndHeight, int* nVideoX1, int* nVideoY1, int* nVideoWidth, int* nVideoHeight, int nMaxStretchPercent)
     {
-        // When bvd reports a field-format source, its height is doubled so the aspect ratio
+        // When IsInterlaced reports a field-format source, its height is doubled so the aspect ratio
         // matches the displayed frame.
-        if (bvd(nSrcWidth, nSrcHeight))
+        if (IsInterlaced(nSrcWidth, nSrcHeight))
         {
             nSrcHeight <<= 1;
         }
@@ -716,7 +716,7 @@ internal partial class Module1
 
     internal unsafe static void WindowToVideoPointNoClamp(int nSrcWidth, int nSrcHeight, int nWndX1, int nWndY1, int nWndWidth, int nWndHeight, int* nVideoX1, int* nVideoY1, int* nVideoWidth, int* nVideoHeight, int nMaxStretchPercent)
     {
-        if (bvd(nSrcWidth, nSrcHeight))
+        if (IsInterlaced(nSrcWidth, nSrcHeight))
         {
             nSrcHeight <<= 1;
         }
@@ -804,7 +804,7 @@ internal partial class Module1
 
     internal unsafe static void WindowToVideoRect(int nSrcWidth, int nSrcHeight, int nWndX1, int nWndY1, int nWndX2, int nWndY2, int nWndWidth, int nWndHeight, int* nVideoX1, int* nVideoY1, int* nVideoX2, int* nVideoY2, int* nVideoWidth, int* nVideoHeight, int nMaxStretchPercent)
     {
-        if (bvd(nSrcWidth, nSrcHeight))
+        if (IsInterlaced(nSrcWidth, nSrcHeight))
         {
             nSrcHeight <<= 1;
         }

@@ -65,15 +65,15 @@ internal unsafe partial class Module1
         return (cameraRights & 0x1) == 1 && (cameraRights & 0x2) == 2;
     }
 
-    internal static int FindCamera1(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit4(CUserPermissionManager* e, int nPreferedCamNo)
     {
         // The preferred camera wins when permitted; otherwise the lowest permitted number in
         // 0..255 is taken.
-        if (bbt(e, nPreferedCamNo))
+        if (HasCameraPermissionBit4(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbt(e, camNo))
+            if (HasCameraPermissionBit4(e, camNo))
                 return camNo;
         }
         // Returns 0 when no camera passes, which cannot be told apart from camera 0 being the
@@ -81,61 +81,61 @@ internal unsafe partial class Module1
         return 0;
     }
 
-    internal static int FindCamera2(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit5(CUserPermissionManager* e, int nPreferedCamNo)
     {
-        if (bbu(e, nPreferedCamNo))
+        if (HasCameraPermissionBit5(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbu(e, camNo))
+            if (HasCameraPermissionBit5(e, camNo))
                 return camNo;
         }
         return 0;
     }
 
-    internal static int FindCamera3(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit3(CUserPermissionManager* e, int nPreferedCamNo)
     {
-        if (bbs(e, nPreferedCamNo))
+        if (HasCameraPermissionBit3(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbs(e, camNo))
+            if (HasCameraPermissionBit3(e, camNo))
                 return camNo;
         }
         return 0;
     }
 
-    internal static int FindCamera4(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit6(CUserPermissionManager* e, int nPreferedCamNo)
     {
-        if (bbv(e, nPreferedCamNo))
+        if (HasCameraPermissionBit6(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbv(e, camNo))
+            if (HasCameraPermissionBit6(e, camNo))
                 return camNo;
         }
         return 0;
     }
 
-    internal static int FindCamera5(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit2(CUserPermissionManager* e, int nPreferedCamNo)
     {
-        if (bbr(e, nPreferedCamNo))
+        if (HasCameraPermissionBit2(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbr(e, camNo))
+            if (HasCameraPermissionBit2(e, camNo))
                 return camNo;
         }
         return 0;
     }
 
-    internal static int FindCamera6(CUserPermissionManager* e, int nPreferedCamNo)
+    internal static int FindCameraWithPermissionBit7(CUserPermissionManager* e, int nPreferedCamNo)
     {
-        if (bbw(e, nPreferedCamNo))
+        if (HasCameraPermissionBit7(e, nPreferedCamNo))
             return nPreferedCamNo;
         for (int camNo = 0; camNo < 256; camNo++)
         {
-            if (bbw(e, camNo))
+            if (HasCameraPermissionBit7(e, camNo))
                 return camNo;
         }
         return 0;
@@ -285,9 +285,9 @@ internal unsafe partial class Module1
 
     internal static void vstIppFree(void* ptr)
     {
-        // The arguments passed to bsm are kept as they stand; the pointer is handed to bso for
+        // The arguments passed to GetMemoryPool are kept as they stand; the pointer is handed to FreeMemory for
         // release.
-        bso(bsm(0x1312D00u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), ptr);
+        FreeMemory(GetMemoryPool(0x1312D00u, false, 60.0, 35.0, 3.75, 0.9375, 0.234375, 0.078125), ptr);
     }
 
     internal static void YV12toRgb24Reverse(byte* pRgb, byte* pYV12, int Width, int Height)
@@ -307,12 +307,12 @@ internal unsafe partial class Module1
 
         CLinkedList* list = (CLinkedList*)(message + 4);
         int* currentError = (int*)(message + 28);
-        int count = bsv(list);
+        int count = LinkedListGetCount(list);
         for (int index = 0; index < count; index++)
         {
-            // bsw fills the current entry at offset 28; on a match the text held at offset 544 is
+            // LinkedListGet fills the current entry at offset 28; on a match the text held at offset 544 is
             // copied, and nDim is the destination size in characters.
-            if (bsw(list, index, (void*)currentError) && *currentError == (int)eErr)
+            if (LinkedListGet(list, index, currentError) && *currentError == (int)eErr)
             {
                 wcscpy_s(pStr, (uint)nDim, (char*)(message + 544));
                 // The semaphore is released on both the found and the not-found paths so later
@@ -333,11 +333,11 @@ internal unsafe partial class Module1
         // The byte size is twice the character count, e.g. 12 characters need 24 bytes; a negative
         // count becomes -1.
         int size = (uint)length <= int.MaxValue ? length << 1 : -1;
-        char* wideString = (char*)btt((uint)size);
+        char* wideString = (char*)AllocateBuffer((uint)size);
         MultiByteToWideChar(0u, 0u, pString, -1, wideString, length);
         OutputDebugStringW(wideString);
         // The buffer is freed only after OutputDebugStringW has used it.
-        bsl((void*)wideString);
+        FreeBuffer(wideString);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -394,7 +394,7 @@ internal unsafe partial class Module1
         return false;
     }
 
-    internal static int ZoneBaseCheckObject(CZoneBase* e, EObjectType* eObjType, cf* oP, cl* oV, int* nEventNo)
+    internal static int ZoneBaseCheckObject(CZoneBase* e, EObjectType* eObjType, CPoint* oP, CVector* oV, int* nEventNo)
     {
         return 0;
     }
@@ -423,27 +423,27 @@ internal unsafe partial class Module1
 
     internal static void InitZoneBaseAtanOne()
     {
-        wz = (float)Math.Atan(1.0);
+        floatZoneBaseAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitZoneBaseCotOne()
     {
-        xc = (float)(1.0 / Math.Tan(1.0));
+        floatZoneBaseCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitZoneBaseTanOne()
     {
-        xl = (float)Math.Tan(1.0);
+        floatZoneBaseTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void DetectionDeleteNode(CZoneFixedDetection* e, int nNodeIndex)
     {
-        bea((hn*)((byte*)e + 44), nNodeIndex);
+        PolygonDeleteNode((CPolygon*)((byte*)e + 44), nNodeIndex);
     }
 
     internal static void DetectionFinish(CZoneFixedDetection* e)
     {
-        PolygonBuild((hn*)((byte*)e + 44));
+        PolygonBuild((CPolygon*)((byte*)e + 44));
     }
 
     internal static void DetectionReset(CZoneFixedDetection* e)
@@ -454,7 +454,7 @@ internal unsafe partial class Module1
         auu((std.cs*)(polygon + 44));
     }
 
-    internal static int DetectionCheckObject(CZoneFixedDetection* e, EObjectType* eObjType, cf* oP, cl* oV, int* nEventNo)
+    internal static int DetectionCheckObject(CZoneFixedDetection* e, EObjectType* eObjType, CPoint* oP, CVector* oV, int* nEventNo)
     {
         byte* zone = (byte*)e;
         int weight = 0;
@@ -492,7 +492,7 @@ internal unsafe partial class Module1
 
         // Returns -1 when the point is outside the polygon, 0 on a hit with no score, else score
         // plus weight, e.g. base 30 plus weight 4 gives 34.
-        if (bec((hn*)(zone + 44), oP))
+        if (PolygonContains((CPolygon*)(zone + 44), oP))
         {
             int score = *(int*)(zone + 16);
             if (score != 0 && weight != 0)
@@ -503,7 +503,7 @@ internal unsafe partial class Module1
         return -1;
     }
 
-    internal static void PolygonAddPoint(hn* e, cf* oP)
+    internal static void PolygonAddPoint(CPolygon* e, CPoint* oP)
     {
         byte* polygon = (byte*)e;
         // Byte 65 marks the polygon as built; adding a point discards the built data so it is
@@ -514,28 +514,28 @@ internal unsafe partial class Module1
             auo((std.cq*)(polygon + 24));
             auu((std.cs*)(polygon + 44));
         }
-        auh((std.cr*)(polygon + 4), oP);
+        PointListAdd((std.PointList*)(polygon + 4), oP);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool PolygonBuild(hn* e)
+    internal static bool PolygonBuild(CPolygon* e)
     {
         byte* polygon = (byte*)e;
         // A build is attempted only when none is current; the result flag is stored so repeat
         // calls are cheap.
         if (polygon[65] == 0)
-            *(bool*)(polygon + 65) = bef((std.cr*)(polygon + 4), (std.cq*)(polygon + 24), (std.cs*)(polygon + 44), (bool*)(polygon + 64));
+            *(bool*)(polygon + 65) = Triangulate((std.PointList*)(polygon + 4), (std.cq*)(polygon + 24), (std.cs*)(polygon + 44), (bool*)(polygon + 64));
         return polygon[65] != 0;
     }
 
-    internal static void PolygonClear(hn* e)
+    internal static void PolygonClear(CPolygon* e)
     {
         byte* polygon = (byte*)e;
         polygon[65] = 0;
         auo((std.cq*)(polygon + 24));
         auu((std.cs*)(polygon + 44));
         // Unlike Reset, Clear also empties the point list at offset 4.
-        auq((std.cr*)(polygon + 4));
+        PointListClear((std.PointList*)(polygon + 4));
     }
 
     internal static void DestroyListAllocator(std.ho* e)
@@ -560,9 +560,9 @@ internal unsafe partial class Module1
         delete(*(void**)e, 24u);
     }
 
-    internal static void FreeListNode(std.ht* e, std.hv* _Pnode)
+    internal static void FreeListNode(std.ht* e, std.ListNode* _Pnode)
     {
-        delete((void*)_Pnode, 24u);
+        delete(_Pnode, 24u);
     }
 
     internal static void DestroyContainerProxy(std.hx* e)
@@ -570,7 +570,7 @@ internal unsafe partial class Module1
         FreeContainerProxy(e);
     }
 
-    internal static int* AllocateInts(std.ge* e, uint _Count)
+    internal static int* AllocateInts(std.IntAllocator* e, uint _Count)
     {
         uint size = _Count << 2;
         // Counts above 0x3FFFFFFF would overflow when multiplied by 4, so the size saturates to
@@ -579,25 +579,25 @@ internal unsafe partial class Module1
             size = uint.MaxValue;
         else if (size < 0x1000u)
             return size != 0u ? (int*)@new(size) : null;
-        return (int*)afb(size);
+        return (int*)AllocateLarge(size);
     }
 
     internal static std.hu* InitList(std.hu* e)
     {
         *(int*)e = 0;
         *(int*)((byte*)e + 4) = 0;
-        *(int*)e = bfh(e, 0, 0);
+        *(int*)e = CreateListHeadNode(e, 0, 0);
         return e;
     }
 
-    internal static int** AllocatePointers(std.hz* e, uint _Count)
+    internal static int** AllocatePointers(std.IntPtrAllocator* e, uint _Count)
     {
         uint size = _Count << 2;
         if (_Count > 0x3FFFFFFFu)
             size = uint.MaxValue;
         else if (size < 0x1000u)
             return size != 0u ? (int**)@new(size) : null;
-        return (int**)afb(size);
+        return (int**)AllocateLarge(size);
     }
 
     internal static void FreeContainerProxy(std.hx* e)
@@ -616,15 +616,15 @@ internal unsafe partial class Module1
             *(int*)(deque + 12) = 0;
     }
 
-    internal static std.hv* AllocateNodes(std.hy* e, uint _Count)
+    internal static std.ListNode* AllocateNodes(std.ListNodeAllocator* e, uint _Count)
     {
         uint size = 24 * _Count;
         // 0x0AAAAAAA is the largest count whose 24-byte nodes fit in 32 bits.
         if (_Count > 0x0AAAAAAAu)
             size = uint.MaxValue;
         else if (size < 0x1000u)
-            return size != 0u ? (std.hv*)@new(size) : null;
-        return (std.hv*)afb(size);
+            return size != 0u ? (std.ListNode*)@new(size) : null;
+        return (std.ListNode*)AllocateLarge(size);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -659,17 +659,17 @@ internal unsafe partial class Module1
 
     internal static void InitDetectionAtanOne()
     {
-        xq = (float)Math.Atan(1.0);
+        floatDetectionAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitDetectionCotOne()
     {
-        xu = (float)(1.0 / Math.Tan(1.0));
+        floatDetectionCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitDetectionTanOne()
     {
-        ya = (float)Math.Tan(1.0);
+        floatDetectionTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void DimensionAddNode(CZoneFixedDimension* e, int nX, int nY)
@@ -690,17 +690,17 @@ internal unsafe partial class Module1
 
     internal static void InitDimensionAtanOne()
     {
-        yi = (float)Math.Atan(1.0);
+        floatDimensionAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitDimensionCotOne()
     {
-        yk = (float)(1.0 / Math.Tan(1.0));
+        floatDimensionCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitDimensionTanOne()
     {
-        yo = (float)Math.Tan(1.0);
+        floatDimensionTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void FaceAddNode(CZoneFixedDimensionFace* e, int nX, int nY)
@@ -722,7 +722,7 @@ internal unsafe partial class Module1
     internal static int FaceHeightFromWidth(CZoneFixedDimensionFace* e, int nWidth)
     {
         // Rounds half away from zero, e.g. width 100 gives 141.1, so 141.
-        float height = (float)((float)nWidth * 1.411f);
+        float height = (float)nWidth * 1.411f;
         if (height >= 0.0)
             return (int)(height + 0.5);
         else
@@ -731,17 +731,17 @@ internal unsafe partial class Module1
 
     internal static void InitFaceAtanOne()
     {
-        yx = (float)Math.Atan(1.0);
+        floatFaceAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitFaceCotOne()
     {
-        yy = (float)(1.0 / Math.Tan(1.0));
+        floatFaceCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitFaceTanOne()
     {
-        zc = (float)Math.Tan(1.0);
+        floatFaceTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void LicenseAddNode(CZoneFixedDimensionLicense* e, int nX, int nY)
@@ -772,27 +772,27 @@ internal unsafe partial class Module1
 
     internal static void InitLicenseAtanOne()
     {
-        zg = (float)Math.Atan(1.0);
+        floatLicenseAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitLicenseCotOne()
     {
-        zi = (float)(1.0 / Math.Tan(1.0));
+        floatLicenseCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitLicenseTanOne()
     {
-        zp = (float)Math.Tan(1.0);
+        floatLicenseTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void MaskDeleteNode(CZoneFixedMask* e, int nNodeIndex)
     {
-        bea((hn*)((byte*)e + 44), nNodeIndex);
+        PolygonDeleteNode((CPolygon*)((byte*)e + 44), nNodeIndex);
     }
 
     internal static void MaskFinish(CZoneFixedMask* e)
     {
-        PolygonBuild((hn*)((byte*)e + 44));
+        PolygonBuild((CPolygon*)((byte*)e + 44));
     }
 
     internal static void MaskReset(CZoneFixedMask* e)
@@ -805,27 +805,27 @@ internal unsafe partial class Module1
 
     internal static void InitMaskAtanOne()
     {
-        zy = (float)Math.Atan(1.0);
+        floatMaskAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitMaskCotOne()
     {
-        aac = (float)(1.0 / Math.Tan(1.0));
+        floatMaskCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitMaskTanOne()
     {
-        aam = (float)Math.Tan(1.0);
+        floatMaskTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void TransitionDeleteNode(CZoneFixedTransition* e, int nNodeIndex)
     {
-        bea((hn*)((byte*)e + 92), nNodeIndex);
+        PolygonDeleteNode((CPolygon*)((byte*)e + 92), nNodeIndex);
     }
 
     internal static void TransitionFinish(CZoneFixedTransition* e)
     {
-        biy((ic*)((byte*)e + 44));
+        CrossingFinish((CCrossingLine*)((byte*)e + 44));
     }
 
     internal static void TransitionReset(CZoneFixedTransition* e)
@@ -845,17 +845,17 @@ internal unsafe partial class Module1
         {
             int mode = (*(int*)(zone + 164) + 1) % 3;
             *(int*)(zone + 164) = mode;
-            ib* direction = (ib*)(zone + 48);
+            CDirection* direction = (CDirection*)(zone + 48);
             switch (mode)
             {
                 case 0:
-                    bjf((cf*)((byte*)direction + 8), (cf*)((byte*)direction + 20));
-                    bje(direction);
+                    SwapPoints((CPoint*)((byte*)direction + 8), (CPoint*)((byte*)direction + 20));
+                    DirectionUpdate(direction);
                     zone[52] = 0;
                     break;
                 case 1:
-                    bjf((cf*)((byte*)direction + 8), (cf*)((byte*)direction + 20));
-                    bje(direction);
+                    SwapPoints((CPoint*)((byte*)direction + 8), (CPoint*)((byte*)direction + 20));
+                    DirectionUpdate(direction);
                     break;
                 case 2:
                     zone[52] = 1;
@@ -864,7 +864,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static int TransitionCheckObject(CZoneFixedTransition* e, EObjectType* eObjType, cf* oP, cl* oV, int* nEventNo)
+    internal static int TransitionCheckObject(CZoneFixedTransition* e, EObjectType* eObjType, CPoint* oP, CVector* oV, int* nEventNo)
     {
         byte* zone = (byte*)e;
         int weight = 0;
@@ -901,7 +901,7 @@ internal unsafe partial class Module1
         byte* crossing = zone + 44;
         // A hit needs the point inside the polygon at offset 92 and movement along the allowed
         // direction.
-        if (bec((hn*)(crossing + 48), oP) && DirectionMatches((ib*)(crossing + 4), oV))
+        if (PolygonContains((CPolygon*)(crossing + 48), oP) && DirectionMatches((CDirection*)(crossing + 4), oV))
         {
             int score = *(int*)(zone + 16);
             if (score != 0 && weight != 0)
@@ -912,19 +912,19 @@ internal unsafe partial class Module1
         return -1;
     }
 
-    internal static void CrossingSetLine(ic* e, cf* oPA, cf* oPB)
+    internal static void CrossingSetLine(CCrossingLine* e, CPoint* oPA, CPoint* oPB)
     {
         byte* crossing = (byte*)e;
         *(float*)(crossing + 16) = *(float*)((byte*)oPA + 4);
         *(float*)(crossing + 20) = *(float*)((byte*)oPA + 8);
         *(float*)(crossing + 28) = *(float*)((byte*)oPB + 4);
         *(float*)(crossing + 32) = *(float*)((byte*)oPB + 8);
-        bje((ib*)(crossing + 4));
+        DirectionUpdate((CDirection*)(crossing + 4));
         crossing[116] = 1;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool DirectionMatches(ib* e, cl* oV)
+    internal static bool DirectionMatches(CDirection* e, CVector* oV)
     {
         byte* direction = (byte*)e;
         // Dot product of the direction unit vector with the motion vector; above 0.5 means within
@@ -939,17 +939,17 @@ internal unsafe partial class Module1
 
     internal static void InitTransitionAtanOne()
     {
-        aaz = (float)Math.Atan(1.0);
+        floatTransitionAtanOne = (float)Math.Atan(1.0);
     }
 
     internal static void InitTransitionCotOne()
     {
-        abe = (float)(1.0 / Math.Tan(1.0));
+        floatTransitionCotOne = (float)(1.0 / Math.Tan(1.0));
     }
 
     internal static void InitTransitionTanOne()
     {
-        abs = (float)Math.Tan(1.0);
+        floatTransitionTanOne = (float)Math.Tan(1.0);
     }
 
     internal static void PtzDimensionAddNode(CZonePtzDimension* e, int nX, int nY)
