@@ -142,7 +142,7 @@ namespace ValroZo
             base.ResumeLayout(false);
         }
         /// <summary>
-        /// Each non-null buffer is passed to Module1.bso once and its field is nulled, so a repeat
+        /// Each non-null buffer is passed to Module1.FreeMemory once and its field is nulled, so a repeat
         /// call from the other Dispose path skips it.
         /// </summary>
         protected unsafe void Cleanup()

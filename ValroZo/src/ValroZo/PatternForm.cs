@@ -195,14 +195,14 @@ namespace ValroZo
 
             switch (m_nPatternType)
             {
-            // Each case passes a type-specific constant to bsr and reuses the matching scratch
+            // Each case passes a type-specific constant to LinkedListSetElemSize and reuses the matching scratch
             // record for every entry. That record must match the layout used by this pattern type.
             case PATTERN_TYPE_PROFILE:
                     Module1.LinkedListSetElemSize(m_pPatternList, 328);
                     nCount = Module1.LinkedListGetCount(pPatternList);
                     for (Int32 i = 0; i < nCount; i++)
                     {
-                        // An entry is added only when bsw returns true for index i, so an index
+                        // An entry is added only when LinkedListGet returns true for index i, so an index
                         // for which it returns false is left out of this form's list.
                         if (Module1.LinkedListGet(pPatternList, i, m_pProfile))
                             Module1.LinkedListAdd(m_pPatternList, m_pProfile);
@@ -448,7 +448,7 @@ namespace ValroZo
             Int32 iCount;
 
             // The count is read once, before the loop. All records of one type share the scratch
-            // buffer for that type, which each bsw call refills in turn.
+            // buffer for that type, which each LinkedListGet call refills in turn.
             iCount = Module1.LinkedListGetCount(m_pPatternList);
 
             switch (m_nPatternType) {
@@ -577,7 +577,7 @@ namespace ValroZo
                         // to a limit should also update the matching caption default.
                         patternDlg1.SetListLimit(16, m_sMsgFullProfile1, m_sMsgFullProfile2);
                         // j is read once from m_pPatternList. Row i in the control is added only
-                        // when bsw succeeds, which is what keeps rows and list indices aligned.
+                        // when LinkedListGet succeeds, which is what keeps rows and list indices aligned.
                         for (Int32 i = 0, j = Module1.LinkedListGetCount(m_pPatternList); i < j; i++)
                         {
                             if (Module1.LinkedListGet(m_pPatternList, i, m_pProfile))
