@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -86,19 +87,23 @@ namespace Tests
             Assert.True(bStop);
         }
 
-        static bool Answer(int nIcon, string sButton)
+        // Calls oShow, and once the modal form T that it opens is shown, hands that form to oAnswer.
+        static bool Answer<T>(Func<bool> oShow, Action<T> oAnswer) where T : Form
         {
             Timer oTimer = new Timer { Interval = 50 };
             oTimer.Tick += (s, e) =>
             {
-                MsgBox oBox = Application.OpenForms.OfType<MsgBox>().FirstOrDefault(f => f.Visible);
+                T oBox = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (oBox == null) return;
                 oTimer.Stop();
-                Press(oBox.Controls.Find(sButton, true)[0]);
+                oAnswer(oBox);
             };
             oTimer.Start();
-            return MsgBox.ShowModal("Title", "Text", nIcon, false);
+            return oShow();
         }
+
+        static bool Answer(int nIcon, string sButton) =>
+            Answer<MsgBox>(() => MsgBox.ShowModal("Title", "Text", nIcon, false), oBox => Press(oBox.Controls.Find(sButton, true)[0]));
 
         [Fact]
         public void MsgBox_TrueOnlyForYes()
@@ -109,21 +114,13 @@ namespace Tests
         }
 
         // The shared password prompt, answered with sText and OK, or closed from its title bar when sText is null.
-        static bool AnswerPassword(string sText)
-        {
-            Timer oTimer = new Timer { Interval = 50 };
-            oTimer.Tick += (s, e) =>
+        static bool AnswerPassword(string sText) =>
+            Answer<PasswordBox>(() => PasswordBox.ShowModal("secret", false), oBox =>
             {
-                PasswordBox oBox = Application.OpenForms.OfType<PasswordBox>().FirstOrDefault(f => f.Visible);
-                if (oBox == null) return;
-                oTimer.Stop();
                 if (sText == null) { oBox.Close(); return; }
                 oBox.Controls.Find("tbPassword", true)[0].Text = sText;
                 Press(oBox.Controls.Find("BtnOk", true)[0]);
-            };
-            oTimer.Start();
-            return PasswordBox.ShowModal("secret", false);
-        }
+            });
 
         [Fact]
         public void PasswordBox_TrueOnlyForTheRightPassword()
