@@ -86,6 +86,14 @@ namespace Tests
         }
 
         [Fact]
+        public void AlarmOutputGridFixed_SystemModeSetBeforeLoad_LabelsRowZeroDriveMissing()
+        {
+            AlarmOutputGridFixed oGrid = FormSteps.Host(new AlarmOutputGridFixed { SystemMode = true });
+            GalraRo.VstGridV01 oCells = (GalraRo.VstGridV01)oGrid.Controls.Find("grid1", true)[0];
+            Assert.Equal("On Recording Drive Missing", oCells.GetText(0, 0));
+        }
+
+        [Fact]
         public void AlarmOutputGridVariable_OutOfRangeIndicesHeldToLists()
         {
             AlarmOutputGridVariable oGrid = FormSteps.Host(new AlarmOutputGridVariable());

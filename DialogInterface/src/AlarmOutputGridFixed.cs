@@ -139,11 +139,12 @@ namespace DialogInterface
 
 
         /// <summary>
-        /// The lists are filled only once loaded. Labels were already set by CreateGrid.
+        /// The lists are filled only once loaded. Labels are set again for a mode set before Load.
         /// </summary>
         private void AlarmOutputGridFixed_Load(object sender, System.EventArgs e)
         {
             m_bLoaded = true;
+            FillGridLabels();
             FillCheckComboBoxes();
             FillAlarmInputConditionComboBoxes();
             FillMinPresenceComboBoxes();
@@ -159,7 +160,7 @@ namespace DialogInterface
 
         /// <summary>
         /// The mode changes what row 0 stands for: drive missing in system mode, tracking
-        /// otherwise. Labels refresh here only after Load.
+        /// otherwise. Labels refresh here after Load, and at Load for a mode set before it.
         /// </summary>
         public bool SystemMode
         {
